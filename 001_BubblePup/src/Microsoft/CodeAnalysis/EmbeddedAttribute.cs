@@ -1,0 +1,9 @@
+namespace Microsoft.CodeAnalysis;
+
+/// <summary>
+/// Marker attribute the compiler expects; it carries no behaviour.
+/// </summary>
+internal sealed class EmbeddedAttribute : System.Attribute
+{
+
+}
