@@ -51,9 +51,9 @@ namespace IL
         {
             // This resolves the (AImap, bool) constructor. Any other constructor overload is not
             // affected by manipulators added here.
-            add => HookEndpointManager.Modify<On.AIdataPreprocessor.hook_ctor>(Constructor(typeof(global::AIdataPreprocessor), typeof(global::AImap), typeof(bool)), value);
+            add => HookEndpointManager.Modify(Constructor(typeof(global::AIdataPreprocessor), typeof(global::AImap), typeof(bool)), value);
 
-            remove => HookEndpointManager.Unmodify<On.AIdataPreprocessor.hook_ctor>(Constructor(typeof(global::AIdataPreprocessor), typeof(global::AImap), typeof(bool)), value);
+            remove => HookEndpointManager.Unmodify(Constructor(typeof(global::AIdataPreprocessor), typeof(global::AImap), typeof(bool)), value);
         }
 
         /// <summary>
@@ -62,58 +62,58 @@ namespace IL
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator Update
         {
-            add => HookEndpointManager.Modify<On.AIdataPreprocessor.hook_Update>(Method(typeof(global::AIdataPreprocessor), "Update"), value);
+            add => HookEndpointManager.Modify(Method(typeof(global::AIdataPreprocessor), "Update"), value);
 
-            remove => HookEndpointManager.Unmodify<On.AIdataPreprocessor.hook_Update>(Method(typeof(global::AIdataPreprocessor), "Update"), value);
+            remove => HookEndpointManager.Unmodify(Method(typeof(global::AIdataPreprocessor), "Update"), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator CreatureDone
         {
-            add => HookEndpointManager.Modify<On.AIdataPreprocessor.hook_CreatureDone>(Method(typeof(global::AIdataPreprocessor), "CreatureDone"), value);
+            add => HookEndpointManager.Modify(Method(typeof(global::AIdataPreprocessor), "CreatureDone"), value);
 
-            remove => HookEndpointManager.Unmodify<On.AIdataPreprocessor.hook_CreatureDone>(Method(typeof(global::AIdataPreprocessor), "CreatureDone"), value);
+            remove => HookEndpointManager.Unmodify(Method(typeof(global::AIdataPreprocessor), "CreatureDone"), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator NextCreature
         {
-            add => HookEndpointManager.Modify<On.AIdataPreprocessor.hook_NextCreature>(Method(typeof(global::AIdataPreprocessor), "NextCreature"), value);
+            add => HookEndpointManager.Modify(Method(typeof(global::AIdataPreprocessor), "NextCreature"), value);
 
-            remove => HookEndpointManager.Unmodify<On.AIdataPreprocessor.hook_NextCreature>(Method(typeof(global::AIdataPreprocessor), "NextCreature"), value);
+            remove => HookEndpointManager.Unmodify(Method(typeof(global::AIdataPreprocessor), "NextCreature"), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator NodeDone
         {
-            add => HookEndpointManager.Modify<On.AIdataPreprocessor.hook_NodeDone>(Method(typeof(global::AIdataPreprocessor), "NodeDone"), value);
+            add => HookEndpointManager.Modify(Method(typeof(global::AIdataPreprocessor), "NodeDone"), value);
 
-            remove => HookEndpointManager.Unmodify<On.AIdataPreprocessor.hook_NodeDone>(Method(typeof(global::AIdataPreprocessor), "NodeDone"), value);
+            remove => HookEndpointManager.Unmodify(Method(typeof(global::AIdataPreprocessor), "NodeDone"), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator NextNode
         {
-            add => HookEndpointManager.Modify<On.AIdataPreprocessor.hook_NextNode>(Method(typeof(global::AIdataPreprocessor), "NextNode"), value);
+            add => HookEndpointManager.Modify(Method(typeof(global::AIdataPreprocessor), "NextNode"), value);
 
-            remove => HookEndpointManager.Unmodify<On.AIdataPreprocessor.hook_NextNode>(Method(typeof(global::AIdataPreprocessor), "NextNode"), value);
+            remove => HookEndpointManager.Unmodify(Method(typeof(global::AIdataPreprocessor), "NextNode"), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator MapAccessibility
         {
-            add => HookEndpointManager.Modify<On.AIdataPreprocessor.hook_MapAccessibility>(Method(typeof(global::AIdataPreprocessor), "MapAccessibility"), value);
+            add => HookEndpointManager.Modify(Method(typeof(global::AIdataPreprocessor), "MapAccessibility"), value);
 
-            remove => HookEndpointManager.Unmodify<On.AIdataPreprocessor.hook_MapAccessibility>(Method(typeof(global::AIdataPreprocessor), "MapAccessibility"), value);
+            remove => HookEndpointManager.Unmodify(Method(typeof(global::AIdataPreprocessor), "MapAccessibility"), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator Finish
         {
-            add => HookEndpointManager.Modify<On.AIdataPreprocessor.hook_Finish>(Method(typeof(global::AIdataPreprocessor), "Finish"), value);
+            add => HookEndpointManager.Modify(Method(typeof(global::AIdataPreprocessor), "Finish"), value);
 
-            remove => HookEndpointManager.Unmodify<On.AIdataPreprocessor.hook_Finish>(Method(typeof(global::AIdataPreprocessor), "Finish"), value);
+            remove => HookEndpointManager.Unmodify(Method(typeof(global::AIdataPreprocessor), "Finish"), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator Connectivity
         {
-            add => HookEndpointManager.Modify<On.AIdataPreprocessor.hook_Connectivity>(Method(typeof(global::AIdataPreprocessor), "Connectivity"), value);
+            add => HookEndpointManager.Modify(Method(typeof(global::AIdataPreprocessor), "Connectivity"), value);
 
-            remove => HookEndpointManager.Unmodify<On.AIdataPreprocessor.hook_Connectivity>(Method(typeof(global::AIdataPreprocessor), "Connectivity"), value);
+            remove => HookEndpointManager.Unmodify(Method(typeof(global::AIdataPreprocessor), "Connectivity"), value);
         }
 
         /// <summary>
@@ -122,16 +122,16 @@ namespace IL
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator TotalNodes
         {
-            add => HookEndpointManager.Modify<On.AIdataPreprocessor.hook_TotalNodes>(StaticMethod(typeof(global::AIdataPreprocessor), "TotalNodes", typeof(global::Room)), value);
+            add => HookEndpointManager.Modify(StaticMethod(typeof(global::AIdataPreprocessor), "TotalNodes", typeof(global::Room)), value);
 
-            remove => HookEndpointManager.Unmodify<On.AIdataPreprocessor.hook_TotalNodes>(StaticMethod(typeof(global::AIdataPreprocessor), "TotalNodes", typeof(global::Room)), value);
+            remove => HookEndpointManager.Unmodify(StaticMethod(typeof(global::AIdataPreprocessor), "TotalNodes", typeof(global::Room)), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator NodesRelevantToCreature
         {
-            add => HookEndpointManager.Modify<On.AIdataPreprocessor.hook_NodesRelevantToCreature>(StaticMethod(typeof(global::AIdataPreprocessor), "NodesRelevantToCreature", typeof(global::Room), typeof(global::CreatureTemplate)), value);
+            add => HookEndpointManager.Modify(StaticMethod(typeof(global::AIdataPreprocessor), "NodesRelevantToCreature", typeof(global::Room), typeof(global::CreatureTemplate)), value);
 
-            remove => HookEndpointManager.Unmodify<On.AIdataPreprocessor.hook_NodesRelevantToCreature>(StaticMethod(typeof(global::AIdataPreprocessor), "NodesRelevantToCreature", typeof(global::Room), typeof(global::CreatureTemplate)), value);
+            remove => HookEndpointManager.Unmodify(StaticMethod(typeof(global::AIdataPreprocessor), "NodesRelevantToCreature", typeof(global::Room), typeof(global::CreatureTemplate)), value);
         }
 
         /// <summary>
@@ -140,9 +140,9 @@ namespace IL
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator CreatureSpecificToCommonNodeIndex
         {
-            add => HookEndpointManager.Modify<On.AIdataPreprocessor.hook_CreatureSpecificToCommonNodeIndex>(StaticMethod(typeof(global::AIdataPreprocessor), "CreatureSpecificToCommonNodeIndex", typeof(global::Room), typeof(int), typeof(global::CreatureTemplate)), value);
+            add => HookEndpointManager.Modify(StaticMethod(typeof(global::AIdataPreprocessor), "CreatureSpecificToCommonNodeIndex", typeof(global::Room), typeof(int), typeof(global::CreatureTemplate)), value);
 
-            remove => HookEndpointManager.Unmodify<On.AIdataPreprocessor.hook_CreatureSpecificToCommonNodeIndex>(StaticMethod(typeof(global::AIdataPreprocessor), "CreatureSpecificToCommonNodeIndex", typeof(global::Room), typeof(int), typeof(global::CreatureTemplate)), value);
+            remove => HookEndpointManager.Unmodify(StaticMethod(typeof(global::AIdataPreprocessor), "CreatureSpecificToCommonNodeIndex", typeof(global::Room), typeof(int), typeof(global::CreatureTemplate)), value);
         }
 
         /// <summary>
@@ -155,23 +155,23 @@ namespace IL
             {
                 // This constructor takes the Visualizer, so its hook targets the (AImap,
                 // Visualizer) overload only.
-                add => HookEndpointManager.Modify<On.AIdataPreprocessor.SubRoutine.hook_ctor>(Constructor(typeof(global::AIdataPreprocessor.SubRoutine), typeof(global::AImap), typeof(global::AIdataPreprocessor.Visualizer)), value);
+                add => HookEndpointManager.Modify(Constructor(typeof(global::AIdataPreprocessor.SubRoutine), typeof(global::AImap), typeof(global::AIdataPreprocessor.Visualizer)), value);
 
-                remove => HookEndpointManager.Unmodify<On.AIdataPreprocessor.SubRoutine.hook_ctor>(Constructor(typeof(global::AIdataPreprocessor.SubRoutine), typeof(global::AImap), typeof(global::AIdataPreprocessor.Visualizer)), value);
+                remove => HookEndpointManager.Unmodify(Constructor(typeof(global::AIdataPreprocessor.SubRoutine), typeof(global::AImap), typeof(global::AIdataPreprocessor.Visualizer)), value);
             }
 
             public static event MonoMod.Cil.ILContext.Manipulator Update
             {
-                add => HookEndpointManager.Modify<On.AIdataPreprocessor.SubRoutine.hook_Update>(Method(typeof(global::AIdataPreprocessor.SubRoutine), "Update"), value);
+                add => HookEndpointManager.Modify(Method(typeof(global::AIdataPreprocessor.SubRoutine), "Update"), value);
 
-                remove => HookEndpointManager.Unmodify<On.AIdataPreprocessor.SubRoutine.hook_Update>(Method(typeof(global::AIdataPreprocessor.SubRoutine), "Update"), value);
+                remove => HookEndpointManager.Unmodify(Method(typeof(global::AIdataPreprocessor.SubRoutine), "Update"), value);
             }
 
             public static event MonoMod.Cil.ILContext.Manipulator Finish
             {
-                add => HookEndpointManager.Modify<On.AIdataPreprocessor.SubRoutine.hook_Finish>(Method(typeof(global::AIdataPreprocessor.SubRoutine), "Finish"), value);
+                add => HookEndpointManager.Modify(Method(typeof(global::AIdataPreprocessor.SubRoutine), "Finish"), value);
 
-                remove => HookEndpointManager.Unmodify<On.AIdataPreprocessor.SubRoutine.hook_Finish>(Method(typeof(global::AIdataPreprocessor.SubRoutine), "Finish"), value);
+                remove => HookEndpointManager.Unmodify(Method(typeof(global::AIdataPreprocessor.SubRoutine), "Finish"), value);
             }
         }
 
@@ -179,18 +179,18 @@ namespace IL
         {
             public static event MonoMod.Cil.ILContext.Manipulator ctor
             {
-                add => HookEndpointManager.Modify<On.AIdataPreprocessor.DijkstraMapper.hook_ctor>(Constructor(typeof(global::AIdataPreprocessor.DijkstraMapper), typeof(global::AImap), typeof(global::CreatureTemplate), typeof(global::AIdataPreprocessor.Visualizer)), value);
+                add => HookEndpointManager.Modify(Constructor(typeof(global::AIdataPreprocessor.DijkstraMapper), typeof(global::AImap), typeof(global::CreatureTemplate), typeof(global::AIdataPreprocessor.Visualizer)), value);
 
-                remove => HookEndpointManager.Unmodify<On.AIdataPreprocessor.DijkstraMapper.hook_ctor>(Constructor(typeof(global::AIdataPreprocessor.DijkstraMapper), typeof(global::AImap), typeof(global::CreatureTemplate), typeof(global::AIdataPreprocessor.Visualizer)), value);
+                remove => HookEndpointManager.Unmodify(Constructor(typeof(global::AIdataPreprocessor.DijkstraMapper), typeof(global::AImap), typeof(global::CreatureTemplate), typeof(global::AIdataPreprocessor.Visualizer)), value);
             }
 
             public static event MonoMod.Cil.ILContext.Manipulator AddCell
             {
                 // AddCell is resolved by its full signature. The DijkstraMapper.Cell parameter
                 // type also names the nested type used by the subclasses' AddCell overloads below.
-                add => HookEndpointManager.Modify<On.AIdataPreprocessor.DijkstraMapper.hook_AddCell>(Method(typeof(global::AIdataPreprocessor.DijkstraMapper), "AddCell", typeof(global::RWCustom.IntVector2), typeof(global::AIdataPreprocessor.DijkstraMapper.Cell), typeof(global::PathCost), typeof(int)), value);
+                add => HookEndpointManager.Modify(Method(typeof(global::AIdataPreprocessor.DijkstraMapper), "AddCell", typeof(global::RWCustom.IntVector2), typeof(global::AIdataPreprocessor.DijkstraMapper.Cell), typeof(global::PathCost), typeof(int)), value);
 
-                remove => HookEndpointManager.Unmodify<On.AIdataPreprocessor.DijkstraMapper.hook_AddCell>(Method(typeof(global::AIdataPreprocessor.DijkstraMapper), "AddCell", typeof(global::RWCustom.IntVector2), typeof(global::AIdataPreprocessor.DijkstraMapper.Cell), typeof(global::PathCost), typeof(int)), value);
+                remove => HookEndpointManager.Unmodify(Method(typeof(global::AIdataPreprocessor.DijkstraMapper), "AddCell", typeof(global::RWCustom.IntVector2), typeof(global::AIdataPreprocessor.DijkstraMapper.Cell), typeof(global::PathCost), typeof(int)), value);
             }
 
             /// <summary>
@@ -202,9 +202,9 @@ namespace IL
             {
                 public static event MonoMod.Cil.ILContext.Manipulator ctor
                 {
-                    add => HookEndpointManager.Modify<On.AIdataPreprocessor.DijkstraMapper.Cell.hook_ctor>(Constructor(typeof(global::AIdataPreprocessor.DijkstraMapper.Cell), typeof(global::RWCustom.IntVector2), typeof(global::AIdataPreprocessor.DijkstraMapper.Cell), typeof(int), typeof(global::PathCost)), value);
+                    add => HookEndpointManager.Modify(Constructor(typeof(global::AIdataPreprocessor.DijkstraMapper.Cell), typeof(global::RWCustom.IntVector2), typeof(global::AIdataPreprocessor.DijkstraMapper.Cell), typeof(int), typeof(global::PathCost)), value);
 
-                    remove => HookEndpointManager.Unmodify<On.AIdataPreprocessor.DijkstraMapper.Cell.hook_ctor>(Constructor(typeof(global::AIdataPreprocessor.DijkstraMapper.Cell), typeof(global::RWCustom.IntVector2), typeof(global::AIdataPreprocessor.DijkstraMapper.Cell), typeof(int), typeof(global::PathCost)), value);
+                    remove => HookEndpointManager.Unmodify(Constructor(typeof(global::AIdataPreprocessor.DijkstraMapper.Cell), typeof(global::RWCustom.IntVector2), typeof(global::AIdataPreprocessor.DijkstraMapper.Cell), typeof(int), typeof(global::PathCost)), value);
                 }
             }
         }
@@ -216,23 +216,23 @@ namespace IL
                 // This is the longest constructor signature here. It has six parameters, including
                 // a ConnectivityMapper and a trailing bool, and all six must match for the hook to
                 // resolve.
-                add => HookEndpointManager.Modify<On.AIdataPreprocessor.NodeMapper.hook_ctor>(Constructor(typeof(global::AIdataPreprocessor.NodeMapper), typeof(global::AImap), typeof(global::CreatureTemplate), typeof(int), typeof(global::AIdataPreprocessor.ConnectivityMapper), typeof(global::AIdataPreprocessor.Visualizer), typeof(bool)), value);
+                add => HookEndpointManager.Modify(Constructor(typeof(global::AIdataPreprocessor.NodeMapper), typeof(global::AImap), typeof(global::CreatureTemplate), typeof(int), typeof(global::AIdataPreprocessor.ConnectivityMapper), typeof(global::AIdataPreprocessor.Visualizer), typeof(bool)), value);
 
-                remove => HookEndpointManager.Unmodify<On.AIdataPreprocessor.NodeMapper.hook_ctor>(Constructor(typeof(global::AIdataPreprocessor.NodeMapper), typeof(global::AImap), typeof(global::CreatureTemplate), typeof(int), typeof(global::AIdataPreprocessor.ConnectivityMapper), typeof(global::AIdataPreprocessor.Visualizer), typeof(bool)), value);
+                remove => HookEndpointManager.Unmodify(Constructor(typeof(global::AIdataPreprocessor.NodeMapper), typeof(global::AImap), typeof(global::CreatureTemplate), typeof(int), typeof(global::AIdataPreprocessor.ConnectivityMapper), typeof(global::AIdataPreprocessor.Visualizer), typeof(bool)), value);
             }
 
             public static event MonoMod.Cil.ILContext.Manipulator Update
             {
-                add => HookEndpointManager.Modify<On.AIdataPreprocessor.NodeMapper.hook_Update>(Method(typeof(global::AIdataPreprocessor.NodeMapper), "Update"), value);
+                add => HookEndpointManager.Modify(Method(typeof(global::AIdataPreprocessor.NodeMapper), "Update"), value);
 
-                remove => HookEndpointManager.Unmodify<On.AIdataPreprocessor.NodeMapper.hook_Update>(Method(typeof(global::AIdataPreprocessor.NodeMapper), "Update"), value);
+                remove => HookEndpointManager.Unmodify(Method(typeof(global::AIdataPreprocessor.NodeMapper), "Update"), value);
             }
 
             public static event MonoMod.Cil.ILContext.Manipulator WriteDijkstraMap
             {
-                add => HookEndpointManager.Modify<On.AIdataPreprocessor.NodeMapper.hook_WriteDijkstraMap>(Method(typeof(global::AIdataPreprocessor.NodeMapper), "WriteDijkstraMap", typeof(global::CreatureSpecificAImap), typeof(int)), value);
+                add => HookEndpointManager.Modify(Method(typeof(global::AIdataPreprocessor.NodeMapper), "WriteDijkstraMap", typeof(global::CreatureSpecificAImap), typeof(int)), value);
 
-                remove => HookEndpointManager.Unmodify<On.AIdataPreprocessor.NodeMapper.hook_WriteDijkstraMap>(Method(typeof(global::AIdataPreprocessor.NodeMapper), "WriteDijkstraMap", typeof(global::CreatureSpecificAImap), typeof(int)), value);
+                remove => HookEndpointManager.Unmodify(Method(typeof(global::AIdataPreprocessor.NodeMapper), "WriteDijkstraMap", typeof(global::CreatureSpecificAImap), typeof(int)), value);
             }
 
             /// <summary>
@@ -242,9 +242,9 @@ namespace IL
             /// </summary>
             public static event MonoMod.Cil.ILContext.Manipulator AddCell
             {
-                add => HookEndpointManager.Modify<On.AIdataPreprocessor.NodeMapper.hook_AddCell>(Method(typeof(global::AIdataPreprocessor.NodeMapper), "AddCell", typeof(global::RWCustom.IntVector2), typeof(global::AIdataPreprocessor.DijkstraMapper.Cell), typeof(global::PathCost), typeof(int)), value);
+                add => HookEndpointManager.Modify(Method(typeof(global::AIdataPreprocessor.NodeMapper), "AddCell", typeof(global::RWCustom.IntVector2), typeof(global::AIdataPreprocessor.DijkstraMapper.Cell), typeof(global::PathCost), typeof(int)), value);
 
-                remove => HookEndpointManager.Unmodify<On.AIdataPreprocessor.NodeMapper.hook_AddCell>(Method(typeof(global::AIdataPreprocessor.NodeMapper), "AddCell", typeof(global::RWCustom.IntVector2), typeof(global::AIdataPreprocessor.DijkstraMapper.Cell), typeof(global::PathCost), typeof(int)), value);
+                remove => HookEndpointManager.Unmodify(Method(typeof(global::AIdataPreprocessor.NodeMapper), "AddCell", typeof(global::RWCustom.IntVector2), typeof(global::AIdataPreprocessor.DijkstraMapper.Cell), typeof(global::PathCost), typeof(int)), value);
             }
         }
 
@@ -252,23 +252,23 @@ namespace IL
         {
             public static event MonoMod.Cil.ILContext.Manipulator ctor
             {
-                add => HookEndpointManager.Modify<On.AIdataPreprocessor.AccessibilityDijkstraMapper.hook_ctor>(Constructor(typeof(global::AIdataPreprocessor.AccessibilityDijkstraMapper), typeof(global::AImap), typeof(global::CreatureTemplate), typeof(global::AIdataPreprocessor.Visualizer), typeof(bool)), value);
+                add => HookEndpointManager.Modify(Constructor(typeof(global::AIdataPreprocessor.AccessibilityDijkstraMapper), typeof(global::AImap), typeof(global::CreatureTemplate), typeof(global::AIdataPreprocessor.Visualizer), typeof(bool)), value);
 
-                remove => HookEndpointManager.Unmodify<On.AIdataPreprocessor.AccessibilityDijkstraMapper.hook_ctor>(Constructor(typeof(global::AIdataPreprocessor.AccessibilityDijkstraMapper), typeof(global::AImap), typeof(global::CreatureTemplate), typeof(global::AIdataPreprocessor.Visualizer), typeof(bool)), value);
+                remove => HookEndpointManager.Unmodify(Constructor(typeof(global::AIdataPreprocessor.AccessibilityDijkstraMapper), typeof(global::AImap), typeof(global::CreatureTemplate), typeof(global::AIdataPreprocessor.Visualizer), typeof(bool)), value);
             }
 
             public static event MonoMod.Cil.ILContext.Manipulator Update
             {
-                add => HookEndpointManager.Modify<On.AIdataPreprocessor.AccessibilityDijkstraMapper.hook_Update>(Method(typeof(global::AIdataPreprocessor.AccessibilityDijkstraMapper), "Update"), value);
+                add => HookEndpointManager.Modify(Method(typeof(global::AIdataPreprocessor.AccessibilityDijkstraMapper), "Update"), value);
 
-                remove => HookEndpointManager.Unmodify<On.AIdataPreprocessor.AccessibilityDijkstraMapper.hook_Update>(Method(typeof(global::AIdataPreprocessor.AccessibilityDijkstraMapper), "Update"), value);
+                remove => HookEndpointManager.Unmodify(Method(typeof(global::AIdataPreprocessor.AccessibilityDijkstraMapper), "Update"), value);
             }
 
             public static event MonoMod.Cil.ILContext.Manipulator WriteAccessibilityMap
             {
-                add => HookEndpointManager.Modify<On.AIdataPreprocessor.AccessibilityDijkstraMapper.hook_WriteAccessibilityMap>(Method(typeof(global::AIdataPreprocessor.AccessibilityDijkstraMapper), "WriteAccessibilityMap", typeof(global::CreatureSpecificAImap)), value);
+                add => HookEndpointManager.Modify(Method(typeof(global::AIdataPreprocessor.AccessibilityDijkstraMapper), "WriteAccessibilityMap", typeof(global::CreatureSpecificAImap)), value);
 
-                remove => HookEndpointManager.Unmodify<On.AIdataPreprocessor.AccessibilityDijkstraMapper.hook_WriteAccessibilityMap>(Method(typeof(global::AIdataPreprocessor.AccessibilityDijkstraMapper), "WriteAccessibilityMap", typeof(global::CreatureSpecificAImap)), value);
+                remove => HookEndpointManager.Unmodify(Method(typeof(global::AIdataPreprocessor.AccessibilityDijkstraMapper), "WriteAccessibilityMap", typeof(global::CreatureSpecificAImap)), value);
             }
 
             /// <summary>
@@ -277,9 +277,9 @@ namespace IL
             /// </summary>
             public static event MonoMod.Cil.ILContext.Manipulator AddCell
             {
-                add => HookEndpointManager.Modify<On.AIdataPreprocessor.AccessibilityDijkstraMapper.hook_AddCell>(Method(typeof(global::AIdataPreprocessor.AccessibilityDijkstraMapper), "AddCell", typeof(global::RWCustom.IntVector2), typeof(global::AIdataPreprocessor.DijkstraMapper.Cell), typeof(global::PathCost), typeof(int)), value);
+                add => HookEndpointManager.Modify(Method(typeof(global::AIdataPreprocessor.AccessibilityDijkstraMapper), "AddCell", typeof(global::RWCustom.IntVector2), typeof(global::AIdataPreprocessor.DijkstraMapper.Cell), typeof(global::PathCost), typeof(int)), value);
 
-                remove => HookEndpointManager.Unmodify<On.AIdataPreprocessor.AccessibilityDijkstraMapper.hook_AddCell>(Method(typeof(global::AIdataPreprocessor.AccessibilityDijkstraMapper), "AddCell", typeof(global::RWCustom.IntVector2), typeof(global::AIdataPreprocessor.DijkstraMapper.Cell), typeof(global::PathCost), typeof(int)), value);
+                remove => HookEndpointManager.Unmodify(Method(typeof(global::AIdataPreprocessor.AccessibilityDijkstraMapper), "AddCell", typeof(global::RWCustom.IntVector2), typeof(global::AIdataPreprocessor.DijkstraMapper.Cell), typeof(global::PathCost), typeof(int)), value);
             }
         }
 
@@ -287,32 +287,32 @@ namespace IL
         {
             public static event MonoMod.Cil.ILContext.Manipulator ctor
             {
-                add => HookEndpointManager.Modify<On.AIdataPreprocessor.VisibilityMapper.hook_ctor>(Constructor(typeof(global::AIdataPreprocessor.VisibilityMapper), typeof(global::AImap), typeof(global::AIdataPreprocessor.Visualizer), typeof(bool)), value);
+                add => HookEndpointManager.Modify(Constructor(typeof(global::AIdataPreprocessor.VisibilityMapper), typeof(global::AImap), typeof(global::AIdataPreprocessor.Visualizer), typeof(bool)), value);
 
-                remove => HookEndpointManager.Unmodify<On.AIdataPreprocessor.VisibilityMapper.hook_ctor>(Constructor(typeof(global::AIdataPreprocessor.VisibilityMapper), typeof(global::AImap), typeof(global::AIdataPreprocessor.Visualizer), typeof(bool)), value);
+                remove => HookEndpointManager.Unmodify(Constructor(typeof(global::AIdataPreprocessor.VisibilityMapper), typeof(global::AImap), typeof(global::AIdataPreprocessor.Visualizer), typeof(bool)), value);
             }
 
             public static event MonoMod.Cil.ILContext.Manipulator Update
             {
-                add => HookEndpointManager.Modify<On.AIdataPreprocessor.VisibilityMapper.hook_Update>(Method(typeof(global::AIdataPreprocessor.VisibilityMapper), "Update"), value);
+                add => HookEndpointManager.Modify(Method(typeof(global::AIdataPreprocessor.VisibilityMapper), "Update"), value);
 
-                remove => HookEndpointManager.Unmodify<On.AIdataPreprocessor.VisibilityMapper.hook_Update>(Method(typeof(global::AIdataPreprocessor.VisibilityMapper), "Update"), value);
+                remove => HookEndpointManager.Unmodify(Method(typeof(global::AIdataPreprocessor.VisibilityMapper), "Update"), value);
             }
 
             public static event MonoMod.Cil.ILContext.Manipulator VisitTile
             {
                 // VisitTile is looked up with no parameter types. Only a parameterless VisitTile
                 // matches.
-                add => HookEndpointManager.Modify<On.AIdataPreprocessor.VisibilityMapper.hook_VisitTile>(Method(typeof(global::AIdataPreprocessor.VisibilityMapper), "VisitTile"), value);
+                add => HookEndpointManager.Modify(Method(typeof(global::AIdataPreprocessor.VisibilityMapper), "VisitTile"), value);
 
-                remove => HookEndpointManager.Unmodify<On.AIdataPreprocessor.VisibilityMapper.hook_VisitTile>(Method(typeof(global::AIdataPreprocessor.VisibilityMapper), "VisitTile"), value);
+                remove => HookEndpointManager.Unmodify(Method(typeof(global::AIdataPreprocessor.VisibilityMapper), "VisitTile"), value);
             }
 
             public static event MonoMod.Cil.ILContext.Manipulator WriteVisibilityMap
             {
-                add => HookEndpointManager.Modify<On.AIdataPreprocessor.VisibilityMapper.hook_WriteVisibilityMap>(Method(typeof(global::AIdataPreprocessor.VisibilityMapper), "WriteVisibilityMap"), value);
+                add => HookEndpointManager.Modify(Method(typeof(global::AIdataPreprocessor.VisibilityMapper), "WriteVisibilityMap"), value);
 
-                remove => HookEndpointManager.Unmodify<On.AIdataPreprocessor.VisibilityMapper.hook_WriteVisibilityMap>(Method(typeof(global::AIdataPreprocessor.VisibilityMapper), "WriteVisibilityMap"), value);
+                remove => HookEndpointManager.Unmodify(Method(typeof(global::AIdataPreprocessor.VisibilityMapper), "WriteVisibilityMap"), value);
             }
         }
 
@@ -321,25 +321,25 @@ namespace IL
             public static event MonoMod.Cil.ILContext.Manipulator ctor
             {
                 // The int comes before the Room here. The reverse order does not match.
-                add => HookEndpointManager.Modify<On.AIdataPreprocessor.ConnectivityMapper.hook_ctor>(Constructor(typeof(global::AIdataPreprocessor.ConnectivityMapper), typeof(int), typeof(global::Room)), value);
+                add => HookEndpointManager.Modify(Constructor(typeof(global::AIdataPreprocessor.ConnectivityMapper), typeof(int), typeof(global::Room)), value);
 
-                remove => HookEndpointManager.Unmodify<On.AIdataPreprocessor.ConnectivityMapper.hook_ctor>(Constructor(typeof(global::AIdataPreprocessor.ConnectivityMapper), typeof(int), typeof(global::Room)), value);
+                remove => HookEndpointManager.Unmodify(Constructor(typeof(global::AIdataPreprocessor.ConnectivityMapper), typeof(int), typeof(global::Room)), value);
             }
 
             public static event MonoMod.Cil.ILContext.Manipulator TileDiscovered
             {
                 // TileDiscovered takes five parameters, in the order (int, IntVector2,
                 // CreatureTemplate, PathCost, int). Both ints matter for matching.
-                add => HookEndpointManager.Modify<On.AIdataPreprocessor.ConnectivityMapper.hook_TileDiscovered>(Method(typeof(global::AIdataPreprocessor.ConnectivityMapper), "TileDiscovered", typeof(int), typeof(global::RWCustom.IntVector2), typeof(global::CreatureTemplate), typeof(global::PathCost), typeof(int)), value);
+                add => HookEndpointManager.Modify(Method(typeof(global::AIdataPreprocessor.ConnectivityMapper), "TileDiscovered", typeof(int), typeof(global::RWCustom.IntVector2), typeof(global::CreatureTemplate), typeof(global::PathCost), typeof(int)), value);
 
-                remove => HookEndpointManager.Unmodify<On.AIdataPreprocessor.ConnectivityMapper.hook_TileDiscovered>(Method(typeof(global::AIdataPreprocessor.ConnectivityMapper), "TileDiscovered", typeof(int), typeof(global::RWCustom.IntVector2), typeof(global::CreatureTemplate), typeof(global::PathCost), typeof(int)), value);
+                remove => HookEndpointManager.Unmodify(Method(typeof(global::AIdataPreprocessor.ConnectivityMapper), "TileDiscovered", typeof(int), typeof(global::RWCustom.IntVector2), typeof(global::CreatureTemplate), typeof(global::PathCost), typeof(int)), value);
             }
 
             public static event MonoMod.Cil.ILContext.Manipulator ReturnNodes
             {
-                add => HookEndpointManager.Modify<On.AIdataPreprocessor.ConnectivityMapper.hook_ReturnNodes>(Method(typeof(global::AIdataPreprocessor.ConnectivityMapper), "ReturnNodes"), value);
+                add => HookEndpointManager.Modify(Method(typeof(global::AIdataPreprocessor.ConnectivityMapper), "ReturnNodes"), value);
 
-                remove => HookEndpointManager.Unmodify<On.AIdataPreprocessor.ConnectivityMapper.hook_ReturnNodes>(Method(typeof(global::AIdataPreprocessor.ConnectivityMapper), "ReturnNodes"), value);
+                remove => HookEndpointManager.Unmodify(Method(typeof(global::AIdataPreprocessor.ConnectivityMapper), "ReturnNodes"), value);
             }
         }
 
@@ -347,9 +347,9 @@ namespace IL
         {
             public static event MonoMod.Cil.ILContext.Manipulator ctor
             {
-                add => HookEndpointManager.Modify<On.AIdataPreprocessor.Visualizer.hook_ctor>(Constructor(typeof(global::AIdataPreprocessor.Visualizer), typeof(global::AImap)), value);
+                add => HookEndpointManager.Modify(Constructor(typeof(global::AIdataPreprocessor.Visualizer), typeof(global::AImap)), value);
 
-                remove => HookEndpointManager.Unmodify<On.AIdataPreprocessor.Visualizer.hook_ctor>(Constructor(typeof(global::AIdataPreprocessor.Visualizer), typeof(global::AImap)), value);
+                remove => HookEndpointManager.Unmodify(Constructor(typeof(global::AIdataPreprocessor.Visualizer), typeof(global::AImap)), value);
             }
 
             /// <summary>
@@ -359,9 +359,9 @@ namespace IL
             /// </summary>
             public static event MonoMod.Cil.ILContext.Manipulator ColorCell_IntVector2_int_CellArray
             {
-                add => HookEndpointManager.Modify<On.AIdataPreprocessor.Visualizer.hook_ColorCell_IntVector2_int_CellArray>(Method(typeof(global::AIdataPreprocessor.Visualizer), "ColorCell", typeof(global::RWCustom.IntVector2), typeof(int), typeof(global::AIdataPreprocessor.DijkstraMapper.Cell[,])), value);
+                add => HookEndpointManager.Modify(Method(typeof(global::AIdataPreprocessor.Visualizer), "ColorCell", typeof(global::RWCustom.IntVector2), typeof(int), typeof(global::AIdataPreprocessor.DijkstraMapper.Cell[,])), value);
 
-                remove => HookEndpointManager.Unmodify<On.AIdataPreprocessor.Visualizer.hook_ColorCell_IntVector2_int_CellArray>(Method(typeof(global::AIdataPreprocessor.Visualizer), "ColorCell", typeof(global::RWCustom.IntVector2), typeof(int), typeof(global::AIdataPreprocessor.DijkstraMapper.Cell[,])), value);
+                remove => HookEndpointManager.Unmodify(Method(typeof(global::AIdataPreprocessor.Visualizer), "ColorCell", typeof(global::RWCustom.IntVector2), typeof(int), typeof(global::AIdataPreprocessor.DijkstraMapper.Cell[,])), value);
             }
 
             /// <summary>
@@ -370,9 +370,9 @@ namespace IL
             /// </summary>
             public static event MonoMod.Cil.ILContext.Manipulator UpdateAllWithNewHighest_CellArray_int
             {
-                add => HookEndpointManager.Modify<On.AIdataPreprocessor.Visualizer.hook_UpdateAllWithNewHighest_CellArray_int>(Method(typeof(global::AIdataPreprocessor.Visualizer), "UpdateAllWithNewHighest", typeof(global::AIdataPreprocessor.DijkstraMapper.Cell[,]), typeof(int)), value);
+                add => HookEndpointManager.Modify(Method(typeof(global::AIdataPreprocessor.Visualizer), "UpdateAllWithNewHighest", typeof(global::AIdataPreprocessor.DijkstraMapper.Cell[,]), typeof(int)), value);
 
-                remove => HookEndpointManager.Unmodify<On.AIdataPreprocessor.Visualizer.hook_UpdateAllWithNewHighest_CellArray_int>(Method(typeof(global::AIdataPreprocessor.Visualizer), "UpdateAllWithNewHighest", typeof(global::AIdataPreprocessor.DijkstraMapper.Cell[,]), typeof(int)), value);
+                remove => HookEndpointManager.Unmodify(Method(typeof(global::AIdataPreprocessor.Visualizer), "UpdateAllWithNewHighest", typeof(global::AIdataPreprocessor.DijkstraMapper.Cell[,]), typeof(int)), value);
             }
 
             /// <summary>
@@ -381,9 +381,9 @@ namespace IL
             /// </summary>
             public static event MonoMod.Cil.ILContext.Manipulator ColorCell_IntVector2_Int32Array
             {
-                add => HookEndpointManager.Modify<On.AIdataPreprocessor.Visualizer.hook_ColorCell_IntVector2_Int32Array>(Method(typeof(global::AIdataPreprocessor.Visualizer), "ColorCell", typeof(global::RWCustom.IntVector2), typeof(int[,])), value);
+                add => HookEndpointManager.Modify(Method(typeof(global::AIdataPreprocessor.Visualizer), "ColorCell", typeof(global::RWCustom.IntVector2), typeof(int[,])), value);
 
-                remove => HookEndpointManager.Unmodify<On.AIdataPreprocessor.Visualizer.hook_ColorCell_IntVector2_Int32Array>(Method(typeof(global::AIdataPreprocessor.Visualizer), "ColorCell", typeof(global::RWCustom.IntVector2), typeof(int[,])), value);
+                remove => HookEndpointManager.Unmodify(Method(typeof(global::AIdataPreprocessor.Visualizer), "ColorCell", typeof(global::RWCustom.IntVector2), typeof(int[,])), value);
             }
 
             /// <summary>
@@ -392,9 +392,9 @@ namespace IL
             /// </summary>
             public static event MonoMod.Cil.ILContext.Manipulator ColorCell_IntVector2_Color
             {
-                add => HookEndpointManager.Modify<On.AIdataPreprocessor.Visualizer.hook_ColorCell_IntVector2_Color>(Method(typeof(global::AIdataPreprocessor.Visualizer), "ColorCell", typeof(global::RWCustom.IntVector2), typeof(global::UnityEngine.Color)), value);
+                add => HookEndpointManager.Modify(Method(typeof(global::AIdataPreprocessor.Visualizer), "ColorCell", typeof(global::RWCustom.IntVector2), typeof(global::UnityEngine.Color)), value);
 
-                remove => HookEndpointManager.Unmodify<On.AIdataPreprocessor.Visualizer.hook_ColorCell_IntVector2_Color>(Method(typeof(global::AIdataPreprocessor.Visualizer), "ColorCell", typeof(global::RWCustom.IntVector2), typeof(global::UnityEngine.Color)), value);
+                remove => HookEndpointManager.Unmodify(Method(typeof(global::AIdataPreprocessor.Visualizer), "ColorCell", typeof(global::RWCustom.IntVector2), typeof(global::UnityEngine.Color)), value);
             }
 
             /// <summary>
@@ -403,16 +403,16 @@ namespace IL
             /// </summary>
             public static event MonoMod.Cil.ILContext.Manipulator UpdateAllWithNewHighest_Int32Array_int
             {
-                add => HookEndpointManager.Modify<On.AIdataPreprocessor.Visualizer.hook_UpdateAllWithNewHighest_Int32Array_int>(Method(typeof(global::AIdataPreprocessor.Visualizer), "UpdateAllWithNewHighest", typeof(int[,]), typeof(int)), value);
+                add => HookEndpointManager.Modify(Method(typeof(global::AIdataPreprocessor.Visualizer), "UpdateAllWithNewHighest", typeof(int[,]), typeof(int)), value);
 
-                remove => HookEndpointManager.Unmodify<On.AIdataPreprocessor.Visualizer.hook_UpdateAllWithNewHighest_Int32Array_int>(Method(typeof(global::AIdataPreprocessor.Visualizer), "UpdateAllWithNewHighest", typeof(int[,]), typeof(int)), value);
+                remove => HookEndpointManager.Unmodify(Method(typeof(global::AIdataPreprocessor.Visualizer), "UpdateAllWithNewHighest", typeof(int[,]), typeof(int)), value);
             }
 
             public static event MonoMod.Cil.ILContext.Manipulator GenerationColor
             {
-                add => HookEndpointManager.Modify<On.AIdataPreprocessor.Visualizer.hook_GenerationColor>(Method(typeof(global::AIdataPreprocessor.Visualizer), "GenerationColor", typeof(int)), value);
+                add => HookEndpointManager.Modify(Method(typeof(global::AIdataPreprocessor.Visualizer), "GenerationColor", typeof(int)), value);
 
-                remove => HookEndpointManager.Unmodify<On.AIdataPreprocessor.Visualizer.hook_GenerationColor>(Method(typeof(global::AIdataPreprocessor.Visualizer), "GenerationColor", typeof(int)), value);
+                remove => HookEndpointManager.Unmodify(Method(typeof(global::AIdataPreprocessor.Visualizer), "GenerationColor", typeof(int)), value);
             }
 
             /// <summary>
@@ -421,16 +421,16 @@ namespace IL
             /// </summary>
             public static event MonoMod.Cil.ILContext.Manipulator InitWithCrit
             {
-                add => HookEndpointManager.Modify<On.AIdataPreprocessor.Visualizer.hook_InitWithCrit>(Method(typeof(global::AIdataPreprocessor.Visualizer), "InitWithCrit", typeof(global::CreatureTemplate)), value);
+                add => HookEndpointManager.Modify(Method(typeof(global::AIdataPreprocessor.Visualizer), "InitWithCrit", typeof(global::CreatureTemplate)), value);
 
-                remove => HookEndpointManager.Unmodify<On.AIdataPreprocessor.Visualizer.hook_InitWithCrit>(Method(typeof(global::AIdataPreprocessor.Visualizer), "InitWithCrit", typeof(global::CreatureTemplate)), value);
+                remove => HookEndpointManager.Unmodify(Method(typeof(global::AIdataPreprocessor.Visualizer), "InitWithCrit", typeof(global::CreatureTemplate)), value);
             }
 
             public static event MonoMod.Cil.ILContext.Manipulator InitNoCrit
             {
-                add => HookEndpointManager.Modify<On.AIdataPreprocessor.Visualizer.hook_InitNoCrit>(Method(typeof(global::AIdataPreprocessor.Visualizer), "InitNoCrit"), value);
+                add => HookEndpointManager.Modify(Method(typeof(global::AIdataPreprocessor.Visualizer), "InitNoCrit"), value);
 
-                remove => HookEndpointManager.Unmodify<On.AIdataPreprocessor.Visualizer.hook_InitNoCrit>(Method(typeof(global::AIdataPreprocessor.Visualizer), "InitNoCrit"), value);
+                remove => HookEndpointManager.Unmodify(Method(typeof(global::AIdataPreprocessor.Visualizer), "InitNoCrit"), value);
             }
         }
     }

@@ -31,7 +31,7 @@ namespace IL
 			{
 				// The hook_ctor type argument only picks the matching On hook delegate type. The
 				// member that is patched is the ConstructorInfo found by reflection.
-				HookEndpointManager.Modify<On.ArenaGameSession.hook_ctor>(typeof(global::ArenaGameSession).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::ArenaGameSession).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::RainWorldGame)
 				}, null), value);
@@ -39,7 +39,7 @@ namespace IL
 			// Has to find the same constructor as add did, or the manipulator stays in place.
 			remove
 			{
-				HookEndpointManager.Unmodify<On.ArenaGameSession.hook_ctor>(typeof(global::ArenaGameSession).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::ArenaGameSession).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::RainWorldGame)
 				}, null), value);
@@ -55,11 +55,11 @@ namespace IL
 			add
 			{
 				// An empty Type array matches only the overload that takes no parameters.
-				HookEndpointManager.Modify<On.ArenaGameSession.hook_ProcessShutDown>(typeof(global::ArenaGameSession).GetMethod("ProcessShutDown", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::ArenaGameSession).GetMethod("ProcessShutDown", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.ArenaGameSession.hook_ProcessShutDown>(typeof(global::ArenaGameSession).GetMethod("ProcessShutDown", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::ArenaGameSession).GetMethod("ProcessShutDown", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -67,14 +67,14 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.ArenaGameSession.hook_AddBehavior>(typeof(global::ArenaGameSession).GetMethod("AddBehavior", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::ArenaGameSession).GetMethod("AddBehavior", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::ArenaBehaviors.ArenaGameBehavior)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.ArenaGameSession.hook_AddBehavior>(typeof(global::ArenaGameSession).GetMethod("AddBehavior", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::ArenaGameSession).GetMethod("AddBehavior", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::ArenaBehaviors.ArenaGameBehavior)
 				}, null), value);
@@ -90,14 +90,14 @@ namespace IL
 			add
 			{
 				// This one matches only the overload that takes an ArenaGameBehavior.
-				HookEndpointManager.Modify<On.ArenaGameSession.hook_RemoveBehavior_ArenaGameBehavior>(typeof(global::ArenaGameSession).GetMethod("RemoveBehavior", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::ArenaGameSession).GetMethod("RemoveBehavior", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::ArenaBehaviors.ArenaGameBehavior)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.ArenaGameSession.hook_RemoveBehavior_ArenaGameBehavior>(typeof(global::ArenaGameSession).GetMethod("RemoveBehavior", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::ArenaGameSession).GetMethod("RemoveBehavior", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::ArenaBehaviors.ArenaGameBehavior)
 				}, null), value);
@@ -113,14 +113,14 @@ namespace IL
 			{
 				// Matches RemoveBehavior(int). Patching this one leaves the ArenaGameBehavior
 				// overload untouched.
-				HookEndpointManager.Modify<On.ArenaGameSession.hook_RemoveBehavior_int>(typeof(global::ArenaGameSession).GetMethod("RemoveBehavior", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::ArenaGameSession).GetMethod("RemoveBehavior", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(int)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.ArenaGameSession.hook_RemoveBehavior_int>(typeof(global::ArenaGameSession).GetMethod("RemoveBehavior", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::ArenaGameSession).GetMethod("RemoveBehavior", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(int)
 				}, null), value);
@@ -135,11 +135,11 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.ArenaGameSession.hook_SpawnCreatures>(typeof(global::ArenaGameSession).GetMethod("SpawnCreatures", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::ArenaGameSession).GetMethod("SpawnCreatures", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.ArenaGameSession.hook_SpawnCreatures>(typeof(global::ArenaGameSession).GetMethod("SpawnCreatures", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::ArenaGameSession).GetMethod("SpawnCreatures", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -147,11 +147,11 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.ArenaGameSession.hook_Initiate>(typeof(global::ArenaGameSession).GetMethod("Initiate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::ArenaGameSession).GetMethod("Initiate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.ArenaGameSession.hook_Initiate>(typeof(global::ArenaGameSession).GetMethod("Initiate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::ArenaGameSession).GetMethod("Initiate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -159,11 +159,11 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.ArenaGameSession.hook_AddHUD>(typeof(global::ArenaGameSession).GetMethod("AddHUD", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::ArenaGameSession).GetMethod("AddHUD", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.ArenaGameSession.hook_AddHUD>(typeof(global::ArenaGameSession).GetMethod("AddHUD", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::ArenaGameSession).GetMethod("AddHUD", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -171,11 +171,11 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.ArenaGameSession.hook_Update>(typeof(global::ArenaGameSession).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::ArenaGameSession).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.ArenaGameSession.hook_Update>(typeof(global::ArenaGameSession).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::ArenaGameSession).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -183,11 +183,11 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.ArenaGameSession.hook_ShouldSessionEnd>(typeof(global::ArenaGameSession).GetMethod("ShouldSessionEnd", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::ArenaGameSession).GetMethod("ShouldSessionEnd", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.ArenaGameSession.hook_ShouldSessionEnd>(typeof(global::ArenaGameSession).GetMethod("ShouldSessionEnd", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::ArenaGameSession).GetMethod("ShouldSessionEnd", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -195,11 +195,11 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.ArenaGameSession.hook_EndSession>(typeof(global::ArenaGameSession).GetMethod("EndSession", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::ArenaGameSession).GetMethod("EndSession", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.ArenaGameSession.hook_EndSession>(typeof(global::ArenaGameSession).GetMethod("EndSession", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::ArenaGameSession).GetMethod("EndSession", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -210,14 +210,14 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.ArenaGameSession.hook_EndOfSessionLogPlayerAsAlive>(typeof(global::ArenaGameSession).GetMethod("EndOfSessionLogPlayerAsAlive", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::ArenaGameSession).GetMethod("EndOfSessionLogPlayerAsAlive", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(int)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.ArenaGameSession.hook_EndOfSessionLogPlayerAsAlive>(typeof(global::ArenaGameSession).GetMethod("EndOfSessionLogPlayerAsAlive", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::ArenaGameSession).GetMethod("EndOfSessionLogPlayerAsAlive", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(int)
 				}, null), value);
@@ -232,14 +232,14 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.ArenaGameSession.hook_IsCreatureAllowedToEmergeFromDen>(typeof(global::ArenaGameSession).GetMethod("IsCreatureAllowedToEmergeFromDen", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::ArenaGameSession).GetMethod("IsCreatureAllowedToEmergeFromDen", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::AbstractCreature)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.ArenaGameSession.hook_IsCreatureAllowedToEmergeFromDen>(typeof(global::ArenaGameSession).GetMethod("IsCreatureAllowedToEmergeFromDen", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::ArenaGameSession).GetMethod("IsCreatureAllowedToEmergeFromDen", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::AbstractCreature)
 				}, null), value);
@@ -250,14 +250,14 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.ArenaGameSession.hook_DarkenExitSymbol>(typeof(global::ArenaGameSession).GetMethod("DarkenExitSymbol", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::ArenaGameSession).GetMethod("DarkenExitSymbol", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(int)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.ArenaGameSession.hook_DarkenExitSymbol>(typeof(global::ArenaGameSession).GetMethod("DarkenExitSymbol", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::ArenaGameSession).GetMethod("DarkenExitSymbol", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(int)
 				}, null), value);
@@ -272,7 +272,7 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.ArenaGameSession.hook_Killing>(typeof(global::ArenaGameSession).GetMethod("Killing", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::ArenaGameSession).GetMethod("Killing", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::Player),
 					typeof(global::Creature)
@@ -280,7 +280,7 @@ namespace IL
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.ArenaGameSession.hook_Killing>(typeof(global::ArenaGameSession).GetMethod("Killing", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::ArenaGameSession).GetMethod("Killing", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::Player),
 					typeof(global::Creature)
@@ -296,7 +296,7 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.ArenaGameSession.hook_PlayerLandSpear>(typeof(global::ArenaGameSession).GetMethod("PlayerLandSpear", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::ArenaGameSession).GetMethod("PlayerLandSpear", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::Player),
 					typeof(global::Creature)
@@ -304,7 +304,7 @@ namespace IL
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.ArenaGameSession.hook_PlayerLandSpear>(typeof(global::ArenaGameSession).GetMethod("PlayerLandSpear", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::ArenaGameSession).GetMethod("PlayerLandSpear", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::Player),
 					typeof(global::Creature)
@@ -319,7 +319,7 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.ArenaGameSession.hook_ScoreOfPlayer>(typeof(global::ArenaGameSession).GetMethod("ScoreOfPlayer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::ArenaGameSession).GetMethod("ScoreOfPlayer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::Player),
 					typeof(bool)
@@ -327,7 +327,7 @@ namespace IL
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.ArenaGameSession.hook_ScoreOfPlayer>(typeof(global::ArenaGameSession).GetMethod("ScoreOfPlayer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::ArenaGameSession).GetMethod("ScoreOfPlayer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::Player),
 					typeof(bool)
@@ -343,14 +343,14 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.ArenaGameSession.hook_PlayerTryingToEnterDen>(typeof(global::ArenaGameSession).GetMethod("PlayerTryingToEnterDen", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::ArenaGameSession).GetMethod("PlayerTryingToEnterDen", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::ShortcutHandler.ShortCutVessel)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.ArenaGameSession.hook_PlayerTryingToEnterDen>(typeof(global::ArenaGameSession).GetMethod("PlayerTryingToEnterDen", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::ArenaGameSession).GetMethod("PlayerTryingToEnterDen", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::ShortcutHandler.ShortCutVessel)
 				}, null), value);
@@ -361,14 +361,14 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.ArenaGameSession.hook_PlayerSpitOutOfShortCut>(typeof(global::ArenaGameSession).GetMethod("PlayerSpitOutOfShortCut", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::ArenaGameSession).GetMethod("PlayerSpitOutOfShortCut", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::AbstractCreature)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.ArenaGameSession.hook_PlayerSpitOutOfShortCut>(typeof(global::ArenaGameSession).GetMethod("PlayerSpitOutOfShortCut", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::ArenaGameSession).GetMethod("PlayerSpitOutOfShortCut", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::AbstractCreature)
 				}, null), value);
@@ -383,7 +383,7 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.ArenaGameSession.hook_PlayersStillActive>(typeof(global::ArenaGameSession).GetMethod("PlayersStillActive", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::ArenaGameSession).GetMethod("PlayersStillActive", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(bool),
 					typeof(bool)
@@ -391,7 +391,7 @@ namespace IL
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.ArenaGameSession.hook_PlayersStillActive>(typeof(global::ArenaGameSession).GetMethod("PlayersStillActive", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::ArenaGameSession).GetMethod("PlayersStillActive", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(bool),
 					typeof(bool)
@@ -407,7 +407,7 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.ArenaGameSession.hook_SpawnPlayers>(typeof(global::ArenaGameSession).GetMethod("SpawnPlayers", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::ArenaGameSession).GetMethod("SpawnPlayers", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::Room),
 					typeof(List<int>)
@@ -415,7 +415,7 @@ namespace IL
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.ArenaGameSession.hook_SpawnPlayers>(typeof(global::ArenaGameSession).GetMethod("SpawnPlayers", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::ArenaGameSession).GetMethod("SpawnPlayers", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::Room),
 					typeof(List<int>)
@@ -430,7 +430,7 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.ArenaGameSession.hook_SpawnItem>(typeof(global::ArenaGameSession).GetMethod("SpawnItem", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::ArenaGameSession).GetMethod("SpawnItem", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::Room),
 					typeof(global::PlacedObject)
@@ -438,7 +438,7 @@ namespace IL
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.ArenaGameSession.hook_SpawnItem>(typeof(global::ArenaGameSession).GetMethod("SpawnItem", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::ArenaGameSession).GetMethod("SpawnItem", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::Room),
 					typeof(global::PlacedObject)
@@ -450,11 +450,11 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.ArenaGameSession.hook_GetOwnerType>(typeof(global::ArenaGameSession).GetMethod("GetOwnerType", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::ArenaGameSession).GetMethod("GetOwnerType", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.ArenaGameSession.hook_GetOwnerType>(typeof(global::ArenaGameSession).GetMethod("GetOwnerType", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::ArenaGameSession).GetMethod("GetOwnerType", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -465,14 +465,14 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.ArenaGameSession.hook_PlayHUDSound>(typeof(global::ArenaGameSession).GetMethod("PlayHUDSound", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::ArenaGameSession).GetMethod("PlayHUDSound", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::SoundID)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.ArenaGameSession.hook_PlayHUDSound>(typeof(global::ArenaGameSession).GetMethod("PlayHUDSound", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::ArenaGameSession).GetMethod("PlayHUDSound", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::SoundID)
 				}, null), value);
@@ -483,11 +483,11 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.ArenaGameSession.hook_FoodCountDownDone>(typeof(global::ArenaGameSession).GetMethod("FoodCountDownDone", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::ArenaGameSession).GetMethod("FoodCountDownDone", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.ArenaGameSession.hook_FoodCountDownDone>(typeof(global::ArenaGameSession).GetMethod("FoodCountDownDone", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::ArenaGameSession).GetMethod("FoodCountDownDone", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -503,11 +503,11 @@ namespace IL
 				{
 					// Aims at the constructor with no parameters. A constructor with parameters is
 					// never patched by this event.
-					HookEndpointManager.Modify<On.ArenaGameSession.PlayerStopController.hook_ctor>(typeof(global::ArenaGameSession.PlayerStopController).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+					HookEndpointManager.Modify(typeof(global::ArenaGameSession.PlayerStopController).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<On.ArenaGameSession.PlayerStopController.hook_ctor>(typeof(global::ArenaGameSession.PlayerStopController).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+					HookEndpointManager.Unmodify(typeof(global::ArenaGameSession.PlayerStopController).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 				}
 			}
 
@@ -518,11 +518,11 @@ namespace IL
 			{
 				add
 				{
-					HookEndpointManager.Modify<On.ArenaGameSession.PlayerStopController.hook_GetInput>(typeof(global::ArenaGameSession.PlayerStopController).GetMethod("GetInput", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+					HookEndpointManager.Modify(typeof(global::ArenaGameSession.PlayerStopController).GetMethod("GetInput", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<On.ArenaGameSession.PlayerStopController.hook_GetInput>(typeof(global::ArenaGameSession.PlayerStopController).GetMethod("GetInput", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+					HookEndpointManager.Unmodify(typeof(global::ArenaGameSession.PlayerStopController).GetMethod("GetInput", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 				}
 			}
 		}

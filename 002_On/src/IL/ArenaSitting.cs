@@ -96,14 +96,14 @@ namespace IL
 			{
 				HookEndpointManager.Modify<On.ArenaSitting.hook_SessionEnded>((MethodBase)typeof(global::ArenaSitting).GetMethod("SessionEnded", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(ArenaGameSession)
+					typeof(global::ArenaGameSession)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<On.ArenaSitting.hook_SessionEnded>((MethodBase)typeof(global::ArenaSitting).GetMethod("SessionEnded", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(ArenaGameSession)
+					typeof(global::ArenaGameSession)
 				}, null), value);
 			}
 		}
@@ -149,14 +149,14 @@ namespace IL
 			{
 				HookEndpointManager.Modify<On.ArenaSitting.hook_NextLevel>((MethodBase)typeof(global::ArenaSitting).GetMethod("NextLevel", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(ProcessManager)
+					typeof(global::ProcessManager)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<On.ArenaSitting.hook_NextLevel>((MethodBase)typeof(global::ArenaSitting).GetMethod("NextLevel", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(ProcessManager)
+					typeof(global::ProcessManager)
 				}, null), value);
 			}
 		}
@@ -216,18 +216,18 @@ namespace IL
 			{
 				HookEndpointManager.Modify<On.ArenaSitting.hook_LoadFromFile>((MethodBase)typeof(global::ArenaSitting).GetMethod("LoadFromFile", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(ArenaGameSession),
+					typeof(global::ArenaGameSession),
 					typeof(World),
-					typeof(RainWorld)
+					typeof(global::RainWorld)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<On.ArenaSitting.hook_LoadFromFile>((MethodBase)typeof(global::ArenaSitting).GetMethod("LoadFromFile", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(ArenaGameSession),
+					typeof(global::ArenaGameSession),
 					typeof(World),
-					typeof(RainWorld)
+					typeof(global::RainWorld)
 				}, null), value);
 			}
 		}
@@ -242,14 +242,14 @@ namespace IL
 			{
 				HookEndpointManager.Modify<On.ArenaSitting.hook_SaveToFile>((MethodBase)typeof(global::ArenaSitting).GetMethod("SaveToFile", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(RainWorld)
+					typeof(global::RainWorld)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Unmodify<On.ArenaSitting.hook_SaveToFile>((MethodBase)typeof(global::ArenaSitting).GetMethod("SaveToFile", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(RainWorld)
+					typeof(global::RainWorld)
 				}, null), value);
 			}
 		}

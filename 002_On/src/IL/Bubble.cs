@@ -55,10 +55,10 @@ namespace IL
             // Target parameter list must match the On file exactly; a mismatch yields a null
             // target.
             add => HookEndpointManager.Modify<hook_InitiateSprites>(typeof(global::Bubble).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
-                new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera)  }, null
+                new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)  }, null
             ), value);
             remove => HookEndpointManager.Unmodify<hook_InitiateSprites>(typeof(global::Bubble).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
-                new Type[] {typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera)  }, null
+                new Type[] {typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)  }, null
             ), value);
         }
             
@@ -68,30 +68,30 @@ namespace IL
         public static event MonoMod.Cil.ILContext.Manipulator DrawSprites
         {
             add => HookEndpointManager.Modify<hook_DrawSprites>(typeof(global::Bubble).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
-                new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(System.Single), typeof(UnityEngine.Vector2)  }, null
+                new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(System.Single), typeof(UnityEngine.Vector2)  }, null
             ), value);
             remove => HookEndpointManager.Unmodify<hook_DrawSprites>(typeof(global::Bubble).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
-                new Type[] {typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(System.Single), typeof(UnityEngine.Vector2)  }, null
+                new Type[] {typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(System.Single), typeof(UnityEngine.Vector2)  }, null
             ), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator ApplyPalette
         {
             add => HookEndpointManager.Modify<hook_ApplyPalette>(typeof(global::Bubble).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
-                new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(RoomPalette)  }, null
+                new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette)  }, null
             ), value);
             remove => HookEndpointManager.Unmodify<hook_ApplyPalette>(typeof(global::Bubble).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
-                new Type[] {typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(RoomPalette)  }, null
+                new Type[] {typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette)  }, null
             ), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator AddToContainer
         {
             add => HookEndpointManager.Modify<hook_AddToContainer>(typeof(global::Bubble).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
-                new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(FContainer)  }, null
+                new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(FContainer)  }, null
             ), value);
             remove => HookEndpointManager.Unmodify<hook_AddToContainer>(typeof(global::Bubble).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
-                new Type[] {typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(FContainer)  }, null
+                new Type[] {typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(FContainer)  }, null
             ), value);
         }
 

@@ -22,22 +22,22 @@ namespace IL {
 			add {
 				// The parameter types must match the target constructor exactly; if the signature
 				// changes, GetConstructor returns null and the hook cannot be applied.
-				HookEndpointManager.Modify<On.CentipedeAI.hook_ctor>(typeof(global::CentipedeAI).GetConstructor(Flags, null, new Type[] { typeof(global::AbstractCreature), typeof(global::World) }, null), value);
+				HookEndpointManager.Modify(typeof(global::CentipedeAI).GetConstructor(Flags, null, new Type[] { typeof(global::AbstractCreature), typeof(global::World) }, null), value);
 			}
 			remove {
 				// Removal resolves the same constructor again, so this Type array must stay
 				// identical to the one in add; otherwise the handler is looked up against a
 				// different method and is not removed.
-				HookEndpointManager.Unmodify<On.CentipedeAI.hook_ctor>(typeof(global::CentipedeAI).GetConstructor(Flags, null, new Type[] { typeof(global::AbstractCreature), typeof(global::World) }, null), value);
+				HookEndpointManager.Unmodify(typeof(global::CentipedeAI).GetConstructor(Flags, null, new Type[] { typeof(global::AbstractCreature), typeof(global::World) }, null), value);
 			}
 		}
 
 		public static event ILContext.Manipulator NewRoom {
 			add {
-				HookEndpointManager.Modify<On.CentipedeAI.hook_NewRoom>(typeof(global::CentipedeAI).GetMethod("NewRoom", Flags, null, new Type[] { typeof(global::Room) }, null), value);
+				HookEndpointManager.Modify(typeof(global::CentipedeAI).GetMethod("NewRoom", Flags, null, new Type[] { typeof(global::Room) }, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.CentipedeAI.hook_NewRoom>(typeof(global::CentipedeAI).GetMethod("NewRoom", Flags, null, new Type[] { typeof(global::Room) }, null), value);
+				HookEndpointManager.Unmodify(typeof(global::CentipedeAI).GetMethod("NewRoom", Flags, null, new Type[] { typeof(global::Room) }, null), value);
 			}
 		}
 
@@ -45,64 +45,64 @@ namespace IL {
 			add {
 				// Type.EmptyTypes restricts the match to the parameterless overload; if an
 				// overload with parameters were added, this line would still pick the same method.
-				HookEndpointManager.Modify<On.CentipedeAI.hook_Update>(typeof(global::CentipedeAI).GetMethod("Update", Flags, null, Type.EmptyTypes, null), value);
+				HookEndpointManager.Modify(typeof(global::CentipedeAI).GetMethod("Update", Flags, null, Type.EmptyTypes, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.CentipedeAI.hook_Update>(typeof(global::CentipedeAI).GetMethod("Update", Flags, null, Type.EmptyTypes, null), value);
+				HookEndpointManager.Unmodify(typeof(global::CentipedeAI).GetMethod("Update", Flags, null, Type.EmptyTypes, null), value);
 			}
 		}
 
 		public static event ILContext.Manipulator CheckRandomIdlePos {
 			add {
-				HookEndpointManager.Modify<On.CentipedeAI.hook_CheckRandomIdlePos>(typeof(global::CentipedeAI).GetMethod("CheckRandomIdlePos", Flags, null, Type.EmptyTypes, null), value);
+				HookEndpointManager.Modify(typeof(global::CentipedeAI).GetMethod("CheckRandomIdlePos", Flags, null, Type.EmptyTypes, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.CentipedeAI.hook_CheckRandomIdlePos>(typeof(global::CentipedeAI).GetMethod("CheckRandomIdlePos", Flags, null, Type.EmptyTypes, null), value);
+				HookEndpointManager.Unmodify(typeof(global::CentipedeAI).GetMethod("CheckRandomIdlePos", Flags, null, Type.EmptyTypes, null), value);
 			}
 		}
 
 		public static event ILContext.Manipulator IdleScore {
 			add {
-				HookEndpointManager.Modify<On.CentipedeAI.hook_IdleScore>(typeof(global::CentipedeAI).GetMethod("IdleScore", Flags, null, new Type[] { typeof(global::WorldCoordinate) }, null), value);
+				HookEndpointManager.Modify(typeof(global::CentipedeAI).GetMethod("IdleScore", Flags, null, new Type[] { typeof(global::WorldCoordinate) }, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.CentipedeAI.hook_IdleScore>(typeof(global::CentipedeAI).GetMethod("IdleScore", Flags, null, new Type[] { typeof(global::WorldCoordinate) }, null), value);
+				HookEndpointManager.Unmodify(typeof(global::CentipedeAI).GetMethod("IdleScore", Flags, null, new Type[] { typeof(global::WorldCoordinate) }, null), value);
 			}
 		}
 
 		public static event ILContext.Manipulator AnnoyingCollision {
 			add {
-				HookEndpointManager.Modify<On.CentipedeAI.hook_AnnoyingCollision>(typeof(global::CentipedeAI).GetMethod("AnnoyingCollision", Flags, null, new Type[] { typeof(global::AbstractCreature) }, null), value);
+				HookEndpointManager.Modify(typeof(global::CentipedeAI).GetMethod("AnnoyingCollision", Flags, null, new Type[] { typeof(global::AbstractCreature) }, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.CentipedeAI.hook_AnnoyingCollision>(typeof(global::CentipedeAI).GetMethod("AnnoyingCollision", Flags, null, new Type[] { typeof(global::AbstractCreature) }, null), value);
+				HookEndpointManager.Unmodify(typeof(global::CentipedeAI).GetMethod("AnnoyingCollision", Flags, null, new Type[] { typeof(global::AbstractCreature) }, null), value);
 			}
 		}
 
 		public static event ILContext.Manipulator DoIWantToShockCreature {
 			add {
-				HookEndpointManager.Modify<On.CentipedeAI.hook_DoIWantToShockCreature>(typeof(global::CentipedeAI).GetMethod("DoIWantToShockCreature", Flags, null, new Type[] { typeof(global::AbstractCreature) }, null), value);
+				HookEndpointManager.Modify(typeof(global::CentipedeAI).GetMethod("DoIWantToShockCreature", Flags, null, new Type[] { typeof(global::AbstractCreature) }, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.CentipedeAI.hook_DoIWantToShockCreature>(typeof(global::CentipedeAI).GetMethod("DoIWantToShockCreature", Flags, null, new Type[] { typeof(global::AbstractCreature) }, null), value);
+				HookEndpointManager.Unmodify(typeof(global::CentipedeAI).GetMethod("DoIWantToShockCreature", Flags, null, new Type[] { typeof(global::AbstractCreature) }, null), value);
 			}
 		}
 
 		public static event ILContext.Manipulator TrackerToDiscardDeadCreature {
 			add {
-				HookEndpointManager.Modify<On.CentipedeAI.hook_TrackerToDiscardDeadCreature>(typeof(global::CentipedeAI).GetMethod("TrackerToDiscardDeadCreature", Flags, null, new Type[] { typeof(global::AbstractCreature) }, null), value);
+				HookEndpointManager.Modify(typeof(global::CentipedeAI).GetMethod("TrackerToDiscardDeadCreature", Flags, null, new Type[] { typeof(global::AbstractCreature) }, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.CentipedeAI.hook_TrackerToDiscardDeadCreature>(typeof(global::CentipedeAI).GetMethod("TrackerToDiscardDeadCreature", Flags, null, new Type[] { typeof(global::AbstractCreature) }, null), value);
+				HookEndpointManager.Unmodify(typeof(global::CentipedeAI).GetMethod("TrackerToDiscardDeadCreature", Flags, null, new Type[] { typeof(global::AbstractCreature) }, null), value);
 			}
 		}
 
 		public static event ILContext.Manipulator WantToStayInDenUntilEndOfCycle {
 			add {
-				HookEndpointManager.Modify<On.CentipedeAI.hook_WantToStayInDenUntilEndOfCycle>(typeof(global::CentipedeAI).GetMethod("WantToStayInDenUntilEndOfCycle", Flags, null, Type.EmptyTypes, null), value);
+				HookEndpointManager.Modify(typeof(global::CentipedeAI).GetMethod("WantToStayInDenUntilEndOfCycle", Flags, null, Type.EmptyTypes, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.CentipedeAI.hook_WantToStayInDenUntilEndOfCycle>(typeof(global::CentipedeAI).GetMethod("WantToStayInDenUntilEndOfCycle", Flags, null, Type.EmptyTypes, null), value);
+				HookEndpointManager.Unmodify(typeof(global::CentipedeAI).GetMethod("WantToStayInDenUntilEndOfCycle", Flags, null, Type.EmptyTypes, null), value);
 			}
 		}
 
@@ -110,10 +110,10 @@ namespace IL {
 			add {
 				// Both parameters are needed to select the overload, and the float type must match
 				// exactly because reflection does not apply numeric conversions when matching.
-				HookEndpointManager.Modify<On.CentipedeAI.hook_VisualScore>(typeof(global::CentipedeAI).GetMethod("VisualScore", Flags, null, new Type[] { typeof(UnityEngine.Vector2), typeof(float) }, null), value);
+				HookEndpointManager.Modify(typeof(global::CentipedeAI).GetMethod("VisualScore", Flags, null, new Type[] { typeof(UnityEngine.Vector2), typeof(float) }, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.CentipedeAI.hook_VisualScore>(typeof(global::CentipedeAI).GetMethod("VisualScore", Flags, null, new Type[] { typeof(UnityEngine.Vector2), typeof(float) }, null), value);
+				HookEndpointManager.Unmodify(typeof(global::CentipedeAI).GetMethod("VisualScore", Flags, null, new Type[] { typeof(UnityEngine.Vector2), typeof(float) }, null), value);
 			}
 		}
 
@@ -121,28 +121,28 @@ namespace IL {
 			add {
 				// The argument order matters: bool comes first, then the tracker representation,
 				// so a method with the same types in a different order would not be matched.
-				HookEndpointManager.Modify<On.CentipedeAI.hook_CreatureSpotted>(typeof(global::CentipedeAI).GetMethod("CreatureSpotted", Flags, null, new Type[] { typeof(bool), typeof(global::Tracker.CreatureRepresentation) }, null), value);
+				HookEndpointManager.Modify(typeof(global::CentipedeAI).GetMethod("CreatureSpotted", Flags, null, new Type[] { typeof(bool), typeof(global::Tracker.CreatureRepresentation) }, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.CentipedeAI.hook_CreatureSpotted>(typeof(global::CentipedeAI).GetMethod("CreatureSpotted", Flags, null, new Type[] { typeof(bool), typeof(global::Tracker.CreatureRepresentation) }, null), value);
+				HookEndpointManager.Unmodify(typeof(global::CentipedeAI).GetMethod("CreatureSpotted", Flags, null, new Type[] { typeof(bool), typeof(global::Tracker.CreatureRepresentation) }, null), value);
 			}
 		}
 
 		public static event ILContext.Manipulator CreateTrackerRepresentationForCreature {
 			add {
-				HookEndpointManager.Modify<On.CentipedeAI.hook_CreateTrackerRepresentationForCreature>(typeof(global::CentipedeAI).GetMethod("CreateTrackerRepresentationForCreature", Flags, null, new Type[] { typeof(global::AbstractCreature) }, null), value);
+				HookEndpointManager.Modify(typeof(global::CentipedeAI).GetMethod("CreateTrackerRepresentationForCreature", Flags, null, new Type[] { typeof(global::AbstractCreature) }, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.CentipedeAI.hook_CreateTrackerRepresentationForCreature>(typeof(global::CentipedeAI).GetMethod("CreateTrackerRepresentationForCreature", Flags, null, new Type[] { typeof(global::AbstractCreature) }, null), value);
+				HookEndpointManager.Unmodify(typeof(global::CentipedeAI).GetMethod("CreateTrackerRepresentationForCreature", Flags, null, new Type[] { typeof(global::AbstractCreature) }, null), value);
 			}
 		}
 
 		public static event ILContext.Manipulator TravelPreference {
 			add {
-				HookEndpointManager.Modify<On.CentipedeAI.hook_TravelPreference>(typeof(global::CentipedeAI).GetMethod("TravelPreference", Flags, null, new Type[] { typeof(global::MovementConnection), typeof(global::PathCost) }, null), value);
+				HookEndpointManager.Modify(typeof(global::CentipedeAI).GetMethod("TravelPreference", Flags, null, new Type[] { typeof(global::MovementConnection), typeof(global::PathCost) }, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.CentipedeAI.hook_TravelPreference>(typeof(global::CentipedeAI).GetMethod("TravelPreference", Flags, null, new Type[] { typeof(global::MovementConnection), typeof(global::PathCost) }, null), value);
+				HookEndpointManager.Unmodify(typeof(global::CentipedeAI).GetMethod("TravelPreference", Flags, null, new Type[] { typeof(global::MovementConnection), typeof(global::PathCost) }, null), value);
 			}
 		}
 
@@ -155,10 +155,10 @@ namespace IL {
 			add {
 				// The dotted name is required by GetMethod, while the event and delegate type use
 				// an underscore because a dot is not legal in a C# identifier.
-				HookEndpointManager.Modify<On.CentipedeAI.hook_IUseARelationshipTracker_ModuleToTrackRelationship>(typeof(global::CentipedeAI).GetMethod("IUseARelationshipTracker.ModuleToTrackRelationship", Flags, null, new Type[] { typeof(global::CreatureTemplate.Relationship) }, null), value);
+				HookEndpointManager.Modify(typeof(global::CentipedeAI).GetMethod("IUseARelationshipTracker.ModuleToTrackRelationship", Flags, null, new Type[] { typeof(global::CreatureTemplate.Relationship) }, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.CentipedeAI.hook_IUseARelationshipTracker_ModuleToTrackRelationship>(typeof(global::CentipedeAI).GetMethod("IUseARelationshipTracker.ModuleToTrackRelationship", Flags, null, new Type[] { typeof(global::CreatureTemplate.Relationship) }, null), value);
+				HookEndpointManager.Unmodify(typeof(global::CentipedeAI).GetMethod("IUseARelationshipTracker.ModuleToTrackRelationship", Flags, null, new Type[] { typeof(global::CreatureTemplate.Relationship) }, null), value);
 			}
 		}
 
@@ -169,10 +169,10 @@ namespace IL {
 		/// </summary>
 		public static event ILContext.Manipulator IUseARelationshipTracker_CreateTrackedCreatureState {
 			add {
-				HookEndpointManager.Modify<On.CentipedeAI.hook_IUseARelationshipTracker_CreateTrackedCreatureState>(typeof(global::CentipedeAI).GetMethod("IUseARelationshipTracker.CreateTrackedCreatureState", Flags, null, new Type[] { typeof(global::RelationshipTracker.DynamicRelationship) }, null), value);
+				HookEndpointManager.Modify(typeof(global::CentipedeAI).GetMethod("IUseARelationshipTracker.CreateTrackedCreatureState", Flags, null, new Type[] { typeof(global::RelationshipTracker.DynamicRelationship) }, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.CentipedeAI.hook_IUseARelationshipTracker_CreateTrackedCreatureState>(typeof(global::CentipedeAI).GetMethod("IUseARelationshipTracker.CreateTrackedCreatureState", Flags, null, new Type[] { typeof(global::RelationshipTracker.DynamicRelationship) }, null), value);
+				HookEndpointManager.Unmodify(typeof(global::CentipedeAI).GetMethod("IUseARelationshipTracker.CreateTrackedCreatureState", Flags, null, new Type[] { typeof(global::RelationshipTracker.DynamicRelationship) }, null), value);
 			}
 		}
 
@@ -182,10 +182,10 @@ namespace IL {
 		/// </summary>
 		public static event ILContext.Manipulator IUseARelationshipTracker_UpdateDynamicRelationship {
 			add {
-				HookEndpointManager.Modify<On.CentipedeAI.hook_IUseARelationshipTracker_UpdateDynamicRelationship>(typeof(global::CentipedeAI).GetMethod("IUseARelationshipTracker.UpdateDynamicRelationship", Flags, null, new Type[] { typeof(global::RelationshipTracker.DynamicRelationship) }, null), value);
+				HookEndpointManager.Modify(typeof(global::CentipedeAI).GetMethod("IUseARelationshipTracker.UpdateDynamicRelationship", Flags, null, new Type[] { typeof(global::RelationshipTracker.DynamicRelationship) }, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.CentipedeAI.hook_IUseARelationshipTracker_UpdateDynamicRelationship>(typeof(global::CentipedeAI).GetMethod("IUseARelationshipTracker.UpdateDynamicRelationship", Flags, null, new Type[] { typeof(global::RelationshipTracker.DynamicRelationship) }, null), value);
+				HookEndpointManager.Unmodify(typeof(global::CentipedeAI).GetMethod("IUseARelationshipTracker.UpdateDynamicRelationship", Flags, null, new Type[] { typeof(global::RelationshipTracker.DynamicRelationship) }, null), value);
 			}
 		}
 
@@ -193,10 +193,10 @@ namespace IL {
 			add {
 				// IntVector2 comes from the RWCustom namespace and is not Unity's vector type, so
 				// the global-qualified name keeps the lookup from resolving to a different type.
-				HookEndpointManager.Modify<On.CentipedeAI.hook_OverChasm>(typeof(global::CentipedeAI).GetMethod("OverChasm", Flags, null, new Type[] { typeof(global::RWCustom.IntVector2) }, null), value);
+				HookEndpointManager.Modify(typeof(global::CentipedeAI).GetMethod("OverChasm", Flags, null, new Type[] { typeof(global::RWCustom.IntVector2) }, null), value);
 			}
 			remove {
-				HookEndpointManager.Unmodify<On.CentipedeAI.hook_OverChasm>(typeof(global::CentipedeAI).GetMethod("OverChasm", Flags, null, new Type[] { typeof(global::RWCustom.IntVector2) }, null), value);
+				HookEndpointManager.Unmodify(typeof(global::CentipedeAI).GetMethod("OverChasm", Flags, null, new Type[] { typeof(global::RWCustom.IntVector2) }, null), value);
 			}
 		}
 
@@ -209,10 +209,10 @@ namespace IL {
 					// The constructor is looked up with a string and a bool, in that order; the
 					// outer class's Flags constant is reachable here because nested classes can
 					// use their containing type's private members.
-					HookEndpointManager.Modify<On.CentipedeAI.Behavior.hook_ctor>(typeof(global::CentipedeAI.Behavior).GetConstructor(Flags, null, new Type[] { typeof(string), typeof(bool) }, null), value);
+					HookEndpointManager.Modify(typeof(global::CentipedeAI.Behavior).GetConstructor(Flags, null, new Type[] { typeof(string), typeof(bool) }, null), value);
 				}
 				remove {
-					HookEndpointManager.Unmodify<On.CentipedeAI.Behavior.hook_ctor>(typeof(global::CentipedeAI.Behavior).GetConstructor(Flags, null, new Type[] { typeof(string), typeof(bool) }, null), value);
+					HookEndpointManager.Unmodify(typeof(global::CentipedeAI.Behavior).GetConstructor(Flags, null, new Type[] { typeof(string), typeof(bool) }, null), value);
 				}
 			}
 		}
@@ -229,10 +229,10 @@ namespace IL {
 				add {
 					// Only the parameterless constructor is matched; any constructor with
 					// parameters on this type is not covered by this hook.
-					HookEndpointManager.Modify<On.CentipedeAI.CentipedeTrackState.hook_ctor>(typeof(global::CentipedeAI.CentipedeTrackState).GetConstructor(Flags, null, Type.EmptyTypes, null), value);
+					HookEndpointManager.Modify(typeof(global::CentipedeAI.CentipedeTrackState).GetConstructor(Flags, null, Type.EmptyTypes, null), value);
 				}
 				remove {
-					HookEndpointManager.Unmodify<On.CentipedeAI.CentipedeTrackState.hook_ctor>(typeof(global::CentipedeAI.CentipedeTrackState).GetConstructor(Flags, null, Type.EmptyTypes, null), value);
+					HookEndpointManager.Unmodify(typeof(global::CentipedeAI.CentipedeTrackState).GetConstructor(Flags, null, Type.EmptyTypes, null), value);
 				}
 			}
 		}

@@ -22,10 +22,10 @@ namespace IL{
         /// here changes every CentipedePather built after the patch is applied.
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CentipedePather.hook_ctor>(typeof(global::CentipedePather).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::ArtificialIntelligence), typeof(global::World), typeof(global::AbstractCreature) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::CentipedePather).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::ArtificialIntelligence), typeof(global::World), typeof(global::AbstractCreature) }, null), value);
             // Unmodify has to get the same manipulator instance and the same resolved constructor
             // as Modify, or the edit is not taken off.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CentipedePather.hook_ctor>(typeof(global::CentipedePather).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::ArtificialIntelligence), typeof(global::World), typeof(global::AbstractCreature) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::CentipedePather).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::ArtificialIntelligence), typeof(global::World), typeof(global::AbstractCreature) }, null), value);
         }
 
         /// <summary>
@@ -33,8 +33,8 @@ namespace IL{
         /// signature promises only if the manipulator keeps the stack balanced.
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator HeuristicForCell {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CentipedePather.hook_HeuristicForCell>(typeof(global::CentipedePather).GetMethod("HeuristicForCell", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::PathFinder.PathingCell), typeof(global::PathCost) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CentipedePather.hook_HeuristicForCell>(typeof(global::CentipedePather).GetMethod("HeuristicForCell", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::PathFinder.PathingCell), typeof(global::PathCost) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::CentipedePather).GetMethod("HeuristicForCell", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::PathFinder.PathingCell), typeof(global::PathCost) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::CentipedePather).GetMethod("HeuristicForCell", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::PathFinder.PathingCell), typeof(global::PathCost) }, null), value);
         }
 
         /// <summary>
@@ -42,8 +42,8 @@ namespace IL{
         /// cannot tell them apart, so an edit has to read them by position.
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator TileClosestToGoal {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.CentipedePather.hook_TileClosestToGoal>(typeof(global::CentipedePather).GetMethod("TileClosestToGoal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::WorldCoordinate), typeof(global::WorldCoordinate) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.CentipedePather.hook_TileClosestToGoal>(typeof(global::CentipedePather).GetMethod("TileClosestToGoal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::WorldCoordinate), typeof(global::WorldCoordinate) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::CentipedePather).GetMethod("TileClosestToGoal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::WorldCoordinate), typeof(global::WorldCoordinate) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::CentipedePather).GetMethod("TileClosestToGoal", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{ typeof(global::WorldCoordinate), typeof(global::WorldCoordinate) }, null), value);
         }
     }
 }

@@ -156,8 +156,8 @@ namespace IL
         /// </summary>
         public static event ILContext.Manipulator FlyIntoRoom
         {
-            add => HookEndpointManager.Modify<global::On.Creature.hook_FlyIntoRoom>(typeof(global::Creature).GetMethod("FlyIntoRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(WorldCoordinate), typeof(global::Room) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Creature.hook_FlyIntoRoom>(typeof(global::Creature).GetMethod("FlyIntoRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(WorldCoordinate), typeof(global::Room) }, null), value);
+            add => HookEndpointManager.Modify<global::On.Creature.hook_FlyIntoRoom>(typeof(global::Creature).GetMethod("FlyIntoRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::WorldCoordinate), typeof(global::Room) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Creature.hook_FlyIntoRoom>(typeof(global::Creature).GetMethod("FlyIntoRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::WorldCoordinate), typeof(global::Room) }, null), value);
         }
         public static event ILContext.Manipulator FlyAwayFromRoom
         {
@@ -273,8 +273,8 @@ namespace IL
         /// </summary>
         public static event ILContext.Manipulator AllowableControlledAIOverride
         {
-            add => HookEndpointManager.Modify<global::On.Creature.hook_AllowableControlledAIOverride>(typeof(global::Creature).GetMethod("AllowableControlledAIOverride", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(MovementConnection.MovementType) }, null), value);
-            remove => HookEndpointManager.Unmodify<global::On.Creature.hook_AllowableControlledAIOverride>(typeof(global::Creature).GetMethod("AllowableControlledAIOverride", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(MovementConnection.MovementType) }, null), value);
+            add => HookEndpointManager.Modify<global::On.Creature.hook_AllowableControlledAIOverride>(typeof(global::Creature).GetMethod("AllowableControlledAIOverride", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::MovementConnection.MovementType) }, null), value);
+            remove => HookEndpointManager.Unmodify<global::On.Creature.hook_AllowableControlledAIOverride>(typeof(global::Creature).GetMethod("AllowableControlledAIOverride", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::MovementConnection.MovementType) }, null), value);
         }
         public static event ILContext.Manipulator HypothermiaUpdate
         {

@@ -22,8 +22,8 @@ public static class DeepProcessing
     {
         // Adding and removing must resolve the same MethodBase and pass the same manipulator
         // instance, or Unmodify will not find the earlier registration.
-        add => HookEndpointManager.Modify<On.DeepProcessing.hook_ctor>(typeof(global::DeepProcessing).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::PlacedObject)], null), value);
-        remove => HookEndpointManager.Unmodify<On.DeepProcessing.hook_ctor>(typeof(global::DeepProcessing).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::PlacedObject)], null), value);
+        add => HookEndpointManager.Modify(typeof(global::DeepProcessing).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::PlacedObject)], null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::DeepProcessing).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::PlacedObject)], null), value);
     }
 
     /// <summary>
@@ -32,8 +32,8 @@ public static class DeepProcessing
     /// </summary>
     public static event ILContext.Manipulator Update
     {
-        add => HookEndpointManager.Modify<On.DeepProcessing.hook_Update>(typeof(global::DeepProcessing).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(bool)], null), value);
-        remove => HookEndpointManager.Unmodify<On.DeepProcessing.hook_Update>(typeof(global::DeepProcessing).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(bool)], null), value);
+        add => HookEndpointManager.Modify(typeof(global::DeepProcessing).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(bool)], null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::DeepProcessing).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(bool)], null), value);
     }
 
     /// <summary>
@@ -42,8 +42,8 @@ public static class DeepProcessing
     /// </summary>
     public static event ILContext.Manipulator GetIdealGridDiv
     {
-        add => HookEndpointManager.Modify<On.DeepProcessing.hook_GetIdealGridDiv>(typeof(global::DeepProcessing).GetMethod("GetIdealGridDiv", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [], null), value);
-        remove => HookEndpointManager.Unmodify<On.DeepProcessing.hook_GetIdealGridDiv>(typeof(global::DeepProcessing).GetMethod("GetIdealGridDiv", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [], null), value);
+        add => HookEndpointManager.Modify(typeof(global::DeepProcessing).GetMethod("GetIdealGridDiv", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [], null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::DeepProcessing).GetMethod("GetIdealGridDiv", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [], null), value);
     }
 
     /// <summary>
@@ -51,13 +51,13 @@ public static class DeepProcessing
     /// the SpriteLeaser and RoomCamera pair plus any extra parameters, in this order.
     /// </summary>
     public static event ILContext.Manipulator InitiateSprites {
-        add => HookEndpointManager.Modify<On.DeepProcessing.hook_InitiateSprites>(typeof(global::DeepProcessing).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)], null), value);
-        remove => HookEndpointManager.Unmodify<On.DeepProcessing.hook_InitiateSprites>(typeof(global::DeepProcessing).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)], null), value);
+        add => HookEndpointManager.Modify(typeof(global::DeepProcessing).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)], null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::DeepProcessing).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)], null), value);
     }
 
     public static event ILContext.Manipulator UpdateVerts {
-        add => HookEndpointManager.Modify<On.DeepProcessing.hook_UpdateVerts>(typeof(global::DeepProcessing).GetMethod("UpdateVerts", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)], null), value);
-        remove => HookEndpointManager.Unmodify<On.DeepProcessing.hook_UpdateVerts>(typeof(global::DeepProcessing).GetMethod("UpdateVerts", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)], null), value);
+        add => HookEndpointManager.Modify(typeof(global::DeepProcessing).GetMethod("UpdateVerts", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)], null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::DeepProcessing).GetMethod("UpdateVerts", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)], null), value);
     }
 
     /// <summary>
@@ -65,17 +65,17 @@ public static class DeepProcessing
     /// miss the method.
     /// </summary>
     public static event ILContext.Manipulator DrawSprites {
-        add => HookEndpointManager.Modify<On.DeepProcessing.hook_DrawSprites>(typeof(global::DeepProcessing).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2)], null), value);
-        remove => HookEndpointManager.Unmodify<On.DeepProcessing.hook_DrawSprites>(typeof(global::DeepProcessing).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2)], null), value);
+        add => HookEndpointManager.Modify(typeof(global::DeepProcessing).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2)], null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::DeepProcessing).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2)], null), value);
     }
 
     public static event ILContext.Manipulator ApplyPalette {
-        add => HookEndpointManager.Modify<On.DeepProcessing.hook_ApplyPalette>(typeof(global::DeepProcessing).GetMethod("ApplyPalette", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette)], null), value);
-        remove => HookEndpointManager.Unmodify<On.DeepProcessing.hook_ApplyPalette>(typeof(global::DeepProcessing).GetMethod("ApplyPalette", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette)], null), value);
+        add => HookEndpointManager.Modify(typeof(global::DeepProcessing).GetMethod("ApplyPalette", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette)], null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::DeepProcessing).GetMethod("ApplyPalette", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette)], null), value);
     }
 
     public static event ILContext.Manipulator AddToContainer {
-        add => HookEndpointManager.Modify<On.DeepProcessing.hook_AddToContainer>(typeof(global::DeepProcessing).GetMethod("AddToContainer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer)], null), value);
-        remove => HookEndpointManager.Unmodify<On.DeepProcessing.hook_AddToContainer>(typeof(global::DeepProcessing).GetMethod("AddToContainer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer)], null), value);
+        add => HookEndpointManager.Modify(typeof(global::DeepProcessing).GetMethod("AddToContainer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer)], null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::DeepProcessing).GetMethod("AddToContainer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, [typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer)], null), value);
     }
 }

@@ -29,14 +29,14 @@ namespace IL
 				// constructor whatever its access, but only if the parameter list is exactly
 				// (AbstractCreature, World). The delegate type argument pairs this IL hook with
 				// the matching On hook so the manager keys both to the same method.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DeerAI.hook_ctor>((MethodBase)typeof(global::DeerAI).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::AbstractCreature), typeof(global::World)}, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::DeerAI).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::AbstractCreature), typeof(global::World)}, null), value);
 			}
 			remove
 			{
 				// Removal repeats the same lookup rather than caching it, so add and remove always
 				// resolve the same MethodBase as long as the signature is unchanged; removing a
 				// manipulator that was never added goes through the manager just the same.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DeerAI.hook_ctor>((MethodBase)typeof(global::DeerAI).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::AbstractCreature), typeof(global::World)}, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::DeerAI).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::AbstractCreature), typeof(global::World)}, null), value);
 			}
 		}
 
@@ -47,11 +47,11 @@ namespace IL
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DeerAI.hook_NewRoom>((MethodBase)typeof(global::DeerAI).GetMethod("NewRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::Room)}, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::DeerAI).GetMethod("NewRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::Room)}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DeerAI.hook_NewRoom>((MethodBase)typeof(global::DeerAI).GetMethod("NewRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::Room)}, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::DeerAI).GetMethod("NewRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::Room)}, null), value);
 			}
 		}
 
@@ -64,11 +64,11 @@ namespace IL
 			{
 				// An empty Type array selects only the parameterless Update overload; any overload
 				// taking arguments is ignored by this lookup.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DeerAI.hook_Update>((MethodBase)typeof(global::DeerAI).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::DeerAI).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DeerAI.hook_Update>((MethodBase)typeof(global::DeerAI).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::DeerAI).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
 			}
 		}
 
@@ -79,11 +79,11 @@ namespace IL
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DeerAI.hook_LegalInRoomDest>((MethodBase)typeof(global::DeerAI).GetMethod("LegalInRoomDest", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::WorldCoordinate)}, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::DeerAI).GetMethod("LegalInRoomDest", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::WorldCoordinate)}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DeerAI.hook_LegalInRoomDest>((MethodBase)typeof(global::DeerAI).GetMethod("LegalInRoomDest", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::WorldCoordinate)}, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::DeerAI).GetMethod("LegalInRoomDest", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::WorldCoordinate)}, null), value);
 			}
 		}
 
@@ -94,11 +94,11 @@ namespace IL
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DeerAI.hook_GoodInRoomDest>((MethodBase)typeof(global::DeerAI).GetMethod("GoodInRoomDest", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::WorldCoordinate)}, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::DeerAI).GetMethod("GoodInRoomDest", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::WorldCoordinate)}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DeerAI.hook_GoodInRoomDest>((MethodBase)typeof(global::DeerAI).GetMethod("GoodInRoomDest", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::WorldCoordinate)}, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::DeerAI).GetMethod("GoodInRoomDest", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::WorldCoordinate)}, null), value);
 			}
 		}
 
@@ -111,11 +111,11 @@ namespace IL
 			{
 				// The parameter is the nested type ItemTracker.ItemRepresentation, so a renamed or
 				// moved nested type makes this lookup fail and the manager receives a null method.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DeerAI.hook_PuffBallLegal>((MethodBase)typeof(global::DeerAI).GetMethod("PuffBallLegal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::ItemTracker.ItemRepresentation)}, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::DeerAI).GetMethod("PuffBallLegal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::ItemTracker.ItemRepresentation)}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DeerAI.hook_PuffBallLegal>((MethodBase)typeof(global::DeerAI).GetMethod("PuffBallLegal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::ItemTracker.ItemRepresentation)}, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::DeerAI).GetMethod("PuffBallLegal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::ItemTracker.ItemRepresentation)}, null), value);
 			}
 		}
 
@@ -126,11 +126,11 @@ namespace IL
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DeerAI.hook_FindGotoPuffBall>((MethodBase)typeof(global::DeerAI).GetMethod("FindGotoPuffBall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::DeerAI).GetMethod("FindGotoPuffBall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DeerAI.hook_FindGotoPuffBall>((MethodBase)typeof(global::DeerAI).GetMethod("FindGotoPuffBall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::DeerAI).GetMethod("FindGotoPuffBall", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
 			}
 		}
 
@@ -141,11 +141,11 @@ namespace IL
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DeerAI.hook_CheckRestSpot>((MethodBase)typeof(global::DeerAI).GetMethod("CheckRestSpot", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::RWCustom.IntVector2)}, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::DeerAI).GetMethod("CheckRestSpot", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::RWCustom.IntVector2)}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DeerAI.hook_CheckRestSpot>((MethodBase)typeof(global::DeerAI).GetMethod("CheckRestSpot", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::RWCustom.IntVector2)}, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::DeerAI).GetMethod("CheckRestSpot", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::RWCustom.IntVector2)}, null), value);
 			}
 		}
 
@@ -156,11 +156,11 @@ namespace IL
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DeerAI.hook_WormGrassUnderPos>((MethodBase)typeof(global::DeerAI).GetMethod("WormGrassUnderPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::RWCustom.IntVector2)}, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::DeerAI).GetMethod("WormGrassUnderPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::RWCustom.IntVector2)}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DeerAI.hook_WormGrassUnderPos>((MethodBase)typeof(global::DeerAI).GetMethod("WormGrassUnderPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::RWCustom.IntVector2)}, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::DeerAI).GetMethod("WormGrassUnderPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::RWCustom.IntVector2)}, null), value);
 			}
 		}
 
@@ -173,11 +173,11 @@ namespace IL
 			{
 				// Parameter order matters here: a method taking (float, Vector2) would not match
 				// this (Vector2, float) lookup.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DeerAI.hook_VisualScore>((MethodBase)typeof(global::DeerAI).GetMethod("VisualScore", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(UnityEngine.Vector2), typeof(float)}, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::DeerAI).GetMethod("VisualScore", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(UnityEngine.Vector2), typeof(float)}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DeerAI.hook_VisualScore>((MethodBase)typeof(global::DeerAI).GetMethod("VisualScore", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(UnityEngine.Vector2), typeof(float)}, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::DeerAI).GetMethod("VisualScore", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(UnityEngine.Vector2), typeof(float)}, null), value);
 			}
 		}
 
@@ -188,11 +188,11 @@ namespace IL
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DeerAI.hook_TravelPreference>((MethodBase)typeof(global::DeerAI).GetMethod("TravelPreference", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::MovementConnection), typeof(global::PathCost)}, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::DeerAI).GetMethod("TravelPreference", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::MovementConnection), typeof(global::PathCost)}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DeerAI.hook_TravelPreference>((MethodBase)typeof(global::DeerAI).GetMethod("TravelPreference", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::MovementConnection), typeof(global::PathCost)}, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::DeerAI).GetMethod("TravelPreference", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::MovementConnection), typeof(global::PathCost)}, null), value);
 			}
 		}
 
@@ -203,11 +203,11 @@ namespace IL
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DeerAI.hook_WantToStayInDenUntilEndOfCycle>((MethodBase)typeof(global::DeerAI).GetMethod("WantToStayInDenUntilEndOfCycle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::DeerAI).GetMethod("WantToStayInDenUntilEndOfCycle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DeerAI.hook_WantToStayInDenUntilEndOfCycle>((MethodBase)typeof(global::DeerAI).GetMethod("WantToStayInDenUntilEndOfCycle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::DeerAI).GetMethod("WantToStayInDenUntilEndOfCycle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
 			}
 		}
 
@@ -220,11 +220,11 @@ namespace IL
 			{
 				// The bool comes first in the signature, ahead of the tracked creature
 				// representation; reordering either type breaks the match.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DeerAI.hook_CreatureSpotted>((MethodBase)typeof(global::DeerAI).GetMethod("CreatureSpotted", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(bool), typeof(global::Tracker.CreatureRepresentation)}, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::DeerAI).GetMethod("CreatureSpotted", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(bool), typeof(global::Tracker.CreatureRepresentation)}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DeerAI.hook_CreatureSpotted>((MethodBase)typeof(global::DeerAI).GetMethod("CreatureSpotted", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(bool), typeof(global::Tracker.CreatureRepresentation)}, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::DeerAI).GetMethod("CreatureSpotted", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(bool), typeof(global::Tracker.CreatureRepresentation)}, null), value);
 			}
 		}
 
@@ -235,11 +235,11 @@ namespace IL
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DeerAI.hook_CreateTrackerRepresentationForCreature>((MethodBase)typeof(global::DeerAI).GetMethod("CreateTrackerRepresentationForCreature", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::AbstractCreature)}, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::DeerAI).GetMethod("CreateTrackerRepresentationForCreature", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::AbstractCreature)}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DeerAI.hook_CreateTrackerRepresentationForCreature>((MethodBase)typeof(global::DeerAI).GetMethod("CreateTrackerRepresentationForCreature", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::AbstractCreature)}, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::DeerAI).GetMethod("CreateTrackerRepresentationForCreature", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::AbstractCreature)}, null), value);
 			}
 		}
 
@@ -253,11 +253,11 @@ namespace IL
 				// The name string is the explicit interface implementation's metadata name, so the
 				// interface prefix and dot must match exactly; the event name uses an underscore
 				// only because a dot is not legal in a C# identifier.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DeerAI.hook_IUseARelationshipTracker_ModuleToTrackRelationship>((MethodBase)typeof(global::DeerAI).GetMethod("IUseARelationshipTracker.ModuleToTrackRelationship", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::CreatureTemplate.Relationship)}, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::DeerAI).GetMethod("IUseARelationshipTracker.ModuleToTrackRelationship", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::CreatureTemplate.Relationship)}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DeerAI.hook_IUseARelationshipTracker_ModuleToTrackRelationship>((MethodBase)typeof(global::DeerAI).GetMethod("IUseARelationshipTracker.ModuleToTrackRelationship", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::CreatureTemplate.Relationship)}, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::DeerAI).GetMethod("IUseARelationshipTracker.ModuleToTrackRelationship", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::CreatureTemplate.Relationship)}, null), value);
 			}
 		}
 
@@ -271,11 +271,11 @@ namespace IL
 				// This event and IUseARelationshipTracker_UpdateDynamicRelationship take the same
 				// DynamicRelationship parameter, so only the name string tells the two targets
 				// apart.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DeerAI.hook_IUseARelationshipTracker_CreateTrackedCreatureState>((MethodBase)typeof(global::DeerAI).GetMethod("IUseARelationshipTracker.CreateTrackedCreatureState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::RelationshipTracker.DynamicRelationship)}, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::DeerAI).GetMethod("IUseARelationshipTracker.CreateTrackedCreatureState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::RelationshipTracker.DynamicRelationship)}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DeerAI.hook_IUseARelationshipTracker_CreateTrackedCreatureState>((MethodBase)typeof(global::DeerAI).GetMethod("IUseARelationshipTracker.CreateTrackedCreatureState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::RelationshipTracker.DynamicRelationship)}, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::DeerAI).GetMethod("IUseARelationshipTracker.CreateTrackedCreatureState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::RelationshipTracker.DynamicRelationship)}, null), value);
 			}
 		}
 
@@ -288,11 +288,11 @@ namespace IL
 			{
 				// Shares its parameter list with CreateTrackedCreatureState; the method name
 				// string is what selects this one.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DeerAI.hook_IUseARelationshipTracker_UpdateDynamicRelationship>((MethodBase)typeof(global::DeerAI).GetMethod("IUseARelationshipTracker.UpdateDynamicRelationship", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::RelationshipTracker.DynamicRelationship)}, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::DeerAI).GetMethod("IUseARelationshipTracker.UpdateDynamicRelationship", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::RelationshipTracker.DynamicRelationship)}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DeerAI.hook_IUseARelationshipTracker_UpdateDynamicRelationship>((MethodBase)typeof(global::DeerAI).GetMethod("IUseARelationshipTracker.UpdateDynamicRelationship", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::RelationshipTracker.DynamicRelationship)}, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::DeerAI).GetMethod("IUseARelationshipTracker.UpdateDynamicRelationship", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::RelationshipTracker.DynamicRelationship)}, null), value);
 			}
 		}
 
@@ -303,11 +303,11 @@ namespace IL
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DeerAI.hook_TrackItem>((MethodBase)typeof(global::DeerAI).GetMethod("TrackItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::AbstractPhysicalObject)}, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::DeerAI).GetMethod("TrackItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::AbstractPhysicalObject)}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DeerAI.hook_TrackItem>((MethodBase)typeof(global::DeerAI).GetMethod("TrackItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::AbstractPhysicalObject)}, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::DeerAI).GetMethod("TrackItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::AbstractPhysicalObject)}, null), value);
 			}
 		}
 
@@ -318,11 +318,11 @@ namespace IL
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DeerAI.hook_SeeThrownWeapon>((MethodBase)typeof(global::DeerAI).GetMethod("SeeThrownWeapon", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::PhysicalObject), typeof(global::Creature)}, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::DeerAI).GetMethod("SeeThrownWeapon", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::PhysicalObject), typeof(global::Creature)}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DeerAI.hook_SeeThrownWeapon>((MethodBase)typeof(global::DeerAI).GetMethod("SeeThrownWeapon", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::PhysicalObject), typeof(global::Creature)}, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::DeerAI).GetMethod("SeeThrownWeapon", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::PhysicalObject), typeof(global::Creature)}, null), value);
 			}
 		}
 
@@ -333,11 +333,11 @@ namespace IL
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DeerAI.hook_IdleRoomWanderGoal>((MethodBase)typeof(global::DeerAI).GetMethod("IdleRoomWanderGoal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::DeerAI).GetMethod("IdleRoomWanderGoal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DeerAI.hook_IdleRoomWanderGoal>((MethodBase)typeof(global::DeerAI).GetMethod("IdleRoomWanderGoal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::DeerAI).GetMethod("IdleRoomWanderGoal", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
 			}
 		}
 
@@ -350,11 +350,11 @@ namespace IL
 			{
 				// The single int parameter must be a plain int; a method taking a long or float x
 				// position would not be found.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DeerAI.hook_GetWanderCoordFromXPosition>((MethodBase)typeof(global::DeerAI).GetMethod("GetWanderCoordFromXPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(int)}, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::DeerAI).GetMethod("GetWanderCoordFromXPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(int)}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DeerAI.hook_GetWanderCoordFromXPosition>((MethodBase)typeof(global::DeerAI).GetMethod("GetWanderCoordFromXPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(int)}, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::DeerAI).GetMethod("GetWanderCoordFromXPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(int)}, null), value);
 			}
 		}
 
@@ -373,11 +373,11 @@ namespace IL
 				add
 				{
 					// Matches only a Behavior constructor taking (string, bool), in that order.
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DeerAI.Behavior.hook_ctor>((MethodBase)typeof(global::DeerAI.Behavior).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(string), typeof(bool)}, null), value);
+					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::DeerAI.Behavior).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(string), typeof(bool)}, null), value);
 				}
 				remove
 				{
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DeerAI.Behavior.hook_ctor>((MethodBase)typeof(global::DeerAI.Behavior).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(string), typeof(bool)}, null), value);
+					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::DeerAI.Behavior).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(string), typeof(bool)}, null), value);
 				}
 			}
 		}
@@ -397,11 +397,11 @@ namespace IL
 				{
 					// The constructor parameter is declared as the base ArtificialIntelligence
 					// type, not DeerAI, so the lookup must name the base type to match.
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DeerAI.SporeTracker.hook_ctor>((MethodBase)typeof(global::DeerAI.SporeTracker).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::ArtificialIntelligence)}, null), value);
+					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::DeerAI.SporeTracker).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::ArtificialIntelligence)}, null), value);
 				}
 				remove
 				{
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DeerAI.SporeTracker.hook_ctor>((MethodBase)typeof(global::DeerAI.SporeTracker).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::ArtificialIntelligence)}, null), value);
+					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::DeerAI.SporeTracker).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::ArtificialIntelligence)}, null), value);
 				}
 			}
 
@@ -415,11 +415,11 @@ namespace IL
 					// This targets SporeTracker's own parameterless Update, a different method
 					// from DeerAI.Update hooked above, even though both events share the name
 					// Update.
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DeerAI.SporeTracker.hook_Update>((MethodBase)typeof(global::DeerAI.SporeTracker).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::DeerAI.SporeTracker).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
 				}
 				remove
 				{
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DeerAI.SporeTracker.hook_Update>((MethodBase)typeof(global::DeerAI.SporeTracker).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::DeerAI.SporeTracker).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
 				}
 			}
 
@@ -432,11 +432,11 @@ namespace IL
 				{
 					// Utility is looked up as an instance method with no parameters; a static or
 					// overloaded form with arguments would not be selected.
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DeerAI.SporeTracker.hook_Utility>((MethodBase)typeof(global::DeerAI.SporeTracker).GetMethod("Utility", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((MethodBase)typeof(global::DeerAI.SporeTracker).GetMethod("Utility", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
 				}
 				remove
 				{
-					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DeerAI.SporeTracker.hook_Utility>((MethodBase)typeof(global::DeerAI.SporeTracker).GetMethod("Utility", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
+					MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((MethodBase)typeof(global::DeerAI.SporeTracker).GetMethod("Utility", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {}, null), value);
 				}
 			}
 

@@ -23,13 +23,13 @@ namespace IL {
                 // The type argument is the On hook type for the same target. The reflected method
                 // and this type must both describe the constructor, or the edit and its endpoint
                 // disagree.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DreamsState.hook_ctor>(((global::System.Reflection.MethodBase)(((global::System.Reflection.MethodBase)(typeof(global::DreamsState).GetConstructor(((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic) 
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(((global::System.Reflection.MethodBase)(((global::System.Reflection.MethodBase)(typeof(global::DreamsState).GetConstructor(((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic) 
                                         | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[0], null))))), value);
             }
             // Keep the delegate that was passed to add and pass that same delegate here. The
             // lookup below must match the one in add exactly.
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DreamsState.hook_ctor>(((global::System.Reflection.MethodBase)(((global::System.Reflection.MethodBase)(typeof(global::DreamsState).GetConstructor(((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic) 
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(((global::System.Reflection.MethodBase)(((global::System.Reflection.MethodBase)(typeof(global::DreamsState).GetConstructor(((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic) 
                                         | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[0], null))))), value);
             }
         }
@@ -40,7 +40,7 @@ namespace IL {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator EndOfCycleProgress {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DreamsState.hook_EndOfCycleProgress>(((global::System.Reflection.MethodBase)(((global::System.Reflection.MethodBase)(typeof(global::DreamsState).GetMethod("EndOfCycleProgress", ((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic) 
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(((global::System.Reflection.MethodBase)(((global::System.Reflection.MethodBase)(typeof(global::DreamsState).GetMethod("EndOfCycleProgress", ((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic) 
                                         | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
                                             typeof(global::SaveState), 
                                             typeof(string), 
@@ -48,7 +48,7 @@ namespace IL {
             }
             // Same lookup as add, so detaching reaches the method that was edited.
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DreamsState.hook_EndOfCycleProgress>(((global::System.Reflection.MethodBase)(((global::System.Reflection.MethodBase)(typeof(global::DreamsState).GetMethod("EndOfCycleProgress", ((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic) 
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(((global::System.Reflection.MethodBase)(((global::System.Reflection.MethodBase)(typeof(global::DreamsState).GetMethod("EndOfCycleProgress", ((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic) 
                                         | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
                                             typeof(global::SaveState), 
                                             typeof(string), 
@@ -62,7 +62,7 @@ namespace IL {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator IfSleepNowIsThereADreamComingUp {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DreamsState.hook_IfSleepNowIsThereADreamComingUp>(((global::System.Reflection.MethodBase)(((global::System.Reflection.MethodBase)(typeof(global::DreamsState).GetMethod("IfSleepNowIsThereADreamComingUp", ((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic) 
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(((global::System.Reflection.MethodBase)(((global::System.Reflection.MethodBase)(typeof(global::DreamsState).GetMethod("IfSleepNowIsThereADreamComingUp", ((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic) 
                                         | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
                                             typeof(global::SaveState), 
                                             typeof(string), 
@@ -70,7 +70,7 @@ namespace IL {
                                             typeof(bool)}, null))))), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DreamsState.hook_IfSleepNowIsThereADreamComingUp>(((global::System.Reflection.MethodBase)(((global::System.Reflection.MethodBase)(typeof(global::DreamsState).GetMethod("IfSleepNowIsThereADreamComingUp", ((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic) 
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(((global::System.Reflection.MethodBase)(((global::System.Reflection.MethodBase)(typeof(global::DreamsState).GetMethod("IfSleepNowIsThereADreamComingUp", ((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic) 
                                         | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
                                             typeof(global::SaveState), 
                                             typeof(string), 
@@ -87,7 +87,7 @@ namespace IL {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator StaticEndOfCycleProgress {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DreamsState.hook_StaticEndOfCycleProgress>(((global::System.Reflection.MethodBase)(((global::System.Reflection.MethodBase)(typeof(global::DreamsState).GetMethod("StaticEndOfCycleProgress", ((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic) 
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(((global::System.Reflection.MethodBase)(((global::System.Reflection.MethodBase)(typeof(global::DreamsState).GetMethod("StaticEndOfCycleProgress", ((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic) 
                                         | global::System.Reflection.BindingFlags.Static), null, new global::System.Type[] {
                                             typeof(global::SaveState), 
                                             typeof(string), 
@@ -108,7 +108,7 @@ namespace IL {
             // This must repeat the add lookup type for type. If it differs, removal targets
             // another method or none, and the manipulator stays applied.
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DreamsState.hook_StaticEndOfCycleProgress>(((global::System.Reflection.MethodBase)(((global::System.Reflection.MethodBase)(typeof(global::DreamsState).GetMethod("StaticEndOfCycleProgress", ((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic) 
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(((global::System.Reflection.MethodBase)(((global::System.Reflection.MethodBase)(typeof(global::DreamsState).GetMethod("StaticEndOfCycleProgress", ((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic) 
                                         | global::System.Reflection.BindingFlags.Static), null, new global::System.Type[] {
                                             typeof(global::SaveState), 
                                             typeof(string), 
@@ -134,12 +134,12 @@ namespace IL {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator InitiateEventDream {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DreamsState.hook_InitiateEventDream>(((global::System.Reflection.MethodBase)(((global::System.Reflection.MethodBase)(typeof(global::DreamsState).GetMethod("InitiateEventDream", ((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic) 
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(((global::System.Reflection.MethodBase)(((global::System.Reflection.MethodBase)(typeof(global::DreamsState).GetMethod("InitiateEventDream", ((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic) 
                                         | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
                                             typeof(global::DreamsState.DreamID)}, null))))), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DreamsState.hook_InitiateEventDream>(((global::System.Reflection.MethodBase)(((global::System.Reflection.MethodBase)(typeof(global::DreamsState).GetMethod("InitiateEventDream", ((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic) 
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(((global::System.Reflection.MethodBase)(((global::System.Reflection.MethodBase)(typeof(global::DreamsState).GetMethod("InitiateEventDream", ((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic) 
                                         | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
                                             typeof(global::DreamsState.DreamID)}, null))))), value);
             }
@@ -153,11 +153,11 @@ namespace IL {
         public static event global::MonoMod.Cil.ILContext.Manipulator ToString
         {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DreamsState.hook_ToString>(((global::System.Reflection.MethodBase)(((global::System.Reflection.MethodBase)(typeof(global::DreamsState).GetMethod("ToString", ((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic) 
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(((global::System.Reflection.MethodBase)(((global::System.Reflection.MethodBase)(typeof(global::DreamsState).GetMethod("ToString", ((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic) 
                                 | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[0], null))))), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DreamsState.hook_ToString>(((global::System.Reflection.MethodBase)(((global::System.Reflection.MethodBase)(typeof(global::DreamsState).GetMethod("ToString", ((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic) 
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(((global::System.Reflection.MethodBase)(((global::System.Reflection.MethodBase)(typeof(global::DreamsState).GetMethod("ToString", ((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic) 
                                 | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[0], null))))), value);
             }
         }
@@ -168,12 +168,12 @@ namespace IL {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator FromString {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DreamsState.hook_FromString>(((global::System.Reflection.MethodBase)(((global::System.Reflection.MethodBase)(typeof(global::DreamsState).GetMethod("FromString", ((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic) 
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(((global::System.Reflection.MethodBase)(((global::System.Reflection.MethodBase)(typeof(global::DreamsState).GetMethod("FromString", ((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic) 
                                         | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
                                             typeof(string)}, null))))), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DreamsState.hook_FromString>(((global::System.Reflection.MethodBase)(((global::System.Reflection.MethodBase)(typeof(global::DreamsState).GetMethod("FromString", ((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic) 
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(((global::System.Reflection.MethodBase)(((global::System.Reflection.MethodBase)(typeof(global::DreamsState).GetMethod("FromString", ((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic) 
                                         | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
                                             typeof(string)}, null))))), value);
             }
@@ -184,12 +184,12 @@ namespace IL {
         /// </summary>
         public static event global::MonoMod.Cil.ILContext.Manipulator ArtificerDreamRooms {
             add {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DreamsState.hook_ArtificerDreamRooms>(((global::System.Reflection.MethodBase)(((global::System.Reflection.MethodBase)(typeof(global::DreamsState).GetMethod("ArtificerDreamRooms", ((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic) 
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(((global::System.Reflection.MethodBase)(((global::System.Reflection.MethodBase)(typeof(global::DreamsState).GetMethod("ArtificerDreamRooms", ((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic) 
                                         | global::System.Reflection.BindingFlags.Static), null, new global::System.Type[] {
                                             typeof(int)}, null))))), value);
             }
             remove {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DreamsState.hook_ArtificerDreamRooms>(((global::System.Reflection.MethodBase)(((global::System.Reflection.MethodBase)(typeof(global::DreamsState).GetMethod("ArtificerDreamRooms", ((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic) 
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(((global::System.Reflection.MethodBase)(((global::System.Reflection.MethodBase)(typeof(global::DreamsState).GetMethod("ArtificerDreamRooms", ((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic) 
                                         | global::System.Reflection.BindingFlags.Static), null, new global::System.Type[] {
                                             typeof(int)}, null))))), value);
             }
@@ -207,7 +207,7 @@ namespace IL {
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
                 add {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.DreamsState.DreamID.hook_ctor>(((global::System.Reflection.MethodBase)(((global::System.Reflection.MethodBase)(typeof(global::DreamsState.DreamID).GetConstructor(((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic) 
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(((global::System.Reflection.MethodBase)(((global::System.Reflection.MethodBase)(typeof(global::DreamsState.DreamID).GetConstructor(((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic) 
                                             | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
                                                 typeof(string), 
                                                 typeof(bool)}, null))))), value);
@@ -215,7 +215,7 @@ namespace IL {
                 // The string and bool types must stay in the same order as in add, or the removal
                 // misses the edited constructor.
                 remove {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.DreamsState.DreamID.hook_ctor>(((global::System.Reflection.MethodBase)(((global::System.Reflection.MethodBase)(typeof(global::DreamsState.DreamID).GetConstructor(((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic) 
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(((global::System.Reflection.MethodBase)(((global::System.Reflection.MethodBase)(typeof(global::DreamsState.DreamID).GetConstructor(((global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic) 
                                             | global::System.Reflection.BindingFlags.Instance), null, new global::System.Type[] {
                                                 typeof(string), 
                                                 typeof(bool)}, null))))), value);

@@ -19,14 +19,14 @@ namespace IL
 			// The lookup name, binding flags and parameter types together pick one overload. The
 			// single AbstractCreature parameter separates this method from any other method with
 			// the same name.
-			add => HookEndpointManager.Modify<On.DropBugAI.hook_CurrentPlayerAggression>(typeof(global::DropBugAI).GetMethod(
+			add => HookEndpointManager.Modify(typeof(global::DropBugAI).GetMethod(
 				"CurrentPlayerAggression",
 				BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 				null,
 				new[] { typeof(global::AbstractCreature) },
 				null
 			), value);
-			remove => HookEndpointManager.Unmodify<On.DropBugAI.hook_CurrentPlayerAggression>(typeof(global::DropBugAI).GetMethod(
+			remove => HookEndpointManager.Unmodify(typeof(global::DropBugAI).GetMethod(
 				"CurrentPlayerAggression",
 				BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 				null,
@@ -41,13 +41,13 @@ namespace IL
 		/// </summary>
 		public static event ILContext.Manipulator ctor
 		{
-			add => HookEndpointManager.Modify<On.DropBugAI.hook_ctor>(typeof(global::DropBugAI).GetConstructor(
+			add => HookEndpointManager.Modify(typeof(global::DropBugAI).GetConstructor(
 				BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 				null,
 				new[] { typeof(global::AbstractCreature), typeof(global::World) },
 				null
 			), value);
-			remove => HookEndpointManager.Unmodify<On.DropBugAI.hook_ctor>(typeof(global::DropBugAI).GetConstructor(
+			remove => HookEndpointManager.Unmodify(typeof(global::DropBugAI).GetConstructor(
 				BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 				null,
 				new[] { typeof(global::AbstractCreature), typeof(global::World) },
@@ -61,14 +61,14 @@ namespace IL
 		/// </summary>
 		public static event ILContext.Manipulator Update
 		{
-			add => HookEndpointManager.Modify<On.DropBugAI.hook_Update>(typeof(global::DropBugAI).GetMethod(
+			add => HookEndpointManager.Modify(typeof(global::DropBugAI).GetMethod(
 				"Update",
 				BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 				null,
 				new System.Type[] { },
 				null
 			), value);
-			remove => HookEndpointManager.Unmodify<On.DropBugAI.hook_Update>(typeof(global::DropBugAI).GetMethod(
+			remove => HookEndpointManager.Unmodify(typeof(global::DropBugAI).GetMethod(
 				"Update",
 				BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 				null,
@@ -82,14 +82,14 @@ namespace IL
 		/// </summary>
 		public static event ILContext.Manipulator IdleScore
 		{
-			add => HookEndpointManager.Modify<On.DropBugAI.hook_IdleScore>(typeof(global::DropBugAI).GetMethod(
+			add => HookEndpointManager.Modify(typeof(global::DropBugAI).GetMethod(
 				"IdleScore",
 				BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 				null,
 				new[] { typeof(global::WorldCoordinate) },
 				null
 			), value);
-			remove => HookEndpointManager.Unmodify<On.DropBugAI.hook_IdleScore>(typeof(global::DropBugAI).GetMethod(
+			remove => HookEndpointManager.Unmodify(typeof(global::DropBugAI).GetMethod(
 				"IdleScore",
 				BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 				null,
@@ -103,14 +103,14 @@ namespace IL
 		/// </summary>
 		public static event ILContext.Manipulator WantToStayInDenUntilEndOfCycle
 		{
-			add => HookEndpointManager.Modify<On.DropBugAI.hook_WantToStayInDenUntilEndOfCycle>(typeof(global::DropBugAI).GetMethod(
+			add => HookEndpointManager.Modify(typeof(global::DropBugAI).GetMethod(
 				"WantToStayInDenUntilEndOfCycle",
 				BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 				null,
 				new System.Type[] { },
 				null
 			), value);
-			remove => HookEndpointManager.Unmodify<On.DropBugAI.hook_WantToStayInDenUntilEndOfCycle>(typeof(global::DropBugAI).GetMethod(
+			remove => HookEndpointManager.Unmodify(typeof(global::DropBugAI).GetMethod(
 				"WantToStayInDenUntilEndOfCycle",
 				BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 				null,
@@ -121,14 +121,14 @@ namespace IL
 
 		public static event ILContext.Manipulator CollideWithKin
 		{
-			add => HookEndpointManager.Modify<On.DropBugAI.hook_CollideWithKin>(typeof(global::DropBugAI).GetMethod(
+			add => HookEndpointManager.Modify(typeof(global::DropBugAI).GetMethod(
 				"CollideWithKin",
 				BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 				null,
 				new[] { typeof(global::DropBug) },
 				null
 			), value);
-			remove => HookEndpointManager.Unmodify<On.DropBugAI.hook_CollideWithKin>(typeof(global::DropBugAI).GetMethod(
+			remove => HookEndpointManager.Unmodify(typeof(global::DropBugAI).GetMethod(
 				"CollideWithKin",
 				BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 				null,
@@ -143,14 +143,14 @@ namespace IL
 		/// </summary>
 		public static event ILContext.Manipulator VisualScore
 		{
-			add => HookEndpointManager.Modify<On.DropBugAI.hook_VisualScore>(typeof(global::DropBugAI).GetMethod(
+			add => HookEndpointManager.Modify(typeof(global::DropBugAI).GetMethod(
 				"VisualScore",
 				BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 				null,
 				new[] { typeof(UnityEngine.Vector2), typeof(float) },
 				null
 			), value);
-			remove => HookEndpointManager.Unmodify<On.DropBugAI.hook_VisualScore>(typeof(global::DropBugAI).GetMethod(
+			remove => HookEndpointManager.Unmodify(typeof(global::DropBugAI).GetMethod(
 				"VisualScore",
 				BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 				null,
@@ -161,14 +161,14 @@ namespace IL
 
 		public static event ILContext.Manipulator CreateTrackerRepresentationForCreature
 		{
-			add => HookEndpointManager.Modify<On.DropBugAI.hook_CreateTrackerRepresentationForCreature>(typeof(global::DropBugAI).GetMethod(
+			add => HookEndpointManager.Modify(typeof(global::DropBugAI).GetMethod(
 				"CreateTrackerRepresentationForCreature",
 				BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 				null,
 				new[] { typeof(global::AbstractCreature) },
 				null
 			), value);
-			remove => HookEndpointManager.Unmodify<On.DropBugAI.hook_CreateTrackerRepresentationForCreature>(typeof(global::DropBugAI).GetMethod(
+			remove => HookEndpointManager.Unmodify(typeof(global::DropBugAI).GetMethod(
 				"CreateTrackerRepresentationForCreature",
 				BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 				null,
@@ -185,14 +185,14 @@ namespace IL
 		/// </summary>
 		public static event ILContext.Manipulator IUseARelationshipTracker_ModuleToTrackRelationship
 		{
-			add => HookEndpointManager.Modify<On.DropBugAI.hook_IUseARelationshipTracker_ModuleToTrackRelationship>(typeof(global::DropBugAI).GetMethod(
+			add => HookEndpointManager.Modify(typeof(global::DropBugAI).GetMethod(
 				"IUseARelationshipTracker.ModuleToTrackRelationship",
 				BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 				null,
 				new[] { typeof(global::CreatureTemplate.Relationship) },
 				null
 			), value);
-			remove => HookEndpointManager.Unmodify<On.DropBugAI.hook_IUseARelationshipTracker_ModuleToTrackRelationship>(typeof(global::DropBugAI).GetMethod(
+			remove => HookEndpointManager.Unmodify(typeof(global::DropBugAI).GetMethod(
 				"IUseARelationshipTracker.ModuleToTrackRelationship",
 				BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 				null,
@@ -208,14 +208,14 @@ namespace IL
 		/// </summary>
 		public static event ILContext.Manipulator IUseARelationshipTracker_CreateTrackedCreatureState
 		{
-			add => HookEndpointManager.Modify<On.DropBugAI.hook_IUseARelationshipTracker_CreateTrackedCreatureState>(typeof(global::DropBugAI).GetMethod(
+			add => HookEndpointManager.Modify(typeof(global::DropBugAI).GetMethod(
 				"IUseARelationshipTracker.CreateTrackedCreatureState",
 				BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 				null,
 				new[] { typeof(global::RelationshipTracker.DynamicRelationship) },
 				null
 			), value);
-			remove => HookEndpointManager.Unmodify<On.DropBugAI.hook_IUseARelationshipTracker_CreateTrackedCreatureState>(typeof(global::DropBugAI).GetMethod(
+			remove => HookEndpointManager.Unmodify(typeof(global::DropBugAI).GetMethod(
 				"IUseARelationshipTracker.CreateTrackedCreatureState",
 				BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 				null,
@@ -230,14 +230,14 @@ namespace IL
 		/// </summary>
 		public static event ILContext.Manipulator IUseARelationshipTracker_UpdateDynamicRelationship
 		{
-			add => HookEndpointManager.Modify<On.DropBugAI.hook_IUseARelationshipTracker_UpdateDynamicRelationship>(typeof(global::DropBugAI).GetMethod(
+			add => HookEndpointManager.Modify(typeof(global::DropBugAI).GetMethod(
 				"IUseARelationshipTracker.UpdateDynamicRelationship",
 				BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 				null,
 				new[] { typeof(global::RelationshipTracker.DynamicRelationship) },
 				null
 			), value);
-			remove => HookEndpointManager.Unmodify<On.DropBugAI.hook_IUseARelationshipTracker_UpdateDynamicRelationship>(typeof(global::DropBugAI).GetMethod(
+			remove => HookEndpointManager.Unmodify(typeof(global::DropBugAI).GetMethod(
 				"IUseARelationshipTracker.UpdateDynamicRelationship",
 				BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 				null,
@@ -253,14 +253,14 @@ namespace IL
 		/// </summary>
 		public static event ILContext.Manipulator ReactToNoise
 		{
-			add => HookEndpointManager.Modify<On.DropBugAI.hook_ReactToNoise>(typeof(global::DropBugAI).GetMethod(
+			add => HookEndpointManager.Modify(typeof(global::DropBugAI).GetMethod(
 				"ReactToNoise",
 				BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 				null,
 				new[] { typeof(global::NoiseTracker.TheorizedSource), typeof(global::Noise.InGameNoise) },
 				null
 			), value);
-			remove => HookEndpointManager.Unmodify<On.DropBugAI.hook_ReactToNoise>(typeof(global::DropBugAI).GetMethod(
+			remove => HookEndpointManager.Unmodify(typeof(global::DropBugAI).GetMethod(
 				"ReactToNoise",
 				BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 				null,
@@ -276,14 +276,14 @@ namespace IL
 		/// </summary>
 		public static event ILContext.Manipulator ValidCeilingSpot
 		{
-			add => HookEndpointManager.Modify<On.DropBugAI.hook_ValidCeilingSpot>(typeof(global::DropBugAI).GetMethod(
+			add => HookEndpointManager.Modify(typeof(global::DropBugAI).GetMethod(
 				"ValidCeilingSpot",
 				BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
 				null,
 				new[] { typeof(global::Room), typeof(global::RWCustom.IntVector2) },
 				null
 			), value);
-			remove => HookEndpointManager.Unmodify<On.DropBugAI.hook_ValidCeilingSpot>(typeof(global::DropBugAI).GetMethod(
+			remove => HookEndpointManager.Unmodify(typeof(global::DropBugAI).GetMethod(
 				"ValidCeilingSpot",
 				BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
 				null,
@@ -298,14 +298,14 @@ namespace IL
 		/// </summary>
 		public static event ILContext.Manipulator ValidCeilingSpotControlled
 		{
-			add => HookEndpointManager.Modify<On.DropBugAI.hook_ValidCeilingSpotControlled>(typeof(global::DropBugAI).GetMethod(
+			add => HookEndpointManager.Modify(typeof(global::DropBugAI).GetMethod(
 				"ValidCeilingSpotControlled",
 				BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
 				null,
 				new[] { typeof(global::Room), typeof(global::RWCustom.IntVector2) },
 				null
 			), value);
-			remove =>  HookEndpointManager.Unmodify<On.DropBugAI.hook_ValidCeilingSpotControlled>(typeof(global::DropBugAI).GetMethod(
+			remove =>  HookEndpointManager.Unmodify(typeof(global::DropBugAI).GetMethod(
 				"ValidCeilingSpotControlled",
 				BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
 				null,
@@ -320,14 +320,14 @@ namespace IL
 		/// </summary>
 		public static event ILContext.Manipulator CeilingSpotScore
 		{
-			add => HookEndpointManager.Modify<On.DropBugAI.hook_CeilingSpotScore>(typeof(global::DropBugAI).GetMethod(
+			add => HookEndpointManager.Modify(typeof(global::DropBugAI).GetMethod(
 				"CeilingSpotScore",
 				BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
 				null,
 				new[] { typeof(global::Room), typeof(global::RWCustom.IntVector2) },
 				null
 			), value);
-			remove => HookEndpointManager.Unmodify<On.DropBugAI.hook_CeilingSpotScore>(typeof(global::DropBugAI).GetMethod(
+			remove => HookEndpointManager.Unmodify(typeof(global::DropBugAI).GetMethod(
 				"CeilingSpotScore",
 				BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static,
 				null,
@@ -342,14 +342,14 @@ namespace IL
 		/// </summary>
 		public static event ILContext.Manipulator IUseItemTracker_TrackItem
 		{
-			add => HookEndpointManager.Modify<On.DropBugAI.hook_IUseItemTracker_TrackItem>(typeof(global::DropBugAI).GetMethod(
+			add => HookEndpointManager.Modify(typeof(global::DropBugAI).GetMethod(
 				"IUseItemTracker.TrackItem",
 				BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 				null,
 				new[] { typeof(global::AbstractPhysicalObject) },
 				null
 			), value);
-			remove => HookEndpointManager.Unmodify<On.DropBugAI.hook_IUseItemTracker_TrackItem>(typeof(global::DropBugAI).GetMethod(
+			remove => HookEndpointManager.Unmodify(typeof(global::DropBugAI).GetMethod(
 				"IUseItemTracker.TrackItem",
 				BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 				null,
@@ -365,14 +365,14 @@ namespace IL
 		/// </summary>
 		public static event ILContext.Manipulator IUseItemTracker_SeeThrownWeapon
 		{
-			add => HookEndpointManager.Modify<On.DropBugAI.hook_IUseItemTracker_SeeThrownWeapon>(typeof(global::DropBugAI).GetMethod(
+			add => HookEndpointManager.Modify(typeof(global::DropBugAI).GetMethod(
 				"IUseItemTracker.SeeThrownWeapon",
 				BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 				null,
 				new[] { typeof(global::PhysicalObject), typeof(global::Creature) },
 				null
 			), value);
-			remove => HookEndpointManager.Unmodify<On.DropBugAI.hook_IUseItemTracker_SeeThrownWeapon>(typeof(global::DropBugAI).GetMethod(
+			remove => HookEndpointManager.Unmodify(typeof(global::DropBugAI).GetMethod(
 				"IUseItemTracker.SeeThrownWeapon",
 				BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 				null,
@@ -393,13 +393,13 @@ namespace IL
 			/// </summary>
 			public static event ILContext.Manipulator ctor
 			{
-				add => HookEndpointManager.Modify<On.DropBugAI.Behavior.hook_ctor>(typeof(global::DropBugAI.Behavior).GetConstructor(
+				add => HookEndpointManager.Modify(typeof(global::DropBugAI.Behavior).GetConstructor(
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 					null,
 					new[] { typeof(string), typeof(bool) },
 					null
 				), value);
-				remove => HookEndpointManager.Unmodify<On.DropBugAI.Behavior.hook_ctor>(typeof(global::DropBugAI.Behavior).GetConstructor(
+				remove => HookEndpointManager.Unmodify(typeof(global::DropBugAI.Behavior).GetConstructor(
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 					null,
 					new[] { typeof(string), typeof(bool) },
@@ -421,13 +421,13 @@ namespace IL
 			/// </summary>
 			public static event ILContext.Manipulator ctor
 			{
-				add => HookEndpointManager.Modify<On.DropBugAI.CeilingSitModule.hook_ctor>(typeof(global::DropBugAI.CeilingSitModule).GetConstructor(
+				add => HookEndpointManager.Modify(typeof(global::DropBugAI.CeilingSitModule).GetConstructor(
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 					null,
 					new[] { typeof(global::ArtificialIntelligence) },
 					null
 					), value);
-				remove => HookEndpointManager.Unmodify<On.DropBugAI.CeilingSitModule.hook_ctor>(typeof(global::DropBugAI.CeilingSitModule).GetConstructor(
+				remove => HookEndpointManager.Unmodify(typeof(global::DropBugAI.CeilingSitModule).GetConstructor(
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 					null,
 					new[] { typeof(global::ArtificialIntelligence) },
@@ -436,14 +436,14 @@ namespace IL
 			}
 			public static event ILContext.Manipulator NewRoom
 			{
-				add => HookEndpointManager.Modify<On.DropBugAI.CeilingSitModule.hook_NewRoom>(typeof(global::DropBugAI.CeilingSitModule).GetMethod(
+				add => HookEndpointManager.Modify(typeof(global::DropBugAI.CeilingSitModule).GetMethod(
 					"NewRoom",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 					null,
 					new[] { typeof(global::Room) },
 					null
 				), value);
-				remove => HookEndpointManager.Unmodify<On.DropBugAI.CeilingSitModule.hook_NewRoom>(typeof(global::DropBugAI.CeilingSitModule).GetMethod(
+				remove => HookEndpointManager.Unmodify(typeof(global::DropBugAI.CeilingSitModule).GetMethod(
 					"NewRoom",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 					null,
@@ -457,14 +457,14 @@ namespace IL
 			/// </summary>
 			public static event ILContext.Manipulator UpdateOtherWigsList
 			{
-				add => HookEndpointManager.Modify<On.DropBugAI.CeilingSitModule.hook_UpdateOtherWigsList>(typeof(global::DropBugAI.CeilingSitModule).GetMethod(
+				add => HookEndpointManager.Modify(typeof(global::DropBugAI.CeilingSitModule).GetMethod(
 					"UpdateOtherWigsList",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 					null,
 					new[] { typeof(global::Room), typeof(bool) },
 					null
 				), value);
-				remove => HookEndpointManager.Unmodify<On.DropBugAI.CeilingSitModule.hook_UpdateOtherWigsList>(typeof(global::DropBugAI.CeilingSitModule).GetMethod(
+				remove => HookEndpointManager.Unmodify(typeof(global::DropBugAI.CeilingSitModule).GetMethod(
 					"UpdateOtherWigsList",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 					null,
@@ -474,14 +474,14 @@ namespace IL
 			}
 			public static event ILContext.Manipulator Dislodge
 			{
-				add => HookEndpointManager.Modify<On.DropBugAI.CeilingSitModule.hook_Dislodge>(typeof(global::DropBugAI.CeilingSitModule).GetMethod(
+				add => HookEndpointManager.Modify(typeof(global::DropBugAI.CeilingSitModule).GetMethod(
 					"Dislodge",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 					null,
 					new System.Type[] { },
 					null
 				), value);
-				remove => HookEndpointManager.Unmodify<On.DropBugAI.CeilingSitModule.hook_Dislodge>(typeof(global::DropBugAI.CeilingSitModule).GetMethod(
+				remove => HookEndpointManager.Unmodify(typeof(global::DropBugAI.CeilingSitModule).GetMethod(
 					"Dislodge",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 					null,
@@ -491,14 +491,14 @@ namespace IL
 			}
 			public static event ILContext.Manipulator Update
 			{
-				add => HookEndpointManager.Modify<On.DropBugAI.CeilingSitModule.hook_Update>(typeof(global::DropBugAI.CeilingSitModule).GetMethod(
+				add => HookEndpointManager.Modify(typeof(global::DropBugAI.CeilingSitModule).GetMethod(
 					"Update",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 					null,
 					new System.Type[] { },
 					null
 				), value);
-				remove => HookEndpointManager.Unmodify<On.DropBugAI.CeilingSitModule.hook_Update>(typeof(global::DropBugAI.CeilingSitModule).GetMethod(
+				remove => HookEndpointManager.Unmodify(typeof(global::DropBugAI.CeilingSitModule).GetMethod(
 					"Update",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 					null,
@@ -508,14 +508,14 @@ namespace IL
 			}
 			public static event ILContext.Manipulator SitUpdate
 			{
-				add => HookEndpointManager.Modify<On.DropBugAI.CeilingSitModule.hook_SitUpdate>(typeof(global::DropBugAI.CeilingSitModule).GetMethod(
+				add => HookEndpointManager.Modify(typeof(global::DropBugAI.CeilingSitModule).GetMethod(
 					"SitUpdate",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 					null,
 					new System.Type[] { },
 					null
 				), value);
-				remove => HookEndpointManager.Unmodify<On.DropBugAI.CeilingSitModule.hook_SitUpdate>(typeof(global::DropBugAI.CeilingSitModule).GetMethod(
+				remove => HookEndpointManager.Unmodify(typeof(global::DropBugAI.CeilingSitModule).GetMethod(
 					"SitUpdate",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 					null,
@@ -529,14 +529,14 @@ namespace IL
 			/// </summary>
 			public static event ILContext.Manipulator JumpFromCeiling
 			{
-				add => HookEndpointManager.Modify<On.DropBugAI.CeilingSitModule.hook_JumpFromCeiling>(typeof(global::DropBugAI.CeilingSitModule).GetMethod(
+				add => HookEndpointManager.Modify(typeof(global::DropBugAI.CeilingSitModule).GetMethod(
 					"JumpFromCeiling",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 					null,
 					new[] { typeof(global::BodyChunk), typeof(UnityEngine.Vector2) },
 					null
 				), value);
-				remove => HookEndpointManager.Unmodify<On.DropBugAI.CeilingSitModule.hook_JumpFromCeiling>(typeof(global::DropBugAI.CeilingSitModule).GetMethod(
+				remove => HookEndpointManager.Unmodify(typeof(global::DropBugAI.CeilingSitModule).GetMethod(
 					"JumpFromCeiling",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 					null,
@@ -546,14 +546,14 @@ namespace IL
 			}
 			public static event ILContext.Manipulator Utility
 			{
-				add => HookEndpointManager.Modify<On.DropBugAI.CeilingSitModule.hook_Utility>(typeof(global::DropBugAI.CeilingSitModule).GetMethod(
+				add => HookEndpointManager.Modify(typeof(global::DropBugAI.CeilingSitModule).GetMethod(
 					"Utility",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 					null,
 					new System.Type[] { },
 					null
 				), value);
-				remove => HookEndpointManager.Unmodify<On.DropBugAI.CeilingSitModule.hook_Utility>(typeof(global::DropBugAI.CeilingSitModule).GetMethod(
+				remove => HookEndpointManager.Unmodify(typeof(global::DropBugAI.CeilingSitModule).GetMethod(
 					"Utility",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 					null,
@@ -567,14 +567,14 @@ namespace IL
 			/// </summary>
 			public static event ILContext.Manipulator DynamicCeilingSpotScore
 			{
-				add => HookEndpointManager.Modify<On.DropBugAI.CeilingSitModule.hook_DynamicCeilingSpotScore>(typeof(global::DropBugAI.CeilingSitModule).GetMethod(
+				add => HookEndpointManager.Modify(typeof(global::DropBugAI.CeilingSitModule).GetMethod(
 					"DynamicCeilingSpotScore",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 					null,
 					new[] { typeof(global::WorldCoordinate) },
 					null
 				), value);
-				remove => HookEndpointManager.Unmodify<On.DropBugAI.CeilingSitModule.hook_DynamicCeilingSpotScore>(typeof(global::DropBugAI.CeilingSitModule).GetMethod(
+				remove => HookEndpointManager.Unmodify(typeof(global::DropBugAI.CeilingSitModule).GetMethod(
 					"DynamicCeilingSpotScore",
 					BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
 					null,

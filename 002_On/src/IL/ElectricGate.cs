@@ -13,8 +13,8 @@ namespace IL {
         public static event ILContext.Manipulator ctor {
             // The target is resolved by exact signature, public or non-public instance, so only
             // the constructor taking a single Room matches; if none exists, null is passed on.
-            add => HookEndpointManager.Modify<On.ElectricGate.hook_ctor>(typeof(global::ElectricGate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Room) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.ElectricGate.hook_ctor>(typeof(global::ElectricGate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Room) }, null), value);
+            add => HookEndpointManager.Modify<On.ElectricGate.hook_ctor>(typeof(global::ElectricGate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Room) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.ElectricGate.hook_ctor>(typeof(global::ElectricGate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Room) }, null), value);
         }
 
         public static event ILContext.Manipulator BatteryRunning {

@@ -16,10 +16,10 @@ namespace IL
             // The generic argument names the hook delegate type whose signature matches this
             // constructor. Public and NonPublic are both set so the lookup finds the constructor
             // whatever its access level.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FNodeEnabler.hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::FNodeEnabler).GetConstructor(global::System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::FNodeEnabler).GetConstructor(global::System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
             // Removal only undoes an edit if it is passed the same delegate instance that was
             // added. A freshly created lambda will not match.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FNodeEnabler.hook_ctor>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::FNodeEnabler).GetConstructor(global::System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::FNodeEnabler).GetConstructor(global::System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
         }
         
         /// <summary>
@@ -28,8 +28,8 @@ namespace IL
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator Connect
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FNodeEnabler.hook_Connect>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::FNodeEnabler).GetMethod("Connect", global::System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FNodeEnabler.hook_Connect>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::FNodeEnabler).GetMethod("Connect", global::System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::FNodeEnabler).GetMethod("Connect", global::System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::FNodeEnabler).GetMethod("Connect", global::System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
         }
         
         /// <summary>
@@ -38,8 +38,8 @@ namespace IL
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator Disconnect
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FNodeEnabler.hook_Disconnect>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::FNodeEnabler).GetMethod("Disconnect", global::System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FNodeEnabler.hook_Disconnect>((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::FNodeEnabler).GetMethod("Disconnect", global::System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::FNodeEnabler).GetMethod("Disconnect", global::System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)(global::System.Reflection.MethodBase)typeof(global::FNodeEnabler).GetMethod("Disconnect", global::System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{}, null), (global::System.Delegate)value);
         }
     }
 }

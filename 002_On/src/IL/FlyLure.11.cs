@@ -7,10 +7,10 @@ namespace IL {
         public static event MonoMod.Cil.ILContext.Manipulator ConnectStalkSegment {
             // ConnectStalkSegment takes one int, and ConnectLump has the same signature, so only
             // the name string keeps these two targets apart.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FlyLure.hook_ConnectStalkSegment>(typeof(global::FlyLure).GetMethod("ConnectStalkSegment", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::FlyLure).GetMethod("ConnectStalkSegment", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
             // The same name and int parameter are repeated, so the manipulator is removed from the
             // method that received it.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FlyLure.hook_ConnectStalkSegment>(typeof(global::FlyLure).GetMethod("ConnectStalkSegment", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::FlyLure).GetMethod("ConnectStalkSegment", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
         }
     }
 }

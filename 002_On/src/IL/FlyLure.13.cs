@@ -7,9 +7,9 @@ namespace IL {
         public static event MonoMod.Cil.ILContext.Manipulator PickedUp {
             // PickedUp is matched on a Creature parameter. The flags include non-public members,
             // so the method is found even if it is not public.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FlyLure.hook_PickedUp>(typeof(global::FlyLure).GetMethod("PickedUp", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Creature) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::FlyLure).GetMethod("PickedUp", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Creature) }, null), value);
             // Removal uses the same Creature-typed lookup to detach this delegate from PickedUp.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FlyLure.hook_PickedUp>(typeof(global::FlyLure).GetMethod("PickedUp", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Creature) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::FlyLure).GetMethod("PickedUp", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Creature) }, null), value);
         }
     }
 }

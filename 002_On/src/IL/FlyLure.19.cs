@@ -7,10 +7,10 @@ namespace IL {
         public static event MonoMod.Cil.ILContext.Manipulator StalkColor {
             // StalkColor is matched on a single float, not an int. An int Type array would miss it
             // even though the name string is the same.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FlyLure.hook_StalkColor>(typeof(global::FlyLure).GetMethod("StalkColor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::FlyLure).GetMethod("StalkColor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
             // Removal repeats the float-typed lookup, so the manipulator leaves the same
             // StalkColor that Modify changed.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FlyLure.hook_StalkColor>(typeof(global::FlyLure).GetMethod("StalkColor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::FlyLure).GetMethod("StalkColor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
         }
     }
 }

@@ -8,10 +8,10 @@ namespace IL {
             // Only the LumpSprite overload taking one int is matched. Instance flags exclude any
             // static method of the same name, so a static variant would be ignored rather than
             // hooked.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FlyLure.hook_LumpSprite>(typeof(global::FlyLure).GetMethod("LumpSprite", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::FlyLure).GetMethod("LumpSprite", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
             // Removal repeats the identical int-parameter lookup; a different overload here would
             // leave the manipulator attached to the method it was first given.
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FlyLure.hook_LumpSprite>(typeof(global::FlyLure).GetMethod("LumpSprite", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::FlyLure).GetMethod("LumpSprite", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(int) }, null), value);
         }
     }
 }

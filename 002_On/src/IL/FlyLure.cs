@@ -10,11 +10,11 @@ namespace IL {
                 // non-public and instance flags, so a private constructor still matches. If the
                 // signature changes, GetConstructor returns null and the manipulator has no target
                 // to attach to.
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FlyLure.Part.hook_ctor>(typeof(global::FlyLure.Part).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FlyLure) }, null), value);
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::FlyLure.Part).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FlyLure) }, null), value);
                 // Removal repeats the exact same lookup so Unmodify finds the same constructor
                 // that Modify registered against; a manipulator that was never added has nothing
                 // to detach.
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FlyLure.Part.hook_ctor>(typeof(global::FlyLure.Part).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FlyLure) }, null), value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::FlyLure.Part).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FlyLure) }, null), value);
             }
         }
     }

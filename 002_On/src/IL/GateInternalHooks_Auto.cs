@@ -19,7 +19,7 @@ namespace IL {
                 // The constructor is found by its exact parameter list, a single Room. The remove
                 // accessor must resolve this same constructor, or the rewrite stays attached after
                 // unsubscribing.
-                HookEndpointManager.Modify<On.RegionGate.hook_ctor>(
+                HookEndpointManager.Modify(
                     typeof(global::RegionGate).GetConstructor(
                         BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance,
                         null,
@@ -32,7 +32,7 @@ namespace IL {
             remove {
                 // This lookup must stay identical to the one in the add accessor, because Unmodify
                 // matches the manipulator against the member it was applied to.
-                HookEndpointManager.Unmodify<On.RegionGate.hook_ctor>(
+                HookEndpointManager.Unmodify(
                     typeof(global::RegionGate).GetConstructor(
                         BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance,
                         null,
@@ -49,13 +49,13 @@ namespace IL {
                 // OPENCLOSE. Passing null instead would make the lookup ambiguous if overloads
                 // exist. If no member matches, GetMethod returns null and nothing valid can be
                 // modified.
-                HookEndpointManager.Modify<On.RegionGate.hook_OPENCLOSE>(
+                HookEndpointManager.Modify(
                     typeof(global::RegionGate).GetMethod("OPENCLOSE", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{}, null),
                     value
                 );
             }
             remove {
-                HookEndpointManager.Unmodify<On.RegionGate.hook_OPENCLOSE>(
+                HookEndpointManager.Unmodify(
                     typeof(global::RegionGate).GetMethod("OPENCLOSE", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{}, null),
                     value
                 );
@@ -63,13 +63,13 @@ namespace IL {
         }
         public static event ILContext.Manipulator Reset {
             add {
-                HookEndpointManager.Modify<On.RegionGate.hook_Reset>(
+                HookEndpointManager.Modify(
                     typeof(global::RegionGate).GetMethod("Reset", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{}, null),
                     value
                 );
             }
             remove {
-                HookEndpointManager.Unmodify<On.RegionGate.hook_Reset>(
+                HookEndpointManager.Unmodify(
                     typeof(global::RegionGate).GetMethod("Reset", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{}, null),
                     value
                 );
@@ -77,13 +77,13 @@ namespace IL {
         }
         public static event ILContext.Manipulator KarmaBlinkRed {
             add {
-                HookEndpointManager.Modify<On.RegionGate.hook_KarmaBlinkRed>(
+                HookEndpointManager.Modify(
                     typeof(global::RegionGate).GetMethod("KarmaBlinkRed", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{}, null),
                     value
                 );
             }
             remove {
-                HookEndpointManager.Unmodify<On.RegionGate.hook_KarmaBlinkRed>(
+                HookEndpointManager.Unmodify(
                     typeof(global::RegionGate).GetMethod("KarmaBlinkRed", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{}, null),
                     value
                 );
@@ -93,13 +93,13 @@ namespace IL {
             add {
                 // Only the Update overload taking one bool is targeted. An Update with any other
                 // signature is left untouched.
-                HookEndpointManager.Modify<On.RegionGate.hook_Update>(
+                HookEndpointManager.Modify(
                     typeof(global::RegionGate).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(bool)}, null),
                     value
                 );
             }
             remove {
-                HookEndpointManager.Unmodify<On.RegionGate.hook_Update>(
+                HookEndpointManager.Unmodify(
                     typeof(global::RegionGate).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(bool)}, null),
                     value
                 );
@@ -107,13 +107,13 @@ namespace IL {
         }
         public static event ILContext.Manipulator Unlock {
             add {
-                HookEndpointManager.Modify<On.RegionGate.hook_Unlock>(
+                HookEndpointManager.Modify(
                     typeof(global::RegionGate).GetMethod("Unlock", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{}, null),
                     value
                 );
             }
             remove {
-                HookEndpointManager.Unmodify<On.RegionGate.hook_Unlock>(
+                HookEndpointManager.Unmodify(
                     typeof(global::RegionGate).GetMethod("Unlock", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{}, null),
                     value
                 );
@@ -121,13 +121,13 @@ namespace IL {
         }
         public static event ILContext.Manipulator NewWorldLoaded {
             add {
-                HookEndpointManager.Modify<On.RegionGate.hook_NewWorldLoaded>(
+                HookEndpointManager.Modify(
                     typeof(global::RegionGate).GetMethod("NewWorldLoaded", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{}, null),
                     value
                 );
             }
             remove {
-                HookEndpointManager.Unmodify<On.RegionGate.hook_NewWorldLoaded>(
+                HookEndpointManager.Unmodify(
                     typeof(global::RegionGate).GetMethod("NewWorldLoaded", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{}, null),
                     value
                 );
@@ -138,13 +138,13 @@ namespace IL {
                 // The parameter types must match InitiateSprites exactly, in this order, for the
                 // lookup to find it. A change to the game's signature makes the lookup return
                 // null.
-                HookEndpointManager.Modify<On.RegionGate.hook_InitiateSprites>(
+                HookEndpointManager.Modify(
                     typeof(global::RegionGate).GetMethod("InitiateSprites", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser),typeof(global::RoomCamera)}, null),
                     value
                 );
             }
             remove {
-                HookEndpointManager.Unmodify<On.RegionGate.hook_InitiateSprites>(
+                HookEndpointManager.Unmodify(
                     typeof(global::RegionGate).GetMethod("InitiateSprites", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser),typeof(global::RoomCamera)}, null),
                     value
                 );
@@ -154,13 +154,13 @@ namespace IL {
             add {
                 // DrawSprites is matched on four parameters: sprite leaser, camera, float and
                 // Vector2, in that order.
-                HookEndpointManager.Modify<On.RegionGate.hook_DrawSprites>(
+                HookEndpointManager.Modify(
                     typeof(global::RegionGate).GetMethod("DrawSprites", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser),typeof(global::RoomCamera),typeof(float),typeof(UnityEngine.Vector2)}, null),
                     value
                 );
             }
             remove {
-                HookEndpointManager.Unmodify<On.RegionGate.hook_DrawSprites>(
+                HookEndpointManager.Unmodify(
                     typeof(global::RegionGate).GetMethod("DrawSprites", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser),typeof(global::RoomCamera),typeof(float),typeof(UnityEngine.Vector2)}, null),
                     value
                 );
@@ -168,13 +168,13 @@ namespace IL {
         }
         public static event ILContext.Manipulator ApplyPalette {
             add {
-                HookEndpointManager.Modify<On.RegionGate.hook_ApplyPalette>(
+                HookEndpointManager.Modify(
                     typeof(global::RegionGate).GetMethod("ApplyPalette", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser),typeof(global::RoomCamera),typeof(global::RoomPalette)}, null),
                     value
                 );
             }
             remove {
-                HookEndpointManager.Unmodify<On.RegionGate.hook_ApplyPalette>(
+                HookEndpointManager.Unmodify(
                     typeof(global::RegionGate).GetMethod("ApplyPalette", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser),typeof(global::RoomCamera),typeof(global::RoomPalette)}, null),
                     value
                 );
@@ -182,13 +182,13 @@ namespace IL {
         }
         public static event ILContext.Manipulator AddToContainer {
             add {
-                HookEndpointManager.Modify<On.RegionGate.hook_AddToContainer>(
+                HookEndpointManager.Modify(
                     typeof(global::RegionGate).GetMethod("AddToContainer", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser),typeof(global::RoomCamera),typeof(global::FContainer)}, null),
                     value
                 );
             }
             remove {
-                HookEndpointManager.Unmodify<On.RegionGate.hook_AddToContainer>(
+                HookEndpointManager.Unmodify(
                     typeof(global::RegionGate).GetMethod("AddToContainer", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser),typeof(global::RoomCamera),typeof(global::FContainer)}, null),
                     value
                 );
@@ -196,13 +196,13 @@ namespace IL {
         }
         public static event ILContext.Manipulator PlayersInZone {
             add {
-                HookEndpointManager.Modify<On.RegionGate.hook_PlayersInZone>(
+                HookEndpointManager.Modify(
                     typeof(global::RegionGate).GetMethod("PlayersInZone", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{}, null),
                     value
                 );
             }
             remove {
-                HookEndpointManager.Unmodify<On.RegionGate.hook_PlayersInZone>(
+                HookEndpointManager.Unmodify(
                     typeof(global::RegionGate).GetMethod("PlayersInZone", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{}, null),
                     value
                 );
@@ -210,13 +210,13 @@ namespace IL {
         }
         public static event ILContext.Manipulator PlayersStandingStill {
             add {
-                HookEndpointManager.Modify<On.RegionGate.hook_PlayersStandingStill>(
+                HookEndpointManager.Modify(
                     typeof(global::RegionGate).GetMethod("PlayersStandingStill", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{}, null),
                     value
                 );
             }
             remove {
-                HookEndpointManager.Unmodify<On.RegionGate.hook_PlayersStandingStill>(
+                HookEndpointManager.Unmodify(
                     typeof(global::RegionGate).GetMethod("PlayersStandingStill", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{}, null),
                     value
                 );
@@ -225,13 +225,13 @@ namespace IL {
         public static event ILContext.Manipulator DetectZone {
             add {
                 // DetectZone is matched on a single AbstractCreature parameter.
-                HookEndpointManager.Modify<On.RegionGate.hook_DetectZone>(
+                HookEndpointManager.Modify(
                     typeof(global::RegionGate).GetMethod("DetectZone", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(global::AbstractCreature)}, null),
                     value
                 );
             }
             remove {
-                HookEndpointManager.Unmodify<On.RegionGate.hook_DetectZone>(
+                HookEndpointManager.Unmodify(
                     typeof(global::RegionGate).GetMethod("DetectZone", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(global::AbstractCreature)}, null),
                     value
                 );
@@ -239,13 +239,13 @@ namespace IL {
         }
         public static event ILContext.Manipulator AllPlayersThroughToOtherSide {
             add {
-                HookEndpointManager.Modify<On.RegionGate.hook_AllPlayersThroughToOtherSide>(
+                HookEndpointManager.Modify(
                     typeof(global::RegionGate).GetMethod("AllPlayersThroughToOtherSide", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{}, null),
                     value
                 );
             }
             remove {
-                HookEndpointManager.Unmodify<On.RegionGate.hook_AllPlayersThroughToOtherSide>(
+                HookEndpointManager.Unmodify(
                     typeof(global::RegionGate).GetMethod("AllPlayersThroughToOtherSide", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{}, null),
                     value
                 );
@@ -255,13 +255,13 @@ namespace IL {
             add {
                 // ChangeDoorStatus is matched on an int followed by a bool. Swapping the order
                 // would find nothing.
-                HookEndpointManager.Modify<On.RegionGate.hook_ChangeDoorStatus>(
+                HookEndpointManager.Modify(
                     typeof(global::RegionGate).GetMethod("ChangeDoorStatus", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(int),typeof(bool)}, null),
                     value
                 );
             }
             remove {
-                HookEndpointManager.Unmodify<On.RegionGate.hook_ChangeDoorStatus>(
+                HookEndpointManager.Unmodify(
                     typeof(global::RegionGate).GetMethod("ChangeDoorStatus", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{typeof(int),typeof(bool)}, null),
                     value
                 );
@@ -269,13 +269,13 @@ namespace IL {
         }
         public static event ILContext.Manipulator AllDoorsInPosition {
             add {
-                HookEndpointManager.Modify<On.RegionGate.hook_AllDoorsInPosition>(
+                HookEndpointManager.Modify(
                     typeof(global::RegionGate).GetMethod("AllDoorsInPosition", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{}, null),
                     value
                 );
             }
             remove {
-                HookEndpointManager.Unmodify<On.RegionGate.hook_AllDoorsInPosition>(
+                HookEndpointManager.Unmodify(
                     typeof(global::RegionGate).GetMethod("AllDoorsInPosition", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{}, null),
                     value
                 );
@@ -288,13 +288,13 @@ namespace IL {
         /// </summary>
         public static event ILContext.Manipulator customOEGateRequirements {
             add {
-                HookEndpointManager.Modify<On.RegionGate.hook_customOEGateRequirements>(
+                HookEndpointManager.Modify(
                     typeof(global::RegionGate).GetMethod("customOEGateRequirements", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{}, null),
                     value
                 );
             }
             remove {
-                HookEndpointManager.Unmodify<On.RegionGate.hook_customOEGateRequirements>(
+                HookEndpointManager.Unmodify(
                     typeof(global::RegionGate).GetMethod("customOEGateRequirements", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{}, null),
                     value
                 );
@@ -302,13 +302,13 @@ namespace IL {
         }
         public static event ILContext.Manipulator customKarmaGateRequirements {
             add {
-                HookEndpointManager.Modify<On.RegionGate.hook_customKarmaGateRequirements>(
+                HookEndpointManager.Modify(
                     typeof(global::RegionGate).GetMethod("customKarmaGateRequirements", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{}, null),
                     value
                 );
             }
             remove {
-                HookEndpointManager.Unmodify<On.RegionGate.hook_customKarmaGateRequirements>(
+                HookEndpointManager.Unmodify(
                     typeof(global::RegionGate).GetMethod("customKarmaGateRequirements", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{}, null),
                     value
                 );
@@ -321,7 +321,7 @@ namespace IL {
         public static class Mode {
             public static event ILContext.Manipulator ctor {
                 add {
-                    HookEndpointManager.Modify<On.RegionGate.Mode.hook_ctor>(
+                    HookEndpointManager.Modify(
                         typeof(global::RegionGate.Mode).GetConstructor(
                             BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance,
                             null,
@@ -332,7 +332,7 @@ namespace IL {
                     );
                 }
                 remove {
-                    HookEndpointManager.Unmodify<On.RegionGate.Mode.hook_ctor>(
+                    HookEndpointManager.Unmodify(
                         typeof(global::RegionGate.Mode).GetConstructor(
                             BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance,
                             null,
@@ -351,7 +351,7 @@ namespace IL {
         public static class GateRequirement {
             public static event ILContext.Manipulator ctor {
                 add {
-                    HookEndpointManager.Modify<On.RegionGate.GateRequirement.hook_ctor>(
+                    HookEndpointManager.Modify(
                         typeof(global::RegionGate.GateRequirement).GetConstructor(
                             BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance,
                             null,
@@ -362,7 +362,7 @@ namespace IL {
                     );
                 }
                 remove {
-                    HookEndpointManager.Unmodify<On.RegionGate.GateRequirement.hook_ctor>(
+                    HookEndpointManager.Unmodify(
                         typeof(global::RegionGate.GateRequirement).GetConstructor(
                             BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance,
                             null,
@@ -381,7 +381,7 @@ namespace IL {
         public static class Door {
             public static event ILContext.Manipulator ctor {
                 add {
-                    HookEndpointManager.Modify<On.RegionGate.Door.hook_ctor>(
+                    HookEndpointManager.Modify(
                         typeof(global::RegionGate.Door).GetConstructor(
                             BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance,
                             null,
@@ -392,7 +392,7 @@ namespace IL {
                     );
                 }
                 remove {
-                    HookEndpointManager.Unmodify<On.RegionGate.Door.hook_ctor>(
+                    HookEndpointManager.Unmodify(
                         typeof(global::RegionGate.Door).GetConstructor(
                             BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance,
                             null,
@@ -407,13 +407,13 @@ namespace IL {
                 add {
                     // Door.Update is matched with no parameters, so it is a different target from
                     // RegionGate.Update, which takes a bool.
-                    HookEndpointManager.Modify<On.RegionGate.Door.hook_Update>(
+                    HookEndpointManager.Modify(
                         typeof(global::RegionGate.Door).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{}, null),
                         value
                     );
                 }
                 remove {
-                    HookEndpointManager.Unmodify<On.RegionGate.Door.hook_Update>(
+                    HookEndpointManager.Unmodify(
                         typeof(global::RegionGate.Door).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{}, null),
                         value
                     );

@@ -70,10 +70,10 @@ namespace IL {
             // SpriteLeaser is a nested type of RoomCamera, so its typeof sits alongside the global
             // RoomCamera entry in the parameter list.
             add {
-                HookEndpointManager.Modify<On.GateKarmaGlyph.hook_InitiateSprites>(typeof(global::GateKarmaGlyph).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(RoomCamera.SpriteLeaser), typeof(global::RoomCamera)}, null), value);
+                HookEndpointManager.Modify<On.GateKarmaGlyph.hook_InitiateSprites>(typeof(global::GateKarmaGlyph).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.GateKarmaGlyph.hook_InitiateSprites>(typeof(global::GateKarmaGlyph).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(RoomCamera.SpriteLeaser), typeof(global::RoomCamera)}, null), value);
+                HookEndpointManager.Unmodify<On.GateKarmaGlyph.hook_InitiateSprites>(typeof(global::GateKarmaGlyph).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)}, null), value);
             }
         }
 
@@ -84,10 +84,10 @@ namespace IL {
             // Single is the float timeStacker; keeping the parameter types in this exact order is
             // what selects this DrawSprites.
             add {
-                HookEndpointManager.Modify<On.GateKarmaGlyph.hook_DrawSprites>(typeof(global::GateKarmaGlyph).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(Single), typeof(Vector2)}, null), value);
+                HookEndpointManager.Modify<On.GateKarmaGlyph.hook_DrawSprites>(typeof(global::GateKarmaGlyph).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(Single), typeof(Vector2)}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.GateKarmaGlyph.hook_DrawSprites>(typeof(global::GateKarmaGlyph).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(Single), typeof(Vector2)}, null), value);
+                HookEndpointManager.Unmodify<On.GateKarmaGlyph.hook_DrawSprites>(typeof(global::GateKarmaGlyph).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(Single), typeof(Vector2)}, null), value);
             }
         }
 
@@ -98,10 +98,10 @@ namespace IL {
             // The manipulator is keyed to the On hook delegate type, so edits here and hooks in On
             // target the same method.
             add {
-                HookEndpointManager.Modify<On.GateKarmaGlyph.hook_ApplyPalette>(typeof(global::GateKarmaGlyph).GetMethod("ApplyPalette", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette)}, null), value);
+                HookEndpointManager.Modify<On.GateKarmaGlyph.hook_ApplyPalette>(typeof(global::GateKarmaGlyph).GetMethod("ApplyPalette", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette)}, null), value);
             }
             remove {
-                HookEndpointManager.Unmodify<On.GateKarmaGlyph.hook_ApplyPalette>(typeof(global::GateKarmaGlyph).GetMethod("ApplyPalette", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette)}, null), value);
+                HookEndpointManager.Unmodify<On.GateKarmaGlyph.hook_ApplyPalette>(typeof(global::GateKarmaGlyph).GetMethod("ApplyPalette", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]{typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette)}, null), value);
             }
         }
 

@@ -21,11 +21,11 @@ namespace IL
         /// </summary>
         public static event ILContext.Manipulator ctor
         {
-            add => HookEndpointManager.Modify<On.GoldFlakes.hook_ctor>(typeof(global::GoldFlakes).GetConstructor(Reflection.BindingFlags.NonPublic | Reflection.BindingFlags.Public | Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Room) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::GoldFlakes).GetConstructor(Reflection.BindingFlags.NonPublic | Reflection.BindingFlags.Public | Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Room) }, null), value);
             // Removal looks the constructor up again with the same flags and types. It has to
             // resolve to the same ConstructorInfo as the add path, or the manipulator stays
             // attached.
-            remove => HookEndpointManager.Unmodify<On.GoldFlakes.hook_ctor>(typeof(global::GoldFlakes).GetConstructor(Reflection.BindingFlags.NonPublic | Reflection.BindingFlags.Public | Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Room) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::GoldFlakes).GetConstructor(Reflection.BindingFlags.NonPublic | Reflection.BindingFlags.Public | Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Room) }, null), value);
         }
 
 
@@ -35,8 +35,8 @@ namespace IL
         /// </summary>
         public static event ILContext.Manipulator Update
         {
-            add => HookEndpointManager.Modify<On.GoldFlakes.hook_Update>(typeof(global::GoldFlakes).GetMethod("Update", Reflection.BindingFlags.NonPublic | Reflection.BindingFlags.Public | Reflection.BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.GoldFlakes.hook_Update>(typeof(global::GoldFlakes).GetMethod("Update", Reflection.BindingFlags.NonPublic | Reflection.BindingFlags.Public | Reflection.BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::GoldFlakes).GetMethod("Update", Reflection.BindingFlags.NonPublic | Reflection.BindingFlags.Public | Reflection.BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::GoldFlakes).GetMethod("Update", Reflection.BindingFlags.NonPublic | Reflection.BindingFlags.Public | Reflection.BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
         }
 
 
@@ -46,8 +46,8 @@ namespace IL
         /// </summary>
         public static event ILContext.Manipulator NumberOfFlakes
         {
-            add => HookEndpointManager.Modify<On.GoldFlakes.hook_NumberOfFlakes>(typeof(global::GoldFlakes).GetMethod("NumberOfFlakes", Reflection.BindingFlags.NonPublic | Reflection.BindingFlags.Public | Reflection.BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.GoldFlakes.hook_NumberOfFlakes>(typeof(global::GoldFlakes).GetMethod("NumberOfFlakes", Reflection.BindingFlags.NonPublic | Reflection.BindingFlags.Public | Reflection.BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::GoldFlakes).GetMethod("NumberOfFlakes", Reflection.BindingFlags.NonPublic | Reflection.BindingFlags.Public | Reflection.BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::GoldFlakes).GetMethod("NumberOfFlakes", Reflection.BindingFlags.NonPublic | Reflection.BindingFlags.Public | Reflection.BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
         }
 
 
@@ -61,15 +61,15 @@ namespace IL
             {
                 // An empty Type array selects the parameterless constructor only. Any overload
                 // that takes arguments is never targeted by this event.
-                add => HookEndpointManager.Modify<On.GoldFlakes.GoldFlake.hook_ctor>(typeof(global::GoldFlakes.GoldFlake).GetConstructor(Reflection.BindingFlags.NonPublic | Reflection.BindingFlags.Public | Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
-                remove => HookEndpointManager.Unmodify<On.GoldFlakes.GoldFlake.hook_ctor>(typeof(global::GoldFlakes.GoldFlake).GetConstructor(Reflection.BindingFlags.NonPublic | Reflection.BindingFlags.Public | Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
+                add => HookEndpointManager.Modify(typeof(global::GoldFlakes.GoldFlake).GetConstructor(Reflection.BindingFlags.NonPublic | Reflection.BindingFlags.Public | Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::GoldFlakes.GoldFlake).GetConstructor(Reflection.BindingFlags.NonPublic | Reflection.BindingFlags.Public | Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
             }
 
 
             public static event ILContext.Manipulator Update
             {
-                add => HookEndpointManager.Modify<On.GoldFlakes.GoldFlake.hook_Update>(typeof(global::GoldFlakes.GoldFlake).GetMethod("Update", Reflection.BindingFlags.NonPublic | Reflection.BindingFlags.Public | Reflection.BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
-                remove => HookEndpointManager.Unmodify<On.GoldFlakes.GoldFlake.hook_Update>(typeof(global::GoldFlakes.GoldFlake).GetMethod("Update", Reflection.BindingFlags.NonPublic | Reflection.BindingFlags.Public | Reflection.BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
+                add => HookEndpointManager.Modify(typeof(global::GoldFlakes.GoldFlake).GetMethod("Update", Reflection.BindingFlags.NonPublic | Reflection.BindingFlags.Public | Reflection.BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::GoldFlakes.GoldFlake).GetMethod("Update", Reflection.BindingFlags.NonPublic | Reflection.BindingFlags.Public | Reflection.BindingFlags.Instance, null, new Type[] { typeof(bool) }, null), value);
             }
 
 
@@ -79,15 +79,15 @@ namespace IL
             /// </summary>
             public static event ILContext.Manipulator PlaceRandomlyInRoom
             {
-                add => HookEndpointManager.Modify<On.GoldFlakes.GoldFlake.hook_PlaceRandomlyInRoom>(typeof(global::GoldFlakes.GoldFlake).GetMethod("PlaceRandomlyInRoom", Reflection.BindingFlags.NonPublic | Reflection.BindingFlags.Public | Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
-                remove => HookEndpointManager.Unmodify<On.GoldFlakes.GoldFlake.hook_PlaceRandomlyInRoom>(typeof(global::GoldFlakes.GoldFlake).GetMethod("PlaceRandomlyInRoom", Reflection.BindingFlags.NonPublic | Reflection.BindingFlags.Public | Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
+                add => HookEndpointManager.Modify(typeof(global::GoldFlakes.GoldFlake).GetMethod("PlaceRandomlyInRoom", Reflection.BindingFlags.NonPublic | Reflection.BindingFlags.Public | Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::GoldFlakes.GoldFlake).GetMethod("PlaceRandomlyInRoom", Reflection.BindingFlags.NonPublic | Reflection.BindingFlags.Public | Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
             }
 
 
             public static event ILContext.Manipulator ResetMe
             {
-                add => HookEndpointManager.Modify<On.GoldFlakes.GoldFlake.hook_ResetMe>(typeof(global::GoldFlakes.GoldFlake).GetMethod("ResetMe", Reflection.BindingFlags.NonPublic | Reflection.BindingFlags.Public | Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
-                remove => HookEndpointManager.Unmodify<On.GoldFlakes.GoldFlake.hook_ResetMe>(typeof(global::GoldFlakes.GoldFlake).GetMethod("ResetMe", Reflection.BindingFlags.NonPublic | Reflection.BindingFlags.Public | Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
+                add => HookEndpointManager.Modify(typeof(global::GoldFlakes.GoldFlake).GetMethod("ResetMe", Reflection.BindingFlags.NonPublic | Reflection.BindingFlags.Public | Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::GoldFlakes.GoldFlake).GetMethod("ResetMe", Reflection.BindingFlags.NonPublic | Reflection.BindingFlags.Public | Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
             }
 
 
@@ -97,8 +97,8 @@ namespace IL
             /// </summary>
             public static event ILContext.Manipulator InitiateSprites
             {
-                add => HookEndpointManager.Modify<On.GoldFlakes.GoldFlake.hook_InitiateSprites>(typeof(global::GoldFlakes.GoldFlake).GetMethod("InitiateSprites", Reflection.BindingFlags.NonPublic | Reflection.BindingFlags.Public | Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
-                remove => HookEndpointManager.Unmodify<On.GoldFlakes.GoldFlake.hook_InitiateSprites>(typeof(global::GoldFlakes.GoldFlake).GetMethod("InitiateSprites", Reflection.BindingFlags.NonPublic | Reflection.BindingFlags.Public | Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
+                add => HookEndpointManager.Modify(typeof(global::GoldFlakes.GoldFlake).GetMethod("InitiateSprites", Reflection.BindingFlags.NonPublic | Reflection.BindingFlags.Public | Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::GoldFlakes.GoldFlake).GetMethod("InitiateSprites", Reflection.BindingFlags.NonPublic | Reflection.BindingFlags.Public | Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
             }
 
 
@@ -109,8 +109,8 @@ namespace IL
             /// </summary>
             public static event ILContext.Manipulator DrawSprites
             {
-                add => HookEndpointManager.Modify<On.GoldFlakes.GoldFlake.hook_DrawSprites>(typeof(global::GoldFlakes.GoldFlake).GetMethod("DrawSprites", Reflection.BindingFlags.NonPublic | Reflection.BindingFlags.Public | Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(UnityEngine.Vector2) }, null), value);
-                remove => HookEndpointManager.Unmodify<On.GoldFlakes.GoldFlake.hook_DrawSprites>(typeof(global::GoldFlakes.GoldFlake).GetMethod("DrawSprites", Reflection.BindingFlags.NonPublic | Reflection.BindingFlags.Public | Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(UnityEngine.Vector2) }, null), value);
+                add => HookEndpointManager.Modify(typeof(global::GoldFlakes.GoldFlake).GetMethod("DrawSprites", Reflection.BindingFlags.NonPublic | Reflection.BindingFlags.Public | Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(UnityEngine.Vector2) }, null), value);
+                remove => HookEndpointManager.Unmodify(typeof(global::GoldFlakes.GoldFlake).GetMethod("DrawSprites", Reflection.BindingFlags.NonPublic | Reflection.BindingFlags.Public | Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(UnityEngine.Vector2) }, null), value);
             }
         }
     }

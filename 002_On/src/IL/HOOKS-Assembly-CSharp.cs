@@ -21,14 +21,14 @@ namespace IL
                 // The constructor is looked up by its exact parameter list, a single FNode. If
                 // that signature changes, GetConstructor returns null and the hook cannot be
                 // attached.
-                HookEndpointManager.Modify<On.FNodeEnablerForSmartTouch.hook_ctor>(typeof(global::FNodeEnablerForSmartTouch).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(FNode) }, null), value);
+                HookEndpointManager.Modify<On.FNodeEnablerForSmartTouch.hook_ctor>(typeof(global::FNodeEnablerForSmartTouch).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::FNode) }, null), value);
             }
             remove
             {
                 // Removal has to resolve the same constructor and pass the same manipulator
                 // instance as was added. A different delegate instance leaves the original
                 // modification in place.
-                HookEndpointManager.Unmodify<On.FNodeEnablerForSmartTouch.hook_ctor>(typeof(global::FNodeEnablerForSmartTouch).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(FNode) }, null), value);
+                HookEndpointManager.Unmodify<On.FNodeEnablerForSmartTouch.hook_ctor>(typeof(global::FNodeEnablerForSmartTouch).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::FNode) }, null), value);
             }
         }
         public static event ILContext.Manipulator Connect
@@ -75,13 +75,13 @@ namespace On
                 // The constructor is matched on one FScreen.ScreenResizeDelegate parameter. The
                 // hook runs for every instance built through that constructor, whatever nodes it
                 // later enables.
-                HookEndpointManager.Add<hook_ctor>(typeof(global::FNodeEnablerForResize).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(FScreen.ScreenResizeDelegate) }, null), value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::FNodeEnablerForResize).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::FScreen.ScreenResizeDelegate) }, null), value);
             }
             remove
             {
                 // Remove takes the same delegate instance given to Add. Lambdas that are not
                 // stored cannot be unsubscribed.
-                HookEndpointManager.Remove<hook_ctor>(typeof(global::FNodeEnablerForResize).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(FScreen.ScreenResizeDelegate) }, null), value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::FNodeEnablerForResize).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::FScreen.ScreenResizeDelegate) }, null), value);
             }
         }
         public static event hook_Connect Connect
@@ -122,7 +122,7 @@ namespace On
         /// unset until orig(self, handleResizeCallback) is called.
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::FNodeEnablerForResize self, FScreen.ScreenResizeDelegate handleResizeCallback);
+        public delegate void hook_ctor(orig_ctor orig, global::FNodeEnablerForResize self, global::FScreen.ScreenResizeDelegate handleResizeCallback);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public delegate void orig_Connect(global::FNodeEnablerForResize self);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
@@ -133,7 +133,7 @@ namespace On
         /// stores.
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::FNodeEnablerForResize self, FScreen.ScreenResizeDelegate handleResizeCallback);
+        public delegate void orig_ctor(global::FNodeEnablerForResize self, global::FScreen.ScreenResizeDelegate handleResizeCallback);
     }
 }
 namespace IL
@@ -150,11 +150,11 @@ namespace IL
             {
                 // Modify is keyed with On.FNodeEnablerForResize.hook_ctor, tying this IL
                 // manipulator to the same constructor signature the On hook uses.
-                HookEndpointManager.Modify<On.FNodeEnablerForResize.hook_ctor>(typeof(global::FNodeEnablerForResize).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(FScreen.ScreenResizeDelegate) }, null), value);
+                HookEndpointManager.Modify<On.FNodeEnablerForResize.hook_ctor>(typeof(global::FNodeEnablerForResize).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::FScreen.ScreenResizeDelegate) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.FNodeEnablerForResize.hook_ctor>(typeof(global::FNodeEnablerForResize).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(FScreen.ScreenResizeDelegate) }, null), value);
+                HookEndpointManager.Unmodify<On.FNodeEnablerForResize.hook_ctor>(typeof(global::FNodeEnablerForResize).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::FScreen.ScreenResizeDelegate) }, null), value);
             }
         }
         public static event ILContext.Manipulator Connect
@@ -197,11 +197,11 @@ namespace On
                 // The constructor lookup depends on the FScreen.ScreenOrientationChangeDelegate
                 // parameter type. If that delegate type is renamed or moved, this lookup stops
                 // resolving.
-                HookEndpointManager.Add<hook_ctor>(typeof(global::FNodeEnablerForOrientationChange).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(FScreen.ScreenOrientationChangeDelegate) }, null), value);
+                HookEndpointManager.Add<hook_ctor>(typeof(global::FNodeEnablerForOrientationChange).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::FScreen.ScreenOrientationChangeDelegate) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_ctor>(typeof(global::FNodeEnablerForOrientationChange).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(FScreen.ScreenOrientationChangeDelegate) }, null), value);
+                HookEndpointManager.Remove<hook_ctor>(typeof(global::FNodeEnablerForOrientationChange).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::FScreen.ScreenOrientationChangeDelegate) }, null), value);
             }
         }
         public static event hook_Connect Connect
@@ -235,13 +235,13 @@ namespace On
         /// anything that reads state must come after orig is called.
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::FNodeEnablerForOrientationChange self, FScreen.ScreenOrientationChangeDelegate handleOrientationChangeCallback);
+        public delegate void hook_ctor(orig_ctor orig, global::FNodeEnablerForOrientationChange self, global::FScreen.ScreenOrientationChangeDelegate handleOrientationChangeCallback);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public delegate void orig_Connect(global::FNodeEnablerForOrientationChange self);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         public delegate void orig_Disconnect(global::FNodeEnablerForOrientationChange self);
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::FNodeEnablerForOrientationChange self, FScreen.ScreenOrientationChangeDelegate handleOrientationChangeCallback);
+        public delegate void orig_ctor(global::FNodeEnablerForOrientationChange self, global::FScreen.ScreenOrientationChangeDelegate handleOrientationChangeCallback);
     }
 }
 namespace IL
@@ -258,11 +258,11 @@ namespace IL
             {
                 // The delegate type argument must be the On hook_ctor of this same class. Pairing
                 // it with another class's delegate mismatches the constructor signature.
-                HookEndpointManager.Modify<On.FNodeEnablerForOrientationChange.hook_ctor>(typeof(global::FNodeEnablerForOrientationChange).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(FScreen.ScreenOrientationChangeDelegate) }, null), value);
+                HookEndpointManager.Modify<On.FNodeEnablerForOrientationChange.hook_ctor>(typeof(global::FNodeEnablerForOrientationChange).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::FScreen.ScreenOrientationChangeDelegate) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.FNodeEnablerForOrientationChange.hook_ctor>(typeof(global::FNodeEnablerForOrientationChange).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(FScreen.ScreenOrientationChangeDelegate) }, null), value);
+                HookEndpointManager.Unmodify<On.FNodeEnablerForOrientationChange.hook_ctor>(typeof(global::FNodeEnablerForOrientationChange).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::FScreen.ScreenOrientationChangeDelegate) }, null), value);
             }
         }
         public static event ILContext.Manipulator Connect

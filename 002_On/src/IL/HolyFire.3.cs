@@ -15,12 +15,12 @@ namespace IL
                 {
                     // If no constructor takes exactly one Vector2, GetConstructor returns null and
                     // the modify call receives a null method.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HolyFire.HolyFireSprite.hook_ctor>((System.Reflection.MethodBase)typeof(global::HolyFire.HolyFireSprite).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, (new System.Type[]{typeof(UnityEngine.Vector2)}), null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::HolyFire.HolyFireSprite).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, (new System.Type[]{typeof(UnityEngine.Vector2)}), null), value);
                 }
 
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HolyFire.HolyFireSprite.hook_ctor>((System.Reflection.MethodBase)typeof(global::HolyFire.HolyFireSprite).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, (new System.Type[]{typeof(UnityEngine.Vector2)}), null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::HolyFire.HolyFireSprite).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, (new System.Type[]{typeof(UnityEngine.Vector2)}), null), value);
                 }
             }
         }

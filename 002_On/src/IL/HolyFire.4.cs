@@ -14,12 +14,12 @@ namespace IL
                 {
                     // The endpoint is keyed by the On hook_Update delegate type of the sprite
                     // class, so On hooks and IL edits here apply to the same method.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HolyFire.HolyFireSprite.hook_Update>((System.Reflection.MethodBase)typeof(global::HolyFire.HolyFireSprite).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, (new System.Type[]{typeof(bool)}), null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::HolyFire.HolyFireSprite).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, (new System.Type[]{typeof(bool)}), null), value);
                 }
 
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HolyFire.HolyFireSprite.hook_Update>((System.Reflection.MethodBase)typeof(global::HolyFire.HolyFireSprite).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, (new System.Type[]{typeof(bool)}), null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::HolyFire.HolyFireSprite).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, (new System.Type[]{typeof(bool)}), null), value);
                 }
             }
         }

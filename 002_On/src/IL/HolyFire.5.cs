@@ -15,12 +15,12 @@ namespace IL
                 {
                     // Add and remove have to build identical lookups; a different lookup in one of
                     // them would leave the manipulator attached.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HolyFire.HolyFireSprite.hook_InitiateSprites>((System.Reflection.MethodBase)typeof(global::HolyFire.HolyFireSprite).GetMethod("InitiateSprites", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, (new System.Type[]{typeof(global::RoomCamera.SpriteLeaser),typeof(global::RoomCamera)}), null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::HolyFire.HolyFireSprite).GetMethod("InitiateSprites", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, (new System.Type[]{typeof(global::RoomCamera.SpriteLeaser),typeof(global::RoomCamera)}), null), value);
                 }
 
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HolyFire.HolyFireSprite.hook_InitiateSprites>((System.Reflection.MethodBase)typeof(global::HolyFire.HolyFireSprite).GetMethod("InitiateSprites", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, (new System.Type[]{typeof(global::RoomCamera.SpriteLeaser),typeof(global::RoomCamera)}), null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::HolyFire.HolyFireSprite).GetMethod("InitiateSprites", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, (new System.Type[]{typeof(global::RoomCamera.SpriteLeaser),typeof(global::RoomCamera)}), null), value);
                 }
             }
         }

@@ -15,12 +15,12 @@ namespace IL
                 {
                     // The edit takes effect on the method body, so it changes every HolyFireSprite
                     // instance, not just one sprite.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HolyFire.HolyFireSprite.hook_DrawSprites>((System.Reflection.MethodBase)typeof(global::HolyFire.HolyFireSprite).GetMethod("DrawSprites", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, (new System.Type[]{typeof(global::RoomCamera.SpriteLeaser),typeof(global::RoomCamera),typeof(float),typeof(UnityEngine.Vector2)}), null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::HolyFire.HolyFireSprite).GetMethod("DrawSprites", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, (new System.Type[]{typeof(global::RoomCamera.SpriteLeaser),typeof(global::RoomCamera),typeof(float),typeof(UnityEngine.Vector2)}), null), value);
                 }
 
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HolyFire.HolyFireSprite.hook_DrawSprites>((System.Reflection.MethodBase)typeof(global::HolyFire.HolyFireSprite).GetMethod("DrawSprites", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, (new System.Type[]{typeof(global::RoomCamera.SpriteLeaser),typeof(global::RoomCamera),typeof(float),typeof(UnityEngine.Vector2)}), null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::HolyFire.HolyFireSprite).GetMethod("DrawSprites", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, (new System.Type[]{typeof(global::RoomCamera.SpriteLeaser),typeof(global::RoomCamera),typeof(float),typeof(UnityEngine.Vector2)}), null), value);
                 }
             }
         }

@@ -14,14 +14,14 @@ namespace IL
             {
                 // The constructor is looked up by exact parameter types; if the game changes that
                 // signature, the lookup fails and adding the manipulator fails with it.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.HolyFire.hook_ctor>((System.Reflection.MethodBase)typeof(global::HolyFire).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, (new System.Type[]{typeof(global::Room),typeof(global::PlacedObject),typeof(global::PlacedObject.LightFixtureData)}), null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::HolyFire).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, (new System.Type[]{typeof(global::Room),typeof(global::PlacedObject),typeof(global::PlacedObject.LightFixtureData)}), null), value);
             }
 
             remove
             {
                 // Removal repeats the same lookup, so it only matches when the same delegate
                 // instance that was added is passed back.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.HolyFire.hook_ctor>((System.Reflection.MethodBase)typeof(global::HolyFire).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, (new System.Type[]{typeof(global::Room),typeof(global::PlacedObject),typeof(global::PlacedObject.LightFixtureData)}), null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::HolyFire).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, (new System.Type[]{typeof(global::Room),typeof(global::PlacedObject),typeof(global::PlacedObject.LightFixtureData)}), null), value);
             }
         }
     }

@@ -25,7 +25,7 @@ namespace IL
 				// The generic argument only tags the hook kind; the real target is the MethodInfo
 				// found by reflection. If a method named "CanSpit" taking exactly one bool no
 				// longer exists, GetMethod returns null and that null is what Modify receives.
-				HookEndpointManager.Modify<On.BigSpider.hook_CanSpit>(typeof(global::BigSpider).GetMethod("CanSpit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::BigSpider).GetMethod("CanSpit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(bool)
 				}, null), value);
@@ -34,7 +34,7 @@ namespace IL
 			{
 				// Unmodify must be handed the same delegate instance that was added; a fresh
 				// lambda with the same body counts as a different delegate.
-				HookEndpointManager.Unmodify<On.BigSpider.hook_CanSpit>(typeof(global::BigSpider).GetMethod("CanSpit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::BigSpider).GetMethod("CanSpit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(bool)
 				}, null), value);
@@ -52,7 +52,7 @@ namespace IL
 			{
 				// Public, NonPublic and Instance together let the lookup reach private and
 				// protected members as well, while static overloads are skipped.
-				HookEndpointManager.Modify<On.BigSpider.hook_ctor>(typeof(global::BigSpider).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::BigSpider).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::AbstractCreature),
 					typeof(global::World)
@@ -60,7 +60,7 @@ namespace IL
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.BigSpider.hook_ctor>(typeof(global::BigSpider).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::BigSpider).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::AbstractCreature),
 					typeof(global::World)
@@ -76,11 +76,11 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.BigSpider.hook_ShortCutColor>(typeof(global::BigSpider).GetMethod("ShortCutColor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::BigSpider).GetMethod("ShortCutColor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.BigSpider.hook_ShortCutColor>(typeof(global::BigSpider).GetMethod("ShortCutColor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::BigSpider).GetMethod("ShortCutColor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
 
@@ -88,11 +88,11 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.BigSpider.hook_InitiateGraphicsModule>(typeof(global::BigSpider).GetMethod("InitiateGraphicsModule", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::BigSpider).GetMethod("InitiateGraphicsModule", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.BigSpider.hook_InitiateGraphicsModule>(typeof(global::BigSpider).GetMethod("InitiateGraphicsModule", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::BigSpider).GetMethod("InitiateGraphicsModule", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
 
@@ -100,11 +100,11 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.BigSpider.hook_Revive>(typeof(global::BigSpider).GetMethod("Revive", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::BigSpider).GetMethod("Revive", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.BigSpider.hook_Revive>(typeof(global::BigSpider).GetMethod("Revive", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::BigSpider).GetMethod("Revive", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
 
@@ -116,14 +116,14 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.BigSpider.hook_Update>(typeof(global::BigSpider).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::BigSpider).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(bool)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.BigSpider.hook_Update>(typeof(global::BigSpider).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::BigSpider).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(bool)
 				}, null), value);
@@ -134,14 +134,14 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.BigSpider.hook_CarryObject>(typeof(global::BigSpider).GetMethod("CarryObject", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::BigSpider).GetMethod("CarryObject", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(bool)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.BigSpider.hook_CarryObject>(typeof(global::BigSpider).GetMethod("CarryObject", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::BigSpider).GetMethod("CarryObject", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(bool)
 				}, null), value);
@@ -152,11 +152,11 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.BigSpider.hook_Swim>(typeof(global::BigSpider).GetMethod("Swim", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::BigSpider).GetMethod("Swim", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.BigSpider.hook_Swim>(typeof(global::BigSpider).GetMethod("Swim", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::BigSpider).GetMethod("Swim", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
 
@@ -164,11 +164,11 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.BigSpider.hook_Act>(typeof(global::BigSpider).GetMethod("Act", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::BigSpider).GetMethod("Act", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.BigSpider.hook_Act>(typeof(global::BigSpider).GetMethod("Act", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::BigSpider).GetMethod("Act", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
 
@@ -180,14 +180,14 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.BigSpider.hook_Stun>(typeof(global::BigSpider).GetMethod("Stun", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::BigSpider).GetMethod("Stun", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(int)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.BigSpider.hook_Stun>(typeof(global::BigSpider).GetMethod("Stun", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::BigSpider).GetMethod("Stun", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(int)
 				}, null), value);
@@ -198,11 +198,11 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.BigSpider.hook_ReleaseAllGrabChunks>(typeof(global::BigSpider).GetMethod("ReleaseAllGrabChunks", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::BigSpider).GetMethod("ReleaseAllGrabChunks", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.BigSpider.hook_ReleaseAllGrabChunks>(typeof(global::BigSpider).GetMethod("ReleaseAllGrabChunks", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::BigSpider).GetMethod("ReleaseAllGrabChunks", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
 
@@ -214,14 +214,14 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.BigSpider.hook_InitiateJump>(typeof(global::BigSpider).GetMethod("InitiateJump", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::BigSpider).GetMethod("InitiateJump", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(Vector2)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.BigSpider.hook_InitiateJump>(typeof(global::BigSpider).GetMethod("InitiateJump", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::BigSpider).GetMethod("InitiateJump", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(Vector2)
 				}, null), value);
@@ -232,11 +232,11 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.BigSpider.hook_TryInitiateSpit>(typeof(global::BigSpider).GetMethod("TryInitiateSpit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::BigSpider).GetMethod("TryInitiateSpit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.BigSpider.hook_TryInitiateSpit>(typeof(global::BigSpider).GetMethod("TryInitiateSpit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::BigSpider).GetMethod("TryInitiateSpit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
 
@@ -244,11 +244,11 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.BigSpider.hook_Spit>(typeof(global::BigSpider).GetMethod("Spit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::BigSpider).GetMethod("Spit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.BigSpider.hook_Spit>(typeof(global::BigSpider).GetMethod("Spit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::BigSpider).GetMethod("Spit", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
 
@@ -256,11 +256,11 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.BigSpider.hook_Attack>(typeof(global::BigSpider).GetMethod("Attack", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::BigSpider).GetMethod("Attack", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.BigSpider.hook_Attack>(typeof(global::BigSpider).GetMethod("Attack", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::BigSpider).GetMethod("Attack", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
 
@@ -272,7 +272,7 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.BigSpider.hook_Jump>(typeof(global::BigSpider).GetMethod("Jump", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::BigSpider).GetMethod("Jump", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(Vector2),
 					typeof(float)
@@ -280,7 +280,7 @@ namespace IL
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.BigSpider.hook_Jump>(typeof(global::BigSpider).GetMethod("Jump", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::BigSpider).GetMethod("Jump", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(Vector2),
 					typeof(float)
@@ -296,14 +296,14 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.BigSpider.hook_Run>(typeof(global::BigSpider).GetMethod("Run", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::BigSpider).GetMethod("Run", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::MovementConnection)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.BigSpider.hook_Run>(typeof(global::BigSpider).GetMethod("Run", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::BigSpider).GetMethod("Run", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::MovementConnection)
 				}, null), value);
@@ -314,14 +314,14 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.BigSpider.hook_MoveTowards>(typeof(global::BigSpider).GetMethod("MoveTowards", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::BigSpider).GetMethod("MoveTowards", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(Vector2)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.BigSpider.hook_MoveTowards>(typeof(global::BigSpider).GetMethod("MoveTowards", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::BigSpider).GetMethod("MoveTowards", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(Vector2)
 				}, null), value);
@@ -332,11 +332,11 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.BigSpider.hook_BabyPuff>(typeof(global::BigSpider).GetMethod("BabyPuff", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::BigSpider).GetMethod("BabyPuff", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.BigSpider.hook_BabyPuff>(typeof(global::BigSpider).GetMethod("BabyPuff", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::BigSpider).GetMethod("BabyPuff", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
 
@@ -348,7 +348,7 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.BigSpider.hook_Collide>(typeof(global::BigSpider).GetMethod("Collide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::BigSpider).GetMethod("Collide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::PhysicalObject),
 					typeof(int),
@@ -357,7 +357,7 @@ namespace IL
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.BigSpider.hook_Collide>(typeof(global::BigSpider).GetMethod("Collide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::BigSpider).GetMethod("Collide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::PhysicalObject),
 					typeof(int),
@@ -375,7 +375,7 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.BigSpider.hook_Violence>(typeof(global::BigSpider).GetMethod("Violence", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::BigSpider).GetMethod("Violence", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::BodyChunk),
 					typeof(Vector2?),
@@ -390,7 +390,7 @@ namespace IL
 			{
 				// This list is a copy of the one in add; changing one copy without the other
 				// leaves add and remove aiming at different overloads.
-				HookEndpointManager.Unmodify<On.BigSpider.hook_Violence>(typeof(global::BigSpider).GetMethod("Violence", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::BigSpider).GetMethod("Violence", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::BodyChunk),
 					typeof(Vector2?),
@@ -407,11 +407,11 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.BigSpider.hook_Die>(typeof(global::BigSpider).GetMethod("Die", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::BigSpider).GetMethod("Die", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.BigSpider.hook_Die>(typeof(global::BigSpider).GetMethod("Die", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::BigSpider).GetMethod("Die", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
 
@@ -423,7 +423,7 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.BigSpider.hook_SpitOutOfShortCut>(typeof(global::BigSpider).GetMethod("SpitOutOfShortCut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::BigSpider).GetMethod("SpitOutOfShortCut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::RWCustom.IntVector2),
 					typeof(global::Room),
@@ -432,7 +432,7 @@ namespace IL
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.BigSpider.hook_SpitOutOfShortCut>(typeof(global::BigSpider).GetMethod("SpitOutOfShortCut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::BigSpider).GetMethod("SpitOutOfShortCut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::RWCustom.IntVector2),
 					typeof(global::Room),
@@ -449,14 +449,14 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.BigSpider.hook_FlyingWeapon>(typeof(global::BigSpider).GetMethod("FlyingWeapon", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::BigSpider).GetMethod("FlyingWeapon", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::Weapon)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.BigSpider.hook_FlyingWeapon>(typeof(global::BigSpider).GetMethod("FlyingWeapon", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::BigSpider).GetMethod("FlyingWeapon", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::Weapon)
 				}, null), value);

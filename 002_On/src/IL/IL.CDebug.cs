@@ -20,7 +20,7 @@ namespace IL
                 // The binding flags cover public and non-public static members, so the lookup
                 // still finds the overload if its access changes. If no overload matches these
                 // types, GetMethod returns null and the registration gets no method to patch.
-                HookEndpointManager.Modify<On.CDebug.hook_Log_IntVector2>(typeof(global::CDebug).GetMethod("Log", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Modify(typeof(global::CDebug).GetMethod("Log", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[]
                 {
                     typeof(global::RWCustom.IntVector2)
                 }, null), value);
@@ -31,7 +31,7 @@ namespace IL
             {
                 // The same delegate instance passed to add must be passed here; a new lambda with
                 // equal code is a different delegate and will not match.
-                HookEndpointManager.Unmodify<On.CDebug.hook_Log_IntVector2>(typeof(global::CDebug).GetMethod("Log", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Unmodify(typeof(global::CDebug).GetMethod("Log", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[]
                 {
                     typeof(global::RWCustom.IntVector2)
                 }, null), value);
@@ -49,7 +49,7 @@ namespace IL
                 // The hook_Log_string_IntVector2 type argument ties this IL edit to the same
                 // method the On hook of that name detours, so both kinds of hook work on one
                 // target.
-                HookEndpointManager.Modify<On.CDebug.hook_Log_string_IntVector2>(typeof(global::CDebug).GetMethod("Log", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Modify(typeof(global::CDebug).GetMethod("Log", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[]
                 {
                     typeof(string),
                     typeof(global::RWCustom.IntVector2)
@@ -57,7 +57,7 @@ namespace IL
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.CDebug.hook_Log_string_IntVector2>(typeof(global::CDebug).GetMethod("Log", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Unmodify(typeof(global::CDebug).GetMethod("Log", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[]
                 {
                     typeof(string),
                     typeof(global::RWCustom.IntVector2)
@@ -73,14 +73,14 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.CDebug.hook_Log_Vector2>(typeof(global::CDebug).GetMethod("Log", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Modify(typeof(global::CDebug).GetMethod("Log", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[]
                 {
                     typeof(UnityEngine.Vector2)
                 }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.CDebug.hook_Log_Vector2>(typeof(global::CDebug).GetMethod("Log", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Unmodify(typeof(global::CDebug).GetMethod("Log", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[]
                 {
                     typeof(UnityEngine.Vector2)
                 }, null), value);
@@ -94,7 +94,7 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.CDebug.hook_Log_string_Vector2>(typeof(global::CDebug).GetMethod("Log", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Modify(typeof(global::CDebug).GetMethod("Log", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[]
                 {
                     typeof(string),
                     typeof(UnityEngine.Vector2)
@@ -102,7 +102,7 @@ namespace IL
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.CDebug.hook_Log_string_Vector2>(typeof(global::CDebug).GetMethod("Log", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Unmodify(typeof(global::CDebug).GetMethod("Log", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[]
                 {
                     typeof(string),
                     typeof(UnityEngine.Vector2)
@@ -118,14 +118,14 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.CDebug.hook_Log_WorldCoordinate>(typeof(global::CDebug).GetMethod("Log", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Modify(typeof(global::CDebug).GetMethod("Log", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[]
                 {
                     typeof(global::WorldCoordinate)
                 }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.CDebug.hook_Log_WorldCoordinate>(typeof(global::CDebug).GetMethod("Log", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Unmodify(typeof(global::CDebug).GetMethod("Log", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[]
                 {
                     typeof(global::WorldCoordinate)
                 }, null), value);
@@ -139,7 +139,7 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.CDebug.hook_Log_string_WorldCoordinate>(typeof(global::CDebug).GetMethod("Log", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Modify(typeof(global::CDebug).GetMethod("Log", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[]
                 {
                     typeof(string),
                     typeof(global::WorldCoordinate)
@@ -147,7 +147,7 @@ namespace IL
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.CDebug.hook_Log_string_WorldCoordinate>(typeof(global::CDebug).GetMethod("Log", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Unmodify(typeof(global::CDebug).GetMethod("Log", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[]
                 {
                     typeof(string),
                     typeof(global::WorldCoordinate)
@@ -162,14 +162,14 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.CDebug.hook_Log_MovementConnection>(typeof(global::CDebug).GetMethod("Log", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Modify(typeof(global::CDebug).GetMethod("Log", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[]
                 {
                     typeof(global::MovementConnection)
                 }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.CDebug.hook_Log_MovementConnection>(typeof(global::CDebug).GetMethod("Log", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Unmodify(typeof(global::CDebug).GetMethod("Log", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[]
                 {
                     typeof(global::MovementConnection)
                 }, null), value);
@@ -184,7 +184,7 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.CDebug.hook_Log_string_MovementConnection>(typeof(global::CDebug).GetMethod("Log", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Modify(typeof(global::CDebug).GetMethod("Log", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[]
                 {
                     typeof(string),
                     typeof(global::MovementConnection)
@@ -192,7 +192,7 @@ namespace IL
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.CDebug.hook_Log_string_MovementConnection>(typeof(global::CDebug).GetMethod("Log", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[]
+                HookEndpointManager.Unmodify(typeof(global::CDebug).GetMethod("Log", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public, null, new Type[]
                 {
                     typeof(string),
                     typeof(global::MovementConnection)

@@ -20,7 +20,7 @@ namespace IL
                 // the static initializer, and NonPublic lets a private or internal constructor be
                 // found as well. If the constructor's parameter list changes, GetConstructor finds
                 // no match and returns null, and that null is what gets passed on.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.CustomDecal.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::CustomDecal).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::PlacedObject) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::CustomDecal).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::PlacedObject) }, null), value);
             }
 
             remove
@@ -29,7 +29,7 @@ namespace IL
                 // was added and resolves the same constructor, so this lookup must stay identical
                 // to the one in add. Subscribing an inline lambda and later unsubscribing another
                 // lambda with the same body leaves the first one applied.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.CustomDecal.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::CustomDecal).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::PlacedObject) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::CustomDecal).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::PlacedObject) }, null), value);
             }
         }
 
@@ -39,12 +39,12 @@ namespace IL
             {
                 // The lookup compares parameter types exactly, so only a LoadFile taking one
                 // string is chosen. An overload with other parameters is not used as a fallback.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.CustomDecal.hook_LoadFile>((global::System.Reflection.MethodBase)typeof(global::CustomDecal).GetMethod("LoadFile", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.String) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::CustomDecal).GetMethod("LoadFile", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.String) }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.CustomDecal.hook_LoadFile>((global::System.Reflection.MethodBase)typeof(global::CustomDecal).GetMethod("LoadFile", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.String) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::CustomDecal).GetMethod("LoadFile", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.String) }, null), value);
             }
         }
 
@@ -54,12 +54,12 @@ namespace IL
             {
                 // An empty type array matches only an UpdateAsset that takes no arguments, not
                 // just any method with that name.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.CustomDecal.hook_UpdateAsset>((global::System.Reflection.MethodBase)typeof(global::CustomDecal).GetMethod("UpdateAsset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::CustomDecal).GetMethod("UpdateAsset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.CustomDecal.hook_UpdateAsset>((global::System.Reflection.MethodBase)typeof(global::CustomDecal).GetMethod("UpdateAsset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::CustomDecal).GetMethod("UpdateAsset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
         }
 
@@ -67,12 +67,12 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.CustomDecal.hook_UpdateMesh>((global::System.Reflection.MethodBase)typeof(global::CustomDecal).GetMethod("UpdateMesh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::CustomDecal).GetMethod("UpdateMesh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.CustomDecal.hook_UpdateMesh>((global::System.Reflection.MethodBase)typeof(global::CustomDecal).GetMethod("UpdateMesh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::CustomDecal).GetMethod("UpdateMesh", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
         }
 
@@ -82,12 +82,12 @@ namespace IL
             {
                 // Update is selected by its single bool parameter, so any other Update overload
                 // stays untouched.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.CustomDecal.hook_Update>((global::System.Reflection.MethodBase)typeof(global::CustomDecal).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Boolean) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::CustomDecal).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Boolean) }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.CustomDecal.hook_Update>((global::System.Reflection.MethodBase)typeof(global::CustomDecal).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Boolean) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::CustomDecal).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.Boolean) }, null), value);
             }
         }
 
@@ -95,12 +95,12 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.CustomDecal.hook_GetIdealGridDiv>((global::System.Reflection.MethodBase)typeof(global::CustomDecal).GetMethod("GetIdealGridDiv", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::CustomDecal).GetMethod("GetIdealGridDiv", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.CustomDecal.hook_GetIdealGridDiv>((global::System.Reflection.MethodBase)typeof(global::CustomDecal).GetMethod("GetIdealGridDiv", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::CustomDecal).GetMethod("GetIdealGridDiv", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] {  }, null), value);
             }
         }
 
@@ -110,12 +110,12 @@ namespace IL
             {
                 // SpriteLeaser is nested inside RoomCamera, which is why it is qualified here. The
                 // two parameter types must appear in the same order as the method declares them.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.CustomDecal.hook_InitiateSprites>((global::System.Reflection.MethodBase)typeof(global::CustomDecal).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::CustomDecal).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.CustomDecal.hook_InitiateSprites>((global::System.Reflection.MethodBase)typeof(global::CustomDecal).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::CustomDecal).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
             }
         }
 
@@ -123,12 +123,12 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.CustomDecal.hook_UpdateVerts>((global::System.Reflection.MethodBase)typeof(global::CustomDecal).GetMethod("UpdateVerts", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::CustomDecal).GetMethod("UpdateVerts", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.CustomDecal.hook_UpdateVerts>((global::System.Reflection.MethodBase)typeof(global::CustomDecal).GetMethod("UpdateVerts", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::CustomDecal).GetMethod("UpdateVerts", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
             }
         }
 
@@ -138,12 +138,12 @@ namespace IL
             {
                 // The Single and Vector2 entries are compared as exact types in this position, so
                 // a change to either parameter's type or order breaks the match.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.CustomDecal.hook_DrawSprites>((global::System.Reflection.MethodBase)typeof(global::CustomDecal).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::System.Single), typeof(global::UnityEngine.Vector2) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::CustomDecal).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::System.Single), typeof(global::UnityEngine.Vector2) }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.CustomDecal.hook_DrawSprites>((global::System.Reflection.MethodBase)typeof(global::CustomDecal).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::System.Single), typeof(global::UnityEngine.Vector2) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::CustomDecal).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::System.Single), typeof(global::UnityEngine.Vector2) }, null), value);
             }
         }
 
@@ -151,12 +151,12 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.CustomDecal.hook_ApplyPalette>((global::System.Reflection.MethodBase)typeof(global::CustomDecal).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::CustomDecal).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.CustomDecal.hook_ApplyPalette>((global::System.Reflection.MethodBase)typeof(global::CustomDecal).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::CustomDecal).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
             }
         }
 
@@ -167,12 +167,12 @@ namespace IL
                 // As with every event here, this add must stay mirrored by its remove below.
                 // Editing one lookup without the other makes removal miss the method the rewriter
                 // was applied to.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.CustomDecal.hook_AddToContainer>((global::System.Reflection.MethodBase)typeof(global::CustomDecal).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::CustomDecal).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), value);
             }
 
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.CustomDecal.hook_AddToContainer>((global::System.Reflection.MethodBase)typeof(global::CustomDecal).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::CustomDecal).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), value);
             }
         }
     }

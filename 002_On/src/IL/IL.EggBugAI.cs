@@ -20,16 +20,16 @@ namespace IL
             // The constructor is chosen by its exact parameter list (AbstractCreature, World). If
             // that signature changes, GetConstructor returns null, and the hook then fails when a
             // manipulator is first added rather than when the game loads.
-            add { HookEndpointManager.Modify<global::On.EggBugAI.hook_ctor>(typeof(global::EggBugAI).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::AbstractCreature), typeof(global::World) }, null), value); }
-            remove { HookEndpointManager.Unmodify<global::On.EggBugAI.hook_ctor>(typeof(global::EggBugAI).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::AbstractCreature), typeof(global::World) }, null), value); }
+            add { HookEndpointManager.Modify(typeof(global::EggBugAI).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::AbstractCreature), typeof(global::World) }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::EggBugAI).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::AbstractCreature), typeof(global::World) }, null), value); }
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator Update
         {
             // An empty Type[] selects the parameterless overload. Passing null here instead would
             // make GetMethod throw rather than pick an overload.
-            add { HookEndpointManager.Modify<global::On.EggBugAI.hook_Update>(typeof(global::EggBugAI).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
-            remove { HookEndpointManager.Unmodify<global::On.EggBugAI.hook_Update>(typeof(global::EggBugAI).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
+            add { HookEndpointManager.Modify(typeof(global::EggBugAI).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::EggBugAI).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
         }
 
         /// <summary>
@@ -38,14 +38,14 @@ namespace IL
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator IdleScore
         {
-            add { HookEndpointManager.Modify<global::On.EggBugAI.hook_IdleScore>(typeof(global::EggBugAI).GetMethod("IdleScore", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::WorldCoordinate) }, null), value); }
-            remove { HookEndpointManager.Unmodify<global::On.EggBugAI.hook_IdleScore>(typeof(global::EggBugAI).GetMethod("IdleScore", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::WorldCoordinate) }, null), value); }
+            add { HookEndpointManager.Modify(typeof(global::EggBugAI).GetMethod("IdleScore", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::WorldCoordinate) }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::EggBugAI).GetMethod("IdleScore", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::WorldCoordinate) }, null), value); }
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator WantToStayInDenUntilEndOfCycle
         {
-            add { HookEndpointManager.Modify<global::On.EggBugAI.hook_WantToStayInDenUntilEndOfCycle>(typeof(global::EggBugAI).GetMethod("WantToStayInDenUntilEndOfCycle", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
-            remove { HookEndpointManager.Unmodify<global::On.EggBugAI.hook_WantToStayInDenUntilEndOfCycle>(typeof(global::EggBugAI).GetMethod("WantToStayInDenUntilEndOfCycle", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
+            add { HookEndpointManager.Modify(typeof(global::EggBugAI).GetMethod("WantToStayInDenUntilEndOfCycle", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::EggBugAI).GetMethod("WantToStayInDenUntilEndOfCycle", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value); }
         }
 
         /// <summary>
@@ -54,14 +54,14 @@ namespace IL
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator CollideWithKin
         {
-            add { HookEndpointManager.Modify<global::On.EggBugAI.hook_CollideWithKin>(typeof(global::EggBugAI).GetMethod("CollideWithKin", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::EggBug) }, null), value); }
-            remove { HookEndpointManager.Unmodify<global::On.EggBugAI.hook_CollideWithKin>(typeof(global::EggBugAI).GetMethod("CollideWithKin", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::EggBug) }, null), value); }
+            add { HookEndpointManager.Modify(typeof(global::EggBugAI).GetMethod("CollideWithKin", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::EggBug) }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::EggBugAI).GetMethod("CollideWithKin", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::EggBug) }, null), value); }
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator CreateTrackerRepresentationForCreature
         {
-            add { HookEndpointManager.Modify<global::On.EggBugAI.hook_CreateTrackerRepresentationForCreature>(typeof(global::EggBugAI).GetMethod("CreateTrackerRepresentationForCreature", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::AbstractCreature) }, null), value); }
-            remove { HookEndpointManager.Unmodify<global::On.EggBugAI.hook_CreateTrackerRepresentationForCreature>(typeof(global::EggBugAI).GetMethod("CreateTrackerRepresentationForCreature", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::AbstractCreature) }, null), value); }
+            add { HookEndpointManager.Modify(typeof(global::EggBugAI).GetMethod("CreateTrackerRepresentationForCreature", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::AbstractCreature) }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::EggBugAI).GetMethod("CreateTrackerRepresentationForCreature", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::AbstractCreature) }, null), value); }
         }
 
         /// <summary>
@@ -74,8 +74,8 @@ namespace IL
         {
             // NonPublic is required in this lookup because explicit interface implementations are
             // private on the type. Dropping it makes GetMethod return null.
-            add { HookEndpointManager.Modify<global::On.EggBugAI.hook_IUseARelationshipTracker_ModuleToTrackRelationship>(typeof(global::EggBugAI).GetMethod("IUseARelationshipTracker.ModuleToTrackRelationship", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CreatureTemplate.Relationship) }, null), value); }
-            remove { HookEndpointManager.Unmodify<global::On.EggBugAI.hook_IUseARelationshipTracker_ModuleToTrackRelationship>(typeof(global::EggBugAI).GetMethod("IUseARelationshipTracker.ModuleToTrackRelationship", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CreatureTemplate.Relationship) }, null), value); }
+            add { HookEndpointManager.Modify(typeof(global::EggBugAI).GetMethod("IUseARelationshipTracker.ModuleToTrackRelationship", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CreatureTemplate.Relationship) }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::EggBugAI).GetMethod("IUseARelationshipTracker.ModuleToTrackRelationship", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::CreatureTemplate.Relationship) }, null), value); }
         }
 
         /// <summary>
@@ -84,8 +84,8 @@ namespace IL
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator IUseARelationshipTracker_CreateTrackedCreatureState
         {
-            add { HookEndpointManager.Modify<global::On.EggBugAI.hook_IUseARelationshipTracker_CreateTrackedCreatureState>(typeof(global::EggBugAI).GetMethod("IUseARelationshipTracker.CreateTrackedCreatureState", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RelationshipTracker.DynamicRelationship) }, null), value); }
-            remove { HookEndpointManager.Unmodify<global::On.EggBugAI.hook_IUseARelationshipTracker_CreateTrackedCreatureState>(typeof(global::EggBugAI).GetMethod("IUseARelationshipTracker.CreateTrackedCreatureState", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RelationshipTracker.DynamicRelationship) }, null), value); }
+            add { HookEndpointManager.Modify(typeof(global::EggBugAI).GetMethod("IUseARelationshipTracker.CreateTrackedCreatureState", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RelationshipTracker.DynamicRelationship) }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::EggBugAI).GetMethod("IUseARelationshipTracker.CreateTrackedCreatureState", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RelationshipTracker.DynamicRelationship) }, null), value); }
         }
 
         /// <summary>
@@ -95,8 +95,8 @@ namespace IL
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator IUseARelationshipTracker_UpdateDynamicRelationship
         {
-            add { HookEndpointManager.Modify<global::On.EggBugAI.hook_IUseARelationshipTracker_UpdateDynamicRelationship>(typeof(global::EggBugAI).GetMethod("IUseARelationshipTracker.UpdateDynamicRelationship", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RelationshipTracker.DynamicRelationship) }, null), value); }
-            remove { HookEndpointManager.Unmodify<global::On.EggBugAI.hook_IUseARelationshipTracker_UpdateDynamicRelationship>(typeof(global::EggBugAI).GetMethod("IUseARelationshipTracker.UpdateDynamicRelationship", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RelationshipTracker.DynamicRelationship) }, null), value); }
+            add { HookEndpointManager.Modify(typeof(global::EggBugAI).GetMethod("IUseARelationshipTracker.UpdateDynamicRelationship", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RelationshipTracker.DynamicRelationship) }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::EggBugAI).GetMethod("IUseARelationshipTracker.UpdateDynamicRelationship", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RelationshipTracker.DynamicRelationship) }, null), value); }
         }
 
         /// <summary>
@@ -105,8 +105,8 @@ namespace IL
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator TravelPreference
         {
-            add { HookEndpointManager.Modify<global::On.EggBugAI.hook_TravelPreference>(typeof(global::EggBugAI).GetMethod("TravelPreference", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::MovementConnection), typeof(global::PathCost) }, null), value); }
-            remove { HookEndpointManager.Unmodify<global::On.EggBugAI.hook_TravelPreference>(typeof(global::EggBugAI).GetMethod("TravelPreference", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::MovementConnection), typeof(global::PathCost) }, null), value); }
+            add { HookEndpointManager.Modify(typeof(global::EggBugAI).GetMethod("TravelPreference", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::MovementConnection), typeof(global::PathCost) }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::EggBugAI).GetMethod("TravelPreference", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::MovementConnection), typeof(global::PathCost) }, null), value); }
         }
 
         /// <summary>
@@ -114,8 +114,8 @@ namespace IL
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator CreatureSpotted
         {
-            add { HookEndpointManager.Modify<global::On.EggBugAI.hook_CreatureSpotted>(typeof(global::EggBugAI).GetMethod("CreatureSpotted", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool), typeof(global::Tracker.CreatureRepresentation) }, null), value); }
-            remove { HookEndpointManager.Unmodify<global::On.EggBugAI.hook_CreatureSpotted>(typeof(global::EggBugAI).GetMethod("CreatureSpotted", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool), typeof(global::Tracker.CreatureRepresentation) }, null), value); }
+            add { HookEndpointManager.Modify(typeof(global::EggBugAI).GetMethod("CreatureSpotted", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool), typeof(global::Tracker.CreatureRepresentation) }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::EggBugAI).GetMethod("CreatureSpotted", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool), typeof(global::Tracker.CreatureRepresentation) }, null), value); }
         }
 
         /// <summary>
@@ -124,8 +124,8 @@ namespace IL
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ReactToNoise
         {
-            add { HookEndpointManager.Modify<global::On.EggBugAI.hook_ReactToNoise>(typeof(global::EggBugAI).GetMethod("ReactToNoise", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::NoiseTracker.TheorizedSource), typeof(global::Noise.InGameNoise) }, null), value); }
-            remove { HookEndpointManager.Unmodify<global::On.EggBugAI.hook_ReactToNoise>(typeof(global::EggBugAI).GetMethod("ReactToNoise", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::NoiseTracker.TheorizedSource), typeof(global::Noise.InGameNoise) }, null), value); }
+            add { HookEndpointManager.Modify(typeof(global::EggBugAI).GetMethod("ReactToNoise", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::NoiseTracker.TheorizedSource), typeof(global::Noise.InGameNoise) }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::EggBugAI).GetMethod("ReactToNoise", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::NoiseTracker.TheorizedSource), typeof(global::Noise.InGameNoise) }, null), value); }
         }
 
         /// <summary>
@@ -134,20 +134,20 @@ namespace IL
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator UnpleasantFallRisk
         {
-            add { HookEndpointManager.Modify<global::On.EggBugAI.hook_UnpleasantFallRisk>(typeof(global::EggBugAI).GetMethod("UnpleasantFallRisk", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2) }, null), value); }
-            remove { HookEndpointManager.Unmodify<global::On.EggBugAI.hook_UnpleasantFallRisk>(typeof(global::EggBugAI).GetMethod("UnpleasantFallRisk", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2) }, null), value); }
+            add { HookEndpointManager.Modify(typeof(global::EggBugAI).GetMethod("UnpleasantFallRisk", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2) }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::EggBugAI).GetMethod("UnpleasantFallRisk", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2) }, null), value); }
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator FallRisk
         {
-            add { HookEndpointManager.Modify<global::On.EggBugAI.hook_FallRisk>(typeof(global::EggBugAI).GetMethod("FallRisk", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2) }, null), value); }
-            remove { HookEndpointManager.Unmodify<global::On.EggBugAI.hook_FallRisk>(typeof(global::EggBugAI).GetMethod("FallRisk", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2) }, null), value); }
+            add { HookEndpointManager.Modify(typeof(global::EggBugAI).GetMethod("FallRisk", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2) }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::EggBugAI).GetMethod("FallRisk", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2) }, null), value); }
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator LethalBehavior
         {
-            add { HookEndpointManager.Modify<global::On.EggBugAI.hook_LethalBehavior>(typeof(global::EggBugAI).GetMethod("LethalBehavior", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Tracker.CreatureRepresentation) }, null), value); }
-            remove { HookEndpointManager.Unmodify<global::On.EggBugAI.hook_LethalBehavior>(typeof(global::EggBugAI).GetMethod("LethalBehavior", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Tracker.CreatureRepresentation) }, null), value); }
+            add { HookEndpointManager.Modify(typeof(global::EggBugAI).GetMethod("LethalBehavior", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Tracker.CreatureRepresentation) }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::EggBugAI).GetMethod("LethalBehavior", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Tracker.CreatureRepresentation) }, null), value); }
         }
 
         /// <summary>
@@ -156,8 +156,8 @@ namespace IL
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator AggressiveBehavior
         {
-            add { HookEndpointManager.Modify<global::On.EggBugAI.hook_AggressiveBehavior>(typeof(global::EggBugAI).GetMethod("AggressiveBehavior", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Tracker.CreatureRepresentation), typeof(float) }, null), value); }
-            remove { HookEndpointManager.Unmodify<global::On.EggBugAI.hook_AggressiveBehavior>(typeof(global::EggBugAI).GetMethod("AggressiveBehavior", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Tracker.CreatureRepresentation), typeof(float) }, null), value); }
+            add { HookEndpointManager.Modify(typeof(global::EggBugAI).GetMethod("AggressiveBehavior", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Tracker.CreatureRepresentation), typeof(float) }, null), value); }
+            remove { HookEndpointManager.Unmodify(typeof(global::EggBugAI).GetMethod("AggressiveBehavior", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Tracker.CreatureRepresentation), typeof(float) }, null), value); }
         }
 
         /// <summary>
@@ -172,8 +172,8 @@ namespace IL
                 // The Behavior constructor is bound by (string, bool). Its hook_ctor is the nested
                 // On.EggBugAI.Behavior one, not the outer type's, so that the two constructors are
                 // kept under separate endpoint keys.
-                add { HookEndpointManager.Modify<global::On.EggBugAI.Behavior.hook_ctor>(typeof(global::EggBugAI.Behavior).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(bool) }, null), value); }
-                remove { HookEndpointManager.Unmodify<global::On.EggBugAI.Behavior.hook_ctor>(typeof(global::EggBugAI.Behavior).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(bool) }, null), value); }
+                add { HookEndpointManager.Modify(typeof(global::EggBugAI.Behavior).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(bool) }, null), value); }
+                remove { HookEndpointManager.Unmodify(typeof(global::EggBugAI.Behavior).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(bool) }, null), value); }
             }
         }
     }

@@ -25,7 +25,7 @@ namespace IL
 				{
 					// The game type is written with global:: because inside namespace IL the bare
 					// name FButton would resolve to this static class.
-					HookEndpointManager.Modify<On.FButton.ButtonSignalDelegate.hook_ctor>(typeof(global::FButton.ButtonSignalDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+					HookEndpointManager.Modify(typeof(global::FButton.ButtonSignalDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 					{
 						typeof(object),
 						typeof(IntPtr)
@@ -35,7 +35,7 @@ namespace IL
 				{
 					// Removal must pass the same hook type and the same resolved member as the
 					// add. Otherwise the manipulator registered earlier is not matched.
-					HookEndpointManager.Unmodify<On.FButton.ButtonSignalDelegate.hook_ctor>(typeof(global::FButton.ButtonSignalDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+					HookEndpointManager.Unmodify(typeof(global::FButton.ButtonSignalDelegate).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 					{
 						typeof(object),
 						typeof(IntPtr)
@@ -49,14 +49,14 @@ namespace IL
 				{
 					// Invoke's parameter list must stay in step with the delegate's signature, a
 					// single FButton. If the delegate changes, reflection returns null here.
-					HookEndpointManager.Modify<On.FButton.ButtonSignalDelegate.hook_Invoke>(typeof(global::FButton.ButtonSignalDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+					HookEndpointManager.Modify(typeof(global::FButton.ButtonSignalDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 					{
 						typeof(global::FButton)
 					}, null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<On.FButton.ButtonSignalDelegate.hook_Invoke>(typeof(global::FButton.ButtonSignalDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+					HookEndpointManager.Unmodify(typeof(global::FButton.ButtonSignalDelegate).GetMethod("Invoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 					{
 						typeof(global::FButton)
 					}, null), value);
@@ -71,7 +71,7 @@ namespace IL
 			{
 				add
 				{
-					HookEndpointManager.Modify<On.FButton.ButtonSignalDelegate.hook_BeginInvoke>(typeof(global::FButton.ButtonSignalDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+					HookEndpointManager.Modify(typeof(global::FButton.ButtonSignalDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 					{
 						typeof(global::FButton),
 						typeof(AsyncCallback),
@@ -80,7 +80,7 @@ namespace IL
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<On.FButton.ButtonSignalDelegate.hook_BeginInvoke>(typeof(global::FButton.ButtonSignalDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+					HookEndpointManager.Unmodify(typeof(global::FButton.ButtonSignalDelegate).GetMethod("BeginInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 					{
 						typeof(global::FButton),
 						typeof(AsyncCallback),
@@ -94,14 +94,14 @@ namespace IL
 				add
 				{
 					// EndInvoke takes only the IAsyncResult produced by BeginInvoke.
-					HookEndpointManager.Modify<On.FButton.ButtonSignalDelegate.hook_EndInvoke>(typeof(global::FButton.ButtonSignalDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+					HookEndpointManager.Modify(typeof(global::FButton.ButtonSignalDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 					{
 						typeof(IAsyncResult)
 					}, null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<On.FButton.ButtonSignalDelegate.hook_EndInvoke>(typeof(global::FButton.ButtonSignalDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+					HookEndpointManager.Unmodify(typeof(global::FButton.ButtonSignalDelegate).GetMethod("EndInvoke", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 					{
 						typeof(IAsyncResult)
 					}, null), value);
@@ -119,7 +119,7 @@ namespace IL
 			{
 				// GetConstructor needs an exact match of parameter types. Adding, removing or
 				// reordering a typeof entry targets a different overload or none at all.
-				HookEndpointManager.Modify<On.FButton.hook_ctor_string_string_string_string>(typeof(global::FButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::FButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(string),
 					typeof(string),
@@ -129,7 +129,7 @@ namespace IL
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.FButton.hook_ctor_string_string_string_string>(typeof(global::FButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::FButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(string),
 					typeof(string),
@@ -147,14 +147,14 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.FButton.hook_ctor_string>(typeof(global::FButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::FButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(string)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.FButton.hook_ctor_string>(typeof(global::FButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::FButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(string)
 				}, null), value);
@@ -165,7 +165,7 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.FButton.hook_ctor_string_string>(typeof(global::FButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::FButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(string),
 					typeof(string)
@@ -173,7 +173,7 @@ namespace IL
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.FButton.hook_ctor_string_string>(typeof(global::FButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::FButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(string),
 					typeof(string)
@@ -185,7 +185,7 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.FButton.hook_ctor_string_string_string>(typeof(global::FButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::FButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(string),
 					typeof(string),
@@ -194,7 +194,7 @@ namespace IL
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.FButton.hook_ctor_string_string_string>(typeof(global::FButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::FButton).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(string),
 					typeof(string),
@@ -209,7 +209,7 @@ namespace IL
 			{
 				// The binding flags include NonPublic so private and protected members can be
 				// found. Instance excludes any static member with the same name.
-				HookEndpointManager.Modify<On.FButton.hook_SetElements>(typeof(global::FButton).GetMethod("SetElements", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::FButton).GetMethod("SetElements", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(string),
 					typeof(string),
@@ -218,7 +218,7 @@ namespace IL
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.FButton.hook_SetElements>(typeof(global::FButton).GetMethod("SetElements", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::FButton).GetMethod("SetElements", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(string),
 					typeof(string),
@@ -235,7 +235,7 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.FButton.hook_SetColors_Color_Color>(typeof(global::FButton).GetMethod("SetColors", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::FButton).GetMethod("SetColors", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(Color),
 					typeof(Color)
@@ -243,7 +243,7 @@ namespace IL
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.FButton.hook_SetColors_Color_Color>(typeof(global::FButton).GetMethod("SetColors", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::FButton).GetMethod("SetColors", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(Color),
 					typeof(Color)
@@ -258,7 +258,7 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.FButton.hook_SetColors_Color_Color_Color>(typeof(global::FButton).GetMethod("SetColors", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::FButton).GetMethod("SetColors", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(Color),
 					typeof(Color),
@@ -267,7 +267,7 @@ namespace IL
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.FButton.hook_SetColors_Color_Color_Color>(typeof(global::FButton).GetMethod("SetColors", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::FButton).GetMethod("SetColors", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(Color),
 					typeof(Color),
@@ -284,7 +284,7 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.FButton.hook_AddLabel_string_string_Color>(typeof(global::FButton).GetMethod("AddLabel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::FButton).GetMethod("AddLabel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(string),
 					typeof(string),
@@ -293,7 +293,7 @@ namespace IL
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.FButton.hook_AddLabel_string_string_Color>(typeof(global::FButton).GetMethod("AddLabel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::FButton).GetMethod("AddLabel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(string),
 					typeof(string),
@@ -308,7 +308,7 @@ namespace IL
 			{
 				// FTextParams is the game's type and is qualified with global:: for the same
 				// shadowing reason as FButton.
-				HookEndpointManager.Modify<On.FButton.hook_AddLabel_string_string_FTextParams_Color>(typeof(global::FButton).GetMethod("AddLabel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::FButton).GetMethod("AddLabel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(string),
 					typeof(string),
@@ -318,7 +318,7 @@ namespace IL
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.FButton.hook_AddLabel_string_string_FTextParams_Color>(typeof(global::FButton).GetMethod("AddLabel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::FButton).GetMethod("AddLabel", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(string),
 					typeof(string),
@@ -338,11 +338,11 @@ namespace IL
 			{
 				// Type[0] is passed rather than omitting the types, so that overload resolution
 				// stays exact.
-				HookEndpointManager.Modify<On.FButton.hook_HandleUpdate>(typeof(global::FButton).GetMethod("HandleUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::FButton).GetMethod("HandleUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.FButton.hook_HandleUpdate>(typeof(global::FButton).GetMethod("HandleUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::FButton).GetMethod("HandleUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
 
@@ -350,11 +350,11 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.FButton.hook_UpdateOverState>(typeof(global::FButton).GetMethod("UpdateOverState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::FButton).GetMethod("UpdateOverState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.FButton.hook_UpdateOverState>(typeof(global::FButton).GetMethod("UpdateOverState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::FButton).GetMethod("UpdateOverState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
 
@@ -362,11 +362,11 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.FButton.hook_UpdateEnabled>(typeof(global::FButton).GetMethod("UpdateEnabled", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::FButton).GetMethod("UpdateEnabled", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.FButton.hook_UpdateEnabled>(typeof(global::FButton).GetMethod("UpdateEnabled", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::FButton).GetMethod("UpdateEnabled", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
 
@@ -378,14 +378,14 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.FButton.hook_HandleSingleTouchBegan>(typeof(global::FButton).GetMethod("HandleSingleTouchBegan", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::FButton).GetMethod("HandleSingleTouchBegan", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::FTouch)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.FButton.hook_HandleSingleTouchBegan>(typeof(global::FButton).GetMethod("HandleSingleTouchBegan", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::FButton).GetMethod("HandleSingleTouchBegan", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::FTouch)
 				}, null), value);
@@ -396,14 +396,14 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.FButton.hook_HandleSingleTouchMoved>(typeof(global::FButton).GetMethod("HandleSingleTouchMoved", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::FButton).GetMethod("HandleSingleTouchMoved", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::FTouch)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.FButton.hook_HandleSingleTouchMoved>(typeof(global::FButton).GetMethod("HandleSingleTouchMoved", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::FButton).GetMethod("HandleSingleTouchMoved", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::FTouch)
 				}, null), value);
@@ -414,14 +414,14 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.FButton.hook_HandleSingleTouchEnded>(typeof(global::FButton).GetMethod("HandleSingleTouchEnded", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::FButton).GetMethod("HandleSingleTouchEnded", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::FTouch)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.FButton.hook_HandleSingleTouchEnded>(typeof(global::FButton).GetMethod("HandleSingleTouchEnded", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::FButton).GetMethod("HandleSingleTouchEnded", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::FTouch)
 				}, null), value);
@@ -432,14 +432,14 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.FButton.hook_HandleSingleTouchCanceled>(typeof(global::FButton).GetMethod("HandleSingleTouchCanceled", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::FButton).GetMethod("HandleSingleTouchCanceled", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::FTouch)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.FButton.hook_HandleSingleTouchCanceled>(typeof(global::FButton).GetMethod("HandleSingleTouchCanceled", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::FButton).GetMethod("HandleSingleTouchCanceled", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::FTouch)
 				}, null), value);
@@ -454,7 +454,7 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.FButton.hook_SetAnchor_float_float>(typeof(global::FButton).GetMethod("SetAnchor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::FButton).GetMethod("SetAnchor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(float),
 					typeof(float)
@@ -462,7 +462,7 @@ namespace IL
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.FButton.hook_SetAnchor_float_float>(typeof(global::FButton).GetMethod("SetAnchor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::FButton).GetMethod("SetAnchor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(float),
 					typeof(float)
@@ -477,14 +477,14 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.FButton.hook_SetAnchor_Vector2>(typeof(global::FButton).GetMethod("SetAnchor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::FButton).GetMethod("SetAnchor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(Vector2)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.FButton.hook_SetAnchor_Vector2>(typeof(global::FButton).GetMethod("SetAnchor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::FButton).GetMethod("SetAnchor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(Vector2)
 				}, null), value);
@@ -498,11 +498,11 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.FButton.hook_GetAnchor>(typeof(global::FButton).GetMethod("GetAnchor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::FButton).GetMethod("GetAnchor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.FButton.hook_GetAnchor>(typeof(global::FButton).GetMethod("GetAnchor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::FButton).GetMethod("GetAnchor", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
 	}

@@ -26,8 +26,8 @@ namespace IL
         /// </summary>
         public static event ILContext.Manipulator Copy_FTouch
         {
-            add => HookEndpointManager.Modify<On.FTouch.hook_Copy_FTouch>(typeof(global::FTouch).GetMethod("Copy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::FTouch)}, null), value);
-            remove => HookEndpointManager.Unmodify<On.FTouch.hook_Copy_FTouch>(typeof(global::FTouch).GetMethod("Copy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::FTouch)}, null), value);
+            add => HookEndpointManager.Modify(typeof(global::FTouch).GetMethod("Copy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::FTouch)}, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::FTouch).GetMethod("Copy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(global::FTouch)}, null), value);
         }
 
         /// <summary>
@@ -36,8 +36,8 @@ namespace IL
         /// </summary>
         public static event ILContext.Manipulator Copy_Touch_float_float_float
         {
-            add => HookEndpointManager.Modify<On.FTouch.hook_Copy_Touch_float_float_float>(typeof(global::FTouch).GetMethod("Copy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(Touch), typeof(float), typeof(float), typeof(float)}, null), value);
-            remove => HookEndpointManager.Unmodify<On.FTouch.hook_Copy_Touch_float_float_float>(typeof(global::FTouch).GetMethod("Copy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(Touch), typeof(float), typeof(float), typeof(float)}, null), value);
+            add => HookEndpointManager.Modify(typeof(global::FTouch).GetMethod("Copy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(Touch), typeof(float), typeof(float), typeof(float)}, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::FTouch).GetMethod("Copy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{typeof(Touch), typeof(float), typeof(float), typeof(float)}, null), value);
         }
 
         /// <summary>
@@ -46,8 +46,8 @@ namespace IL
         /// </summary>
         public static event ILContext.Manipulator ctor
         {
-            add => HookEndpointManager.Modify<On.FTouch.hook_ctor>(typeof(global::FTouch).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
-            remove => HookEndpointManager.Unmodify<On.FTouch.hook_ctor>(typeof(global::FTouch).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            add => HookEndpointManager.Modify(typeof(global::FTouch).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::FTouch).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{}, null), value);
         }
     }
 }

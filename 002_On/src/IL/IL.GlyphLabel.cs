@@ -33,23 +33,23 @@ namespace IL
         }
         public static event ILContext.Manipulator InitiateSprites
         {
-            add => HookEndpointManager.Modify((MethodBase)typeof(global::GlyphLabel).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera) }, null), value);
-            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::GlyphLabel).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera) }, null), value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::GlyphLabel).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::GlyphLabel).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
         }
         public static event ILContext.Manipulator DrawSprites
         {
-            add => HookEndpointManager.Modify((MethodBase)typeof(global::GlyphLabel).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(float), typeof(Vector2) }, null), value);
-            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::GlyphLabel).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(float), typeof(Vector2) }, null), value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::GlyphLabel).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2) }, null), value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::GlyphLabel).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2) }, null), value);
         }
         public static event ILContext.Manipulator ApplyPalette
         {
-            add => HookEndpointManager.Modify((MethodBase)typeof(global::GlyphLabel).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(RoomPalette) }, null), value);
-            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::GlyphLabel).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(RoomPalette) }, null), value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::GlyphLabel).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::GlyphLabel).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
         }
         public static event ILContext.Manipulator AddToContainer
         {
-            add => HookEndpointManager.Modify((MethodBase)typeof(global::GlyphLabel).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(FContainer) }, null), value);
-            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::GlyphLabel).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(FContainer) }, null), value);
+            add => HookEndpointManager.Modify((MethodBase)typeof(global::GlyphLabel).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(FContainer) }, null), value);
+            remove => HookEndpointManager.Unmodify((MethodBase)typeof(global::GlyphLabel).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(FContainer) }, null), value);
         }
         /// <summary>
         /// RandomString has two static overloads, so the event names carry the parameter list; this

@@ -20,7 +20,7 @@ namespace IL
 				// The parameter list must match the game method exactly. GetMethod returns null
 				// when no overload takes a single int, and the Modify call receives that null
 				// instead of a method.
-				HookEndpointManager.Modify<On.HazerGraphics.hook_ScaleSprite>(typeof(global::HazerGraphics).GetMethod("ScaleSprite", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::HazerGraphics).GetMethod("ScaleSprite", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(int)
 				}, null), value);
@@ -30,7 +30,7 @@ namespace IL
 			// undo the patch.
 			remove
 			{
-				HookEndpointManager.Unmodify<On.HazerGraphics.hook_ScaleSprite>(typeof(global::HazerGraphics).GetMethod("ScaleSprite", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::HazerGraphics).GetMethod("ScaleSprite", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(int)
 				}, null), value);
@@ -41,14 +41,14 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.HazerGraphics.hook_TentacleSprite>(typeof(global::HazerGraphics).GetMethod("TentacleSprite", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::HazerGraphics).GetMethod("TentacleSprite", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(int)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.HazerGraphics.hook_TentacleSprite>(typeof(global::HazerGraphics).GetMethod("TentacleSprite", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::HazerGraphics).GetMethod("TentacleSprite", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(int)
 				}, null), value);
@@ -65,14 +65,14 @@ namespace IL
 			{
 				// GetConstructor is used because constructors are not found by name through
 				// GetMethod. The binding flags also admit a non-public constructor.
-				HookEndpointManager.Modify<On.HazerGraphics.hook_ctor>(typeof(global::HazerGraphics).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::HazerGraphics).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(global::PhysicalObject)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.HazerGraphics.hook_ctor>(typeof(global::HazerGraphics).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::HazerGraphics).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(global::PhysicalObject)
 				}, null), value);
@@ -85,11 +85,11 @@ namespace IL
 			{
 				// new Type[0] selects only the parameterless Reset, so overloads of Reset that
 				// take arguments are never matched.
-				HookEndpointManager.Modify<On.HazerGraphics.hook_Reset>(typeof(global::HazerGraphics).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::HazerGraphics).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.HazerGraphics.hook_Reset>(typeof(global::HazerGraphics).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::HazerGraphics).GetMethod("Reset", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 			}
 		}
 
@@ -97,14 +97,14 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.HazerGraphics.hook_ObjectInterestingScore>(typeof(global::HazerGraphics).GetMethod("ObjectInterestingScore", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::HazerGraphics).GetMethod("ObjectInterestingScore", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(global::BodyChunk)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.HazerGraphics.hook_ObjectInterestingScore>(typeof(global::HazerGraphics).GetMethod("ObjectInterestingScore", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::HazerGraphics).GetMethod("ObjectInterestingScore", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(global::BodyChunk)
 				}, null), value);
@@ -116,11 +116,11 @@ namespace IL
 			add
 			{
 				// The empty type array pins the parameterless Update.
-				HookEndpointManager.Modify<On.HazerGraphics.hook_Update>(typeof(global::HazerGraphics).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::HazerGraphics).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.HazerGraphics.hook_Update>(typeof(global::HazerGraphics).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::HazerGraphics).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 			}
 		}
 
@@ -135,7 +135,7 @@ namespace IL
 				// The generic argument names the matching On.HazerGraphics delegate type.
 				// HookEndpointManager uses it to group this IL edit with other hooks on the same
 				// method.
-				HookEndpointManager.Modify<On.HazerGraphics.hook_TentacleDir>(typeof(global::HazerGraphics).GetMethod("TentacleDir", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::HazerGraphics).GetMethod("TentacleDir", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(int),
 					typeof(float),
@@ -144,7 +144,7 @@ namespace IL
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.HazerGraphics.hook_TentacleDir>(typeof(global::HazerGraphics).GetMethod("TentacleDir", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::HazerGraphics).GetMethod("TentacleDir", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(int),
 					typeof(float),
@@ -159,7 +159,7 @@ namespace IL
 			{
 				// TentacleConPos takes (int, float) and ConnectSegment takes (int, int). These two
 				// are told apart only by their type arrays, so those arrays must stay exact.
-				HookEndpointManager.Modify<On.HazerGraphics.hook_TentacleConPos>(typeof(global::HazerGraphics).GetMethod("TentacleConPos", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::HazerGraphics).GetMethod("TentacleConPos", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(int),
 					typeof(float)
@@ -167,7 +167,7 @@ namespace IL
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.HazerGraphics.hook_TentacleConPos>(typeof(global::HazerGraphics).GetMethod("TentacleConPos", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::HazerGraphics).GetMethod("TentacleConPos", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(int),
 					typeof(float)
@@ -179,7 +179,7 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.HazerGraphics.hook_ConnectSegment>(typeof(global::HazerGraphics).GetMethod("ConnectSegment", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::HazerGraphics).GetMethod("ConnectSegment", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(int),
 					typeof(int)
@@ -187,7 +187,7 @@ namespace IL
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.HazerGraphics.hook_ConnectSegment>(typeof(global::HazerGraphics).GetMethod("ConnectSegment", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::HazerGraphics).GetMethod("ConnectSegment", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(int),
 					typeof(int)
@@ -201,7 +201,7 @@ namespace IL
 			{
 				// RoomCamera.SpriteLeaser is a nested type, so it is written with its outer class.
 				// Sprite methods below share this leaser-then-camera parameter prefix.
-				HookEndpointManager.Modify<On.HazerGraphics.hook_InitiateSprites>(typeof(global::HazerGraphics).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::HazerGraphics).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(global::RoomCamera.SpriteLeaser),
 					typeof(global::RoomCamera)
@@ -209,7 +209,7 @@ namespace IL
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.HazerGraphics.hook_InitiateSprites>(typeof(global::HazerGraphics).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::HazerGraphics).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(global::RoomCamera.SpriteLeaser),
 					typeof(global::RoomCamera)
@@ -223,7 +223,7 @@ namespace IL
 			{
 				// The container parameter is the third argument. An IL edit that loads arguments
 				// by index must count the instance as argument 0.
-				HookEndpointManager.Modify<On.HazerGraphics.hook_AddToContainer>(typeof(global::HazerGraphics).GetMethod("AddToContainer", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::HazerGraphics).GetMethod("AddToContainer", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(global::RoomCamera.SpriteLeaser),
 					typeof(global::RoomCamera),
@@ -232,7 +232,7 @@ namespace IL
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.HazerGraphics.hook_AddToContainer>(typeof(global::HazerGraphics).GetMethod("AddToContainer", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::HazerGraphics).GetMethod("AddToContainer", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(global::RoomCamera.SpriteLeaser),
 					typeof(global::RoomCamera),
@@ -247,7 +247,7 @@ namespace IL
 			{
 				// DrawSprites takes a float and a UnityEngine.Vector2 after the leaser and camera.
 				// Both must be listed for the lookup to find this overload.
-				HookEndpointManager.Modify<On.HazerGraphics.hook_DrawSprites>(typeof(global::HazerGraphics).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::HazerGraphics).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(global::RoomCamera.SpriteLeaser),
 					typeof(global::RoomCamera),
@@ -257,7 +257,7 @@ namespace IL
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.HazerGraphics.hook_DrawSprites>(typeof(global::HazerGraphics).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::HazerGraphics).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(global::RoomCamera.SpriteLeaser),
 					typeof(global::RoomCamera),
@@ -273,7 +273,7 @@ namespace IL
 			{
 				// Bez takes three Vector2 values followed by a float. The order of the types array
 				// decides which overload is patched.
-				HookEndpointManager.Modify<On.HazerGraphics.hook_Bez>(typeof(global::HazerGraphics).GetMethod("Bez", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::HazerGraphics).GetMethod("Bez", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(UnityEngine.Vector2),
 					typeof(UnityEngine.Vector2),
@@ -283,7 +283,7 @@ namespace IL
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.HazerGraphics.hook_Bez>(typeof(global::HazerGraphics).GetMethod("Bez", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::HazerGraphics).GetMethod("Bez", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(UnityEngine.Vector2),
 					typeof(UnityEngine.Vector2),
@@ -300,7 +300,7 @@ namespace IL
 				// The RoomPalette argument comes last. Removing the manipulator reverts the
 				// palette method for every instance, because the patch applies to the method, not
 				// to one object.
-				HookEndpointManager.Modify<On.HazerGraphics.hook_ApplyPalette>(typeof(global::HazerGraphics).GetMethod("ApplyPalette", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::HazerGraphics).GetMethod("ApplyPalette", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(global::RoomCamera.SpriteLeaser),
 					typeof(global::RoomCamera),
@@ -309,7 +309,7 @@ namespace IL
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.HazerGraphics.hook_ApplyPalette>(typeof(global::HazerGraphics).GetMethod("ApplyPalette", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::HazerGraphics).GetMethod("ApplyPalette", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
 				{
 					typeof(global::RoomCamera.SpriteLeaser),
 					typeof(global::RoomCamera),

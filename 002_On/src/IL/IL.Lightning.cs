@@ -28,7 +28,7 @@ namespace IL
                 // (Room, float, bool). When nothing matches, GetConstructor returns null rather
                 // than picking a near overload. NonPublic and Public together let private members
                 // match, while Instance alone leaves static members out.
-                HookEndpointManager.Modify<On.Lightning.hook_ctor>(typeof(global::Lightning).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]
+                HookEndpointManager.Modify(typeof(global::Lightning).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]
                 {
                     typeof(global::Room),
                     typeof(float),
@@ -41,7 +41,7 @@ namespace IL
             {
                 // The generic argument ties this IL edit to the endpoint used by the matching On
                 // hook for the same member.
-                HookEndpointManager.Unmodify<On.Lightning.hook_ctor>(typeof(global::Lightning).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]
+                HookEndpointManager.Unmodify(typeof(global::Lightning).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]
                 {
                     typeof(global::Room),
                     typeof(float),
@@ -58,14 +58,14 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Lightning.hook_Update>(typeof(global::Lightning).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]
+                HookEndpointManager.Modify(typeof(global::Lightning).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]
                 {
                     typeof(bool)
                 }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Lightning.hook_Update>(typeof(global::Lightning).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]
+                HookEndpointManager.Unmodify(typeof(global::Lightning).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]
                 {
                     typeof(bool)
                 }, null), value);
@@ -76,14 +76,14 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Lightning.hook_CurrentLightLevel>(typeof(global::Lightning).GetMethod("CurrentLightLevel", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]
+                HookEndpointManager.Modify(typeof(global::Lightning).GetMethod("CurrentLightLevel", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]
                 {
                     typeof(float)
                 }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Lightning.hook_CurrentLightLevel>(typeof(global::Lightning).GetMethod("CurrentLightLevel", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]
+                HookEndpointManager.Unmodify(typeof(global::Lightning).GetMethod("CurrentLightLevel", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]
                 {
                     typeof(float)
                 }, null), value);
@@ -98,7 +98,7 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Lightning.hook_CurrentBackgroundColor>(typeof(global::Lightning).GetMethod("CurrentBackgroundColor", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]
+                HookEndpointManager.Modify(typeof(global::Lightning).GetMethod("CurrentBackgroundColor", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]
                 {
                     typeof(float),
                     typeof(global::RoomPalette)
@@ -106,7 +106,7 @@ namespace IL
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Lightning.hook_CurrentBackgroundColor>(typeof(global::Lightning).GetMethod("CurrentBackgroundColor", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]
+                HookEndpointManager.Unmodify(typeof(global::Lightning).GetMethod("CurrentBackgroundColor", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]
                 {
                     typeof(float),
                     typeof(global::RoomPalette)
@@ -118,7 +118,7 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Lightning.hook_CurrentFogColor>(typeof(global::Lightning).GetMethod("CurrentFogColor", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]
+                HookEndpointManager.Modify(typeof(global::Lightning).GetMethod("CurrentFogColor", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]
                 {
                     typeof(float),
                     typeof(global::RoomPalette)
@@ -126,7 +126,7 @@ namespace IL
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Lightning.hook_CurrentFogColor>(typeof(global::Lightning).GetMethod("CurrentFogColor", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]
+                HookEndpointManager.Unmodify(typeof(global::Lightning).GetMethod("CurrentFogColor", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]
                 {
                     typeof(float),
                     typeof(global::RoomPalette)
@@ -145,7 +145,7 @@ namespace IL
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.Lightning.LightningSource.hook_ctor>(typeof(global::Lightning.LightningSource).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]
+                    HookEndpointManager.Modify(typeof(global::Lightning.LightningSource).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]
                     {
                         typeof(global::Lightning),
                         typeof(bool)
@@ -153,7 +153,7 @@ namespace IL
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Lightning.LightningSource.hook_ctor>(typeof(global::Lightning.LightningSource).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]
+                    HookEndpointManager.Unmodify(typeof(global::Lightning.LightningSource).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]
                     {
                         typeof(global::Lightning),
                         typeof(bool)
@@ -167,11 +167,11 @@ namespace IL
                 {
                     // new Type[0] asks for the parameterless Reset specifically. Passing null as
                     // the types argument throws ArgumentNullException instead.
-                    HookEndpointManager.Modify<On.Lightning.LightningSource.hook_Reset>(typeof(global::Lightning.LightningSource).GetMethod("Reset", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                    HookEndpointManager.Modify(typeof(global::Lightning.LightningSource).GetMethod("Reset", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[0], null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Lightning.LightningSource.hook_Reset>(typeof(global::Lightning.LightningSource).GetMethod("Reset", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                    HookEndpointManager.Unmodify(typeof(global::Lightning.LightningSource).GetMethod("Reset", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[0], null), value);
                 }
             }
 
@@ -179,11 +179,11 @@ namespace IL
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.Lightning.LightningSource.hook_Update>(typeof(global::Lightning.LightningSource).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                    HookEndpointManager.Modify(typeof(global::Lightning.LightningSource).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[0], null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Lightning.LightningSource.hook_Update>(typeof(global::Lightning.LightningSource).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+                    HookEndpointManager.Unmodify(typeof(global::Lightning.LightningSource).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[0], null), value);
                 }
             }
 
@@ -194,14 +194,14 @@ namespace IL
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.Lightning.LightningSource.hook_LightIntensity>(typeof(global::Lightning.LightningSource).GetMethod("LightIntensity", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]
+                    HookEndpointManager.Modify(typeof(global::Lightning.LightningSource).GetMethod("LightIntensity", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]
                     {
                         typeof(float)
                     }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Lightning.LightningSource.hook_LightIntensity>(typeof(global::Lightning.LightningSource).GetMethod("LightIntensity", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]
+                    HookEndpointManager.Unmodify(typeof(global::Lightning.LightningSource).GetMethod("LightIntensity", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]
                     {
                         typeof(float)
                     }, null), value);
@@ -221,7 +221,7 @@ namespace IL
                         // The constructor is matched as (int, float, float, float). Only the int's
                         // position is checked, so the three floats are told apart by position
                         // alone and any reordering in the game still matches silently.
-                        HookEndpointManager.Modify<On.Lightning.LightningSource.ThunderSound.hook_ctor>(typeof(global::Lightning.LightningSource.ThunderSound).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]
+                        HookEndpointManager.Modify(typeof(global::Lightning.LightningSource.ThunderSound).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]
                         {
                             typeof(int),
                             typeof(float),
@@ -231,7 +231,7 @@ namespace IL
                     }
                     remove
                     {
-                        HookEndpointManager.Unmodify<On.Lightning.LightningSource.ThunderSound.hook_ctor>(typeof(global::Lightning.LightningSource.ThunderSound).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]
+                        HookEndpointManager.Unmodify(typeof(global::Lightning.LightningSource.ThunderSound).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new global::System.Type[]
                         {
                             typeof(int),
                             typeof(float),

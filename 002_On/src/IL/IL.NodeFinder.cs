@@ -11,37 +11,37 @@ namespace IL {
         /// <summary>
         /// Add a manipulator to the ctor. ONLY use this if you understand ILHooks, and when each manipulator is called.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator  ctor { add => HookEndpointManager.Modify<On.NodeFinder.hook_ctor>(typeof(global::NodeFinder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::ArtificialIntelligence),typeof(global::AbstractCreature)} , null), value); remove => HookEndpointManager.Unmodify<On.NodeFinder.hook_ctor>(typeof(global::NodeFinder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::ArtificialIntelligence),typeof(global::AbstractCreature)} , null), value); }
+        public static event MonoMod.Cil.ILContext.Manipulator  ctor { add => HookEndpointManager.Modify(typeof(global::NodeFinder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::ArtificialIntelligence),typeof(global::AbstractCreature)} , null), value); remove => HookEndpointManager.Unmodify(typeof(global::NodeFinder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::ArtificialIntelligence),typeof(global::AbstractCreature)} , null), value); }
 
         /// <summary>
         /// Add a manipulator to Update. ONLY use this if you understand ILHooks, and when each manipulator is called.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator Update { add => HookEndpointManager.Modify<On.NodeFinder.hook_Update>(typeof(global::NodeFinder).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {} , null), value); remove => HookEndpointManager.Unmodify<On.NodeFinder.hook_Update>(typeof(global::NodeFinder).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {} , null), value); }
+        public static event MonoMod.Cil.ILContext.Manipulator Update { add => HookEndpointManager.Modify(typeof(global::NodeFinder).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {} , null), value); remove => HookEndpointManager.Unmodify(typeof(global::NodeFinder).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {} , null), value); }
 
         /// <summary>
         /// Add a manipulator to ResetMapping. ONLY use this if you understand ILHooks, and when each manipulator is called.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ResetMapping { add => HookEndpointManager.Modify<On.NodeFinder.hook_ResetMapping>(typeof(global::NodeFinder).GetMethod("ResetMapping", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(bool)} , null), value); remove => HookEndpointManager.Unmodify<On.NodeFinder.hook_ResetMapping>(typeof(global::NodeFinder).GetMethod("ResetMapping", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(bool)} , null), value); }
+        public static event MonoMod.Cil.ILContext.Manipulator ResetMapping { add => HookEndpointManager.Modify(typeof(global::NodeFinder).GetMethod("ResetMapping", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(bool)} , null), value); remove => HookEndpointManager.Unmodify(typeof(global::NodeFinder).GetMethod("ResetMapping", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(bool)} , null), value); }
 
         /// <summary>
         /// Add a manipulator to NewWorld. ONLY use this if you understand ILHooks, and when each manipulator is called.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator NewWorld { add => HookEndpointManager.Modify<On.NodeFinder.hook_NewWorld>(typeof(global::NodeFinder).GetMethod("NewWorld", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {} , null), value); remove => HookEndpointManager.Unmodify<On.NodeFinder.hook_NewWorld>(typeof(global::NodeFinder).GetMethod("NewWorld", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {} , null), value); }
+        public static event MonoMod.Cil.ILContext.Manipulator NewWorld { add => HookEndpointManager.Modify(typeof(global::NodeFinder).GetMethod("NewWorld", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {} , null), value); remove => HookEndpointManager.Unmodify(typeof(global::NodeFinder).GetMethod("NewWorld", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {} , null), value); }
 
         /// <summary>
         /// Add a manipulator to ResetMappingIfNecessary. ONLY use this if you understand ILHooks, and when each manipulator is called.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator ResetMappingIfNecessary { add => HookEndpointManager.Modify<On.NodeFinder.hook_ResetMappingIfNecessary>(typeof(global::NodeFinder).GetMethod("ResetMappingIfNecessary", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(bool)} , null), value); remove => HookEndpointManager.Unmodify<On.NodeFinder.hook_ResetMappingIfNecessary>(typeof(global::NodeFinder).GetMethod("ResetMappingIfNecessary", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(bool)} , null), value); }
+        public static event MonoMod.Cil.ILContext.Manipulator ResetMappingIfNecessary { add => HookEndpointManager.Modify(typeof(global::NodeFinder).GetMethod("ResetMappingIfNecessary", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(bool)} , null), value); remove => HookEndpointManager.Unmodify(typeof(global::NodeFinder).GetMethod("ResetMappingIfNecessary", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(bool)} , null), value); }
 
         /// <summary>
         /// Add a manipulator to Finished. ONLY use this if you understand ILHooks, and when each manipulator is called.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator Finished { add => HookEndpointManager.Modify<On.NodeFinder.hook_Finished>(typeof(global::NodeFinder).GetMethod("Finished", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(System.Collections.Generic.List<global::WorldCoordinate>)} , null), value); remove => HookEndpointManager.Unmodify<On.NodeFinder.hook_Finished>(typeof(global::NodeFinder).GetMethod("Finished", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(System.Collections.Generic.List<global::WorldCoordinate>)} , null), value); }
+        public static event MonoMod.Cil.ILContext.Manipulator Finished { add => HookEndpointManager.Modify(typeof(global::NodeFinder).GetMethod("Finished", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(System.Collections.Generic.List<global::WorldCoordinate>)} , null), value); remove => HookEndpointManager.Unmodify(typeof(global::NodeFinder).GetMethod("Finished", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(System.Collections.Generic.List<global::WorldCoordinate>)} , null), value); }
 
         /// <summary>
         /// Add a manipulator to Initiate. ONLY use this if you understand ILHooks, and when each manipulator is called.
         /// </summary>
-        public static event MonoMod.Cil.ILContext.Manipulator Initiate { add => HookEndpointManager.Modify<On.NodeFinder.hook_Initiate>(typeof(global::NodeFinder).GetMethod("Initiate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {} , null), value); remove => HookEndpointManager.Unmodify<On.NodeFinder.hook_Initiate>(typeof(global::NodeFinder).GetMethod("Initiate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {} , null), value); }
+        public static event MonoMod.Cil.ILContext.Manipulator Initiate { add => HookEndpointManager.Modify(typeof(global::NodeFinder).GetMethod("Initiate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {} , null), value); remove => HookEndpointManager.Unmodify(typeof(global::NodeFinder).GetMethod("Initiate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {} , null), value); }
 
         /// <summary>
         /// Contains IL manipulators for <see cref="global::NodeFinder.Status"/>.
@@ -50,7 +50,7 @@ namespace IL {
             /// <summary>
             /// Add a manipulator to the ctor. ONLY use this if you understand ILHooks, and when each manipulator is called.
             /// </summary>
-            public static event MonoMod.Cil.ILContext.Manipulator  ctor { add => HookEndpointManager.Modify<On.NodeFinder.Status.hook_ctor>(typeof(global::NodeFinder.Status).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(string),typeof(bool)} , null), value); remove => HookEndpointManager.Unmodify<On.NodeFinder.Status.hook_ctor>(typeof(global::NodeFinder.Status).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(string),typeof(bool)} , null), value); }
+            public static event MonoMod.Cil.ILContext.Manipulator  ctor { add => HookEndpointManager.Modify(typeof(global::NodeFinder.Status).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(string),typeof(bool)} , null), value); remove => HookEndpointManager.Unmodify(typeof(global::NodeFinder.Status).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(string),typeof(bool)} , null), value); }
         }
     }
 }

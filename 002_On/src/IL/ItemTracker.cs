@@ -96,7 +96,7 @@ namespace IL
             // This picks the constructor that takes the AI, four ints and a bool. The list must
             // match the game's constructor in count, order and type.
             add => HookEndpointManager.Modify<On.ItemTracker.hook_ctor>(typeof(global::ItemTracker).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
-                typeof(ArtificialIntelligence),
+                typeof(global::ArtificialIntelligence),
                 typeof(int),
                 typeof(int),
                 typeof(int),
@@ -104,7 +104,7 @@ namespace IL
                 typeof(bool)
             }, null), value);
             remove => HookEndpointManager.Unmodify<On.ItemTracker.hook_ctor>(typeof(global::ItemTracker).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
-                typeof(ArtificialIntelligence),
+                typeof(global::ArtificialIntelligence),
                 typeof(int),
                 typeof(int),
                 typeof(int),
@@ -134,11 +134,11 @@ namespace IL
             // PhysicalObject and bool together select this overload of RepresentationForObject.
             // Leaving either out would not find the method.
             add => HookEndpointManager.Modify<On.ItemTracker.hook_RepresentationForObject>(typeof(global::ItemTracker).GetMethod("RepresentationForObject", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
-                typeof(PhysicalObject),
+                typeof(global::PhysicalObject),
                 typeof(bool)
             }, null), value);
             remove => HookEndpointManager.Unmodify<On.ItemTracker.hook_RepresentationForObject>(typeof(global::ItemTracker).GetMethod("RepresentationForObject", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {
-                typeof(PhysicalObject),
+                typeof(global::PhysicalObject),
                 typeof(bool)
             }, null), value);
         }

@@ -49,8 +49,8 @@ namespace IL
         
         public static event MonoMod.Cil.ILContext.Manipulator NewRoom
         {
-            add => HookEndpointManager.Modify<On.Leech.hook_NewRoom>(typeof(global::Leech).GetMethod("NewRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(Room) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Leech.hook_NewRoom>(typeof(global::Leech).GetMethod("NewRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(Room) }, null), value);
+            add => HookEndpointManager.Modify<On.Leech.hook_NewRoom>(typeof(global::Leech).GetMethod("NewRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Room) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Leech.hook_NewRoom>(typeof(global::Leech).GetMethod("NewRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Room) }, null), value);
         }
 
         /// <summary>
@@ -133,14 +133,14 @@ namespace IL
 
         public static event MonoMod.Cil.ILContext.Manipulator PushOutOfChunk
         {
-            add => HookEndpointManager.Modify<On.Leech.hook_PushOutOfChunk>(typeof(global::Leech).GetMethod("PushOutOfChunk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(BodyChunk) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Leech.hook_PushOutOfChunk>(typeof(global::Leech).GetMethod("PushOutOfChunk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(BodyChunk) }, null), value);
+            add => HookEndpointManager.Modify<On.Leech.hook_PushOutOfChunk>(typeof(global::Leech).GetMethod("PushOutOfChunk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::BodyChunk) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Leech.hook_PushOutOfChunk>(typeof(global::Leech).GetMethod("PushOutOfChunk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::BodyChunk) }, null), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator ConsiderOtherCreature
         {
-            add => HookEndpointManager.Modify<On.Leech.hook_ConsiderOtherCreature>(typeof(global::Leech).GetMethod("ConsiderOtherCreature", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(Creature) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Leech.hook_ConsiderOtherCreature>(typeof(global::Leech).GetMethod("ConsiderOtherCreature", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(Creature) }, null), value);
+            add => HookEndpointManager.Modify<On.Leech.hook_ConsiderOtherCreature>(typeof(global::Leech).GetMethod("ConsiderOtherCreature", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Creature) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Leech.hook_ConsiderOtherCreature>(typeof(global::Leech).GetMethod("ConsiderOtherCreature", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Creature) }, null), value);
         }
 
         /// <summary>
@@ -151,14 +151,14 @@ namespace IL
             // As with every point here, a change to this parameter list in the game must be
             // mirrored in both the add and the remove accessor, or the two stop addressing the
             // same method.
-            add => HookEndpointManager.Modify<On.Leech.hook_SpitOutOfShortCut>(typeof(global::Leech).GetMethod("SpitOutOfShortCut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IntVector2), typeof(Room), typeof(bool) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Leech.hook_SpitOutOfShortCut>(typeof(global::Leech).GetMethod("SpitOutOfShortCut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IntVector2), typeof(Room), typeof(bool) }, null), value);
+            add => HookEndpointManager.Modify<On.Leech.hook_SpitOutOfShortCut>(typeof(global::Leech).GetMethod("SpitOutOfShortCut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IntVector2), typeof(global::Room), typeof(bool) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Leech.hook_SpitOutOfShortCut>(typeof(global::Leech).GetMethod("SpitOutOfShortCut", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(IntVector2), typeof(global::Room), typeof(bool) }, null), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator TargetBodyChunk
         {
-            add => HookEndpointManager.Modify<On.Leech.hook_TargetBodyChunk>(typeof(global::Leech).GetMethod("TargetBodyChunk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(Creature) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.Leech.hook_TargetBodyChunk>(typeof(global::Leech).GetMethod("TargetBodyChunk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(Creature) }, null), value);
+            add => HookEndpointManager.Modify<On.Leech.hook_TargetBodyChunk>(typeof(global::Leech).GetMethod("TargetBodyChunk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Creature) }, null), value);
+            remove => HookEndpointManager.Unmodify<On.Leech.hook_TargetBodyChunk>(typeof(global::Leech).GetMethod("TargetBodyChunk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Creature) }, null), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator FleeFromRainGoal
@@ -190,20 +190,20 @@ namespace IL
 
             public static event MonoMod.Cil.ILContext.Manipulator AddPrey
             {
-                add => HookEndpointManager.Modify<On.Leech.LeechSchool.hook_AddPrey>(typeof(global::Leech.LeechSchool).GetMethod("AddPrey", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(Creature) }, null), value);
-                remove => HookEndpointManager.Unmodify<On.Leech.LeechSchool.hook_AddPrey>(typeof(global::Leech.LeechSchool).GetMethod("AddPrey", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(Creature) }, null), value);
+                add => HookEndpointManager.Modify<On.Leech.LeechSchool.hook_AddPrey>(typeof(global::Leech.LeechSchool).GetMethod("AddPrey", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Creature) }, null), value);
+                remove => HookEndpointManager.Unmodify<On.Leech.LeechSchool.hook_AddPrey>(typeof(global::Leech.LeechSchool).GetMethod("AddPrey", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Creature) }, null), value);
             }
 
             public static event MonoMod.Cil.ILContext.Manipulator RemovePrey
             {
-                add => HookEndpointManager.Modify<On.Leech.LeechSchool.hook_RemovePrey>(typeof(global::Leech.LeechSchool).GetMethod("RemovePrey", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(Creature) }, null), value);
-                remove => HookEndpointManager.Unmodify<On.Leech.LeechSchool.hook_RemovePrey>(typeof(global::Leech.LeechSchool).GetMethod("RemovePrey", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(Creature) }, null), value);
+                add => HookEndpointManager.Modify<On.Leech.LeechSchool.hook_RemovePrey>(typeof(global::Leech.LeechSchool).GetMethod("RemovePrey", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Creature) }, null), value);
+                remove => HookEndpointManager.Unmodify<On.Leech.LeechSchool.hook_RemovePrey>(typeof(global::Leech.LeechSchool).GetMethod("RemovePrey", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Creature) }, null), value);
             }
 
             public static event MonoMod.Cil.ILContext.Manipulator BitDeadPrey
             {
-                add => HookEndpointManager.Modify<On.Leech.LeechSchool.hook_BitDeadPrey>(typeof(global::Leech.LeechSchool).GetMethod("BitDeadPrey", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(Creature) }, null), value);
-                remove => HookEndpointManager.Unmodify<On.Leech.LeechSchool.hook_BitDeadPrey>(typeof(global::Leech.LeechSchool).GetMethod("BitDeadPrey", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(Creature) }, null), value);
+                add => HookEndpointManager.Modify<On.Leech.LeechSchool.hook_BitDeadPrey>(typeof(global::Leech.LeechSchool).GetMethod("BitDeadPrey", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Creature) }, null), value);
+                remove => HookEndpointManager.Unmodify<On.Leech.LeechSchool.hook_BitDeadPrey>(typeof(global::Leech.LeechSchool).GetMethod("BitDeadPrey", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(global::Creature) }, null), value);
             }
 
             public static event MonoMod.Cil.ILContext.Manipulator Merge

@@ -20,11 +20,11 @@ namespace IL
 				// The hook_ctor type argument gives the manipulator its delegate signature; the
 				// constructor is looked up by an empty parameter list, so only the parameterless
 				// instance constructor is targeted.
-				HookEndpointManager.Modify<On.ListTester.hook_ctor>(typeof(global::ListTester).GetConstructor(AnyInstance, null, Type.EmptyTypes, null), value);
+				HookEndpointManager.Modify(typeof(global::ListTester).GetConstructor(AnyInstance, null, Type.EmptyTypes, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.ListTester.hook_ctor>(typeof(global::ListTester).GetConstructor(AnyInstance, null, Type.EmptyTypes, null), value);
+				HookEndpointManager.Unmodify(typeof(global::ListTester).GetConstructor(AnyInstance, null, Type.EmptyTypes, null), value);
 			}
 		}
 
@@ -34,11 +34,11 @@ namespace IL
 			{
 				// Update is resolved with no parameters; an Update overload taking arguments would
 				// not be matched.
-				HookEndpointManager.Modify<On.ListTester.hook_Update>(typeof(global::ListTester).GetMethod("Update", AnyInstance, null, Type.EmptyTypes, null), value);
+				HookEndpointManager.Modify(typeof(global::ListTester).GetMethod("Update", AnyInstance, null, Type.EmptyTypes, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.ListTester.hook_Update>(typeof(global::ListTester).GetMethod("Update", AnyInstance, null, Type.EmptyTypes, null), value);
+				HookEndpointManager.Unmodify(typeof(global::ListTester).GetMethod("Update", AnyInstance, null, Type.EmptyTypes, null), value);
 			}
 		}
 	}

@@ -36,8 +36,8 @@ namespace IL
             // The add and remove accessors repeat the same lookup, and the two must stay
             // identical; otherwise Unmodify is handed a different member and the earlier edit
             // stays in place.
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardGraphics.hook_ctor>(typeof(global::LizardGraphics).GetConstructor(AnyInstance, null, new Type[] { typeof(global::PhysicalObject) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardGraphics.hook_ctor>(typeof(global::LizardGraphics).GetConstructor(AnyInstance, null, new Type[] { typeof(global::PhysicalObject) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::LizardGraphics).GetConstructor(AnyInstance, null, new Type[] { typeof(global::PhysicalObject) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::LizardGraphics).GetConstructor(AnyInstance, null, new Type[] { typeof(global::PhysicalObject) }, null), value);
         }
 
         /// <summary>
@@ -46,8 +46,8 @@ namespace IL
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator GenerateIvars
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardGraphics.hook_GenerateIvars>(typeof(global::LizardGraphics).GetMethod("GenerateIvars", AnyInstance, null, new Type[] { }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardGraphics.hook_GenerateIvars>(typeof(global::LizardGraphics).GetMethod("GenerateIvars", AnyInstance, null, new Type[] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::LizardGraphics).GetMethod("GenerateIvars", AnyInstance, null, new Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::LizardGraphics).GetMethod("GenerateIvars", AnyInstance, null, new Type[] { }, null), value);
         }
 
         /// <summary>
@@ -56,14 +56,14 @@ namespace IL
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator AddCosmetic
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardGraphics.hook_AddCosmetic>(typeof(global::LizardGraphics).GetMethod("AddCosmetic", AnyInstance, null, new Type[] { typeof(int), typeof(global::LizardCosmetics.Template) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardGraphics.hook_AddCosmetic>(typeof(global::LizardGraphics).GetMethod("AddCosmetic", AnyInstance, null, new Type[] { typeof(int), typeof(global::LizardCosmetics.Template) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::LizardGraphics).GetMethod("AddCosmetic", AnyInstance, null, new Type[] { typeof(int), typeof(global::LizardCosmetics.Template) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::LizardGraphics).GetMethod("AddCosmetic", AnyInstance, null, new Type[] { typeof(int), typeof(global::LizardCosmetics.Template) }, null), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator CamoAmountControlled
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardGraphics.hook_CamoAmountControlled>(typeof(global::LizardGraphics).GetMethod("CamoAmountControlled", AnyInstance, null, new Type[] { }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardGraphics.hook_CamoAmountControlled>(typeof(global::LizardGraphics).GetMethod("CamoAmountControlled", AnyInstance, null, new Type[] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::LizardGraphics).GetMethod("CamoAmountControlled", AnyInstance, null, new Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::LizardGraphics).GetMethod("CamoAmountControlled", AnyInstance, null, new Type[] { }, null), value);
         }
 
         /// <summary>
@@ -72,8 +72,8 @@ namespace IL
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator BodyChunkDisplayRad
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardGraphics.hook_BodyChunkDisplayRad>(typeof(global::LizardGraphics).GetMethod("BodyChunkDisplayRad", AnyInstance, null, new Type[] { typeof(int) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardGraphics.hook_BodyChunkDisplayRad>(typeof(global::LizardGraphics).GetMethod("BodyChunkDisplayRad", AnyInstance, null, new Type[] { typeof(int) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::LizardGraphics).GetMethod("BodyChunkDisplayRad", AnyInstance, null, new Type[] { typeof(int) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::LizardGraphics).GetMethod("BodyChunkDisplayRad", AnyInstance, null, new Type[] { typeof(int) }, null), value);
         }
 
         /// <summary>
@@ -82,8 +82,8 @@ namespace IL
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator Update
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardGraphics.hook_Update>(typeof(global::LizardGraphics).GetMethod("Update", AnyInstance, null, new Type[] { }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardGraphics.hook_Update>(typeof(global::LizardGraphics).GetMethod("Update", AnyInstance, null, new Type[] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::LizardGraphics).GetMethod("Update", AnyInstance, null, new Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::LizardGraphics).GetMethod("Update", AnyInstance, null, new Type[] { }, null), value);
         }
 
         /// <summary>
@@ -91,14 +91,14 @@ namespace IL
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator UpdateTailSegment
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardGraphics.hook_UpdateTailSegment>(typeof(global::LizardGraphics).GetMethod("UpdateTailSegment", AnyInstance, null, new Type[] { typeof(int), typeof(float) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardGraphics.hook_UpdateTailSegment>(typeof(global::LizardGraphics).GetMethod("UpdateTailSegment", AnyInstance, null, new Type[] { typeof(int), typeof(float) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::LizardGraphics).GetMethod("UpdateTailSegment", AnyInstance, null, new Type[] { typeof(int), typeof(float) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::LizardGraphics).GetMethod("UpdateTailSegment", AnyInstance, null, new Type[] { typeof(int), typeof(float) }, null), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator Reset
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardGraphics.hook_Reset>(typeof(global::LizardGraphics).GetMethod("Reset", AnyInstance, null, new Type[] { }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardGraphics.hook_Reset>(typeof(global::LizardGraphics).GetMethod("Reset", AnyInstance, null, new Type[] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::LizardGraphics).GetMethod("Reset", AnyInstance, null, new Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::LizardGraphics).GetMethod("Reset", AnyInstance, null, new Type[] { }, null), value);
         }
 
         /// <summary>
@@ -107,20 +107,20 @@ namespace IL
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator SuckedIntoShortCut
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardGraphics.hook_SuckedIntoShortCut>(typeof(global::LizardGraphics).GetMethod("SuckedIntoShortCut", AnyInstance, null, new Type[] { typeof(UnityEngine.Vector2) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardGraphics.hook_SuckedIntoShortCut>(typeof(global::LizardGraphics).GetMethod("SuckedIntoShortCut", AnyInstance, null, new Type[] { typeof(UnityEngine.Vector2) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::LizardGraphics).GetMethod("SuckedIntoShortCut", AnyInstance, null, new Type[] { typeof(UnityEngine.Vector2) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::LizardGraphics).GetMethod("SuckedIntoShortCut", AnyInstance, null, new Type[] { typeof(UnityEngine.Vector2) }, null), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator Stun
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardGraphics.hook_Stun>(typeof(global::LizardGraphics).GetMethod("Stun", AnyInstance, null, new Type[] { typeof(int) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardGraphics.hook_Stun>(typeof(global::LizardGraphics).GetMethod("Stun", AnyInstance, null, new Type[] { typeof(int) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::LizardGraphics).GetMethod("Stun", AnyInstance, null, new Type[] { typeof(int) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::LizardGraphics).GetMethod("Stun", AnyInstance, null, new Type[] { typeof(int) }, null), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator WhiteFlicker
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardGraphics.hook_WhiteFlicker>(typeof(global::LizardGraphics).GetMethod("WhiteFlicker", AnyInstance, null, new Type[] { typeof(int) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardGraphics.hook_WhiteFlicker>(typeof(global::LizardGraphics).GetMethod("WhiteFlicker", AnyInstance, null, new Type[] { typeof(int) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::LizardGraphics).GetMethod("WhiteFlicker", AnyInstance, null, new Type[] { typeof(int) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::LizardGraphics).GetMethod("WhiteFlicker", AnyInstance, null, new Type[] { typeof(int) }, null), value);
         }
 
         /// <summary>
@@ -129,8 +129,8 @@ namespace IL
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator TerrainImpact
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardGraphics.hook_TerrainImpact>(typeof(global::LizardGraphics).GetMethod("TerrainImpact", AnyInstance, null, new Type[] { typeof(int), typeof(global::RWCustom.IntVector2), typeof(float) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardGraphics.hook_TerrainImpact>(typeof(global::LizardGraphics).GetMethod("TerrainImpact", AnyInstance, null, new Type[] { typeof(int), typeof(global::RWCustom.IntVector2), typeof(float) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::LizardGraphics).GetMethod("TerrainImpact", AnyInstance, null, new Type[] { typeof(int), typeof(global::RWCustom.IntVector2), typeof(float) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::LizardGraphics).GetMethod("TerrainImpact", AnyInstance, null, new Type[] { typeof(int), typeof(global::RWCustom.IntVector2), typeof(float) }, null), value);
         }
 
         /// <summary>
@@ -139,8 +139,8 @@ namespace IL
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator CreatureSpotted
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardGraphics.hook_CreatureSpotted>(typeof(global::LizardGraphics).GetMethod("CreatureSpotted", AnyInstance, null, new Type[] { typeof(bool), typeof(global::Tracker.CreatureRepresentation) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardGraphics.hook_CreatureSpotted>(typeof(global::LizardGraphics).GetMethod("CreatureSpotted", AnyInstance, null, new Type[] { typeof(bool), typeof(global::Tracker.CreatureRepresentation) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::LizardGraphics).GetMethod("CreatureSpotted", AnyInstance, null, new Type[] { typeof(bool), typeof(global::Tracker.CreatureRepresentation) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::LizardGraphics).GetMethod("CreatureSpotted", AnyInstance, null, new Type[] { typeof(bool), typeof(global::Tracker.CreatureRepresentation) }, null), value);
         }
 
         /// <summary>
@@ -149,8 +149,8 @@ namespace IL
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator InitiateSprites
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardGraphics.hook_InitiateSprites>(typeof(global::LizardGraphics).GetMethod("InitiateSprites", AnyInstance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardGraphics.hook_InitiateSprites>(typeof(global::LizardGraphics).GetMethod("InitiateSprites", AnyInstance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::LizardGraphics).GetMethod("InitiateSprites", AnyInstance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::LizardGraphics).GetMethod("InitiateSprites", AnyInstance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
         }
 
         /// <summary>
@@ -159,8 +159,8 @@ namespace IL
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator DrawSprites
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardGraphics.hook_DrawSprites>(typeof(global::LizardGraphics).GetMethod("DrawSprites", AnyInstance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(UnityEngine.Vector2) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardGraphics.hook_DrawSprites>(typeof(global::LizardGraphics).GetMethod("DrawSprites", AnyInstance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(UnityEngine.Vector2) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::LizardGraphics).GetMethod("DrawSprites", AnyInstance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(UnityEngine.Vector2) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::LizardGraphics).GetMethod("DrawSprites", AnyInstance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(UnityEngine.Vector2) }, null), value);
         }
 
         /// <summary>
@@ -169,32 +169,32 @@ namespace IL
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator HeadColor
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardGraphics.hook_HeadColor>(typeof(global::LizardGraphics).GetMethod("HeadColor", AnyInstance, null, new Type[] { typeof(float) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardGraphics.hook_HeadColor>(typeof(global::LizardGraphics).GetMethod("HeadColor", AnyInstance, null, new Type[] { typeof(float) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::LizardGraphics).GetMethod("HeadColor", AnyInstance, null, new Type[] { typeof(float) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::LizardGraphics).GetMethod("HeadColor", AnyInstance, null, new Type[] { typeof(float) }, null), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator HeadRotation
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardGraphics.hook_HeadRotation>(typeof(global::LizardGraphics).GetMethod("HeadRotation", AnyInstance, null, new Type[] { typeof(float) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardGraphics.hook_HeadRotation>(typeof(global::LizardGraphics).GetMethod("HeadRotation", AnyInstance, null, new Type[] { typeof(float) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::LizardGraphics).GetMethod("HeadRotation", AnyInstance, null, new Type[] { typeof(float) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::LizardGraphics).GetMethod("HeadRotation", AnyInstance, null, new Type[] { typeof(float) }, null), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator ApplyPalette
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardGraphics.hook_ApplyPalette>(typeof(global::LizardGraphics).GetMethod("ApplyPalette", AnyInstance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardGraphics.hook_ApplyPalette>(typeof(global::LizardGraphics).GetMethod("ApplyPalette", AnyInstance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::LizardGraphics).GetMethod("ApplyPalette", AnyInstance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::LizardGraphics).GetMethod("ApplyPalette", AnyInstance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator DynamicBodyColor
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardGraphics.hook_DynamicBodyColor>(typeof(global::LizardGraphics).GetMethod("DynamicBodyColor", AnyInstance, null, new Type[] { typeof(float) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardGraphics.hook_DynamicBodyColor>(typeof(global::LizardGraphics).GetMethod("DynamicBodyColor", AnyInstance, null, new Type[] { typeof(float) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::LizardGraphics).GetMethod("DynamicBodyColor", AnyInstance, null, new Type[] { typeof(float) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::LizardGraphics).GetMethod("DynamicBodyColor", AnyInstance, null, new Type[] { typeof(float) }, null), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator BodyColor
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardGraphics.hook_BodyColor>(typeof(global::LizardGraphics).GetMethod("BodyColor", AnyInstance, null, new Type[] { typeof(float) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardGraphics.hook_BodyColor>(typeof(global::LizardGraphics).GetMethod("BodyColor", AnyInstance, null, new Type[] { typeof(float) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::LizardGraphics).GetMethod("BodyColor", AnyInstance, null, new Type[] { typeof(float) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::LizardGraphics).GetMethod("BodyColor", AnyInstance, null, new Type[] { typeof(float) }, null), value);
         }
 
         /// <summary>
@@ -202,8 +202,8 @@ namespace IL
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ColorBody
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardGraphics.hook_ColorBody>(typeof(global::LizardGraphics).GetMethod("ColorBody", AnyInstance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(UnityEngine.Color) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardGraphics.hook_ColorBody>(typeof(global::LizardGraphics).GetMethod("ColorBody", AnyInstance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(UnityEngine.Color) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::LizardGraphics).GetMethod("ColorBody", AnyInstance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(UnityEngine.Color) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::LizardGraphics).GetMethod("ColorBody", AnyInstance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(UnityEngine.Color) }, null), value);
         }
 
         /// <summary>
@@ -212,8 +212,8 @@ namespace IL
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator AddToContainer
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardGraphics.hook_AddToContainer>(typeof(global::LizardGraphics).GetMethod("AddToContainer", AnyInstance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardGraphics.hook_AddToContainer>(typeof(global::LizardGraphics).GetMethod("AddToContainer", AnyInstance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::LizardGraphics).GetMethod("AddToContainer", AnyInstance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::LizardGraphics).GetMethod("AddToContainer", AnyInstance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null), value);
         }
 
         /// <summary>
@@ -222,20 +222,20 @@ namespace IL
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator CreatureInterestBonus
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardGraphics.hook_CreatureInterestBonus>(typeof(global::LizardGraphics).GetMethod("CreatureInterestBonus", AnyInstance, null, new Type[] { typeof(global::Tracker.CreatureRepresentation), typeof(float) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardGraphics.hook_CreatureInterestBonus>(typeof(global::LizardGraphics).GetMethod("CreatureInterestBonus", AnyInstance, null, new Type[] { typeof(global::Tracker.CreatureRepresentation), typeof(float) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::LizardGraphics).GetMethod("CreatureInterestBonus", AnyInstance, null, new Type[] { typeof(global::Tracker.CreatureRepresentation), typeof(float) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::LizardGraphics).GetMethod("CreatureInterestBonus", AnyInstance, null, new Type[] { typeof(global::Tracker.CreatureRepresentation), typeof(float) }, null), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator ForcedLookCreature
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardGraphics.hook_ForcedLookCreature>(typeof(global::LizardGraphics).GetMethod("ForcedLookCreature", AnyInstance, null, new Type[] { }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardGraphics.hook_ForcedLookCreature>(typeof(global::LizardGraphics).GetMethod("ForcedLookCreature", AnyInstance, null, new Type[] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::LizardGraphics).GetMethod("ForcedLookCreature", AnyInstance, null, new Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::LizardGraphics).GetMethod("ForcedLookCreature", AnyInstance, null, new Type[] { }, null), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator LookAtNothing
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardGraphics.hook_LookAtNothing>(typeof(global::LizardGraphics).GetMethod("LookAtNothing", AnyInstance, null, new Type[] { }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardGraphics.hook_LookAtNothing>(typeof(global::LizardGraphics).GetMethod("LookAtNothing", AnyInstance, null, new Type[] { }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::LizardGraphics).GetMethod("LookAtNothing", AnyInstance, null, new Type[] { }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::LizardGraphics).GetMethod("LookAtNothing", AnyInstance, null, new Type[] { }, null), value);
         }
 
         /// <summary>
@@ -244,14 +244,14 @@ namespace IL
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator SpinePosition
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardGraphics.hook_SpinePosition>(typeof(global::LizardGraphics).GetMethod("SpinePosition", AnyInstance, null, new Type[] { typeof(float), typeof(float) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardGraphics.hook_SpinePosition>(typeof(global::LizardGraphics).GetMethod("SpinePosition", AnyInstance, null, new Type[] { typeof(float), typeof(float) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::LizardGraphics).GetMethod("SpinePosition", AnyInstance, null, new Type[] { typeof(float), typeof(float) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::LizardGraphics).GetMethod("SpinePosition", AnyInstance, null, new Type[] { typeof(float), typeof(float) }, null), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator BodyPosition
         {
-            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardGraphics.hook_BodyPosition>(typeof(global::LizardGraphics).GetMethod("BodyPosition", AnyInstance, null, new Type[] { typeof(int), typeof(float) }, null), value);
-            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardGraphics.hook_BodyPosition>(typeof(global::LizardGraphics).GetMethod("BodyPosition", AnyInstance, null, new Type[] { typeof(int), typeof(float) }, null), value);
+            add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::LizardGraphics).GetMethod("BodyPosition", AnyInstance, null, new Type[] { typeof(int), typeof(float) }, null), value);
+            remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::LizardGraphics).GetMethod("BodyPosition", AnyInstance, null, new Type[] { typeof(int), typeof(float) }, null), value);
         }
 
         /// <summary>
@@ -268,8 +268,8 @@ namespace IL
             {
                 // typeof uses the global:: path; written as a plain name, IndividualVariations
                 // would resolve to this enclosing static class.
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardGraphics.IndividualVariations.hook_ctor>(typeof(global::LizardGraphics.IndividualVariations).GetConstructor(AnyInstance, null, new Type[] { typeof(float), typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardGraphics.IndividualVariations.hook_ctor>(typeof(global::LizardGraphics.IndividualVariations).GetConstructor(AnyInstance, null, new Type[] { typeof(float), typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::LizardGraphics.IndividualVariations).GetConstructor(AnyInstance, null, new Type[] { typeof(float), typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::LizardGraphics.IndividualVariations).GetConstructor(AnyInstance, null, new Type[] { typeof(float), typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
             }
         }
 
@@ -287,8 +287,8 @@ namespace IL
             {
                 // Here too the global:: path is what separates the game's spine data type from
                 // this static class of the same name.
-                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardGraphics.LizardSpineData.hook_ctor>(typeof(global::LizardGraphics.LizardSpineData).GetConstructor(AnyInstance, null, new Type[] { typeof(float), typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(float), typeof(float) }, null), value);
-                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardGraphics.LizardSpineData.hook_ctor>(typeof(global::LizardGraphics.LizardSpineData).GetConstructor(AnyInstance, null, new Type[] { typeof(float), typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(float), typeof(float) }, null), value);
+                add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::LizardGraphics.LizardSpineData).GetConstructor(AnyInstance, null, new Type[] { typeof(float), typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(float), typeof(float) }, null), value);
+                remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::LizardGraphics.LizardSpineData).GetConstructor(AnyInstance, null, new Type[] { typeof(float), typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(float), typeof(float) }, null), value);
             }
         }
     }

@@ -17,14 +17,14 @@ namespace IL
                 // The static class shares its name with the game type, so global:: is what makes
                 // typeof pick the game's LizardJumpModule and not this hook class; dropping it
                 // would fail to compile or reflect on the wrong type.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardJumpModule.hook_ctor>((System.Reflection.MethodBase)typeof(global::LizardJumpModule).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { typeof(global::Lizard) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::LizardJumpModule).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { typeof(global::Lizard) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
             }
             remove
             {
                 // Remove has to resolve the same constructor and get the same delegate instance
                 // that was added. A new lambda with the same body is a different delegate and will
                 // not match the one registered.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardJumpModule.hook_ctor>((System.Reflection.MethodBase)typeof(global::LizardJumpModule).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { typeof(global::Lizard) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::LizardJumpModule).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { typeof(global::Lizard) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
             }
         }
 
@@ -35,11 +35,11 @@ namespace IL
                 // The empty Type array means only the parameterless Update overload is matched. If
                 // Update gains parameters, the lookup finds nothing and must be updated to the new
                 // types.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardJumpModule.hook_Update>((System.Reflection.MethodBase)typeof(global::LizardJumpModule).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::LizardJumpModule).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardJumpModule.hook_Update>((System.Reflection.MethodBase)typeof(global::LizardJumpModule).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::LizardJumpModule).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
             }
         }
 
@@ -47,11 +47,11 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardJumpModule.hook_JumpingUpdate>((System.Reflection.MethodBase)typeof(global::LizardJumpModule).GetMethod("JumpingUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::LizardJumpModule).GetMethod("JumpingUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardJumpModule.hook_JumpingUpdate>((System.Reflection.MethodBase)typeof(global::LizardJumpModule).GetMethod("JumpingUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::LizardJumpModule).GetMethod("JumpingUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
             }
         }
 
@@ -59,11 +59,11 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardJumpModule.hook_RunningUpdate>((System.Reflection.MethodBase)typeof(global::LizardJumpModule).GetMethod("RunningUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::LizardJumpModule).GetMethod("RunningUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardJumpModule.hook_RunningUpdate>((System.Reflection.MethodBase)typeof(global::LizardJumpModule).GetMethod("RunningUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::LizardJumpModule).GetMethod("RunningUpdate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
             }
         }
 
@@ -73,11 +73,11 @@ namespace IL
             {
                 // The parameter types must list JumpFinder and then bool, in that order, because
                 // reflection matches parameters by position.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardJumpModule.hook_InitiateJump>((System.Reflection.MethodBase)typeof(global::LizardJumpModule).GetMethod("InitiateJump", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { typeof(global::LizardJumpModule.JumpFinder), typeof(bool) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::LizardJumpModule).GetMethod("InitiateJump", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { typeof(global::LizardJumpModule.JumpFinder), typeof(bool) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardJumpModule.hook_InitiateJump>((System.Reflection.MethodBase)typeof(global::LizardJumpModule).GetMethod("InitiateJump", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { typeof(global::LizardJumpModule.JumpFinder), typeof(bool) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::LizardJumpModule).GetMethod("InitiateJump", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { typeof(global::LizardJumpModule.JumpFinder), typeof(bool) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
             }
         }
 
@@ -87,11 +87,11 @@ namespace IL
             {
                 // TryChainJump is matched on a single UnityEngine.Vector2 parameter. A same-named
                 // overload with other parameters is not touched.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardJumpModule.hook_TryChainJump>((System.Reflection.MethodBase)typeof(global::LizardJumpModule).GetMethod("TryChainJump", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { typeof(UnityEngine.Vector2) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::LizardJumpModule).GetMethod("TryChainJump", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { typeof(UnityEngine.Vector2) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardJumpModule.hook_TryChainJump>((System.Reflection.MethodBase)typeof(global::LizardJumpModule).GetMethod("TryChainJump", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { typeof(UnityEngine.Vector2) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::LizardJumpModule).GetMethod("TryChainJump", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { typeof(UnityEngine.Vector2) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
             }
         }
 
@@ -99,11 +99,11 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardJumpModule.hook_Jump>((System.Reflection.MethodBase)typeof(global::LizardJumpModule).GetMethod("Jump", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::LizardJumpModule).GetMethod("Jump", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardJumpModule.hook_Jump>((System.Reflection.MethodBase)typeof(global::LizardJumpModule).GetMethod("Jump", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::LizardJumpModule).GetMethod("Jump", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
             }
         }
 
@@ -114,11 +114,11 @@ namespace IL
                 // PathWeightComparison is the only target here looked up with BindingFlags.Static
                 // and not Instance. With Instance flags the lookup finds no method, because a
                 // static method never matches them.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardJumpModule.hook_PathWeightComparison>((System.Reflection.MethodBase)typeof(global::LizardJumpModule).GetMethod("PathWeightComparison", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder)null, new System.Type[] { typeof(global::PathFinder.PathingCell), typeof(global::PathFinder.PathingCell) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::LizardJumpModule).GetMethod("PathWeightComparison", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder)null, new System.Type[] { typeof(global::PathFinder.PathingCell), typeof(global::PathFinder.PathingCell) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardJumpModule.hook_PathWeightComparison>((System.Reflection.MethodBase)typeof(global::LizardJumpModule).GetMethod("PathWeightComparison", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder)null, new System.Type[] { typeof(global::PathFinder.PathingCell), typeof(global::PathFinder.PathingCell) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::LizardJumpModule).GetMethod("PathWeightComparison", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, (System.Reflection.Binder)null, new System.Type[] { typeof(global::PathFinder.PathingCell), typeof(global::PathFinder.PathingCell) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
             }
         }
 
@@ -135,11 +135,11 @@ namespace IL
                     // The constructor is matched on Room, LizardJumpModule, IntVector2 and bool in
                     // that order. The IntVector2 type comes from the RWCustom namespace, not from
                     // Unity.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardJumpModule.JumpFinder.hook_ctor>((System.Reflection.MethodBase)typeof(global::LizardJumpModule.JumpFinder).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { typeof(global::Room), typeof(global::LizardJumpModule), typeof(global::RWCustom.IntVector2), typeof(bool) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::LizardJumpModule.JumpFinder).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { typeof(global::Room), typeof(global::LizardJumpModule), typeof(global::RWCustom.IntVector2), typeof(bool) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardJumpModule.JumpFinder.hook_ctor>((System.Reflection.MethodBase)typeof(global::LizardJumpModule.JumpFinder).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { typeof(global::Room), typeof(global::LizardJumpModule), typeof(global::RWCustom.IntVector2), typeof(bool) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::LizardJumpModule.JumpFinder).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { typeof(global::Room), typeof(global::LizardJumpModule), typeof(global::RWCustom.IntVector2), typeof(bool) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
                 }
             }
 
@@ -147,11 +147,11 @@ namespace IL
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardJumpModule.JumpFinder.hook_Update>((System.Reflection.MethodBase)typeof(global::LizardJumpModule.JumpFinder).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::LizardJumpModule.JumpFinder).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardJumpModule.JumpFinder.hook_Update>((System.Reflection.MethodBase)typeof(global::LizardJumpModule.JumpFinder).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::LizardJumpModule.JumpFinder).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
                 }
             }
 
@@ -159,11 +159,11 @@ namespace IL
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardJumpModule.JumpFinder.hook_Iterate>((System.Reflection.MethodBase)typeof(global::LizardJumpModule.JumpFinder).GetMethod("Iterate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::LizardJumpModule.JumpFinder).GetMethod("Iterate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardJumpModule.JumpFinder.hook_Iterate>((System.Reflection.MethodBase)typeof(global::LizardJumpModule.JumpFinder).GetMethod("Iterate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::LizardJumpModule.JumpFinder).GetMethod("Iterate", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
                 }
             }
 
@@ -171,11 +171,11 @@ namespace IL
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardJumpModule.JumpFinder.hook_NewTest>((System.Reflection.MethodBase)typeof(global::LizardJumpModule.JumpFinder).GetMethod("NewTest", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::LizardJumpModule.JumpFinder).GetMethod("NewTest", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardJumpModule.JumpFinder.hook_NewTest>((System.Reflection.MethodBase)typeof(global::LizardJumpModule.JumpFinder).GetMethod("NewTest", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::LizardJumpModule.JumpFinder).GetMethod("NewTest", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
                 }
             }
 
@@ -183,11 +183,11 @@ namespace IL
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardJumpModule.JumpFinder.hook_Destroy>((System.Reflection.MethodBase)typeof(global::LizardJumpModule.JumpFinder).GetMethod("Destroy", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::LizardJumpModule.JumpFinder).GetMethod("Destroy", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardJumpModule.JumpFinder.hook_Destroy>((System.Reflection.MethodBase)typeof(global::LizardJumpModule.JumpFinder).GetMethod("Destroy", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::LizardJumpModule.JumpFinder).GetMethod("Destroy", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
                 }
             }
 
@@ -203,11 +203,11 @@ namespace IL
                     {
                         // The constructor is matched on two Vector2 parameters and then a float,
                         // so the two Vector2 positions cannot be told apart by type alone.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardJumpModule.JumpFinder.JumpInstruction.hook_ctor>((System.Reflection.MethodBase)typeof(global::LizardJumpModule.JumpFinder.JumpInstruction).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(float) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::LizardJumpModule.JumpFinder.JumpInstruction).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(float) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
                     }
                     remove
                     {
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardJumpModule.JumpFinder.JumpInstruction.hook_ctor>((System.Reflection.MethodBase)typeof(global::LizardJumpModule.JumpFinder.JumpInstruction).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(float) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::LizardJumpModule.JumpFinder.JumpInstruction).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(float) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
                     }
                 }
             }
@@ -223,11 +223,11 @@ namespace IL
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardJumpModule.JumpLight.hook_ctor>((System.Reflection.MethodBase)typeof(global::LizardJumpModule.JumpLight).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { typeof(UnityEngine.Vector2), typeof(global::LizardGraphics), typeof(float) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::LizardJumpModule.JumpLight).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { typeof(UnityEngine.Vector2), typeof(global::LizardGraphics), typeof(float) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardJumpModule.JumpLight.hook_ctor>((System.Reflection.MethodBase)typeof(global::LizardJumpModule.JumpLight).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { typeof(UnityEngine.Vector2), typeof(global::LizardGraphics), typeof(float) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::LizardJumpModule.JumpLight).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { typeof(UnityEngine.Vector2), typeof(global::LizardGraphics), typeof(float) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
                 }
             }
 
@@ -238,11 +238,11 @@ namespace IL
                     // Update here takes one bool, unlike the parameterless Update of the outer
                     // type. The explicit Type array is what keeps the two lookups from matching
                     // each other's method.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardJumpModule.JumpLight.hook_Update>((System.Reflection.MethodBase)typeof(global::LizardJumpModule.JumpLight).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { typeof(bool) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::LizardJumpModule.JumpLight).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { typeof(bool) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardJumpModule.JumpLight.hook_Update>((System.Reflection.MethodBase)typeof(global::LizardJumpModule.JumpLight).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { typeof(bool) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::LizardJumpModule.JumpLight).GetMethod("Update", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { typeof(bool) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
                 }
             }
 
@@ -250,11 +250,11 @@ namespace IL
             {
                 add
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardJumpModule.JumpLight.hook_InitiateSprites>((System.Reflection.MethodBase)typeof(global::LizardJumpModule.JumpLight).GetMethod("InitiateSprites", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::LizardJumpModule.JumpLight).GetMethod("InitiateSprites", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardJumpModule.JumpLight.hook_InitiateSprites>((System.Reflection.MethodBase)typeof(global::LizardJumpModule.JumpLight).GetMethod("InitiateSprites", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::LizardJumpModule.JumpLight).GetMethod("InitiateSprites", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
                 }
             }
 
@@ -264,11 +264,11 @@ namespace IL
                 {
                     // DrawSprites is matched on SpriteLeaser, RoomCamera, float and Vector2. All
                     // four must stay in this order for the lookup to succeed.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardJumpModule.JumpLight.hook_DrawSprites>((System.Reflection.MethodBase)typeof(global::LizardJumpModule.JumpLight).GetMethod("DrawSprites", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(UnityEngine.Vector2) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::LizardJumpModule.JumpLight).GetMethod("DrawSprites", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(UnityEngine.Vector2) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardJumpModule.JumpLight.hook_DrawSprites>((System.Reflection.MethodBase)typeof(global::LizardJumpModule.JumpLight).GetMethod("DrawSprites", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(UnityEngine.Vector2) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::LizardJumpModule.JumpLight).GetMethod("DrawSprites", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(UnityEngine.Vector2) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
                 }
             }
 
@@ -277,11 +277,11 @@ namespace IL
                 add
                 {
                     // ApplyPalette is matched on SpriteLeaser, RoomCamera and RoomPalette.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardJumpModule.JumpLight.hook_ApplyPalette>((System.Reflection.MethodBase)typeof(global::LizardJumpModule.JumpLight).GetMethod("ApplyPalette", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::LizardJumpModule.JumpLight).GetMethod("ApplyPalette", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardJumpModule.JumpLight.hook_ApplyPalette>((System.Reflection.MethodBase)typeof(global::LizardJumpModule.JumpLight).GetMethod("ApplyPalette", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::LizardJumpModule.JumpLight).GetMethod("ApplyPalette", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
                 }
             }
 
@@ -290,11 +290,11 @@ namespace IL
                 add
                 {
                     // AddToContainer is matched on SpriteLeaser, RoomCamera and FContainer.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.LizardJumpModule.JumpLight.hook_AddToContainer>((System.Reflection.MethodBase)typeof(global::LizardJumpModule.JumpLight).GetMethod("AddToContainer", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase)typeof(global::LizardJumpModule.JumpLight).GetMethod("AddToContainer", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
                 }
                 remove
                 {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.LizardJumpModule.JumpLight.hook_AddToContainer>((System.Reflection.MethodBase)typeof(global::LizardJumpModule.JumpLight).GetMethod("AddToContainer", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase)typeof(global::LizardJumpModule.JumpLight).GetMethod("AddToContainer", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, (System.Reflection.Binder)null, new System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, (System.Reflection.ParameterModifier[])null), (System.Delegate)value);
                 }
             }
         }

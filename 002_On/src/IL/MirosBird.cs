@@ -60,10 +60,10 @@ namespace IL
             {
                 // Modify attaches the manipulator to the resolved constructor; the generic
                 // argument names the matching delegate type that the hook manager is keyed by.
-                add { HookEndpointManager.Modify<On.MirosBird.IndividualVariations.hook_ctor>(Target(), value); }
+                add { HookEndpointManager.Modify(Target(), value); }
                 // Removal resolves the same constructor again, so add and remove must keep
                 // identical parameter types or the detach will miss the attached manipulator.
-                remove { HookEndpointManager.Unmodify<On.MirosBird.IndividualVariations.hook_ctor>(Target(), value); }
+                remove { HookEndpointManager.Unmodify(Target(), value); }
             }
         }
 
@@ -89,37 +89,37 @@ namespace IL
             // MirosBird.BirdLeg
             public static event MonoMod.Cil.ILContext.Manipulator ctor
             {
-                add { HookEndpointManager.Modify<On.MirosBird.BirdLeg.hook_ctor>(LegConstructor(), value); }
-                remove { HookEndpointManager.Unmodify<On.MirosBird.BirdLeg.hook_ctor>(LegConstructor(), value); }
+                add { HookEndpointManager.Modify(LegConstructor(), value); }
+                remove { HookEndpointManager.Unmodify(LegConstructor(), value); }
             }
 
             // MirosBird.BirdLeg
             public static event MonoMod.Cil.ILContext.Manipulator Reset
             {
                 // Called with no parameter types, so only a parameterless Reset is matched.
-                add { HookEndpointManager.Modify<On.MirosBird.BirdLeg.hook_Reset>(LegMethod("Reset"), value); }
-                remove { HookEndpointManager.Unmodify<On.MirosBird.BirdLeg.hook_Reset>(LegMethod("Reset"), value); }
+                add { HookEndpointManager.Modify(LegMethod("Reset"), value); }
+                remove { HookEndpointManager.Unmodify(LegMethod("Reset"), value); }
             }
 
             // MirosBird.BirdLeg
             public static event MonoMod.Cil.ILContext.Manipulator Update
             {
-                add { HookEndpointManager.Modify<On.MirosBird.BirdLeg.hook_Update>(LegMethod("Update"), value); }
-                remove { HookEndpointManager.Unmodify<On.MirosBird.BirdLeg.hook_Update>(LegMethod("Update"), value); }
+                add { HookEndpointManager.Modify(LegMethod("Update"), value); }
+                remove { HookEndpointManager.Unmodify(LegMethod("Update"), value); }
             }
 
             // MirosBird.BirdLeg
             public static event MonoMod.Cil.ILContext.Manipulator RunMode
             {
-                add { HookEndpointManager.Modify<On.MirosBird.BirdLeg.hook_RunMode>(LegMethod("RunMode"), value); }
-                remove { HookEndpointManager.Unmodify<On.MirosBird.BirdLeg.hook_RunMode>(LegMethod("RunMode"), value); }
+                add { HookEndpointManager.Modify(LegMethod("RunMode"), value); }
+                remove { HookEndpointManager.Unmodify(LegMethod("RunMode"), value); }
             }
 
             // MirosBird.BirdLeg
             public static event MonoMod.Cil.ILContext.Manipulator StandMode
             {
-                add { HookEndpointManager.Modify<On.MirosBird.BirdLeg.hook_StandMode>(LegMethod("StandMode"), value); }
-                remove { HookEndpointManager.Unmodify<On.MirosBird.BirdLeg.hook_StandMode>(LegMethod("StandMode"), value); }
+                add { HookEndpointManager.Modify(LegMethod("StandMode"), value); }
+                remove { HookEndpointManager.Unmodify(LegMethod("StandMode"), value); }
             }
 
             // MirosBird.BirdLeg
@@ -127,8 +127,8 @@ namespace IL
             {
                 // Slip takes two Vector2 values; the same signature must be repeated in remove so
                 // both resolve to one method.
-                add { HookEndpointManager.Modify<On.MirosBird.BirdLeg.hook_Slip>(LegMethod("Slip", typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2)), value); }
-                remove { HookEndpointManager.Unmodify<On.MirosBird.BirdLeg.hook_Slip>(LegMethod("Slip", typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2)), value); }
+                add { HookEndpointManager.Modify(LegMethod("Slip", typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2)), value); }
+                remove { HookEndpointManager.Unmodify(LegMethod("Slip", typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2)), value); }
             }
 
             // MirosBird.BirdLeg
@@ -136,8 +136,8 @@ namespace IL
             {
                 // Same two-Vector2 signature as Slip; the two are distinct methods told apart only
                 // by name.
-                add { HookEndpointManager.Modify<On.MirosBird.BirdLeg.hook_SmallSparks>(LegMethod("SmallSparks", typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2)), value); }
-                remove { HookEndpointManager.Unmodify<On.MirosBird.BirdLeg.hook_SmallSparks>(LegMethod("SmallSparks", typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2)), value); }
+                add { HookEndpointManager.Modify(LegMethod("SmallSparks", typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2)), value); }
+                remove { HookEndpointManager.Unmodify(LegMethod("SmallSparks", typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2)), value); }
             }
 
             // MirosBird.BirdLeg.Joint
@@ -157,8 +157,8 @@ namespace IL
                 {
                     // Each access recomputes the target, so attaching and detaching each perform a
                     // fresh reflection lookup.
-                    add { HookEndpointManager.Modify<On.MirosBird.BirdLeg.Joint.hook_ctor>(Target(), value); }
-                    remove { HookEndpointManager.Unmodify<On.MirosBird.BirdLeg.Joint.hook_ctor>(Target(), value); }
+                    add { HookEndpointManager.Modify(Target(), value); }
+                    remove { HookEndpointManager.Unmodify(Target(), value); }
                 }
             }
         }
@@ -168,8 +168,8 @@ namespace IL
         {
             // RoomHalf is matched by its single Room parameter; an overload with other parameters
             // would not be picked up.
-            add { HookEndpointManager.Modify<On.MirosBird.hook_RoomHalf>(Method("RoomHalf", typeof(global::Room)), value); }
-            remove { HookEndpointManager.Unmodify<On.MirosBird.hook_RoomHalf>(Method("RoomHalf", typeof(global::Room)), value); }
+            add { HookEndpointManager.Modify(Method("RoomHalf", typeof(global::Room)), value); }
+            remove { HookEndpointManager.Unmodify(Method("RoomHalf", typeof(global::Room)), value); }
         }
 
         // MirosBird
@@ -177,8 +177,8 @@ namespace IL
         {
             // Both parameters are float, so the lookup depends on exactly two float arguments in
             // that order.
-            add { HookEndpointManager.Modify<On.MirosBird.hook_RunCycle>(Method("RunCycle", typeof(float), typeof(float)), value); }
-            remove { HookEndpointManager.Unmodify<On.MirosBird.hook_RunCycle>(Method("RunCycle", typeof(float), typeof(float)), value); }
+            add { HookEndpointManager.Modify(Method("RunCycle", typeof(float), typeof(float)), value); }
+            remove { HookEndpointManager.Unmodify(Method("RunCycle", typeof(float), typeof(float)), value); }
         }
 
         // MirosBird
@@ -186,23 +186,23 @@ namespace IL
         {
             // Every add or remove repeats the lookup, so a manipulator subscribed here is detached
             // only by unsubscribing the same delegate instance.
-            add { HookEndpointManager.Modify<On.MirosBird.hook_GenerateIVars>(Method("GenerateIVars"), value); }
-            remove { HookEndpointManager.Unmodify<On.MirosBird.hook_GenerateIVars>(Method("GenerateIVars"), value); }
+            add { HookEndpointManager.Modify(Method("GenerateIVars"), value); }
+            remove { HookEndpointManager.Unmodify(Method("GenerateIVars"), value); }
         }
 
         // MirosBird
         public static event MonoMod.Cil.ILContext.Manipulator ctor
         {
             // The bird constructor is matched on an abstract creature and a world, in that order.
-            add { HookEndpointManager.Modify<On.MirosBird.hook_ctor>(Constructor(typeof(global::MirosBird), typeof(global::AbstractCreature), typeof(global::World)), value); }
-            remove { HookEndpointManager.Unmodify<On.MirosBird.hook_ctor>(Constructor(typeof(global::MirosBird), typeof(global::AbstractCreature), typeof(global::World)), value); }
+            add { HookEndpointManager.Modify(Constructor(typeof(global::MirosBird), typeof(global::AbstractCreature), typeof(global::World)), value); }
+            remove { HookEndpointManager.Unmodify(Constructor(typeof(global::MirosBird), typeof(global::AbstractCreature), typeof(global::World)), value); }
         }
 
         // MirosBird
         public static event MonoMod.Cil.ILContext.Manipulator InitiateGraphicsModule
         {
-            add { HookEndpointManager.Modify<On.MirosBird.hook_InitiateGraphicsModule>(Method("InitiateGraphicsModule"), value); }
-            remove { HookEndpointManager.Unmodify<On.MirosBird.hook_InitiateGraphicsModule>(Method("InitiateGraphicsModule"), value); }
+            add { HookEndpointManager.Modify(Method("InitiateGraphicsModule"), value); }
+            remove { HookEndpointManager.Unmodify(Method("InitiateGraphicsModule"), value); }
         }
 
         // MirosBird
@@ -210,57 +210,57 @@ namespace IL
         {
             // Update is resolved with its bool parameter, separate from the leg's parameterless
             // Update hooked above.
-            add { HookEndpointManager.Modify<On.MirosBird.hook_Update>(Method("Update", typeof(bool)), value); }
-            remove { HookEndpointManager.Unmodify<On.MirosBird.hook_Update>(Method("Update", typeof(bool)), value); }
+            add { HookEndpointManager.Modify(Method("Update", typeof(bool)), value); }
+            remove { HookEndpointManager.Unmodify(Method("Update", typeof(bool)), value); }
         }
 
         // MirosBird
         public static event MonoMod.Cil.ILContext.Manipulator Swim
         {
-            add { HookEndpointManager.Modify<On.MirosBird.hook_Swim>(Method("Swim"), value); }
-            remove { HookEndpointManager.Unmodify<On.MirosBird.hook_Swim>(Method("Swim"), value); }
+            add { HookEndpointManager.Modify(Method("Swim"), value); }
+            remove { HookEndpointManager.Unmodify(Method("Swim"), value); }
         }
 
         // MirosBird
         public static event MonoMod.Cil.ILContext.Manipulator Act
         {
-            add { HookEndpointManager.Modify<On.MirosBird.hook_Act>(Method("Act"), value); }
-            remove { HookEndpointManager.Unmodify<On.MirosBird.hook_Act>(Method("Act"), value); }
+            add { HookEndpointManager.Modify(Method("Act"), value); }
+            remove { HookEndpointManager.Unmodify(Method("Act"), value); }
         }
 
         // MirosBird
         public static event MonoMod.Cil.ILContext.Manipulator FollowPath
         {
-            add { HookEndpointManager.Modify<On.MirosBird.hook_FollowPath>(Method("FollowPath"), value); }
-            remove { HookEndpointManager.Unmodify<On.MirosBird.hook_FollowPath>(Method("FollowPath"), value); }
+            add { HookEndpointManager.Modify(Method("FollowPath"), value); }
+            remove { HookEndpointManager.Unmodify(Method("FollowPath"), value); }
         }
 
         // MirosBird
         public static event MonoMod.Cil.ILContext.Manipulator CheckFlip
         {
-            add { HookEndpointManager.Modify<On.MirosBird.hook_CheckFlip>(Method("CheckFlip"), value); }
-            remove { HookEndpointManager.Unmodify<On.MirosBird.hook_CheckFlip>(Method("CheckFlip"), value); }
+            add { HookEndpointManager.Modify(Method("CheckFlip"), value); }
+            remove { HookEndpointManager.Unmodify(Method("CheckFlip"), value); }
         }
 
         // MirosBird
         public static event MonoMod.Cil.ILContext.Manipulator UpdateNeck
         {
-            add { HookEndpointManager.Modify<On.MirosBird.hook_UpdateNeck>(Method("UpdateNeck"), value); }
-            remove { HookEndpointManager.Unmodify<On.MirosBird.hook_UpdateNeck>(Method("UpdateNeck"), value); }
+            add { HookEndpointManager.Modify(Method("UpdateNeck"), value); }
+            remove { HookEndpointManager.Unmodify(Method("UpdateNeck"), value); }
         }
 
         // MirosBird
         public static event MonoMod.Cil.ILContext.Manipulator Carry
         {
-            add { HookEndpointManager.Modify<On.MirosBird.hook_Carry>(Method("Carry"), value); }
-            remove { HookEndpointManager.Unmodify<On.MirosBird.hook_Carry>(Method("Carry"), value); }
+            add { HookEndpointManager.Modify(Method("Carry"), value); }
+            remove { HookEndpointManager.Unmodify(Method("Carry"), value); }
         }
 
         // MirosBird
         public static event MonoMod.Cil.ILContext.Manipulator JawSlamShut
         {
-            add { HookEndpointManager.Modify<On.MirosBird.hook_JawSlamShut>(Method("JawSlamShut"), value); }
-            remove { HookEndpointManager.Unmodify<On.MirosBird.hook_JawSlamShut>(Method("JawSlamShut"), value); }
+            add { HookEndpointManager.Modify(Method("JawSlamShut"), value); }
+            remove { HookEndpointManager.Unmodify(Method("JawSlamShut"), value); }
         }
 
         // MirosBird
@@ -268,32 +268,32 @@ namespace IL
         {
             // Collide is matched on the other physical object and two ints; order matters for the
             // overload match.
-            add { HookEndpointManager.Modify<On.MirosBird.hook_Collide>(Method("Collide", typeof(global::PhysicalObject), typeof(int), typeof(int)), value); }
-            remove { HookEndpointManager.Unmodify<On.MirosBird.hook_Collide>(Method("Collide", typeof(global::PhysicalObject), typeof(int), typeof(int)), value); }
+            add { HookEndpointManager.Modify(Method("Collide", typeof(global::PhysicalObject), typeof(int), typeof(int)), value); }
+            remove { HookEndpointManager.Unmodify(Method("Collide", typeof(global::PhysicalObject), typeof(int), typeof(int)), value); }
         }
 
         // MirosBird
         public static event MonoMod.Cil.ILContext.Manipulator TerrainImpact
         {
             // Four parameters must line up exactly: an int, an IntVector2, a float and a bool.
-            add { HookEndpointManager.Modify<On.MirosBird.hook_TerrainImpact>(Method("TerrainImpact", typeof(int), typeof(global::RWCustom.IntVector2), typeof(float), typeof(bool)), value); }
-            remove { HookEndpointManager.Unmodify<On.MirosBird.hook_TerrainImpact>(Method("TerrainImpact", typeof(int), typeof(global::RWCustom.IntVector2), typeof(float), typeof(bool)), value); }
+            add { HookEndpointManager.Modify(Method("TerrainImpact", typeof(int), typeof(global::RWCustom.IntVector2), typeof(float), typeof(bool)), value); }
+            remove { HookEndpointManager.Unmodify(Method("TerrainImpact", typeof(int), typeof(global::RWCustom.IntVector2), typeof(float), typeof(bool)), value); }
         }
 
         // MirosBird
         public static event MonoMod.Cil.ILContext.Manipulator Stun
         {
             // Stun is hooked only in its overload taking one int.
-            add { HookEndpointManager.Modify<On.MirosBird.hook_Stun>(Method("Stun", typeof(int)), value); }
-            remove { HookEndpointManager.Unmodify<On.MirosBird.hook_Stun>(Method("Stun", typeof(int)), value); }
+            add { HookEndpointManager.Modify(Method("Stun", typeof(int)), value); }
+            remove { HookEndpointManager.Unmodify(Method("Stun", typeof(int)), value); }
         }
 
         // MirosBird
         public static event MonoMod.Cil.ILContext.Manipulator SpitOutOfShortCut
         {
             // Parameter order is IntVector2, Room, bool; swapping any type makes the lookup fail.
-            add { HookEndpointManager.Modify<On.MirosBird.hook_SpitOutOfShortCut>(Method("SpitOutOfShortCut", typeof(global::RWCustom.IntVector2), typeof(global::Room), typeof(bool)), value); }
-            remove { HookEndpointManager.Unmodify<On.MirosBird.hook_SpitOutOfShortCut>(Method("SpitOutOfShortCut", typeof(global::RWCustom.IntVector2), typeof(global::Room), typeof(bool)), value); }
+            add { HookEndpointManager.Modify(Method("SpitOutOfShortCut", typeof(global::RWCustom.IntVector2), typeof(global::Room), typeof(bool)), value); }
+            remove { HookEndpointManager.Unmodify(Method("SpitOutOfShortCut", typeof(global::RWCustom.IntVector2), typeof(global::Room), typeof(bool)), value); }
         }
 
         // MirosBird
@@ -301,8 +301,8 @@ namespace IL
         {
             // NewRoom is matched by one Room parameter, the same shape as RoomHalf but a different
             // method.
-            add { HookEndpointManager.Modify<On.MirosBird.hook_NewRoom>(Method("NewRoom", typeof(global::Room)), value); }
-            remove { HookEndpointManager.Unmodify<On.MirosBird.hook_NewRoom>(Method("NewRoom", typeof(global::Room)), value); }
+            add { HookEndpointManager.Modify(Method("NewRoom", typeof(global::Room)), value); }
+            remove { HookEndpointManager.Unmodify(Method("NewRoom", typeof(global::Room)), value); }
         }
     }
 }

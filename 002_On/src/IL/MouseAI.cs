@@ -16,19 +16,19 @@ public static class MouseAI
     {
         // The type array picks the one constructor taking (AbstractCreature, World) in that order.
         // Swapping the order or adding a parameter would select no constructor.
-        add => HookEndpointManager.Modify<On.MouseAI.hook_ctor>(typeof(global::MouseAI).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
+        add => HookEndpointManager.Modify(typeof(global::MouseAI).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
             new Type[]{ typeof(global::AbstractCreature), typeof(global::World) }, null), value);
         // Removal must resolve exactly the same member as the add above, or Unmodify will not find
         // the manipulator that was registered.
-        remove => HookEndpointManager.Unmodify<On.MouseAI.hook_ctor>(typeof(global::MouseAI).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
+        remove => HookEndpointManager.Unmodify(typeof(global::MouseAI).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
             new Type[]{ typeof(global::AbstractCreature), typeof(global::World) }, null), value);
     }
     
     public static event ILContext.Manipulator NewRoom
     {
-        add => HookEndpointManager.Modify<On.MouseAI.hook_NewRoom>(typeof(global::MouseAI).GetMethod("NewRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
+        add => HookEndpointManager.Modify(typeof(global::MouseAI).GetMethod("NewRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
             new Type[]{ typeof(global::Room) }, null), value);
-        remove => HookEndpointManager.Unmodify<On.MouseAI.hook_NewRoom>(typeof(global::MouseAI).GetMethod("NewRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
+        remove => HookEndpointManager.Unmodify(typeof(global::MouseAI).GetMethod("NewRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
             new Type[]{ typeof(global::Room) }, null), value);
     }
 
@@ -36,33 +36,33 @@ public static class MouseAI
     {
         // An empty type array restricts the lookup to the parameterless Update overload. Passing
         // no array at all would instead throw on ambiguity if an overload were ever added.
-        add => HookEndpointManager.Modify<On.MouseAI.hook_Update>(typeof(global::MouseAI).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null), value);
-        remove => HookEndpointManager.Unmodify<On.MouseAI.hook_Update>(typeof(global::MouseAI).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null), value);
+        add => HookEndpointManager.Modify(typeof(global::MouseAI).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::MouseAI).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null), value);
     }
 
     public static event ILContext.Manipulator VisualScore
     {
         // The parameter list is (Vector2, float). System.Single is the runtime name of float, so
         // it must match the declared parameter exactly.
-        add => HookEndpointManager.Modify<On.MouseAI.hook_VisualScore>(typeof(global::MouseAI).GetMethod("VisualScore", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
+        add => HookEndpointManager.Modify(typeof(global::MouseAI).GetMethod("VisualScore", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
             new Type[]{ typeof(UnityEngine.Vector2), typeof(System.Single) }, null), value);
-        remove => HookEndpointManager.Unmodify<On.MouseAI.hook_VisualScore>(typeof(global::MouseAI).GetMethod("VisualScore", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
+        remove => HookEndpointManager.Unmodify(typeof(global::MouseAI).GetMethod("VisualScore", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
             new Type[]{ typeof(UnityEngine.Vector2), typeof(System.Single) }, null), value);
     }
 
     public static event ILContext.Manipulator WantToStayInDenUntilEndOfCycle
     {
-        add => HookEndpointManager.Modify<On.MouseAI.hook_WantToStayInDenUntilEndOfCycle>(typeof(global::MouseAI).GetMethod("WantToStayInDenUntilEndOfCycle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
+        add => HookEndpointManager.Modify(typeof(global::MouseAI).GetMethod("WantToStayInDenUntilEndOfCycle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
             new Type[]{ }, null), value);
-        remove => HookEndpointManager.Unmodify<On.MouseAI.hook_WantToStayInDenUntilEndOfCycle>(typeof(global::MouseAI).GetMethod("WantToStayInDenUntilEndOfCycle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
+        remove => HookEndpointManager.Unmodify(typeof(global::MouseAI).GetMethod("WantToStayInDenUntilEndOfCycle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
             new Type[]{ }, null), value);
     }
     
     public static event ILContext.Manipulator CollideWithMouse
     {
-        add => HookEndpointManager.Modify<On.MouseAI.hook_CollideWithMouse>(typeof(global::MouseAI).GetMethod("CollideWithMouse", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
+        add => HookEndpointManager.Modify(typeof(global::MouseAI).GetMethod("CollideWithMouse", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
             new Type[]{ typeof(global::LanternMouse) }, null), value);
-        remove => HookEndpointManager.Unmodify<On.MouseAI.hook_CollideWithMouse>(typeof(global::MouseAI).GetMethod("CollideWithMouse", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
+        remove => HookEndpointManager.Unmodify(typeof(global::MouseAI).GetMethod("CollideWithMouse", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
             new Type[]{ typeof(global::LanternMouse) }, null), value);
     }
     
@@ -70,17 +70,17 @@ public static class MouseAI
     {
         // The Boolean comes first, then the tracker representation. The order in the array has to
         // follow the declaration for the lookup to succeed.
-        add => HookEndpointManager.Modify<On.MouseAI.hook_CreatureSpotted>(typeof(global::MouseAI).GetMethod("CreatureSpotted", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
+        add => HookEndpointManager.Modify(typeof(global::MouseAI).GetMethod("CreatureSpotted", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
             new Type[]{ typeof(System.Boolean), typeof(global::Tracker.CreatureRepresentation) }, null), value);
-        remove => HookEndpointManager.Unmodify<On.MouseAI.hook_CreatureSpotted>(typeof(global::MouseAI).GetMethod("CreatureSpotted", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
+        remove => HookEndpointManager.Unmodify(typeof(global::MouseAI).GetMethod("CreatureSpotted", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
             new Type[]{ typeof(System.Boolean), typeof(global::Tracker.CreatureRepresentation) }, null), value);
     }
     
     public static event ILContext.Manipulator CreateTrackerRepresentationForCreature
     {
-        add => HookEndpointManager.Modify<On.MouseAI.hook_CreateTrackerRepresentationForCreature>(typeof(global::MouseAI).GetMethod("CreateTrackerRepresentationForCreature", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
+        add => HookEndpointManager.Modify(typeof(global::MouseAI).GetMethod("CreateTrackerRepresentationForCreature", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
             new Type[]{ typeof(global::AbstractCreature) }, null), value);
-        remove => HookEndpointManager.Unmodify<On.MouseAI.hook_CreateTrackerRepresentationForCreature>(typeof(global::MouseAI).GetMethod("CreateTrackerRepresentationForCreature", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
+        remove => HookEndpointManager.Unmodify(typeof(global::MouseAI).GetMethod("CreateTrackerRepresentationForCreature", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
             new Type[]{ typeof(global::AbstractCreature) }, null), value);
     }
     
@@ -92,9 +92,9 @@ public static class MouseAI
     /// </summary>
     public static event ILContext.Manipulator IUseARelationshipTracker_ModuleToTrackRelationship
     {
-        add => HookEndpointManager.Modify<On.MouseAI.hook_IUseARelationshipTracker_ModuleToTrackRelationship>(typeof(global::MouseAI).GetMethod("IUseARelationshipTracker.ModuleToTrackRelationship", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
+        add => HookEndpointManager.Modify(typeof(global::MouseAI).GetMethod("IUseARelationshipTracker.ModuleToTrackRelationship", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
             new Type[]{ typeof(global::CreatureTemplate.Relationship) }, null), value);
-        remove => HookEndpointManager.Unmodify<On.MouseAI.hook_IUseARelationshipTracker_ModuleToTrackRelationship>(typeof(global::MouseAI).GetMethod("IUseARelationshipTracker.ModuleToTrackRelationship", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
+        remove => HookEndpointManager.Unmodify(typeof(global::MouseAI).GetMethod("IUseARelationshipTracker.ModuleToTrackRelationship", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
             new Type[]{ typeof(global::CreatureTemplate.Relationship) }, null), value);
     }
     
@@ -105,9 +105,9 @@ public static class MouseAI
     /// </summary>
     public static event ILContext.Manipulator IUseARelationshipTracker_CreateTrackedCreatureState
     {
-        add => HookEndpointManager.Modify<On.MouseAI.hook_IUseARelationshipTracker_CreateTrackedCreatureState>(typeof(global::MouseAI).GetMethod("IUseARelationshipTracker.CreateTrackedCreatureState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
+        add => HookEndpointManager.Modify(typeof(global::MouseAI).GetMethod("IUseARelationshipTracker.CreateTrackedCreatureState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
             new Type[]{ typeof(global::RelationshipTracker.DynamicRelationship) }, null), value);
-        remove => HookEndpointManager.Unmodify<On.MouseAI.hook_IUseARelationshipTracker_CreateTrackedCreatureState>(typeof(global::MouseAI).GetMethod("IUseARelationshipTracker.CreateTrackedCreatureState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
+        remove => HookEndpointManager.Unmodify(typeof(global::MouseAI).GetMethod("IUseARelationshipTracker.CreateTrackedCreatureState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
             new Type[]{ typeof(global::RelationshipTracker.DynamicRelationship) }, null), value);
     }
     
@@ -117,26 +117,26 @@ public static class MouseAI
     /// </summary>
     public static event ILContext.Manipulator IUseARelationshipTracker_UpdateDynamicRelationship
     {
-        add => HookEndpointManager.Modify<On.MouseAI.hook_IUseARelationshipTracker_UpdateDynamicRelationship>(typeof(global::MouseAI).GetMethod("IUseARelationshipTracker.UpdateDynamicRelationship", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
+        add => HookEndpointManager.Modify(typeof(global::MouseAI).GetMethod("IUseARelationshipTracker.UpdateDynamicRelationship", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
             new Type[]{ typeof(global::RelationshipTracker.DynamicRelationship) }, null), value);
-        remove => HookEndpointManager.Unmodify<On.MouseAI.hook_IUseARelationshipTracker_UpdateDynamicRelationship>(typeof(global::MouseAI).GetMethod("IUseARelationshipTracker.UpdateDynamicRelationship", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
+        remove => HookEndpointManager.Unmodify(typeof(global::MouseAI).GetMethod("IUseARelationshipTracker.UpdateDynamicRelationship", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
             new Type[]{ typeof(global::RelationshipTracker.DynamicRelationship) }, null), value);
     }
 
     public static event ILContext.Manipulator ReconsiderDanglePos
     {
         // This is a parameterless lookup, under the same empty-array rule as Update.
-        add => HookEndpointManager.Modify<On.MouseAI.hook_ReconsiderDanglePos>(typeof(global::MouseAI).GetMethod("ReconsiderDanglePos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null), value);
-        remove => HookEndpointManager.Unmodify<On.MouseAI.hook_ReconsiderDanglePos>(typeof(global::MouseAI).GetMethod("ReconsiderDanglePos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null), value);
+        add => HookEndpointManager.Modify(typeof(global::MouseAI).GetMethod("ReconsiderDanglePos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::MouseAI).GetMethod("ReconsiderDanglePos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ }, null), value);
     }
     
     public static event ILContext.Manipulator DanglePosScore
     {
         // The parameter is the game's own nested Dangle type, referenced through global:: so that
         // it is not confused with the static IL.MouseAI.Dangle class declared below.
-        add => HookEndpointManager.Modify<On.MouseAI.hook_DanglePosScore>(typeof(global::MouseAI).GetMethod("DanglePosScore", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
+        add => HookEndpointManager.Modify(typeof(global::MouseAI).GetMethod("DanglePosScore", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
             new Type[]{ typeof(global::MouseAI.Dangle) }, null), value);
-        remove => HookEndpointManager.Unmodify<On.MouseAI.hook_DanglePosScore>(typeof(global::MouseAI).GetMethod("DanglePosScore", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
+        remove => HookEndpointManager.Unmodify(typeof(global::MouseAI).GetMethod("DanglePosScore", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
             new Type[]{ typeof(global::MouseAI.Dangle) }, null), value);
     }
     
@@ -144,17 +144,17 @@ public static class MouseAI
     {
         // DangleTile and TileAccessible share the signature (IntVector2, bool). Only the name
         // string distinguishes the two lookups.
-        add => HookEndpointManager.Modify<On.MouseAI.hook_DangleTile>(typeof(global::MouseAI).GetMethod("DangleTile", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
+        add => HookEndpointManager.Modify(typeof(global::MouseAI).GetMethod("DangleTile", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
             new Type[]{ typeof(global::RWCustom.IntVector2), typeof(System.Boolean) }, null), value);
-        remove => HookEndpointManager.Unmodify<On.MouseAI.hook_DangleTile>(typeof(global::MouseAI).GetMethod("DangleTile", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
+        remove => HookEndpointManager.Unmodify(typeof(global::MouseAI).GetMethod("DangleTile", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
             new Type[]{ typeof(global::RWCustom.IntVector2), typeof(System.Boolean) }, null), value);
     }
     
     public static event ILContext.Manipulator TileAccessible
     {
-        add => HookEndpointManager.Modify<On.MouseAI.hook_TileAccessible>(typeof(global::MouseAI).GetMethod("TileAccessible", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
+        add => HookEndpointManager.Modify(typeof(global::MouseAI).GetMethod("TileAccessible", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
             new Type[]{ typeof(global::RWCustom.IntVector2), typeof(System.Boolean) }, null), value);
-        remove => HookEndpointManager.Unmodify<On.MouseAI.hook_TileAccessible>(typeof(global::MouseAI).GetMethod("TileAccessible", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
+        remove => HookEndpointManager.Unmodify(typeof(global::MouseAI).GetMethod("TileAccessible", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
             new Type[]{ typeof(global::RWCustom.IntVector2), typeof(System.Boolean) }, null), value);
     }
     
@@ -162,9 +162,9 @@ public static class MouseAI
     {
         // Both MovementConnection and PathCost must match by exact type. A derived or differently
         // namespaced type would not bind.
-        add => HookEndpointManager.Modify<On.MouseAI.hook_TravelPreference>(typeof(global::MouseAI).GetMethod("TravelPreference", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
+        add => HookEndpointManager.Modify(typeof(global::MouseAI).GetMethod("TravelPreference", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
             new Type[]{ typeof(global::MovementConnection), typeof(global::PathCost) }, null), value);
-        remove => HookEndpointManager.Unmodify<On.MouseAI.hook_TravelPreference>(typeof(global::MouseAI).GetMethod("TravelPreference", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
+        remove => HookEndpointManager.Unmodify(typeof(global::MouseAI).GetMethod("TravelPreference", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
             new Type[]{ typeof(global::MovementConnection), typeof(global::PathCost) }, null), value);
     }
 
@@ -177,9 +177,9 @@ public static class MouseAI
         public static event ILContext.Manipulator ctor
         {
             // Behavior's constructor is located by its (string, bool) signature.
-            add => HookEndpointManager.Modify<On.MouseAI.Behavior.hook_ctor>(typeof(global::MouseAI.Behavior).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
+            add => HookEndpointManager.Modify(typeof(global::MouseAI.Behavior).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                 new Type[]{ typeof(System.String), typeof(System.Boolean) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.MouseAI.Behavior.hook_ctor>(typeof(global::MouseAI.Behavior).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
+            remove => HookEndpointManager.Unmodify(typeof(global::MouseAI.Behavior).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                 new Type[]{ typeof(System.String), typeof(System.Boolean) }, null), value);
         }
     }
@@ -194,9 +194,9 @@ public static class MouseAI
         {
             // The two WorldCoordinate parameters share a type, so the lookup cannot tell their
             // order apart. Only their count and type are checked.
-            add => HookEndpointManager.Modify<On.MouseAI.Dangle.hook_ctor>(typeof(global::MouseAI.Dangle).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
+            add => HookEndpointManager.Modify(typeof(global::MouseAI.Dangle).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                 new Type[]{ typeof(global::WorldCoordinate), typeof(global::WorldCoordinate) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.MouseAI.Dangle.hook_ctor>(typeof(global::MouseAI.Dangle).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
+            remove => HookEndpointManager.Unmodify(typeof(global::MouseAI.Dangle).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                 new Type[]{ typeof(global::WorldCoordinate), typeof(global::WorldCoordinate) }, null), value);
         }
     }

@@ -22,7 +22,7 @@ namespace IL
                 // members so the constructor is found whatever its access level. It matches only
                 // the exact six parameter types in this order, so any change to the constructor's
                 // signature stops this lookup from matching.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ObstacleTracker.hook_ctor>(
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                     typeof(global::ObstacleTracker).GetConstructor(
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null, new Type[] { typeof(global::ArtificialIntelligence), typeof(System.Boolean), typeof(System.Boolean), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32) },
@@ -37,7 +37,7 @@ namespace IL
                 // These binding flags, parameter types and delegate type argument must stay
                 // identical to those in the add accessor above. If they drift apart, a removal
                 // would no longer line up with the earlier addition.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ObstacleTracker.hook_ctor>(
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                     typeof(global::ObstacleTracker).GetConstructor(
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null, new Type[] { typeof(global::ArtificialIntelligence), typeof(System.Boolean), typeof(System.Boolean), typeof(System.Int32), typeof(System.Int32), typeof(System.Int32) },
@@ -57,7 +57,7 @@ namespace IL
             {
                 // The Instance flag without Static means that only an instance method named
                 // NewRoom can match this lookup.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ObstacleTracker.hook_NewRoom>(
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                     typeof(global::ObstacleTracker).GetMethod("NewRoom", 
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null, new Type[] { typeof(global::Room) },
@@ -71,7 +71,7 @@ namespace IL
             {
                 // The name string and parameter types here must match the add accessor exactly,
                 // including the order of the parameters.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ObstacleTracker.hook_NewRoom>(
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                     typeof(global::ObstacleTracker).GetMethod("NewRoom",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null, new Type[] { typeof(global::Room) },
@@ -91,7 +91,7 @@ namespace IL
             {
                 // Swapping the parameter order in the Type array would look for a different
                 // signature, and this exact method would no longer match.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ObstacleTracker.hook_ReportMovementFailure>(
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                     typeof(global::ObstacleTracker).GetMethod("ReportMovementFailure",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null, new Type[] { typeof(global::MovementConnection), typeof(global::BodyChunk) },
@@ -104,7 +104,7 @@ namespace IL
             remove
             {
                 // This lookup must stay in step with the add accessor above.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ObstacleTracker.hook_ReportMovementFailure>(
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                     typeof(global::ObstacleTracker).GetMethod("ReportMovementFailure",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null, new Type[] { typeof(global::MovementConnection), typeof(global::BodyChunk) },
@@ -125,7 +125,7 @@ namespace IL
                 // This call resolves the method on ObstacleTracker itself, not on
                 // ObstacleTracker.ObstacleObjects, even though both have a method with this name
                 // and signature.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ObstacleTracker.hook_EraseObstacleObject>(
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                     typeof(global::ObstacleTracker).GetMethod("EraseObstacleObject",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null, new Type[] { typeof(global::PhysicalObject) },
@@ -137,7 +137,7 @@ namespace IL
             remove
             {
                 // The type name and the method name here must match the add accessor.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ObstacleTracker.hook_EraseObstacleObject>(
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                     typeof(global::ObstacleTracker).GetMethod("EraseObstacleObject",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null, new Type[] { typeof(global::PhysicalObject) },
@@ -157,7 +157,7 @@ namespace IL
             {
                 // This lookup is by exact signature: the method name plus a single PhysicalObject
                 // parameter.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ObstacleTracker.hook_KnownObstacleObject>(
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                     typeof(global::ObstacleTracker).GetMethod("KnownObstacleObject",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null, new Type[] { typeof(global::PhysicalObject) },
@@ -169,7 +169,7 @@ namespace IL
             remove
             {
                 // This lookup must stay identical to the add lookup above.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ObstacleTracker.hook_KnownObstacleObject>(
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                     typeof(global::ObstacleTracker).GetMethod("KnownObstacleObject",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null, new Type[] { typeof(global::PhysicalObject) },
@@ -189,7 +189,7 @@ namespace IL
             {
                 // ObstacleMap also has an ObstacleWarning method taking a MovementConnection. The
                 // typeof target is the only thing that separates these two hooks.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ObstacleTracker.hook_ObstacleWarning>(
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                     typeof(global::ObstacleTracker).GetMethod("ObstacleWarning",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null, new Type[] { typeof(global::MovementConnection) },
@@ -201,7 +201,7 @@ namespace IL
             remove
             {
                 // This lookup must match the add accessor.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ObstacleTracker.hook_ObstacleWarning>(
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                     typeof(global::ObstacleTracker).GetMethod("ObstacleWarning",
                         BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                         null, new Type[] { typeof(global::MovementConnection) },
@@ -227,7 +227,7 @@ namespace IL
                     // The delegate type argument comes from the On class nested the same way,
                     // On.ObstacleTracker.ObstacleObjects. It matches a constructor taking a
                     // Tracker and two Int32 values, in that order.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ObstacleTracker.ObstacleObjects.hook_ctor>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                         typeof(global::ObstacleTracker.ObstacleObjects).GetConstructor(
                             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                             null, new Type[] { typeof(global::Tracker), typeof(System.Int32), typeof(System.Int32) },
@@ -239,7 +239,7 @@ namespace IL
                 remove
                 {
                     // This lookup must match the add accessor.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ObstacleTracker.ObstacleObjects.hook_ctor>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                         typeof(global::ObstacleTracker.ObstacleObjects).GetConstructor(
                             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                             null, new Type[] { typeof(global::Tracker), typeof(System.Int32), typeof(System.Int32) },
@@ -258,7 +258,7 @@ namespace IL
                 add
                 {
                     // The lookup is by name plus a single PhysicalObject parameter.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ObstacleTracker.ObstacleObjects.hook_ReportObstacle>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                         typeof(global::ObstacleTracker.ObstacleObjects).GetMethod("ReportObstacle",
                             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                             null, new Type[] { typeof(global::PhysicalObject) },
@@ -270,7 +270,7 @@ namespace IL
                 remove
                 {
                     // This lookup must match the add accessor.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ObstacleTracker.ObstacleObjects.hook_ReportObstacle>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                         typeof(global::ObstacleTracker.ObstacleObjects).GetMethod("ReportObstacle",
                             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                             null, new Type[] { typeof(global::PhysicalObject) },
@@ -290,7 +290,7 @@ namespace IL
                 {
                     // The WorldCoordinate parameter type is what distinguishes this method from
                     // the other ObstacleWarning methods.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ObstacleTracker.ObstacleObjects.hook_ObstacleWarning>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                         typeof(global::ObstacleTracker.ObstacleObjects).GetMethod("ObstacleWarning",
                             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                             null, new Type[] { typeof(global::WorldCoordinate) },
@@ -302,7 +302,7 @@ namespace IL
                 remove
                 {
                     // This lookup must match the add accessor.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ObstacleTracker.ObstacleObjects.hook_ObstacleWarning>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                         typeof(global::ObstacleTracker.ObstacleObjects).GetMethod("ObstacleWarning",
                             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                             null, new Type[] { typeof(global::WorldCoordinate) },
@@ -321,7 +321,7 @@ namespace IL
                 add
                 {
                     // The lookup is resolved on ObstacleObjects.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ObstacleTracker.ObstacleObjects.hook_KnownObstacleObject>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                         typeof(global::ObstacleTracker.ObstacleObjects).GetMethod("KnownObstacleObject",
                             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                             null, new Type[] { typeof(global::PhysicalObject) },
@@ -333,7 +333,7 @@ namespace IL
                 remove
                 {
                     // This lookup must match the add accessor.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ObstacleTracker.ObstacleObjects.hook_KnownObstacleObject>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                         typeof(global::ObstacleTracker.ObstacleObjects).GetMethod("KnownObstacleObject",
                             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                             null, new Type[] { typeof(global::PhysicalObject) },
@@ -352,7 +352,7 @@ namespace IL
                 add
                 {
                     // The lookup is resolved on ObstacleObjects.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ObstacleTracker.ObstacleObjects.hook_EraseObstacleObject>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                         typeof(global::ObstacleTracker.ObstacleObjects).GetMethod("EraseObstacleObject",
                             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                             null, new Type[] { typeof(global::PhysicalObject) },
@@ -364,7 +364,7 @@ namespace IL
                 remove
                 {
                     // This lookup must match the add accessor.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ObstacleTracker.ObstacleObjects.hook_EraseObstacleObject>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                         typeof(global::ObstacleTracker.ObstacleObjects).GetMethod("EraseObstacleObject",
                             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                             null, new Type[] { typeof(global::PhysicalObject) },
@@ -389,7 +389,7 @@ namespace IL
                     {
                         // The delegate type argument follows the same three-level nesting as the
                         // hooked type.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ObstacleTracker.ObstacleObjects.ObstacleObject.hook_ctor>(
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                             typeof(global::ObstacleTracker.ObstacleObjects.ObstacleObject).GetConstructor(
                                 BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                                 null, new Type[] { typeof(global::PhysicalObject) },
@@ -401,7 +401,7 @@ namespace IL
                     remove
                     {
                         // This lookup must match the add accessor.
-                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ObstacleTracker.ObstacleObjects.ObstacleObject.hook_ctor>(
+                        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                             typeof(global::ObstacleTracker.ObstacleObjects.ObstacleObject).GetConstructor(
                                 BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                                 null, new Type[] { typeof(global::PhysicalObject) },
@@ -427,7 +427,7 @@ namespace IL
                 {
                     // This lookup matches only the exact parameter types Room and Int32, in that
                     // order.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ObstacleTracker.ObstacleMap.hook_ctor>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                         typeof(global::ObstacleTracker.ObstacleMap).GetConstructor(
                             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                             null, new Type[] { typeof(global::Room), typeof(System.Int32) },
@@ -439,7 +439,7 @@ namespace IL
                 remove
                 {
                     // This lookup must match the add accessor.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ObstacleTracker.ObstacleMap.hook_ctor>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                         typeof(global::ObstacleTracker.ObstacleMap).GetConstructor(
                             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                             null, new Type[] { typeof(global::Room), typeof(System.Int32) },
@@ -459,7 +459,7 @@ namespace IL
                 {
                     // A wrong name string here would select a different method, or none, because
                     // the parameter types cannot tell the three apart.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ObstacleTracker.ObstacleMap.hook_TileReports>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                         typeof(global::ObstacleTracker.ObstacleMap).GetMethod("TileReports",
                             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                             null, new Type[] { typeof(System.Int32), typeof(System.Int32) },
@@ -471,7 +471,7 @@ namespace IL
                 remove
                 {
                     // This lookup must match the add accessor.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ObstacleTracker.ObstacleMap.hook_TileReports>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                         typeof(global::ObstacleTracker.ObstacleMap).GetMethod("TileReports",
                             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                             null, new Type[] { typeof(System.Int32), typeof(System.Int32) },
@@ -490,7 +490,7 @@ namespace IL
                 add
                 {
                     // This lookup is resolved on ObstacleMap.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ObstacleTracker.ObstacleMap.hook_ObstacleWarning>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                         typeof(global::ObstacleTracker.ObstacleMap).GetMethod("ObstacleWarning",
                             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                             null, new Type[] { typeof(global::MovementConnection) },
@@ -502,7 +502,7 @@ namespace IL
                 remove
                 {
                     // This lookup must match the add accessor.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ObstacleTracker.ObstacleMap.hook_ObstacleWarning>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                         typeof(global::ObstacleTracker.ObstacleMap).GetMethod("ObstacleWarning",
                             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                             null, new Type[] { typeof(global::MovementConnection) },
@@ -520,7 +520,7 @@ namespace IL
                 add
                 {
                     // The name string is what selects this method out of those three.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ObstacleTracker.ObstacleMap.hook_ReportTile>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                         typeof(global::ObstacleTracker.ObstacleMap).GetMethod("ReportTile",
                             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                             null, new Type[] { typeof(System.Int32), typeof(System.Int32) },
@@ -532,7 +532,7 @@ namespace IL
                 remove
                 {
                     // This lookup must match the add accessor.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ObstacleTracker.ObstacleMap.hook_ReportTile>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                         typeof(global::ObstacleTracker.ObstacleMap).GetMethod("ReportTile",
                             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                             null, new Type[] { typeof(System.Int32), typeof(System.Int32) },
@@ -552,7 +552,7 @@ namespace IL
                 {
                     // The empty array passed here is what restricts the lookup to the
                     // parameterless overload.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ObstacleTracker.ObstacleMap.hook_Decay>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                         typeof(global::ObstacleTracker.ObstacleMap).GetMethod("Decay",
                             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                             null, new Type[] {  },
@@ -564,7 +564,7 @@ namespace IL
                 remove
                 {
                     // This lookup must match the add accessor.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ObstacleTracker.ObstacleMap.hook_Decay>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                         typeof(global::ObstacleTracker.ObstacleMap).GetMethod("Decay",
                             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                             null, new Type[] {  },
@@ -582,7 +582,7 @@ namespace IL
                 add
                 {
                     // The name string distinguishes this method from the other two.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ObstacleTracker.ObstacleMap.hook_DecayTile>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(
                         typeof(global::ObstacleTracker.ObstacleMap).GetMethod("DecayTile",
                             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                             null, new Type[] { typeof(System.Int32), typeof(System.Int32) },
@@ -594,7 +594,7 @@ namespace IL
                 remove
                 {
                     // This lookup must match the add accessor.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ObstacleTracker.ObstacleMap.hook_DecayTile>(
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(
                         typeof(global::ObstacleTracker.ObstacleMap).GetMethod("DecayTile",
                             BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance,
                             null, new Type[] { typeof(System.Int32), typeof(System.Int32) },

@@ -20,13 +20,13 @@ namespace IL {
                 // HookEndpointManager uses it as the key for this endpoint. The remove accessor
                 // must use the same delegate type and the same member lookup, or Unmodify will not
                 // find the manipulator that Modify registered.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FSliceButton.hook_ctor_float_float_string_string_Color_Color_string>(typeof(global::FSliceButton).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float), typeof(string), typeof(string), typeof(global::UnityEngine.Color), typeof(global::UnityEngine.Color), typeof(string) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::FSliceButton).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float), typeof(string), typeof(string), typeof(global::UnityEngine.Color), typeof(global::UnityEngine.Color), typeof(string) }, null), value);
             }
             remove {
                 // The reflection lookup is repeated in full here rather than shared with the add
                 // accessor. Any change to the Type[] must be made in both places so that add and
                 // remove resolve the same constructor.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FSliceButton.hook_ctor_float_float_string_string_Color_Color_string>(typeof(global::FSliceButton).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float), typeof(string), typeof(string), typeof(global::UnityEngine.Color), typeof(global::UnityEngine.Color), typeof(string) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::FSliceButton).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float), typeof(string), typeof(string), typeof(global::UnityEngine.Color), typeof(global::UnityEngine.Color), typeof(string) }, null), value);
             }
         }
         /// <summary>
@@ -35,10 +35,10 @@ namespace IL {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ctor_float_float_string_string_Color_string {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FSliceButton.hook_ctor_float_float_string_string_Color_string>(typeof(global::FSliceButton).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float), typeof(string), typeof(string), typeof(global::UnityEngine.Color), typeof(string) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::FSliceButton).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float), typeof(string), typeof(string), typeof(global::UnityEngine.Color), typeof(string) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FSliceButton.hook_ctor_float_float_string_string_Color_string>(typeof(global::FSliceButton).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float), typeof(string), typeof(string), typeof(global::UnityEngine.Color), typeof(string) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::FSliceButton).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float), typeof(string), typeof(string), typeof(global::UnityEngine.Color), typeof(string) }, null), value);
             }
         }
         /// <summary>
@@ -46,10 +46,10 @@ namespace IL {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ctor_float_float_string_string_Color {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FSliceButton.hook_ctor_float_float_string_string_Color>(typeof(global::FSliceButton).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float), typeof(string), typeof(string), typeof(global::UnityEngine.Color) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::FSliceButton).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float), typeof(string), typeof(string), typeof(global::UnityEngine.Color) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FSliceButton.hook_ctor_float_float_string_string_Color>(typeof(global::FSliceButton).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float), typeof(string), typeof(string), typeof(global::UnityEngine.Color) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::FSliceButton).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float), typeof(string), typeof(string), typeof(global::UnityEngine.Color) }, null), value);
             }
         }
         /// <summary>
@@ -59,10 +59,10 @@ namespace IL {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ctor_float_float_string_string_string {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FSliceButton.hook_ctor_float_float_string_string_string>(typeof(global::FSliceButton).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float), typeof(string), typeof(string), typeof(string) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::FSliceButton).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float), typeof(string), typeof(string), typeof(string) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FSliceButton.hook_ctor_float_float_string_string_string>(typeof(global::FSliceButton).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float), typeof(string), typeof(string), typeof(string) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::FSliceButton).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float), typeof(string), typeof(string), typeof(string) }, null), value);
             }
         }
         /// <summary>
@@ -71,10 +71,10 @@ namespace IL {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator ctor_float_float_string_string {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FSliceButton.hook_ctor_float_float_string_string>(typeof(global::FSliceButton).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float), typeof(string), typeof(string) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::FSliceButton).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float), typeof(string), typeof(string) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FSliceButton.hook_ctor_float_float_string_string>(typeof(global::FSliceButton).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float), typeof(string), typeof(string) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::FSliceButton).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float), typeof(string), typeof(string) }, null), value);
             }
         }
         /// <summary>
@@ -83,18 +83,18 @@ namespace IL {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator AddLabelA {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FSliceButton.hook_AddLabelA>(typeof(global::FSliceButton).GetMethod("AddLabelA", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(string), typeof(float), typeof(float), typeof(global::UnityEngine.Color) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::FSliceButton).GetMethod("AddLabelA", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(string), typeof(float), typeof(float), typeof(global::UnityEngine.Color) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FSliceButton.hook_AddLabelA>(typeof(global::FSliceButton).GetMethod("AddLabelA", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(string), typeof(float), typeof(float), typeof(global::UnityEngine.Color) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::FSliceButton).GetMethod("AddLabelA", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(string), typeof(float), typeof(float), typeof(global::UnityEngine.Color) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator AddLabelB {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FSliceButton.hook_AddLabelB>(typeof(global::FSliceButton).GetMethod("AddLabelB", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(string), typeof(float), typeof(float), typeof(global::UnityEngine.Color) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::FSliceButton).GetMethod("AddLabelB", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(string), typeof(float), typeof(float), typeof(global::UnityEngine.Color) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FSliceButton.hook_AddLabelB>(typeof(global::FSliceButton).GetMethod("AddLabelB", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(string), typeof(float), typeof(float), typeof(global::UnityEngine.Color) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::FSliceButton).GetMethod("AddLabelB", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(string), typeof(float), typeof(float), typeof(global::UnityEngine.Color) }, null), value);
             }
         }
         /// <summary>
@@ -103,18 +103,18 @@ namespace IL {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator HandleAddedToStage {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FSliceButton.hook_HandleAddedToStage>(typeof(global::FSliceButton).GetMethod("HandleAddedToStage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::FSliceButton).GetMethod("HandleAddedToStage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FSliceButton.hook_HandleAddedToStage>(typeof(global::FSliceButton).GetMethod("HandleAddedToStage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::FSliceButton).GetMethod("HandleAddedToStage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator HandleRemovedFromStage {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FSliceButton.hook_HandleRemovedFromStage>(typeof(global::FSliceButton).GetMethod("HandleRemovedFromStage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::FSliceButton).GetMethod("HandleRemovedFromStage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FSliceButton.hook_HandleRemovedFromStage>(typeof(global::FSliceButton).GetMethod("HandleRemovedFromStage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::FSliceButton).GetMethod("HandleRemovedFromStage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
             }
         }
         /// <summary>
@@ -124,34 +124,34 @@ namespace IL {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator HandleSingleTouchBegan {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FSliceButton.hook_HandleSingleTouchBegan>(typeof(global::FSliceButton).GetMethod("HandleSingleTouchBegan", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FTouch) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::FSliceButton).GetMethod("HandleSingleTouchBegan", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FTouch) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FSliceButton.hook_HandleSingleTouchBegan>(typeof(global::FSliceButton).GetMethod("HandleSingleTouchBegan", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FTouch) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::FSliceButton).GetMethod("HandleSingleTouchBegan", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FTouch) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator HandleSingleTouchMoved {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FSliceButton.hook_HandleSingleTouchMoved>(typeof(global::FSliceButton).GetMethod("HandleSingleTouchMoved", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FTouch) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::FSliceButton).GetMethod("HandleSingleTouchMoved", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FTouch) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FSliceButton.hook_HandleSingleTouchMoved>(typeof(global::FSliceButton).GetMethod("HandleSingleTouchMoved", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FTouch) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::FSliceButton).GetMethod("HandleSingleTouchMoved", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FTouch) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator HandleSingleTouchEnded {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FSliceButton.hook_HandleSingleTouchEnded>(typeof(global::FSliceButton).GetMethod("HandleSingleTouchEnded", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FTouch) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::FSliceButton).GetMethod("HandleSingleTouchEnded", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FTouch) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FSliceButton.hook_HandleSingleTouchEnded>(typeof(global::FSliceButton).GetMethod("HandleSingleTouchEnded", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FTouch) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::FSliceButton).GetMethod("HandleSingleTouchEnded", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FTouch) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator HandleSingleTouchCanceled {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FSliceButton.hook_HandleSingleTouchCanceled>(typeof(global::FSliceButton).GetMethod("HandleSingleTouchCanceled", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FTouch) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::FSliceButton).GetMethod("HandleSingleTouchCanceled", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FTouch) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FSliceButton.hook_HandleSingleTouchCanceled>(typeof(global::FSliceButton).GetMethod("HandleSingleTouchCanceled", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FTouch) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::FSliceButton).GetMethod("HandleSingleTouchCanceled", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FTouch) }, null), value);
             }
         }
         /// <summary>
@@ -160,10 +160,10 @@ namespace IL {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator SetAnchor {
             add {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.FSliceButton.hook_SetAnchor>(typeof(global::FSliceButton).GetMethod("SetAnchor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::FSliceButton).GetMethod("SetAnchor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
             }
             remove {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.FSliceButton.hook_SetAnchor>(typeof(global::FSliceButton).GetMethod("SetAnchor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::FSliceButton).GetMethod("SetAnchor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float), typeof(float) }, null), value);
             }
         }
 
@@ -178,10 +178,10 @@ namespace IL {
                     // Delegate types are built with an (object, nint) constructor, which takes the
                     // target object and the method pointer. The nint in the Type[] must stay in
                     // place or the constructor will not be found.
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FSliceButton.FSliceButtonSignalDelegate.hook_ctor>(typeof(global::FSliceButton.FSliceButtonSignalDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::FSliceButton.FSliceButtonSignalDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FSliceButton.FSliceButtonSignalDelegate.hook_ctor>(typeof(global::FSliceButton.FSliceButtonSignalDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::FSliceButton.FSliceButtonSignalDelegate).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(object), typeof(nint) }, null), value);
                 }
             }
 
@@ -191,10 +191,10 @@ namespace IL {
             /// </summary>
             public static event MonoMod.Cil.ILContext.Manipulator Invoke {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FSliceButton.FSliceButtonSignalDelegate.hook_Invoke>(typeof(global::FSliceButton.FSliceButtonSignalDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FSliceButton) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::FSliceButton.FSliceButtonSignalDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FSliceButton) }, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FSliceButton.FSliceButtonSignalDelegate.hook_Invoke>(typeof(global::FSliceButton.FSliceButtonSignalDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FSliceButton) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::FSliceButton.FSliceButtonSignalDelegate).GetMethod("Invoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FSliceButton) }, null), value);
                 }
             }
 
@@ -206,19 +206,19 @@ namespace IL {
             /// </summary>
             public static event MonoMod.Cil.ILContext.Manipulator BeginInvoke {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FSliceButton.FSliceButtonSignalDelegate.hook_BeginInvoke>(typeof(global::FSliceButton.FSliceButtonSignalDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FSliceButton), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::FSliceButton.FSliceButtonSignalDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FSliceButton), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FSliceButton.FSliceButtonSignalDelegate.hook_BeginInvoke>(typeof(global::FSliceButton.FSliceButtonSignalDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FSliceButton), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::FSliceButton.FSliceButtonSignalDelegate).GetMethod("BeginInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FSliceButton), typeof(global::System.AsyncCallback), typeof(object) }, null), value);
                 }
             }
 
             public static event MonoMod.Cil.ILContext.Manipulator EndInvoke {
                 add {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.FSliceButton.FSliceButtonSignalDelegate.hook_EndInvoke>(typeof(global::FSliceButton.FSliceButtonSignalDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::FSliceButton.FSliceButtonSignalDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
                 }
                 remove {
-                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.FSliceButton.FSliceButtonSignalDelegate.hook_EndInvoke>(typeof(global::FSliceButton.FSliceButtonSignalDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
+                    MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::FSliceButton.FSliceButtonSignalDelegate).GetMethod("EndInvoke", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::System.IAsyncResult) }, null), value);
                 }
             }
 

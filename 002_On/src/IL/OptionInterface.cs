@@ -143,7 +143,7 @@ namespace IL {
             /// which is unlike the outer ctor event.
             /// </summary>
             public static event global::MonoMod.Cil.ILContext.Manipulator ctor {
-                // The lookup reflects on typeof(OptionInterface.ConfigHolder), not on the outer
+                // The lookup reflects on typeof(global::OptionInterface.ConfigHolder), not on the outer
                 // type. Using the outer type would find the wrong constructor or none at all.
                 add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<global::On.OptionInterface.ConfigHolder.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::OptionInterface.ConfigHolder).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::OptionInterface)}, null), value);
                 remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<global::On.OptionInterface.ConfigHolder.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::OptionInterface.ConfigHolder).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[]{typeof(global::OptionInterface)}, null), value);

@@ -17,10 +17,10 @@ public static class Options
         // which rewrites that method's IL with the given manipulator. The parameter list must
         // match the game method exactly: GetConstructor and GetMethod return null if the signature
         // differs, so the hook would have no target.
-        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Options.hook_ctor>(typeof(global::Options).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(RainWorld)], null), value);
+        add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Options.hook_ctor>(typeof(global::Options).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::RainWorld)], null), value);
         // Removal repeats the same lookup, so it finds the same method that was registered. Pass
         // the same delegate instance used in add, or nothing is detached.
-        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Options.hook_ctor>(typeof(global::Options).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(RainWorld)], null), value);
+        remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Options.hook_ctor>(typeof(global::Options).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(global::RainWorld)], null), value);
     }
     // Load
     public static event MonoMod.Cil.ILContext.Manipulator Load

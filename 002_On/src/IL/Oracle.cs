@@ -21,7 +21,7 @@ namespace IL
 				// GetConstructor is given the exact parameter list, so only the constructor taking
 				// an AbstractPhysicalObject and a Room matches. If that signature changes, the
 				// lookup returns null instead of picking another overload.
-				HookEndpointManager.Modify<On.Oracle.hook_ctor>(typeof(global::Oracle).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Oracle).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::AbstractPhysicalObject),
 					typeof(global::Room)
@@ -32,7 +32,7 @@ namespace IL
 				// The remove accessor repeats the add lookup exactly. Unmodify works only if it
 				// gets the same method and the same handler instance that was added, so a lambda
 				// written inline at the add site cannot be removed later.
-				HookEndpointManager.Unmodify<On.Oracle.hook_ctor>(typeof(global::Oracle).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Oracle).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::AbstractPhysicalObject),
 					typeof(global::Room)
@@ -46,11 +46,11 @@ namespace IL
 			{
 				// An empty Type array asks for the parameterless overload only, which keeps the
 				// lookup unambiguous if an overload with parameters exists.
-				HookEndpointManager.Modify<On.Oracle.hook_InitiateGraphicsModule>(typeof(global::Oracle).GetMethod("InitiateGraphicsModule", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::Oracle).GetMethod("InitiateGraphicsModule", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Oracle.hook_InitiateGraphicsModule>(typeof(global::Oracle).GetMethod("InitiateGraphicsModule", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::Oracle).GetMethod("InitiateGraphicsModule", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -60,14 +60,14 @@ namespace IL
 			{
 				// Update is looked up by name and by a single bool parameter. The explicit type
 				// list is what separates it from any other method named Update.
-				HookEndpointManager.Modify<On.Oracle.hook_Update>(typeof(global::Oracle).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Oracle).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(bool)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Oracle.hook_Update>(typeof(global::Oracle).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Oracle).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(bool)
 				}, null), value);
@@ -80,7 +80,7 @@ namespace IL
 			{
 				// The argument types must match the declared parameter order: PhysicalObject, then
 				// int, then int. Reordering them finds a different method or none at all.
-				HookEndpointManager.Modify<On.Oracle.hook_Collide>(typeof(global::Oracle).GetMethod("Collide", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Oracle).GetMethod("Collide", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::PhysicalObject),
 					typeof(int),
@@ -89,7 +89,7 @@ namespace IL
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Oracle.hook_Collide>(typeof(global::Oracle).GetMethod("Collide", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Oracle).GetMethod("Collide", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::PhysicalObject),
 					typeof(int),
@@ -102,11 +102,11 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Oracle.hook_SetUpMarbles>(typeof(global::Oracle).GetMethod("SetUpMarbles", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::Oracle).GetMethod("SetUpMarbles", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Oracle.hook_SetUpMarbles>(typeof(global::Oracle).GetMethod("SetUpMarbles", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::Oracle).GetMethod("SetUpMarbles", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -116,7 +116,7 @@ namespace IL
 			{
 				// The five parameter types are listed in declaration order. Vector2 comes from
 				// UnityEngine, which is why that namespace is imported.
-				HookEndpointManager.Modify<On.Oracle.hook_CreateMarble>(typeof(global::Oracle).GetMethod("CreateMarble", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Oracle).GetMethod("CreateMarble", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::PhysicalObject),
 					typeof(Vector2),
@@ -127,7 +127,7 @@ namespace IL
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Oracle.hook_CreateMarble>(typeof(global::Oracle).GetMethod("CreateMarble", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Oracle).GetMethod("CreateMarble", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::PhysicalObject),
 					typeof(Vector2),
@@ -142,11 +142,11 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Oracle.hook_SetUpSwarmers>(typeof(global::Oracle).GetMethod("SetUpSwarmers", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::Oracle).GetMethod("SetUpSwarmers", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Oracle.hook_SetUpSwarmers>(typeof(global::Oracle).GetMethod("SetUpSwarmers", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::Oracle).GetMethod("SetUpSwarmers", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -154,11 +154,11 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Oracle.hook_GlowerEaten>(typeof(global::Oracle).GetMethod("GlowerEaten", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::Oracle).GetMethod("GlowerEaten", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Oracle.hook_GlowerEaten>(typeof(global::Oracle).GetMethod("GlowerEaten", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::Oracle).GetMethod("GlowerEaten", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -169,14 +169,14 @@ namespace IL
 				// The binding flags include both Public and NonPublic, so the lookup still finds
 				// the method if its visibility changes. Instance excludes static methods with the
 				// same name.
-				HookEndpointManager.Modify<On.Oracle.hook_HitByWeapon>(typeof(global::Oracle).GetMethod("HitByWeapon", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Oracle).GetMethod("HitByWeapon", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::Weapon)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Oracle.hook_HitByWeapon>(typeof(global::Oracle).GetMethod("HitByWeapon", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Oracle).GetMethod("HitByWeapon", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::Weapon)
 				}, null), value);
@@ -189,7 +189,7 @@ namespace IL
 			{
 				// The two bool parameters must both be listed. A lookup with one bool, or with
 				// none, does not match this method.
-				HookEndpointManager.Modify<On.Oracle.hook_GraphicsModuleUpdated>(typeof(global::Oracle).GetMethod("GraphicsModuleUpdated", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Oracle).GetMethod("GraphicsModuleUpdated", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(bool),
 					typeof(bool)
@@ -197,7 +197,7 @@ namespace IL
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Oracle.hook_GraphicsModuleUpdated>(typeof(global::Oracle).GetMethod("GraphicsModuleUpdated", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Oracle).GetMethod("GraphicsModuleUpdated", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(bool),
 					typeof(bool)
@@ -211,14 +211,14 @@ namespace IL
 			{
 				// The name string keeps the method's lowercase spelling because reflection matches
 				// names case-sensitively.
-				HookEndpointManager.Modify<On.Oracle.hook_setGravity>(typeof(global::Oracle).GetMethod("setGravity", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Oracle).GetMethod("setGravity", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(float)
 				}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Oracle.hook_setGravity>(typeof(global::Oracle).GetMethod("setGravity", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Oracle).GetMethod("setGravity", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(float)
 				}, null), value);
@@ -229,11 +229,11 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Oracle.hook_Destroy>(typeof(global::Oracle).GetMethod("Destroy", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::Oracle).GetMethod("Destroy", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Oracle.hook_Destroy>(typeof(global::Oracle).GetMethod("Destroy", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::Oracle).GetMethod("Destroy", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 			}
 		}
 
@@ -249,7 +249,7 @@ namespace IL
 				{
 					// Only the constructor taking a string and a bool is targeted here. Any other
 					// constructors of OracleID are not affected by this event.
-					HookEndpointManager.Modify<On.Oracle.OracleID.hook_ctor>(typeof(global::Oracle.OracleID).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+					HookEndpointManager.Modify(typeof(global::Oracle.OracleID).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 					{
 						typeof(string),
 						typeof(bool)
@@ -257,7 +257,7 @@ namespace IL
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<On.Oracle.OracleID.hook_ctor>(typeof(global::Oracle.OracleID).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+					HookEndpointManager.Unmodify(typeof(global::Oracle.OracleID).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 					{
 						typeof(string),
 						typeof(bool)
@@ -277,14 +277,14 @@ namespace IL
 			{
 				add
 				{
-					HookEndpointManager.Modify<On.Oracle.OracleArm.hook_BasePos>(typeof(global::Oracle.OracleArm).GetMethod("BasePos", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+					HookEndpointManager.Modify(typeof(global::Oracle.OracleArm).GetMethod("BasePos", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 					{
 						typeof(float)
 					}, null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<On.Oracle.OracleArm.hook_BasePos>(typeof(global::Oracle.OracleArm).GetMethod("BasePos", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+					HookEndpointManager.Unmodify(typeof(global::Oracle.OracleArm).GetMethod("BasePos", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 					{
 						typeof(float)
 					}, null), value);
@@ -296,14 +296,14 @@ namespace IL
 				add
 				{
 					// The arm constructor is matched by its single Oracle parameter.
-					HookEndpointManager.Modify<On.Oracle.OracleArm.hook_ctor>(typeof(global::Oracle.OracleArm).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+					HookEndpointManager.Modify(typeof(global::Oracle.OracleArm).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 					{
 						typeof(global::Oracle)
 					}, null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<On.Oracle.OracleArm.hook_ctor>(typeof(global::Oracle.OracleArm).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+					HookEndpointManager.Unmodify(typeof(global::Oracle.OracleArm).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 					{
 						typeof(global::Oracle)
 					}, null), value);
@@ -314,11 +314,11 @@ namespace IL
 			{
 				add
 				{
-					HookEndpointManager.Modify<On.Oracle.OracleArm.hook_Update>(typeof(global::Oracle.OracleArm).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+					HookEndpointManager.Modify(typeof(global::Oracle.OracleArm).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<On.Oracle.OracleArm.hook_Update>(typeof(global::Oracle.OracleArm).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+					HookEndpointManager.Unmodify(typeof(global::Oracle.OracleArm).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 				}
 			}
 
@@ -326,14 +326,14 @@ namespace IL
 			{
 				add
 				{
-					HookEndpointManager.Modify<On.Oracle.OracleArm.hook_BaseDir>(typeof(global::Oracle.OracleArm).GetMethod("BaseDir", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+					HookEndpointManager.Modify(typeof(global::Oracle.OracleArm).GetMethod("BaseDir", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 					{
 						typeof(float)
 					}, null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<On.Oracle.OracleArm.hook_BaseDir>(typeof(global::Oracle.OracleArm).GetMethod("BaseDir", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+					HookEndpointManager.Unmodify(typeof(global::Oracle.OracleArm).GetMethod("BaseDir", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 					{
 						typeof(float)
 					}, null), value);
@@ -344,14 +344,14 @@ namespace IL
 			{
 				add
 				{
-					HookEndpointManager.Modify<On.Oracle.OracleArm.hook_OnFramePos>(typeof(global::Oracle.OracleArm).GetMethod("OnFramePos", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+					HookEndpointManager.Modify(typeof(global::Oracle.OracleArm).GetMethod("OnFramePos", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 					{
 						typeof(float)
 					}, null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<On.Oracle.OracleArm.hook_OnFramePos>(typeof(global::Oracle.OracleArm).GetMethod("OnFramePos", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+					HookEndpointManager.Unmodify(typeof(global::Oracle.OracleArm).GetMethod("OnFramePos", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 					{
 						typeof(float)
 					}, null), value);
@@ -370,7 +370,7 @@ namespace IL
 					{
 						// The parameter order is float, then Vector2, and it must match the
 						// declaration for the method to be found.
-						HookEndpointManager.Modify<On.Oracle.OracleArm.Joint.hook_ElbowPos>(typeof(global::Oracle.OracleArm.Joint).GetMethod("ElbowPos", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+						HookEndpointManager.Modify(typeof(global::Oracle.OracleArm.Joint).GetMethod("ElbowPos", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 						{
 							typeof(float),
 							typeof(Vector2)
@@ -378,7 +378,7 @@ namespace IL
 					}
 					remove
 					{
-						HookEndpointManager.Unmodify<On.Oracle.OracleArm.Joint.hook_ElbowPos>(typeof(global::Oracle.OracleArm.Joint).GetMethod("ElbowPos", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+						HookEndpointManager.Unmodify(typeof(global::Oracle.OracleArm.Joint).GetMethod("ElbowPos", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 						{
 							typeof(float),
 							typeof(Vector2)
@@ -392,7 +392,7 @@ namespace IL
 					{
 						// The constructor takes the owning OracleArm followed by an int, and both
 						// types are required for the match.
-						HookEndpointManager.Modify<On.Oracle.OracleArm.Joint.hook_ctor>(typeof(global::Oracle.OracleArm.Joint).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+						HookEndpointManager.Modify(typeof(global::Oracle.OracleArm.Joint).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 						{
 							typeof(global::Oracle.OracleArm),
 							typeof(int)
@@ -400,7 +400,7 @@ namespace IL
 					}
 					remove
 					{
-						HookEndpointManager.Unmodify<On.Oracle.OracleArm.Joint.hook_ctor>(typeof(global::Oracle.OracleArm.Joint).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+						HookEndpointManager.Unmodify(typeof(global::Oracle.OracleArm.Joint).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 						{
 							typeof(global::Oracle.OracleArm),
 							typeof(int)
@@ -412,11 +412,11 @@ namespace IL
 				{
 					add
 					{
-						HookEndpointManager.Modify<On.Oracle.OracleArm.Joint.hook_Update>(typeof(global::Oracle.OracleArm.Joint).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+						HookEndpointManager.Modify(typeof(global::Oracle.OracleArm.Joint).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 					}
 					remove
 					{
-						HookEndpointManager.Unmodify<On.Oracle.OracleArm.Joint.hook_Update>(typeof(global::Oracle.OracleArm.Joint).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
+						HookEndpointManager.Unmodify(typeof(global::Oracle.OracleArm.Joint).GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[0], null), value);
 					}
 				}
 			}

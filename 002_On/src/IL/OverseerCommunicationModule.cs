@@ -43,8 +43,8 @@ namespace IL
                 // The hook delegate type given to Modify must be the same one given to Unmodify.
                 // Together with the resolved constructor, it identifies the attached rewrite, so a
                 // mismatch would leave the manipulator attached.
-                add => HookEndpointManager.Modify<global::On.OverseerCommunicationModule.PlayerConcern.hook_ctor>(Constructor(typeof(string), typeof(bool)), value);
-                remove => HookEndpointManager.Unmodify<global::On.OverseerCommunicationModule.PlayerConcern.hook_ctor>(Constructor(typeof(string), typeof(bool)), value);
+                add => HookEndpointManager.Modify(Constructor(typeof(string), typeof(bool)), value);
+                remove => HookEndpointManager.Unmodify(Constructor(typeof(string), typeof(bool)), value);
             }
         }
         
@@ -54,120 +54,120 @@ namespace IL
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator WantToShowImage
         {
-            add => HookEndpointManager.Modify<global::On.OverseerCommunicationModule.hook_WantToShowImage>(Method("WantToShowImage", typeof(string)), value);
-            remove => HookEndpointManager.Unmodify<global::On.OverseerCommunicationModule.hook_WantToShowImage>(Method("WantToShowImage", typeof(string)), value);
+            add => HookEndpointManager.Modify(Method("WantToShowImage", typeof(string)), value);
+            remove => HookEndpointManager.Unmodify(Method("WantToShowImage", typeof(string)), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator ctor
         {
             // The module's only hooked constructor takes the owning OverseerAI. Both accessors
             // must pass the same signature so that remove detaches what add attached.
-            add => HookEndpointManager.Modify<global::On.OverseerCommunicationModule.hook_ctor>(Constructor(typeof(global::OverseerAI)), value);
-            remove => HookEndpointManager.Unmodify<global::On.OverseerCommunicationModule.hook_ctor>(Constructor(typeof(global::OverseerAI)), value);
+            add => HookEndpointManager.Modify(Constructor(typeof(global::OverseerAI)), value);
+            remove => HookEndpointManager.Unmodify(Constructor(typeof(global::OverseerAI)), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator Update
         {
-            add => HookEndpointManager.Modify<global::On.OverseerCommunicationModule.hook_Update>(Method("Update"), value);
-            remove => HookEndpointManager.Unmodify<global::On.OverseerCommunicationModule.hook_Update>(Method("Update"), value);
+            add => HookEndpointManager.Modify(Method("Update"), value);
+            remove => HookEndpointManager.Unmodify(Method("Update"), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator ReevaluateConcern
         {
-            add => HookEndpointManager.Modify<global::On.OverseerCommunicationModule.hook_ReevaluateConcern>(Method("ReevaluateConcern", typeof(global::Player)), value);
-            remove => HookEndpointManager.Unmodify<global::On.OverseerCommunicationModule.hook_ReevaluateConcern>(Method("ReevaluateConcern", typeof(global::Player)), value);
+            add => HookEndpointManager.Modify(Method("ReevaluateConcern", typeof(global::Player)), value);
+            remove => HookEndpointManager.Unmodify(Method("ReevaluateConcern", typeof(global::Player)), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator PlayerShelterNeed
         {
-            add => HookEndpointManager.Modify<global::On.OverseerCommunicationModule.hook_PlayerShelterNeed>(Method("PlayerShelterNeed", typeof(global::Player)), value);
-            remove => HookEndpointManager.Unmodify<global::On.OverseerCommunicationModule.hook_PlayerShelterNeed>(Method("PlayerShelterNeed", typeof(global::Player)), value);
+            add => HookEndpointManager.Modify(Method("PlayerShelterNeed", typeof(global::Player)), value);
+            remove => HookEndpointManager.Unmodify(Method("PlayerShelterNeed", typeof(global::Player)), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator PlayerBatsNeed
         {
-            add => HookEndpointManager.Modify<global::On.OverseerCommunicationModule.hook_PlayerBatsNeed>(Method("PlayerBatsNeed", typeof(global::Player)), value);
-            remove => HookEndpointManager.Unmodify<global::On.OverseerCommunicationModule.hook_PlayerBatsNeed>(Method("PlayerBatsNeed", typeof(global::Player)), value);
+            add => HookEndpointManager.Modify(Method("PlayerBatsNeed", typeof(global::Player)), value);
+            remove => HookEndpointManager.Unmodify(Method("PlayerBatsNeed", typeof(global::Player)), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator GeneralPlayerFoodNeed
         {
-            add => HookEndpointManager.Modify<global::On.OverseerCommunicationModule.hook_GeneralPlayerFoodNeed>(Method("GeneralPlayerFoodNeed", typeof(global::Player)), value);
-            remove => HookEndpointManager.Unmodify<global::On.OverseerCommunicationModule.hook_GeneralPlayerFoodNeed>(Method("GeneralPlayerFoodNeed", typeof(global::Player)), value);
+            add => HookEndpointManager.Modify(Method("GeneralPlayerFoodNeed", typeof(global::Player)), value);
+            remove => HookEndpointManager.Unmodify(Method("GeneralPlayerFoodNeed", typeof(global::Player)), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator AnyProgressionDirection
         {
-            add => HookEndpointManager.Modify<global::On.OverseerCommunicationModule.hook_AnyProgressionDirection>(Method("AnyProgressionDirection", typeof(global::Player)), value);
-            remove => HookEndpointManager.Unmodify<global::On.OverseerCommunicationModule.hook_AnyProgressionDirection>(Method("AnyProgressionDirection", typeof(global::Player)), value);
+            add => HookEndpointManager.Modify(Method("AnyProgressionDirection", typeof(global::Player)), value);
+            remove => HookEndpointManager.Unmodify(Method("AnyProgressionDirection", typeof(global::Player)), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator PlayerProgressionNeed
         {
-            add => HookEndpointManager.Modify<global::On.OverseerCommunicationModule.hook_PlayerProgressionNeed>(Method("PlayerProgressionNeed", typeof(global::Player)), value);
-            remove => HookEndpointManager.Unmodify<global::On.OverseerCommunicationModule.hook_PlayerProgressionNeed>(Method("PlayerProgressionNeed", typeof(global::Player)), value);
+            add => HookEndpointManager.Modify(Method("PlayerProgressionNeed", typeof(global::Player)), value);
+            remove => HookEndpointManager.Unmodify(Method("PlayerProgressionNeed", typeof(global::Player)), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator CreatureAnyPotentialDangerAtAll
         {
-            add => HookEndpointManager.Modify<global::On.OverseerCommunicationModule.hook_CreatureAnyPotentialDangerAtAll>(Method("CreatureAnyPotentialDangerAtAll", typeof(global::AbstractCreature)), value);
-            remove => HookEndpointManager.Unmodify<global::On.OverseerCommunicationModule.hook_CreatureAnyPotentialDangerAtAll>(Method("CreatureAnyPotentialDangerAtAll", typeof(global::AbstractCreature)), value);
+            add => HookEndpointManager.Modify(Method("CreatureAnyPotentialDangerAtAll", typeof(global::AbstractCreature)), value);
+            remove => HookEndpointManager.Unmodify(Method("CreatureAnyPotentialDangerAtAll", typeof(global::AbstractCreature)), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator CreatureDangerScore
         {
             // Both parameters are part of the lookup key, in this order (creature, then player).
             // Swapping them would resolve to a different overload or to none.
-            add => HookEndpointManager.Modify<global::On.OverseerCommunicationModule.hook_CreatureDangerScore>(Method("CreatureDangerScore", typeof(global::AbstractCreature), typeof(global::Player)), value);
-            remove => HookEndpointManager.Unmodify<global::On.OverseerCommunicationModule.hook_CreatureDangerScore>(Method("CreatureDangerScore", typeof(global::AbstractCreature), typeof(global::Player)), value);
+            add => HookEndpointManager.Modify(Method("CreatureDangerScore", typeof(global::AbstractCreature), typeof(global::Player)), value);
+            remove => HookEndpointManager.Unmodify(Method("CreatureDangerScore", typeof(global::AbstractCreature), typeof(global::Player)), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator FoodDelicousScore
         {
-            add => HookEndpointManager.Modify<global::On.OverseerCommunicationModule.hook_FoodDelicousScore>(Method("FoodDelicousScore", typeof(global::AbstractPhysicalObject), typeof(global::Player)), value);
-            remove => HookEndpointManager.Unmodify<global::On.OverseerCommunicationModule.hook_FoodDelicousScore>(Method("FoodDelicousScore", typeof(global::AbstractPhysicalObject), typeof(global::Player)), value);
+            add => HookEndpointManager.Modify(Method("FoodDelicousScore", typeof(global::AbstractPhysicalObject), typeof(global::Player)), value);
+            remove => HookEndpointManager.Unmodify(Method("FoodDelicousScore", typeof(global::AbstractPhysicalObject), typeof(global::Player)), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator PlayerHasNowBeenWarnedOfCreature
         {
             // Signature (AbstractCreature, bool). The bool must be listed for the method to be
             // found.
-            add => HookEndpointManager.Modify<global::On.OverseerCommunicationModule.hook_PlayerHasNowBeenWarnedOfCreature>(Method("PlayerHasNowBeenWarnedOfCreature", typeof(global::AbstractCreature), typeof(bool)), value);
-            remove => HookEndpointManager.Unmodify<global::On.OverseerCommunicationModule.hook_PlayerHasNowBeenWarnedOfCreature>(Method("PlayerHasNowBeenWarnedOfCreature", typeof(global::AbstractCreature), typeof(bool)), value);
+            add => HookEndpointManager.Modify(Method("PlayerHasNowBeenWarnedOfCreature", typeof(global::AbstractCreature), typeof(bool)), value);
+            remove => HookEndpointManager.Unmodify(Method("PlayerHasNowBeenWarnedOfCreature", typeof(global::AbstractCreature), typeof(bool)), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator PlayerHasBeenToldAboutFood
         {
-            add => HookEndpointManager.Modify<global::On.OverseerCommunicationModule.hook_PlayerHasBeenToldAboutFood>(Method("PlayerHasBeenToldAboutFood", typeof(global::AbstractPhysicalObject)), value);
-            remove => HookEndpointManager.Unmodify<global::On.OverseerCommunicationModule.hook_PlayerHasBeenToldAboutFood>(Method("PlayerHasBeenToldAboutFood", typeof(global::AbstractPhysicalObject)), value);
+            add => HookEndpointManager.Modify(Method("PlayerHasBeenToldAboutFood", typeof(global::AbstractPhysicalObject)), value);
+            remove => HookEndpointManager.Unmodify(Method("PlayerHasBeenToldAboutFood", typeof(global::AbstractPhysicalObject)), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator PlayerIsFollowingADirection
         {
             // The parameter is the nested hologram Message type, named with its full global path
             // to avoid clashing with names in the IL namespace.
-            add => HookEndpointManager.Modify<global::On.OverseerCommunicationModule.hook_PlayerIsFollowingADirection>(Method("PlayerIsFollowingADirection", typeof(global::OverseerHolograms.OverseerHologram.Message)), value);
-            remove => HookEndpointManager.Unmodify<global::On.OverseerCommunicationModule.hook_PlayerIsFollowingADirection>(Method("PlayerIsFollowingADirection", typeof(global::OverseerHolograms.OverseerHologram.Message)), value);
+            add => HookEndpointManager.Modify(Method("PlayerIsFollowingADirection", typeof(global::OverseerHolograms.OverseerHologram.Message)), value);
+            remove => HookEndpointManager.Unmodify(Method("PlayerIsFollowingADirection", typeof(global::OverseerHolograms.OverseerHologram.Message)), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator PlayerNOTfollowingADirection
         {
             // The trailing bool is what tells this method apart from PlayerIsFollowingADirection,
             // which takes only the message.
-            add => HookEndpointManager.Modify<global::On.OverseerCommunicationModule.hook_PlayerNOTfollowingADirection>(Method("PlayerNOTfollowingADirection", typeof(global::OverseerHolograms.OverseerHologram.Message), typeof(bool)), value);
-            remove => HookEndpointManager.Unmodify<global::On.OverseerCommunicationModule.hook_PlayerNOTfollowingADirection>(Method("PlayerNOTfollowingADirection", typeof(global::OverseerHolograms.OverseerHologram.Message), typeof(bool)), value);
+            add => HookEndpointManager.Modify(Method("PlayerNOTfollowingADirection", typeof(global::OverseerHolograms.OverseerHologram.Message), typeof(bool)), value);
+            remove => HookEndpointManager.Unmodify(Method("PlayerNOTfollowingADirection", typeof(global::OverseerHolograms.OverseerHologram.Message), typeof(bool)), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator InWorldInputInstructionCompleted
         {
-            add => HookEndpointManager.Modify<global::On.OverseerCommunicationModule.hook_InWorldInputInstructionCompleted>(Method("InWorldInputInstructionCompleted", typeof(global::InputInstructionTrigger)), value);
-            remove => HookEndpointManager.Unmodify<global::On.OverseerCommunicationModule.hook_InWorldInputInstructionCompleted>(Method("InWorldInputInstructionCompleted", typeof(global::InputInstructionTrigger)), value);
+            add => HookEndpointManager.Modify(Method("InWorldInputInstructionCompleted", typeof(global::InputInstructionTrigger)), value);
+            remove => HookEndpointManager.Unmodify(Method("InWorldInputInstructionCompleted", typeof(global::InputInstructionTrigger)), value);
         }
 
         public static event MonoMod.Cil.ILContext.Manipulator PlayerNeedsInputInstruction
         {
-            add => HookEndpointManager.Modify<global::On.OverseerCommunicationModule.hook_PlayerNeedsInputInstruction>(Method("PlayerNeedsInputInstruction", typeof(global::InputInstructionTrigger)), value);
-            remove => HookEndpointManager.Unmodify<global::On.OverseerCommunicationModule.hook_PlayerNeedsInputInstruction>(Method("PlayerNeedsInputInstruction", typeof(global::InputInstructionTrigger)), value);
+            add => HookEndpointManager.Modify(Method("PlayerNeedsInputInstruction", typeof(global::InputInstructionTrigger)), value);
+            remove => HookEndpointManager.Unmodify(Method("PlayerNeedsInputInstruction", typeof(global::InputInstructionTrigger)), value);
         }
     }
 }

@@ -24,13 +24,13 @@ public static class OverseersWorldAI
 				// The constructor is found by its exact parameter list (a single World). If the
 				// game's signature changes, GetConstructor returns null and the hook cannot bind,
 				// so the type array must track the real constructor.
-				HookEndpointManager.Modify<On.OverseersWorldAI.hook_ctor>(typeof(global::OverseersWorldAI).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::World) }, null), value);
+				HookEndpointManager.Modify(typeof(global::OverseersWorldAI).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::World) }, null), value);
 			}
 			remove
 			{
 				// Removal repeats the same lookup as add. Both must resolve to the same member, or
 				// the manipulator added earlier is not the one taken off.
-				HookEndpointManager.Unmodify<On.OverseersWorldAI.hook_ctor>(typeof(global::OverseersWorldAI).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::World) }, null), value);
+				HookEndpointManager.Unmodify(typeof(global::OverseersWorldAI).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::World) }, null), value);
 			}
 		}
 
@@ -40,11 +40,11 @@ public static class OverseersWorldAI
 			{
 				// An empty Type array selects the parameterless Update overload only. Without it,
 				// GetMethod could fail with an ambiguity if another Update overload existed.
-				HookEndpointManager.Modify<On.OverseersWorldAI.hook_Update>(typeof(global::OverseersWorldAI).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::OverseersWorldAI).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.OverseersWorldAI.hook_Update>(typeof(global::OverseersWorldAI).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::OverseersWorldAI).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			}
 		}
 
@@ -54,11 +54,11 @@ public static class OverseersWorldAI
 			{
 				// Public and NonPublic are both set so the lookup finds the method whatever its
 				// access level. Instance excludes any static method of the same name.
-				HookEndpointManager.Modify<On.OverseersWorldAI.hook_DitchDirectionGuidance>(typeof(global::OverseersWorldAI).GetMethod("DitchDirectionGuidance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::OverseersWorldAI).GetMethod("DitchDirectionGuidance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.OverseersWorldAI.hook_DitchDirectionGuidance>(typeof(global::OverseersWorldAI).GetMethod("DitchDirectionGuidance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::OverseersWorldAI).GetMethod("DitchDirectionGuidance", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			}
 		}
 
@@ -66,11 +66,11 @@ public static class OverseersWorldAI
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.OverseersWorldAI.hook_DynamicGuideSymbolUpdate>(typeof(global::OverseersWorldAI).GetMethod("DynamicGuideSymbolUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+				HookEndpointManager.Modify(typeof(global::OverseersWorldAI).GetMethod("DynamicGuideSymbolUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.OverseersWorldAI.hook_DynamicGuideSymbolUpdate>(typeof(global::OverseersWorldAI).GetMethod("DynamicGuideSymbolUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+				HookEndpointManager.Unmodify(typeof(global::OverseersWorldAI).GetMethod("DynamicGuideSymbolUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
 			}
 		}
 
@@ -86,11 +86,11 @@ public static class OverseersWorldAI
 				{
 					// ShelterFinder's constructor also takes one World. The type array pins that
 					// exact overload.
-					HookEndpointManager.Modify<On.OverseersWorldAI.ShelterFinder.hook_ctor>(typeof(global::OverseersWorldAI.ShelterFinder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::World) }, null), value);
+					HookEndpointManager.Modify(typeof(global::OverseersWorldAI.ShelterFinder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::World) }, null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<On.OverseersWorldAI.ShelterFinder.hook_ctor>(typeof(global::OverseersWorldAI.ShelterFinder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::World) }, null), value);
+					HookEndpointManager.Unmodify(typeof(global::OverseersWorldAI.ShelterFinder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::World) }, null), value);
 				}
 			}
 
@@ -98,11 +98,11 @@ public static class OverseersWorldAI
 			{
 				add
 				{
-					HookEndpointManager.Modify<On.OverseersWorldAI.ShelterFinder.hook_Update>(typeof(global::OverseersWorldAI.ShelterFinder).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+					HookEndpointManager.Modify(typeof(global::OverseersWorldAI.ShelterFinder).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<On.OverseersWorldAI.ShelterFinder.hook_Update>(typeof(global::OverseersWorldAI.ShelterFinder).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+					HookEndpointManager.Unmodify(typeof(global::OverseersWorldAI.ShelterFinder).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
 				}
 			}
 
@@ -112,11 +112,11 @@ public static class OverseersWorldAI
 				{
 					// The IntVector2 in the parameter list is the RWCustom struct, written with
 					// its full name so it cannot be confused with a similarly named type.
-					HookEndpointManager.Modify<On.OverseersWorldAI.ShelterFinder.hook_ResistanceOfCell>(typeof(global::OverseersWorldAI.ShelterFinder).GetMethod("ResistanceOfCell", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2) }, null), value);
+					HookEndpointManager.Modify(typeof(global::OverseersWorldAI.ShelterFinder).GetMethod("ResistanceOfCell", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2) }, null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<On.OverseersWorldAI.ShelterFinder.hook_ResistanceOfCell>(typeof(global::OverseersWorldAI.ShelterFinder).GetMethod("ResistanceOfCell", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2) }, null), value);
+					HookEndpointManager.Unmodify(typeof(global::OverseersWorldAI.ShelterFinder).GetMethod("ResistanceOfCell", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2) }, null), value);
 				}
 			}
 
@@ -124,11 +124,11 @@ public static class OverseersWorldAI
 			{
 				add
 				{
-					HookEndpointManager.Modify<On.OverseersWorldAI.ShelterFinder.hook_NextShelter>(typeof(global::OverseersWorldAI.ShelterFinder).GetMethod("NextShelter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+					HookEndpointManager.Modify(typeof(global::OverseersWorldAI.ShelterFinder).GetMethod("NextShelter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<On.OverseersWorldAI.ShelterFinder.hook_NextShelter>(typeof(global::OverseersWorldAI.ShelterFinder).GetMethod("NextShelter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+					HookEndpointManager.Unmodify(typeof(global::OverseersWorldAI.ShelterFinder).GetMethod("NextShelter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
 				}
 			}
 
@@ -138,11 +138,11 @@ public static class OverseersWorldAI
 				{
 					// The order of parameter types matters: int then WorldCoordinate. Swapping
 					// them would match no method and the lookup would return null.
-					HookEndpointManager.Modify<On.OverseersWorldAI.ShelterFinder.hook_DistanceToShelter>(typeof(global::OverseersWorldAI.ShelterFinder).GetMethod("DistanceToShelter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(global::WorldCoordinate) }, null), value);
+					HookEndpointManager.Modify(typeof(global::OverseersWorldAI.ShelterFinder).GetMethod("DistanceToShelter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(global::WorldCoordinate) }, null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<On.OverseersWorldAI.ShelterFinder.hook_DistanceToShelter>(typeof(global::OverseersWorldAI.ShelterFinder).GetMethod("DistanceToShelter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(global::WorldCoordinate) }, null), value);
+					HookEndpointManager.Unmodify(typeof(global::OverseersWorldAI.ShelterFinder).GetMethod("DistanceToShelter", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(int), typeof(global::WorldCoordinate) }, null), value);
 				}
 			}
 		}
@@ -158,11 +158,11 @@ public static class OverseersWorldAI
 			{
 				add
 				{
-					HookEndpointManager.Modify<On.OverseersWorldAI.DirectionFinder.hook_ctor>(typeof(global::OverseersWorldAI.DirectionFinder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::World) }, null), value);
+					HookEndpointManager.Modify(typeof(global::OverseersWorldAI.DirectionFinder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::World) }, null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<On.OverseersWorldAI.DirectionFinder.hook_ctor>(typeof(global::OverseersWorldAI.DirectionFinder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::World) }, null), value);
+					HookEndpointManager.Unmodify(typeof(global::OverseersWorldAI.DirectionFinder).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::World) }, null), value);
 				}
 			}
 
@@ -170,11 +170,11 @@ public static class OverseersWorldAI
 			{
 				add
 				{
-					HookEndpointManager.Modify<On.OverseersWorldAI.DirectionFinder.hook_Update>(typeof(global::OverseersWorldAI.DirectionFinder).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+					HookEndpointManager.Modify(typeof(global::OverseersWorldAI.DirectionFinder).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<On.OverseersWorldAI.DirectionFinder.hook_Update>(typeof(global::OverseersWorldAI.DirectionFinder).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
+					HookEndpointManager.Unmodify(typeof(global::OverseersWorldAI.DirectionFinder).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[0], null), value);
 				}
 			}
 
@@ -182,11 +182,11 @@ public static class OverseersWorldAI
 			{
 				add
 				{
-					HookEndpointManager.Modify<On.OverseersWorldAI.DirectionFinder.hook_ResistanceOfCell>(typeof(global::OverseersWorldAI.DirectionFinder).GetMethod("ResistanceOfCell", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2) }, null), value);
+					HookEndpointManager.Modify(typeof(global::OverseersWorldAI.DirectionFinder).GetMethod("ResistanceOfCell", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2) }, null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<On.OverseersWorldAI.DirectionFinder.hook_ResistanceOfCell>(typeof(global::OverseersWorldAI.DirectionFinder).GetMethod("ResistanceOfCell", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2) }, null), value);
+					HookEndpointManager.Unmodify(typeof(global::OverseersWorldAI.DirectionFinder).GetMethod("ResistanceOfCell", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2) }, null), value);
 				}
 			}
 
@@ -194,11 +194,11 @@ public static class OverseersWorldAI
 			{
 				add
 				{
-					HookEndpointManager.Modify<On.OverseersWorldAI.DirectionFinder.hook_DistanceToDestination>(typeof(global::OverseersWorldAI.DirectionFinder).GetMethod("DistanceToDestination", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::WorldCoordinate) }, null), value);
+					HookEndpointManager.Modify(typeof(global::OverseersWorldAI.DirectionFinder).GetMethod("DistanceToDestination", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::WorldCoordinate) }, null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<On.OverseersWorldAI.DirectionFinder.hook_DistanceToDestination>(typeof(global::OverseersWorldAI.DirectionFinder).GetMethod("DistanceToDestination", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::WorldCoordinate) }, null), value);
+					HookEndpointManager.Unmodify(typeof(global::OverseersWorldAI.DirectionFinder).GetMethod("DistanceToDestination", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::WorldCoordinate) }, null), value);
 				}
 			}
 
@@ -208,7 +208,7 @@ public static class OverseersWorldAI
 				{
 					// Matches the overload taking (string, bool) in that order. Any other
 					// StoryRoomInRegion overload is not affected.
-					HookEndpointManager.Modify<On.OverseersWorldAI.DirectionFinder.hook_StoryRoomInRegion>(typeof(global::OverseersWorldAI.DirectionFinder).GetMethod("StoryRoomInRegion", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]
+					HookEndpointManager.Modify(typeof(global::OverseersWorldAI.DirectionFinder).GetMethod("StoryRoomInRegion", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]
 					{
 						typeof(string),
 						typeof(bool)
@@ -216,7 +216,7 @@ public static class OverseersWorldAI
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<On.OverseersWorldAI.DirectionFinder.hook_StoryRoomInRegion>(typeof(global::OverseersWorldAI.DirectionFinder).GetMethod("StoryRoomInRegion", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]
+					HookEndpointManager.Unmodify(typeof(global::OverseersWorldAI.DirectionFinder).GetMethod("StoryRoomInRegion", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]
 					{
 						typeof(string),
 						typeof(bool)
@@ -231,7 +231,7 @@ public static class OverseersWorldAI
 					// The four types must follow the declared order (SlugcatStats.Name, string,
 					// bool, bool). With two bool parameters, a mismatch in count rather than order
 					// is the likely way this lookup fails.
-					HookEndpointManager.Modify<On.OverseersWorldAI.DirectionFinder.hook_StoryRegionPrioritys>(typeof(global::OverseersWorldAI.DirectionFinder).GetMethod("StoryRegionPrioritys", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]
+					HookEndpointManager.Modify(typeof(global::OverseersWorldAI.DirectionFinder).GetMethod("StoryRegionPrioritys", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]
 					{
 						typeof(global::SlugcatStats.Name),
 						typeof(string),
@@ -243,7 +243,7 @@ public static class OverseersWorldAI
 				{
 					// The remove lookup repeats the same four-type signature so it resolves to the
 					// same method the add patched.
-					HookEndpointManager.Unmodify<On.OverseersWorldAI.DirectionFinder.hook_StoryRegionPrioritys>(typeof(global::OverseersWorldAI.DirectionFinder).GetMethod("StoryRegionPrioritys", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]
+					HookEndpointManager.Unmodify(typeof(global::OverseersWorldAI.DirectionFinder).GetMethod("StoryRegionPrioritys", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[]
 					{
 						typeof(global::SlugcatStats.Name),
 						typeof(string),
@@ -259,11 +259,11 @@ public static class OverseersWorldAI
 				{
 					// The method name keeps its lowercase first letter because reflection matches
 					// names case-sensitively; "GetOverseerStoryGoalRoom" would not be found.
-					HookEndpointManager.Modify<On.OverseersWorldAI.DirectionFinder.hook_getOverseerStoryGoalRoom>(typeof(global::OverseersWorldAI.DirectionFinder).GetMethod("getOverseerStoryGoalRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
+					HookEndpointManager.Modify(typeof(global::OverseersWorldAI.DirectionFinder).GetMethod("getOverseerStoryGoalRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<On.OverseersWorldAI.DirectionFinder.hook_getOverseerStoryGoalRoom>(typeof(global::OverseersWorldAI.DirectionFinder).GetMethod("getOverseerStoryGoalRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
+					HookEndpointManager.Unmodify(typeof(global::OverseersWorldAI.DirectionFinder).GetMethod("getOverseerStoryGoalRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(string) }, null), value);
 				}
 			}
 		}

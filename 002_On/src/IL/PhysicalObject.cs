@@ -36,8 +36,8 @@ namespace IL
 		{
 			// Only instance members are matched, public or not. A static method with the same name
 			// and parameters would not be found.
-			add => HookEndpointManager.Modify<On.PhysicalObject.hook_NewRoom>(typeof(global::PhysicalObject).GetMethod("NewRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Room) }, null), value);
-			remove => HookEndpointManager.Unmodify<On.PhysicalObject.hook_NewRoom>(typeof(global::PhysicalObject).GetMethod("NewRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Room) }, null), value);
+			add => HookEndpointManager.Modify<On.PhysicalObject.hook_NewRoom>(typeof(global::PhysicalObject).GetMethod("NewRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Room) }, null), value);
+			remove => HookEndpointManager.Unmodify<On.PhysicalObject.hook_NewRoom>(typeof(global::PhysicalObject).GetMethod("NewRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Room) }, null), value);
 		}
 
 		public static event ILContext.Manipulator Update
@@ -51,8 +51,8 @@ namespace IL
 
 		public static event ILContext.Manipulator PlaceInRoom
 		{
-			add => HookEndpointManager.Modify<On.PhysicalObject.hook_PlaceInRoom>(typeof(global::PhysicalObject).GetMethod("PlaceInRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Room) }, null), value);
-			remove => HookEndpointManager.Unmodify<On.PhysicalObject.hook_PlaceInRoom>(typeof(global::PhysicalObject).GetMethod("PlaceInRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Room) }, null), value);
+			add => HookEndpointManager.Modify<On.PhysicalObject.hook_PlaceInRoom>(typeof(global::PhysicalObject).GetMethod("PlaceInRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Room) }, null), value);
+			remove => HookEndpointManager.Unmodify<On.PhysicalObject.hook_PlaceInRoom>(typeof(global::PhysicalObject).GetMethod("PlaceInRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Room) }, null), value);
 		}
 
 		public static event ILContext.Manipulator PushOutOf
@@ -99,8 +99,8 @@ namespace IL
 		{
 			// Creature.Grasp is the nested grasp type. A lookup with a differently scoped Grasp
 			// type would not match.
-			add => HookEndpointManager.Modify<On.PhysicalObject.hook_Grabbed>(typeof(global::PhysicalObject).GetMethod("Grabbed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Creature.Grasp) }, null), value);
-			remove => HookEndpointManager.Unmodify<On.PhysicalObject.hook_Grabbed>(typeof(global::PhysicalObject).GetMethod("Grabbed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Creature.Grasp) }, null), value);
+			add => HookEndpointManager.Modify<On.PhysicalObject.hook_Grabbed>(typeof(global::PhysicalObject).GetMethod("Grabbed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Creature.Grasp) }, null), value);
+			remove => HookEndpointManager.Unmodify<On.PhysicalObject.hook_Grabbed>(typeof(global::PhysicalObject).GetMethod("Grabbed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Creature.Grasp) }, null), value);
 		}
 
 		public static event ILContext.Manipulator TerrainImpact
@@ -191,8 +191,8 @@ namespace IL
 				// The fourth parameter is the connection's own nested Type class, written in full
 				// so it is not confused with System.Type or with the helper class of the same name
 				// below.
-				add => HookEndpointManager.Modify<On.PhysicalObject.BodyChunkConnection.hook_ctor>(typeof(global::PhysicalObject.BodyChunkConnection).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(BodyChunk), typeof(BodyChunk), typeof(float), typeof(global::PhysicalObject.BodyChunkConnection.Type), typeof(float), typeof(float) }, null), value);
-				remove => HookEndpointManager.Unmodify<On.PhysicalObject.BodyChunkConnection.hook_ctor>(typeof(global::PhysicalObject.BodyChunkConnection).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(BodyChunk), typeof(BodyChunk), typeof(float), typeof(global::PhysicalObject.BodyChunkConnection.Type), typeof(float), typeof(float) }, null), value);
+				add => HookEndpointManager.Modify<On.PhysicalObject.BodyChunkConnection.hook_ctor>(typeof(global::PhysicalObject.BodyChunkConnection).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::BodyChunk), typeof(global::BodyChunk), typeof(float), typeof(global::PhysicalObject.BodyChunkConnection.Type), typeof(float), typeof(float) }, null), value);
+				remove => HookEndpointManager.Unmodify<On.PhysicalObject.BodyChunkConnection.hook_ctor>(typeof(global::PhysicalObject.BodyChunkConnection).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new global::System.Type[] { typeof(global::BodyChunk), typeof(global::BodyChunk), typeof(float), typeof(global::PhysicalObject.BodyChunkConnection.Type), typeof(float), typeof(float) }, null), value);
 			}
 
 			public static event ILContext.Manipulator Update

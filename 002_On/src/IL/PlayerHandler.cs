@@ -18,24 +18,24 @@ namespace IL
 				// The parameter list has to match the game's signature exactly (RainWorld, int,
 				// Profile). If that signature changes, GetMethod returns null rather than a close
 				// match.
-				HookEndpointManager.Modify<On.PlayerHandler.hook_Initialize>(typeof(global::PlayerHandler).GetMethod("Initialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RainWorld), typeof(int), typeof(Profile) }, null), value);
+				HookEndpointManager.Modify(typeof(global::PlayerHandler).GetMethod("Initialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RainWorld), typeof(int), typeof(Profile) }, null), value);
 			}
 			remove
 			{
 				// Unmodify has to resolve the same method and get the same delegate instance that
 				// was passed to add. A newly created lambda will not remove the earlier edit.
-				HookEndpointManager.Unmodify<On.PlayerHandler.hook_Initialize>(typeof(global::PlayerHandler).GetMethod("Initialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RainWorld), typeof(int), typeof(Profile) }, null), value);
+				HookEndpointManager.Unmodify(typeof(global::PlayerHandler).GetMethod("Initialize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RainWorld), typeof(int), typeof(Profile) }, null), value);
 			}
 		}
 		public static event MonoMod.Cil.ILContext.Manipulator RequestSignIn
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.PlayerHandler.hook_RequestSignIn>(typeof(global::PlayerHandler).GetMethod("RequestSignIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Rewired.Joystick) }, null), value);
+				HookEndpointManager.Modify(typeof(global::PlayerHandler).GetMethod("RequestSignIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Rewired.Joystick) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.PlayerHandler.hook_RequestSignIn>(typeof(global::PlayerHandler).GetMethod("RequestSignIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Rewired.Joystick) }, null), value);
+				HookEndpointManager.Unmodify(typeof(global::PlayerHandler).GetMethod("RequestSignIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Rewired.Joystick) }, null), value);
 			}
 		}
 		public static event MonoMod.Cil.ILContext.Manipulator Deactivate
@@ -44,44 +44,44 @@ namespace IL
 			{
 				// The empty type array matches only the parameterless overload. A lookup by name
 				// alone would be ambiguous if overloads existed.
-				HookEndpointManager.Modify<On.PlayerHandler.hook_Deactivate>(typeof(global::PlayerHandler).GetMethod("Deactivate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+				HookEndpointManager.Modify(typeof(global::PlayerHandler).GetMethod("Deactivate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.PlayerHandler.hook_Deactivate>(typeof(global::PlayerHandler).GetMethod("Deactivate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+				HookEndpointManager.Unmodify(typeof(global::PlayerHandler).GetMethod("Deactivate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 		}
 		public static event MonoMod.Cil.ILContext.Manipulator Awake
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.PlayerHandler.hook_Awake>(typeof(global::PlayerHandler).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+				HookEndpointManager.Modify(typeof(global::PlayerHandler).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.PlayerHandler.hook_Awake>(typeof(global::PlayerHandler).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+				HookEndpointManager.Unmodify(typeof(global::PlayerHandler).GetMethod("Awake", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 		}
 		public static event MonoMod.Cil.ILContext.Manipulator OnDestroy
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.PlayerHandler.hook_OnDestroy>(typeof(global::PlayerHandler).GetMethod("OnDestroy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+				HookEndpointManager.Modify(typeof(global::PlayerHandler).GetMethod("OnDestroy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.PlayerHandler.hook_OnDestroy>(typeof(global::PlayerHandler).GetMethod("OnDestroy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+				HookEndpointManager.Unmodify(typeof(global::PlayerHandler).GetMethod("OnDestroy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 		}
 		public static event MonoMod.Cil.ILContext.Manipulator DoPendingSignIn
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.PlayerHandler.hook_DoPendingSignIn>(typeof(global::PlayerHandler).GetMethod("DoPendingSignIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+				HookEndpointManager.Modify(typeof(global::PlayerHandler).GetMethod("DoPendingSignIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.PlayerHandler.hook_DoPendingSignIn>(typeof(global::PlayerHandler).GetMethod("DoPendingSignIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+				HookEndpointManager.Unmodify(typeof(global::PlayerHandler).GetMethod("DoPendingSignIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 		}
 		public static event MonoMod.Cil.ILContext.Manipulator Profiles_OnSignedIn
@@ -90,33 +90,33 @@ namespace IL
 			{
 				// Both the Profile and SignInResult parameter types must match for this lookup to
 				// find the callback.
-				HookEndpointManager.Modify<On.PlayerHandler.hook_Profiles_OnSignedIn>(typeof(global::PlayerHandler).GetMethod("Profiles_OnSignedIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Profile), typeof(SignInResult) }, null), value);
+				HookEndpointManager.Modify(typeof(global::PlayerHandler).GetMethod("Profiles_OnSignedIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Profile), typeof(SignInResult) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.PlayerHandler.hook_Profiles_OnSignedIn>(typeof(global::PlayerHandler).GetMethod("Profiles_OnSignedIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Profile), typeof(SignInResult) }, null), value);
+				HookEndpointManager.Unmodify(typeof(global::PlayerHandler).GetMethod("Profiles_OnSignedIn", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Profile), typeof(SignInResult) }, null), value);
 			}
 		}
 		public static event MonoMod.Cil.ILContext.Manipulator Profiles_OnWillDeactivate
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.PlayerHandler.hook_Profiles_OnWillDeactivate>(typeof(global::PlayerHandler).GetMethod("Profiles_OnWillDeactivate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Profile) }, null), value);
+				HookEndpointManager.Modify(typeof(global::PlayerHandler).GetMethod("Profiles_OnWillDeactivate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Profile) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.PlayerHandler.hook_Profiles_OnWillDeactivate>(typeof(global::PlayerHandler).GetMethod("Profiles_OnWillDeactivate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Profile) }, null), value);
+				HookEndpointManager.Unmodify(typeof(global::PlayerHandler).GetMethod("Profiles_OnWillDeactivate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Profile) }, null), value);
 			}
 		}
 		public static event MonoMod.Cil.ILContext.Manipulator Profiles_OnDeactivated
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.PlayerHandler.hook_Profiles_OnDeactivated>(typeof(global::PlayerHandler).GetMethod("Profiles_OnDeactivated", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Profile) }, null), value);
+				HookEndpointManager.Modify(typeof(global::PlayerHandler).GetMethod("Profiles_OnDeactivated", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Profile) }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.PlayerHandler.hook_Profiles_OnDeactivated>(typeof(global::PlayerHandler).GetMethod("Profiles_OnDeactivated", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Profile) }, null), value);
+				HookEndpointManager.Unmodify(typeof(global::PlayerHandler).GetMethod("Profiles_OnDeactivated", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Profile) }, null), value);
 			}
 		}
 		public static event MonoMod.Cil.ILContext.Manipulator ctor
@@ -125,11 +125,11 @@ namespace IL
 			{
 				// Instance binding picks the parameterless instance constructor, so a static
 				// constructor is never matched here.
-				HookEndpointManager.Modify<On.PlayerHandler.hook_ctor>(typeof(global::PlayerHandler).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+				HookEndpointManager.Modify(typeof(global::PlayerHandler).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.PlayerHandler.hook_ctor>(typeof(global::PlayerHandler).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+				HookEndpointManager.Unmodify(typeof(global::PlayerHandler).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 		}
 	}

@@ -19,13 +19,13 @@ namespace IL
             {
                 // Modify is keyed by the On.hook_CloneWithExpansion delegate type, so IL and On
                 // hooks on one method share a single endpoint.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.RXRectExtensions.hook_CloneWithExpansion>((System.Reflection.MethodBase) typeof(global::RXRectExtensions).GetMethod("CloneWithExpansion", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Rect), typeof(float) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase) typeof(global::RXRectExtensions).GetMethod("CloneWithExpansion", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Rect), typeof(float) }, null), value);
             }
             remove
             {
                 // Removal must pass the same manipulator instance that was added. A different
                 // delegate with equal code matches nothing.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.RXRectExtensions.hook_CloneWithExpansion>((System.Reflection.MethodBase) typeof(global::RXRectExtensions).GetMethod("CloneWithExpansion", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Rect), typeof(float) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase) typeof(global::RXRectExtensions).GetMethod("CloneWithExpansion", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Rect), typeof(float) }, null), value);
             }
         }
         /// <summary>
@@ -38,33 +38,33 @@ namespace IL
             {
                 // Static, Public and NonPublic together let the lookup find the method whatever
                 // its access level. Instance is left out, so only a static method matches.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.RXRectExtensions.hook_CheckIntersect>((System.Reflection.MethodBase) typeof(global::RXRectExtensions).GetMethod("CheckIntersect", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Rect), typeof(UnityEngine.Rect) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase) typeof(global::RXRectExtensions).GetMethod("CheckIntersect", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Rect), typeof(UnityEngine.Rect) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.RXRectExtensions.hook_CheckIntersect>((System.Reflection.MethodBase) typeof(global::RXRectExtensions).GetMethod("CheckIntersect", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Rect), typeof(UnityEngine.Rect) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase) typeof(global::RXRectExtensions).GetMethod("CheckIntersect", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Rect), typeof(UnityEngine.Rect) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator CheckIntersectComplex
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.RXRectExtensions.hook_CheckIntersectComplex>((System.Reflection.MethodBase) typeof(global::RXRectExtensions).GetMethod("CheckIntersectComplex", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Rect), typeof(UnityEngine.Rect) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase) typeof(global::RXRectExtensions).GetMethod("CheckIntersectComplex", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Rect), typeof(UnityEngine.Rect) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.RXRectExtensions.hook_CheckIntersectComplex>((System.Reflection.MethodBase) typeof(global::RXRectExtensions).GetMethod("CheckIntersectComplex", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Rect), typeof(UnityEngine.Rect) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase) typeof(global::RXRectExtensions).GetMethod("CheckIntersectComplex", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Rect), typeof(UnityEngine.Rect) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator CloneAndMultiply
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.RXRectExtensions.hook_CloneAndMultiply>((System.Reflection.MethodBase) typeof(global::RXRectExtensions).GetMethod("CloneAndMultiply", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Rect), typeof(float) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase) typeof(global::RXRectExtensions).GetMethod("CloneAndMultiply", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Rect), typeof(float) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.RXRectExtensions.hook_CloneAndMultiply>((System.Reflection.MethodBase) typeof(global::RXRectExtensions).GetMethod("CloneAndMultiply", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Rect), typeof(float) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase) typeof(global::RXRectExtensions).GetMethod("CloneAndMultiply", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Rect), typeof(float) }, null), value);
             }
         }
         /// <summary>
@@ -75,11 +75,11 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.RXRectExtensions.hook_CloneAndOffset>((System.Reflection.MethodBase) typeof(global::RXRectExtensions).GetMethod("CloneAndOffset", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Rect), typeof(float), typeof(float) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase) typeof(global::RXRectExtensions).GetMethod("CloneAndOffset", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Rect), typeof(float), typeof(float) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.RXRectExtensions.hook_CloneAndOffset>((System.Reflection.MethodBase) typeof(global::RXRectExtensions).GetMethod("CloneAndOffset", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Rect), typeof(float), typeof(float) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase) typeof(global::RXRectExtensions).GetMethod("CloneAndOffset", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Rect), typeof(float), typeof(float) }, null), value);
             }
         }
         /// <summary>
@@ -90,11 +90,11 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.RXRectExtensions.hook_CloneAndScaleThenOffset>((System.Reflection.MethodBase) typeof(global::RXRectExtensions).GetMethod("CloneAndScaleThenOffset", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Rect), typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase) typeof(global::RXRectExtensions).GetMethod("CloneAndScaleThenOffset", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Rect), typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.RXRectExtensions.hook_CloneAndScaleThenOffset>((System.Reflection.MethodBase) typeof(global::RXRectExtensions).GetMethod("CloneAndScaleThenOffset", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Rect), typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase) typeof(global::RXRectExtensions).GetMethod("CloneAndScaleThenOffset", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Rect), typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
             }
         }
         /// <summary>
@@ -105,22 +105,22 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.RXRectExtensions.hook_GetClosestInteriorPointAlongDeltaVector>((System.Reflection.MethodBase) typeof(global::RXRectExtensions).GetMethod("GetClosestInteriorPointAlongDeltaVector", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Rect), typeof(UnityEngine.Vector2) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase) typeof(global::RXRectExtensions).GetMethod("GetClosestInteriorPointAlongDeltaVector", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Rect), typeof(UnityEngine.Vector2) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.RXRectExtensions.hook_GetClosestInteriorPointAlongDeltaVector>((System.Reflection.MethodBase) typeof(global::RXRectExtensions).GetMethod("GetClosestInteriorPointAlongDeltaVector", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Rect), typeof(UnityEngine.Vector2) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase) typeof(global::RXRectExtensions).GetMethod("GetClosestInteriorPointAlongDeltaVector", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Rect), typeof(UnityEngine.Vector2) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator GetClosestInteriorPoint
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.RXRectExtensions.hook_GetClosestInteriorPoint>((System.Reflection.MethodBase) typeof(global::RXRectExtensions).GetMethod("GetClosestInteriorPoint", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Rect), typeof(UnityEngine.Vector2) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase) typeof(global::RXRectExtensions).GetMethod("GetClosestInteriorPoint", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Rect), typeof(UnityEngine.Vector2) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.RXRectExtensions.hook_GetClosestInteriorPoint>((System.Reflection.MethodBase) typeof(global::RXRectExtensions).GetMethod("GetClosestInteriorPoint", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Rect), typeof(UnityEngine.Vector2) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase) typeof(global::RXRectExtensions).GetMethod("GetClosestInteriorPoint", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Rect), typeof(UnityEngine.Vector2) }, null), value);
             }
         }
         /// <summary>
@@ -131,11 +131,11 @@ namespace IL
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.RXRectExtensions.hook_CheckIntersectWithCircle>((System.Reflection.MethodBase) typeof(global::RXRectExtensions).GetMethod("CheckIntersectWithCircle", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Rect), typeof(global::RXCircle) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((System.Reflection.MethodBase) typeof(global::RXRectExtensions).GetMethod("CheckIntersectWithCircle", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Rect), typeof(global::RXCircle) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.RXRectExtensions.hook_CheckIntersectWithCircle>((System.Reflection.MethodBase) typeof(global::RXRectExtensions).GetMethod("CheckIntersectWithCircle", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Rect), typeof(global::RXCircle) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((System.Reflection.MethodBase) typeof(global::RXRectExtensions).GetMethod("CheckIntersectWithCircle", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic, null, new Type[] { typeof(UnityEngine.Rect), typeof(global::RXCircle) }, null), value);
             }
         }
     }

@@ -8,7 +8,6 @@ using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 using MonoMod.Utils;
 using MonoMod.Cil;
-using On = global::On;
 
 namespace IL {
     /// <summary>

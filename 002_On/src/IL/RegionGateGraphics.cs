@@ -47,8 +47,8 @@ public static class RegionGateGraphics
     {
         // The generic argument is the matching On hook delegate type. It must describe the same
         // signature as the reflected method, so the two change together.
-        add { HookEndpointManager.Modify<On.RegionGateGraphics.hook_WaterFallSprite>(FindMethod(typeof(global::RegionGateGraphics), "WaterFallSprite", typeof(int)), value); }
-        remove { HookEndpointManager.Unmodify<On.RegionGateGraphics.hook_WaterFallSprite>(FindMethod(typeof(global::RegionGateGraphics), "WaterFallSprite", typeof(int)), value); }
+        add { HookEndpointManager.Modify(FindMethod(typeof(global::RegionGateGraphics), "WaterFallSprite", typeof(int)), value); }
+        remove { HookEndpointManager.Unmodify(FindMethod(typeof(global::RegionGateGraphics), "WaterFallSprite", typeof(int)), value); }
     }
 
     /// <summary>
@@ -57,8 +57,8 @@ public static class RegionGateGraphics
     /// </summary>
     public static event ILContext.Manipulator HeaterSprite
     {
-        add { HookEndpointManager.Modify<On.RegionGateGraphics.hook_HeaterSprite>(FindMethod(typeof(global::RegionGateGraphics), "HeaterSprite", typeof(int), typeof(int)), value); }
-        remove { HookEndpointManager.Unmodify<On.RegionGateGraphics.hook_HeaterSprite>(FindMethod(typeof(global::RegionGateGraphics), "HeaterSprite", typeof(int), typeof(int)), value); }
+        add { HookEndpointManager.Modify(FindMethod(typeof(global::RegionGateGraphics), "HeaterSprite", typeof(int), typeof(int)), value); }
+        remove { HookEndpointManager.Unmodify(FindMethod(typeof(global::RegionGateGraphics), "HeaterSprite", typeof(int), typeof(int)), value); }
     }
 
     /// <summary>
@@ -67,8 +67,8 @@ public static class RegionGateGraphics
     /// </summary>
     public static event ILContext.Manipulator ctor
     {
-        add { HookEndpointManager.Modify<On.RegionGateGraphics.hook_ctor>(FindConstructor(typeof(global::RegionGateGraphics), typeof(global::RegionGate)), value); }
-        remove { HookEndpointManager.Unmodify<On.RegionGateGraphics.hook_ctor>(FindConstructor(typeof(global::RegionGateGraphics), typeof(global::RegionGate)), value); }
+        add { HookEndpointManager.Modify(FindConstructor(typeof(global::RegionGateGraphics), typeof(global::RegionGate)), value); }
+        remove { HookEndpointManager.Unmodify(FindConstructor(typeof(global::RegionGateGraphics), typeof(global::RegionGate)), value); }
     }
 
     /// <summary>
@@ -77,14 +77,14 @@ public static class RegionGateGraphics
     /// </summary>
     public static event ILContext.Manipulator Update
     {
-        add { HookEndpointManager.Modify<On.RegionGateGraphics.hook_Update>(FindMethod(typeof(global::RegionGateGraphics), "Update", Type.EmptyTypes), value); }
-        remove { HookEndpointManager.Unmodify<On.RegionGateGraphics.hook_Update>(FindMethod(typeof(global::RegionGateGraphics), "Update", Type.EmptyTypes), value); }
+        add { HookEndpointManager.Modify(FindMethod(typeof(global::RegionGateGraphics), "Update", Type.EmptyTypes), value); }
+        remove { HookEndpointManager.Unmodify(FindMethod(typeof(global::RegionGateGraphics), "Update", Type.EmptyTypes), value); }
     }
 
     public static event ILContext.Manipulator HeaterColor
     {
-        add { HookEndpointManager.Modify<On.RegionGateGraphics.hook_HeaterColor>(FindMethod(typeof(global::RegionGateGraphics), "HeaterColor", typeof(int), typeof(float)), value); }
-        remove { HookEndpointManager.Unmodify<On.RegionGateGraphics.hook_HeaterColor>(FindMethod(typeof(global::RegionGateGraphics), "HeaterColor", typeof(int), typeof(float)), value); }
+        add { HookEndpointManager.Modify(FindMethod(typeof(global::RegionGateGraphics), "HeaterColor", typeof(int), typeof(float)), value); }
+        remove { HookEndpointManager.Unmodify(FindMethod(typeof(global::RegionGateGraphics), "HeaterColor", typeof(int), typeof(float)), value); }
     }
 
     /// <summary>
@@ -94,8 +94,8 @@ public static class RegionGateGraphics
     /// </summary>
     public static event ILContext.Manipulator InitiateSprites
     {
-        add { HookEndpointManager.Modify<On.RegionGateGraphics.hook_InitiateSprites>(FindMethod(typeof(global::RegionGateGraphics), "InitiateSprites", typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)), value); }
-        remove { HookEndpointManager.Unmodify<On.RegionGateGraphics.hook_InitiateSprites>(FindMethod(typeof(global::RegionGateGraphics), "InitiateSprites", typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)), value); }
+        add { HookEndpointManager.Modify(FindMethod(typeof(global::RegionGateGraphics), "InitiateSprites", typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)), value); }
+        remove { HookEndpointManager.Unmodify(FindMethod(typeof(global::RegionGateGraphics), "InitiateSprites", typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)), value); }
     }
 
     /// <summary>
@@ -104,20 +104,20 @@ public static class RegionGateGraphics
     /// </summary>
     public static event ILContext.Manipulator DrawSprites
     {
-        add { HookEndpointManager.Modify<On.RegionGateGraphics.hook_DrawSprites>(FindMethod(typeof(global::RegionGateGraphics), "DrawSprites", typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2)), value); }
-        remove { HookEndpointManager.Unmodify<On.RegionGateGraphics.hook_DrawSprites>(FindMethod(typeof(global::RegionGateGraphics), "DrawSprites", typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2)), value); }
+        add { HookEndpointManager.Modify(FindMethod(typeof(global::RegionGateGraphics), "DrawSprites", typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2)), value); }
+        remove { HookEndpointManager.Unmodify(FindMethod(typeof(global::RegionGateGraphics), "DrawSprites", typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2)), value); }
     }
 
     public static event ILContext.Manipulator ApplyPalette
     {
-        add { HookEndpointManager.Modify<On.RegionGateGraphics.hook_ApplyPalette>(FindMethod(typeof(global::RegionGateGraphics), "ApplyPalette", typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette)), value); }
-        remove { HookEndpointManager.Unmodify<On.RegionGateGraphics.hook_ApplyPalette>(FindMethod(typeof(global::RegionGateGraphics), "ApplyPalette", typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette)), value); }
+        add { HookEndpointManager.Modify(FindMethod(typeof(global::RegionGateGraphics), "ApplyPalette", typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette)), value); }
+        remove { HookEndpointManager.Unmodify(FindMethod(typeof(global::RegionGateGraphics), "ApplyPalette", typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette)), value); }
     }
 
     public static event ILContext.Manipulator AddToContainer
     {
-        add { HookEndpointManager.Modify<On.RegionGateGraphics.hook_AddToContainer>(FindMethod(typeof(global::RegionGateGraphics), "AddToContainer", typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer)), value); }
-        remove { HookEndpointManager.Unmodify<On.RegionGateGraphics.hook_AddToContainer>(FindMethod(typeof(global::RegionGateGraphics), "AddToContainer", typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer)), value); }
+        add { HookEndpointManager.Modify(FindMethod(typeof(global::RegionGateGraphics), "AddToContainer", typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer)), value); }
+        remove { HookEndpointManager.Unmodify(FindMethod(typeof(global::RegionGateGraphics), "AddToContainer", typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer)), value); }
     }
 
     /// <summary>
@@ -131,80 +131,80 @@ public static class RegionGateGraphics
         {
             // CogSprite takes three ints, the most of any sprite index method here, and all three
             // must be listed.
-            add { HookEndpointManager.Modify<On.RegionGateGraphics.DoorGraphic.hook_CogSprite>(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "CogSprite", typeof(int), typeof(int), typeof(int)), value); }
-            remove { HookEndpointManager.Unmodify<On.RegionGateGraphics.DoorGraphic.hook_CogSprite>(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "CogSprite", typeof(int), typeof(int), typeof(int)), value); }
+            add { HookEndpointManager.Modify(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "CogSprite", typeof(int), typeof(int), typeof(int)), value); }
+            remove { HookEndpointManager.Unmodify(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "CogSprite", typeof(int), typeof(int), typeof(int)), value); }
         }
 
         public static event ILContext.Manipulator BehindPansarSprite
         {
-            add { HookEndpointManager.Modify<On.RegionGateGraphics.DoorGraphic.hook_BehindPansarSprite>(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "BehindPansarSprite", typeof(int)), value); }
-            remove { HookEndpointManager.Unmodify<On.RegionGateGraphics.DoorGraphic.hook_BehindPansarSprite>(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "BehindPansarSprite", typeof(int)), value); }
+            add { HookEndpointManager.Modify(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "BehindPansarSprite", typeof(int)), value); }
+            remove { HookEndpointManager.Unmodify(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "BehindPansarSprite", typeof(int)), value); }
         }
 
         public static event ILContext.Manipulator PoleSprite
         {
-            add { HookEndpointManager.Modify<On.RegionGateGraphics.DoorGraphic.hook_PoleSprite>(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "PoleSprite", typeof(int)), value); }
-            remove { HookEndpointManager.Unmodify<On.RegionGateGraphics.DoorGraphic.hook_PoleSprite>(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "PoleSprite", typeof(int)), value); }
+            add { HookEndpointManager.Modify(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "PoleSprite", typeof(int)), value); }
+            remove { HookEndpointManager.Unmodify(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "PoleSprite", typeof(int)), value); }
         }
 
         public static event ILContext.Manipulator TrackSprite
         {
-            add { HookEndpointManager.Modify<On.RegionGateGraphics.DoorGraphic.hook_TrackSprite>(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "TrackSprite", typeof(int), typeof(int)), value); }
-            remove { HookEndpointManager.Unmodify<On.RegionGateGraphics.DoorGraphic.hook_TrackSprite>(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "TrackSprite", typeof(int), typeof(int)), value); }
+            add { HookEndpointManager.Modify(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "TrackSprite", typeof(int), typeof(int)), value); }
+            remove { HookEndpointManager.Unmodify(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "TrackSprite", typeof(int), typeof(int)), value); }
         }
 
         public static event ILContext.Manipulator CenterTrackSprite
         {
-            add { HookEndpointManager.Modify<On.RegionGateGraphics.DoorGraphic.hook_CenterTrackSprite>(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "CenterTrackSprite", typeof(int)), value); }
-            remove { HookEndpointManager.Unmodify<On.RegionGateGraphics.DoorGraphic.hook_CenterTrackSprite>(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "CenterTrackSprite", typeof(int)), value); }
+            add { HookEndpointManager.Modify(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "CenterTrackSprite", typeof(int)), value); }
+            remove { HookEndpointManager.Unmodify(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "CenterTrackSprite", typeof(int)), value); }
         }
 
         public static event ILContext.Manipulator ClampSprite
         {
-            add { HookEndpointManager.Modify<On.RegionGateGraphics.DoorGraphic.hook_ClampSprite>(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "ClampSprite", typeof(int), typeof(int)), value); }
-            remove { HookEndpointManager.Unmodify<On.RegionGateGraphics.DoorGraphic.hook_ClampSprite>(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "ClampSprite", typeof(int), typeof(int)), value); }
+            add { HookEndpointManager.Modify(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "ClampSprite", typeof(int), typeof(int)), value); }
+            remove { HookEndpointManager.Unmodify(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "ClampSprite", typeof(int), typeof(int)), value); }
         }
 
         public static event ILContext.Manipulator BlockSprite
         {
-            add { HookEndpointManager.Modify<On.RegionGateGraphics.DoorGraphic.hook_BlockSprite>(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "BlockSprite", typeof(int), typeof(int)), value); }
-            remove { HookEndpointManager.Unmodify<On.RegionGateGraphics.DoorGraphic.hook_BlockSprite>(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "BlockSprite", typeof(int), typeof(int)), value); }
+            add { HookEndpointManager.Modify(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "BlockSprite", typeof(int), typeof(int)), value); }
+            remove { HookEndpointManager.Unmodify(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "BlockSprite", typeof(int), typeof(int)), value); }
         }
 
         public static event ILContext.Manipulator HandSprite
         {
-            add { HookEndpointManager.Modify<On.RegionGateGraphics.DoorGraphic.hook_HandSprite>(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "HandSprite", typeof(int), typeof(int)), value); }
-            remove { HookEndpointManager.Unmodify<On.RegionGateGraphics.DoorGraphic.hook_HandSprite>(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "HandSprite", typeof(int), typeof(int)), value); }
+            add { HookEndpointManager.Modify(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "HandSprite", typeof(int), typeof(int)), value); }
+            remove { HookEndpointManager.Unmodify(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "HandSprite", typeof(int), typeof(int)), value); }
         }
 
         public static event ILContext.Manipulator ArmSprite
         {
-            add { HookEndpointManager.Modify<On.RegionGateGraphics.DoorGraphic.hook_ArmSprite>(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "ArmSprite", typeof(int), typeof(int)), value); }
-            remove { HookEndpointManager.Unmodify<On.RegionGateGraphics.DoorGraphic.hook_ArmSprite>(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "ArmSprite", typeof(int), typeof(int)), value); }
+            add { HookEndpointManager.Modify(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "ArmSprite", typeof(int), typeof(int)), value); }
+            remove { HookEndpointManager.Unmodify(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "ArmSprite", typeof(int), typeof(int)), value); }
         }
 
         public static event ILContext.Manipulator BoltSprite
         {
-            add { HookEndpointManager.Modify<On.RegionGateGraphics.DoorGraphic.hook_BoltSprite>(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "BoltSprite", typeof(int)), value); }
-            remove { HookEndpointManager.Unmodify<On.RegionGateGraphics.DoorGraphic.hook_BoltSprite>(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "BoltSprite", typeof(int)), value); }
+            add { HookEndpointManager.Modify(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "BoltSprite", typeof(int)), value); }
+            remove { HookEndpointManager.Unmodify(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "BoltSprite", typeof(int)), value); }
         }
 
         public static event ILContext.Manipulator PansarSprite
         {
-            add { HookEndpointManager.Modify<On.RegionGateGraphics.DoorGraphic.hook_PansarSprite>(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "PansarSprite", typeof(int)), value); }
-            remove { HookEndpointManager.Unmodify<On.RegionGateGraphics.DoorGraphic.hook_PansarSprite>(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "PansarSprite", typeof(int)), value); }
+            add { HookEndpointManager.Modify(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "PansarSprite", typeof(int)), value); }
+            remove { HookEndpointManager.Unmodify(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "PansarSprite", typeof(int)), value); }
         }
 
         public static event ILContext.Manipulator PansarSegmentSprite
         {
-            add { HookEndpointManager.Modify<On.RegionGateGraphics.DoorGraphic.hook_PansarSegmentSprite>(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "PansarSegmentSprite", typeof(int)), value); }
-            remove { HookEndpointManager.Unmodify<On.RegionGateGraphics.DoorGraphic.hook_PansarSegmentSprite>(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "PansarSegmentSprite", typeof(int)), value); }
+            add { HookEndpointManager.Modify(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "PansarSegmentSprite", typeof(int)), value); }
+            remove { HookEndpointManager.Unmodify(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "PansarSegmentSprite", typeof(int)), value); }
         }
 
         public static event ILContext.Manipulator BigScrewSprite
         {
-            add { HookEndpointManager.Modify<On.RegionGateGraphics.DoorGraphic.hook_BigScrewSprite>(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "BigScrewSprite", typeof(int)), value); }
-            remove { HookEndpointManager.Unmodify<On.RegionGateGraphics.DoorGraphic.hook_BigScrewSprite>(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "BigScrewSprite", typeof(int)), value); }
+            add { HookEndpointManager.Modify(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "BigScrewSprite", typeof(int)), value); }
+            remove { HookEndpointManager.Unmodify(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "BigScrewSprite", typeof(int)), value); }
         }
 
         /// <summary>
@@ -213,8 +213,8 @@ public static class RegionGateGraphics
         /// </summary>
         public static event ILContext.Manipulator ctor
         {
-            add { HookEndpointManager.Modify<On.RegionGateGraphics.DoorGraphic.hook_ctor>(FindConstructor(typeof(global::RegionGateGraphics.DoorGraphic), typeof(global::RegionGateGraphics), typeof(global::RegionGate.Door)), value); }
-            remove { HookEndpointManager.Unmodify<On.RegionGateGraphics.DoorGraphic.hook_ctor>(FindConstructor(typeof(global::RegionGateGraphics.DoorGraphic), typeof(global::RegionGateGraphics), typeof(global::RegionGate.Door)), value); }
+            add { HookEndpointManager.Modify(FindConstructor(typeof(global::RegionGateGraphics.DoorGraphic), typeof(global::RegionGateGraphics), typeof(global::RegionGate.Door)), value); }
+            remove { HookEndpointManager.Unmodify(FindConstructor(typeof(global::RegionGateGraphics.DoorGraphic), typeof(global::RegionGateGraphics), typeof(global::RegionGate.Door)), value); }
         }
 
         /// <summary>
@@ -223,32 +223,32 @@ public static class RegionGateGraphics
         /// </summary>
         public static event ILContext.Manipulator Reset
         {
-            add { HookEndpointManager.Modify<On.RegionGateGraphics.DoorGraphic.hook_Reset>(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "Reset", Type.EmptyTypes), value); }
-            remove { HookEndpointManager.Unmodify<On.RegionGateGraphics.DoorGraphic.hook_Reset>(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "Reset", Type.EmptyTypes), value); }
+            add { HookEndpointManager.Modify(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "Reset", Type.EmptyTypes), value); }
+            remove { HookEndpointManager.Unmodify(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "Reset", Type.EmptyTypes), value); }
         }
 
         public static event ILContext.Manipulator Update
         {
-            add { HookEndpointManager.Modify<On.RegionGateGraphics.DoorGraphic.hook_Update>(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "Update", Type.EmptyTypes), value); }
-            remove { HookEndpointManager.Unmodify<On.RegionGateGraphics.DoorGraphic.hook_Update>(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "Update", Type.EmptyTypes), value); }
+            add { HookEndpointManager.Modify(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "Update", Type.EmptyTypes), value); }
+            remove { HookEndpointManager.Unmodify(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "Update", Type.EmptyTypes), value); }
         }
 
         public static event ILContext.Manipulator InitiateSprites
         {
-            add { HookEndpointManager.Modify<On.RegionGateGraphics.DoorGraphic.hook_InitiateSprites>(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "InitiateSprites", typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)), value); }
-            remove { HookEndpointManager.Unmodify<On.RegionGateGraphics.DoorGraphic.hook_InitiateSprites>(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "InitiateSprites", typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)), value); }
+            add { HookEndpointManager.Modify(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "InitiateSprites", typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)), value); }
+            remove { HookEndpointManager.Unmodify(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "InitiateSprites", typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)), value); }
         }
 
         public static event ILContext.Manipulator DrawSprites
         {
-            add { HookEndpointManager.Modify<On.RegionGateGraphics.DoorGraphic.hook_DrawSprites>(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "DrawSprites", typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2)), value); }
-            remove { HookEndpointManager.Unmodify<On.RegionGateGraphics.DoorGraphic.hook_DrawSprites>(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "DrawSprites", typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2)), value); }
+            add { HookEndpointManager.Modify(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "DrawSprites", typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2)), value); }
+            remove { HookEndpointManager.Unmodify(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "DrawSprites", typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2)), value); }
         }
 
         public static event ILContext.Manipulator ApplyPalette
         {
-            add { HookEndpointManager.Modify<On.RegionGateGraphics.DoorGraphic.hook_ApplyPalette>(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "ApplyPalette", typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette)), value); }
-            remove { HookEndpointManager.Unmodify<On.RegionGateGraphics.DoorGraphic.hook_ApplyPalette>(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "ApplyPalette", typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette)), value); }
+            add { HookEndpointManager.Modify(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "ApplyPalette", typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette)), value); }
+            remove { HookEndpointManager.Unmodify(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "ApplyPalette", typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette)), value); }
         }
 
         /// <summary>
@@ -257,8 +257,8 @@ public static class RegionGateGraphics
         /// </summary>
         public static event ILContext.Manipulator PansarPush
         {
-            add { HookEndpointManager.Modify<On.RegionGateGraphics.DoorGraphic.hook_PansarPush>(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "PansarPush", Type.EmptyTypes), value); }
-            remove { HookEndpointManager.Unmodify<On.RegionGateGraphics.DoorGraphic.hook_PansarPush>(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "PansarPush", Type.EmptyTypes), value); }
+            add { HookEndpointManager.Modify(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "PansarPush", Type.EmptyTypes), value); }
+            remove { HookEndpointManager.Unmodify(FindMethod(typeof(global::RegionGateGraphics.DoorGraphic), "PansarPush", Type.EmptyTypes), value); }
         }
     }
 
@@ -270,8 +270,8 @@ public static class RegionGateGraphics
     {
         public static event ILContext.Manipulator ctor
         {
-            add { HookEndpointManager.Modify<On.RegionGateGraphics.Clamp.hook_ctor>(FindConstructor(typeof(global::RegionGateGraphics.Clamp), typeof(global::RegionGateGraphics.DoorGraphic), typeof(int), typeof(int)), value); }
-            remove { HookEndpointManager.Unmodify<On.RegionGateGraphics.Clamp.hook_ctor>(FindConstructor(typeof(global::RegionGateGraphics.Clamp), typeof(global::RegionGateGraphics.DoorGraphic), typeof(int), typeof(int)), value); }
+            add { HookEndpointManager.Modify(FindConstructor(typeof(global::RegionGateGraphics.Clamp), typeof(global::RegionGateGraphics.DoorGraphic), typeof(int), typeof(int)), value); }
+            remove { HookEndpointManager.Unmodify(FindConstructor(typeof(global::RegionGateGraphics.Clamp), typeof(global::RegionGateGraphics.DoorGraphic), typeof(int), typeof(int)), value); }
         }
 
         /// <summary>
@@ -280,8 +280,8 @@ public static class RegionGateGraphics
         /// </summary>
         public static event ILContext.Manipulator Update
         {
-            add { HookEndpointManager.Modify<On.RegionGateGraphics.Clamp.hook_Update>(FindMethod(typeof(global::RegionGateGraphics.Clamp), "Update", typeof(int)), value); }
-            remove { HookEndpointManager.Unmodify<On.RegionGateGraphics.Clamp.hook_Update>(FindMethod(typeof(global::RegionGateGraphics.Clamp), "Update", typeof(int)), value); }
+            add { HookEndpointManager.Modify(FindMethod(typeof(global::RegionGateGraphics.Clamp), "Update", typeof(int)), value); }
+            remove { HookEndpointManager.Unmodify(FindMethod(typeof(global::RegionGateGraphics.Clamp), "Update", typeof(int)), value); }
         }
 
         /// <summary>
@@ -294,8 +294,8 @@ public static class RegionGateGraphics
             {
                 // The Mode constructor is matched on a string and a bool. Only that constructor
                 // receives edits attached here; any other Mode constructor is left alone.
-                add { HookEndpointManager.Modify<On.RegionGateGraphics.Clamp.Mode.hook_ctor>(FindConstructor(typeof(global::RegionGateGraphics.Clamp.Mode), typeof(string), typeof(bool)), value); }
-                remove { HookEndpointManager.Unmodify<On.RegionGateGraphics.Clamp.Mode.hook_ctor>(FindConstructor(typeof(global::RegionGateGraphics.Clamp.Mode), typeof(string), typeof(bool)), value); }
+                add { HookEndpointManager.Modify(FindConstructor(typeof(global::RegionGateGraphics.Clamp.Mode), typeof(string), typeof(bool)), value); }
+                remove { HookEndpointManager.Unmodify(FindConstructor(typeof(global::RegionGateGraphics.Clamp.Mode), typeof(string), typeof(bool)), value); }
             }
         }
     }

@@ -24,14 +24,14 @@ namespace IL
                 // works whatever the method's access level is, but static methods are never
                 // matched. If the name or parameter list no longer matches, GetMethod returns null
                 // and the target handed to Modify is null.
-                HookEndpointManager.Modify<On.RoomCamera.hook_CamPos>(typeof(global::RoomCamera).GetMethod("CamPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetMethod("CamPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
             }
             remove
             {
                 // Unmodify has to receive the same delegate instance that was added. A new lambda
                 // with the same body is a different delegate and will not remove the earlier
                 // rewrite.
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_CamPos>(typeof(global::RoomCamera).GetMethod("CamPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetMethod("CamPos", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator EnterCutsceneMode
@@ -42,11 +42,11 @@ namespace IL
                 // different type from the static IL.RoomCamera.CameraCutsceneType holder class
                 // declared lower in this file. The global:: prefix keeps the lookup pointed at the
                 // game type.
-                HookEndpointManager.Modify<On.RoomCamera.hook_EnterCutsceneMode>(typeof(global::RoomCamera).GetMethod("EnterCutsceneMode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::AbstractCreature), typeof(global::RoomCamera.CameraCutsceneType) }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetMethod("EnterCutsceneMode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::AbstractCreature), typeof(global::RoomCamera.CameraCutsceneType) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_EnterCutsceneMode>(typeof(global::RoomCamera).GetMethod("EnterCutsceneMode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::AbstractCreature), typeof(global::RoomCamera.CameraCutsceneType) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetMethod("EnterCutsceneMode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::AbstractCreature), typeof(global::RoomCamera.CameraCutsceneType) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator ExitCutsceneMode
@@ -55,11 +55,11 @@ namespace IL
             {
                 // An empty Type array restricts the search to the parameterless overload. Passing
                 // null in its place would mean a different thing to GetMethod.
-                HookEndpointManager.Modify<On.RoomCamera.hook_ExitCutsceneMode>(typeof(global::RoomCamera).GetMethod("ExitCutsceneMode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetMethod("ExitCutsceneMode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_ExitCutsceneMode>(typeof(global::RoomCamera).GetMethod("ExitCutsceneMode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetMethod("ExitCutsceneMode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator ctor
@@ -69,55 +69,55 @@ namespace IL
                 // Constructors are found with GetConstructor rather than GetMethod. This lookup
                 // matches only the (RainWorldGame, int) constructor, so any other constructor
                 // overload is left unmodified.
-                HookEndpointManager.Modify<On.RoomCamera.hook_ctor>(typeof(global::RoomCamera).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RainWorldGame), typeof(int) }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RainWorldGame), typeof(int) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_ctor>(typeof(global::RoomCamera).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RainWorldGame), typeof(int) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RainWorldGame), typeof(int) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator ClearAllSprites
         {
             add
             {
-                HookEndpointManager.Modify<On.RoomCamera.hook_ClearAllSprites>(typeof(global::RoomCamera).GetMethod("ClearAllSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetMethod("ClearAllSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_ClearAllSprites>(typeof(global::RoomCamera).GetMethod("ClearAllSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetMethod("ClearAllSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator Update
         {
             add
             {
-                HookEndpointManager.Modify<On.RoomCamera.hook_Update>(typeof(global::RoomCamera).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_Update>(typeof(global::RoomCamera).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator DrawUpdate
         {
             add
             {
-                HookEndpointManager.Modify<On.RoomCamera.hook_DrawUpdate>(typeof(global::RoomCamera).GetMethod("DrawUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(float) }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetMethod("DrawUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(float) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_DrawUpdate>(typeof(global::RoomCamera).GetMethod("DrawUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(float) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetMethod("DrawUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(float) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator ApplyDepth
         {
             add
             {
-                HookEndpointManager.Modify<On.RoomCamera.hook_ApplyDepth>(typeof(global::RoomCamera).GetMethod("ApplyDepth", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2), typeof(float) }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetMethod("ApplyDepth", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2), typeof(float) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_ApplyDepth>(typeof(global::RoomCamera).GetMethod("ApplyDepth", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2), typeof(float) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetMethod("ApplyDepth", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2), typeof(float) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator MoveCamera_int
@@ -127,11 +127,11 @@ namespace IL
                 // MoveCamera is overloaded. The _int and _Room_int suffixes on the event names
                 // tell the two apart, and only the Type array decides which overload gets
                 // rewritten.
-                HookEndpointManager.Modify<On.RoomCamera.hook_MoveCamera_int>(typeof(global::RoomCamera).GetMethod("MoveCamera", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetMethod("MoveCamera", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_MoveCamera_int>(typeof(global::RoomCamera).GetMethod("MoveCamera", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetMethod("MoveCamera", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator MoveCamera_Room_int
@@ -140,143 +140,143 @@ namespace IL
             {
                 // This is the (Room, int) overload of MoveCamera. Its event and hook type carry
                 // the _Room_int suffix so they do not collide with the single-int overload above.
-                HookEndpointManager.Modify<On.RoomCamera.hook_MoveCamera_Room_int>(typeof(global::RoomCamera).GetMethod("MoveCamera", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Room), typeof(int) }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetMethod("MoveCamera", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Room), typeof(int) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_MoveCamera_Room_int>(typeof(global::RoomCamera).GetMethod("MoveCamera", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Room), typeof(int) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetMethod("MoveCamera", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Room), typeof(int) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator MoveCamera2
         {
             add
             {
-                HookEndpointManager.Modify<On.RoomCamera.hook_MoveCamera2>(typeof(global::RoomCamera).GetMethod("MoveCamera2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(int) }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetMethod("MoveCamera2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(int) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_MoveCamera2>(typeof(global::RoomCamera).GetMethod("MoveCamera2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(int) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetMethod("MoveCamera2", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(int) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator GetCameraBestIndex
         {
             add
             {
-                HookEndpointManager.Modify<On.RoomCamera.hook_GetCameraBestIndex>(typeof(global::RoomCamera).GetMethod("GetCameraBestIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetMethod("GetCameraBestIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_GetCameraBestIndex>(typeof(global::RoomCamera).GetMethod("GetCameraBestIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetMethod("GetCameraBestIndex", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator PreLoadTexture
         {
             add
             {
-                HookEndpointManager.Modify<On.RoomCamera.hook_PreLoadTexture>(typeof(global::RoomCamera).GetMethod("PreLoadTexture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Room), typeof(int) }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetMethod("PreLoadTexture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Room), typeof(int) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_PreLoadTexture>(typeof(global::RoomCamera).GetMethod("PreLoadTexture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Room), typeof(int) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetMethod("PreLoadTexture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Room), typeof(int) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator ApplyPositionChange
         {
             add
             {
-                HookEndpointManager.Modify<On.RoomCamera.hook_ApplyPositionChange>(typeof(global::RoomCamera).GetMethod("ApplyPositionChange", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetMethod("ApplyPositionChange", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_ApplyPositionChange>(typeof(global::RoomCamera).GetMethod("ApplyPositionChange", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetMethod("ApplyPositionChange", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator ChangeRoom
         {
             add
             {
-                HookEndpointManager.Modify<On.RoomCamera.hook_ChangeRoom>(typeof(global::RoomCamera).GetMethod("ChangeRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Room), typeof(int) }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetMethod("ChangeRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Room), typeof(int) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_ChangeRoom>(typeof(global::RoomCamera).GetMethod("ChangeRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Room), typeof(int) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetMethod("ChangeRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Room), typeof(int) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator RESETEXITLABELS
         {
             add
             {
-                HookEndpointManager.Modify<On.RoomCamera.hook_RESETEXITLABELS>(typeof(global::RoomCamera).GetMethod("RESETEXITLABELS", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetMethod("RESETEXITLABELS", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_RESETEXITLABELS>(typeof(global::RoomCamera).GetMethod("RESETEXITLABELS", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetMethod("RESETEXITLABELS", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator NewObjectInRoom
         {
             add
             {
-                HookEndpointManager.Modify<On.RoomCamera.hook_NewObjectInRoom>(typeof(global::RoomCamera).GetMethod("NewObjectInRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IDrawable) }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetMethod("NewObjectInRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IDrawable) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_NewObjectInRoom>(typeof(global::RoomCamera).GetMethod("NewObjectInRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IDrawable) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetMethod("NewObjectInRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IDrawable) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator ChangeMainPalette
         {
             add
             {
-                HookEndpointManager.Modify<On.RoomCamera.hook_ChangeMainPalette>(typeof(global::RoomCamera).GetMethod("ChangeMainPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetMethod("ChangeMainPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_ChangeMainPalette>(typeof(global::RoomCamera).GetMethod("ChangeMainPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetMethod("ChangeMainPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator ChangeFadePalette
         {
             add
             {
-                HookEndpointManager.Modify<On.RoomCamera.hook_ChangeFadePalette>(typeof(global::RoomCamera).GetMethod("ChangeFadePalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(float) }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetMethod("ChangeFadePalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(float) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_ChangeFadePalette>(typeof(global::RoomCamera).GetMethod("ChangeFadePalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(float) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetMethod("ChangeFadePalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(float) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator ChangeBothPalettes
         {
             add
             {
-                HookEndpointManager.Modify<On.RoomCamera.hook_ChangeBothPalettes>(typeof(global::RoomCamera).GetMethod("ChangeBothPalettes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(float) }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetMethod("ChangeBothPalettes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(float) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_ChangeBothPalettes>(typeof(global::RoomCamera).GetMethod("ChangeBothPalettes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(float) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetMethod("ChangeBothPalettes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int), typeof(float) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator FadeToPalette
         {
             add
             {
-                HookEndpointManager.Modify<On.RoomCamera.hook_FadeToPalette>(typeof(global::RoomCamera).GetMethod("FadeToPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(bool), typeof(int) }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetMethod("FadeToPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(bool), typeof(int) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_FadeToPalette>(typeof(global::RoomCamera).GetMethod("FadeToPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(bool), typeof(int) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetMethod("FadeToPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(bool), typeof(int) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator ApplyFade
         {
             add
             {
-                HookEndpointManager.Modify<On.RoomCamera.hook_ApplyFade>(typeof(global::RoomCamera).GetMethod("ApplyFade", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetMethod("ApplyFade", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_ApplyFade>(typeof(global::RoomCamera).GetMethod("ApplyFade", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetMethod("ApplyFade", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator LoadPalette
@@ -286,22 +286,22 @@ namespace IL
                 // The Texture2D parameter is passed by reference, so its type must be built with
                 // MakeByRefType. A plain typeof(Texture2D) would not match the method's signature
                 // and the lookup would fail.
-                HookEndpointManager.Modify<On.RoomCamera.hook_LoadPalette>(typeof(global::RoomCamera).GetMethod("LoadPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(UnityEngine.Texture2D).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetMethod("LoadPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(UnityEngine.Texture2D).MakeByRefType() }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_LoadPalette>(typeof(global::RoomCamera).GetMethod("LoadPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(UnityEngine.Texture2D).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetMethod("LoadPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(UnityEngine.Texture2D).MakeByRefType() }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator ApplyEffectColorsToAllPaletteTextures
         {
             add
             {
-                HookEndpointManager.Modify<On.RoomCamera.hook_ApplyEffectColorsToAllPaletteTextures>(typeof(global::RoomCamera).GetMethod("ApplyEffectColorsToAllPaletteTextures", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int) }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetMethod("ApplyEffectColorsToAllPaletteTextures", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_ApplyEffectColorsToAllPaletteTextures>(typeof(global::RoomCamera).GetMethod("ApplyEffectColorsToAllPaletteTextures", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetMethod("ApplyEffectColorsToAllPaletteTextures", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(int) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator ApplyEffectColorsToPaletteTexture
@@ -311,44 +311,44 @@ namespace IL
                 // The first parameter is a by-reference Texture2D, so MakeByRefType is needed here
                 // too, and the Type array order (ref texture, int, int) must follow the
                 // declaration.
-                HookEndpointManager.Modify<On.RoomCamera.hook_ApplyEffectColorsToPaletteTexture>(typeof(global::RoomCamera).GetMethod("ApplyEffectColorsToPaletteTexture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Texture2D).MakeByRefType(), typeof(int), typeof(int) }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetMethod("ApplyEffectColorsToPaletteTexture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Texture2D).MakeByRefType(), typeof(int), typeof(int) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_ApplyEffectColorsToPaletteTexture>(typeof(global::RoomCamera).GetMethod("ApplyEffectColorsToPaletteTexture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Texture2D).MakeByRefType(), typeof(int), typeof(int) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetMethod("ApplyEffectColorsToPaletteTexture", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Texture2D).MakeByRefType(), typeof(int), typeof(int) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator ApplyPalette
         {
             add
             {
-                HookEndpointManager.Modify<On.RoomCamera.hook_ApplyPalette>(typeof(global::RoomCamera).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_ApplyPalette>(typeof(global::RoomCamera).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator SetUpFullScreenEffect
         {
             add
             {
-                HookEndpointManager.Modify<On.RoomCamera.hook_SetUpFullScreenEffect>(typeof(global::RoomCamera).GetMethod("SetUpFullScreenEffect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetMethod("SetUpFullScreenEffect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_SetUpFullScreenEffect>(typeof(global::RoomCamera).GetMethod("SetUpFullScreenEffect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetMethod("SetUpFullScreenEffect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator ReturnFContainer
         {
             add
             {
-                HookEndpointManager.Modify<On.RoomCamera.hook_ReturnFContainer>(typeof(global::RoomCamera).GetMethod("ReturnFContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetMethod("ReturnFContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_ReturnFContainer>(typeof(global::RoomCamera).GetMethod("ReturnFContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetMethod("ReturnFContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator CameraPositionDist
@@ -357,44 +357,44 @@ namespace IL
             {
                 // The two bool parameters come last in this overload. Reordering the Type array,
                 // even with the same types, would select no method.
-                HookEndpointManager.Modify<On.RoomCamera.hook_CameraPositionDist>(typeof(global::RoomCamera).GetMethod("CameraPositionDist", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(UnityEngine.Vector2), typeof(bool), typeof(bool) }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetMethod("CameraPositionDist", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(UnityEngine.Vector2), typeof(bool), typeof(bool) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_CameraPositionDist>(typeof(global::RoomCamera).GetMethod("CameraPositionDist", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(UnityEngine.Vector2), typeof(bool), typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetMethod("CameraPositionDist", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(UnityEngine.Vector2), typeof(bool), typeof(bool) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator IsViewedByCameraPosition
         {
             add
             {
-                HookEndpointManager.Modify<On.RoomCamera.hook_IsViewedByCameraPosition>(typeof(global::RoomCamera).GetMethod("IsViewedByCameraPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(UnityEngine.Vector2) }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetMethod("IsViewedByCameraPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(UnityEngine.Vector2) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_IsViewedByCameraPosition>(typeof(global::RoomCamera).GetMethod("IsViewedByCameraPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(UnityEngine.Vector2) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetMethod("IsViewedByCameraPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(UnityEngine.Vector2) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator IsVisibleAtCameraPosition
         {
             add
             {
-                HookEndpointManager.Modify<On.RoomCamera.hook_IsVisibleAtCameraPosition>(typeof(global::RoomCamera).GetMethod("IsVisibleAtCameraPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(UnityEngine.Vector2) }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetMethod("IsVisibleAtCameraPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(UnityEngine.Vector2) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_IsVisibleAtCameraPosition>(typeof(global::RoomCamera).GetMethod("IsVisibleAtCameraPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(UnityEngine.Vector2) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetMethod("IsVisibleAtCameraPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int), typeof(UnityEngine.Vector2) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator ViewedByCameraPosition
         {
             add
             {
-                HookEndpointManager.Modify<On.RoomCamera.hook_ViewedByCameraPosition>(typeof(global::RoomCamera).GetMethod("ViewedByCameraPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2) }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetMethod("ViewedByCameraPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_ViewedByCameraPosition>(typeof(global::RoomCamera).GetMethod("ViewedByCameraPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetMethod("ViewedByCameraPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator RectCurrentlyVisible
@@ -404,77 +404,77 @@ namespace IL
                 // The Rect, float and bool parameters identify this method by value type.
                 // UnityEngine.Rect is written out in full so the name cannot resolve to anything
                 // else.
-                HookEndpointManager.Modify<On.RoomCamera.hook_RectCurrentlyVisible>(typeof(global::RoomCamera).GetMethod("RectCurrentlyVisible", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Rect), typeof(float), typeof(bool) }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetMethod("RectCurrentlyVisible", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Rect), typeof(float), typeof(bool) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_RectCurrentlyVisible>(typeof(global::RoomCamera).GetMethod("RectCurrentlyVisible", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Rect), typeof(float), typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetMethod("RectCurrentlyVisible", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Rect), typeof(float), typeof(bool) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator PositionCurrentlyVisible
         {
             add
             {
-                HookEndpointManager.Modify<On.RoomCamera.hook_PositionCurrentlyVisible>(typeof(global::RoomCamera).GetMethod("PositionCurrentlyVisible", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2), typeof(float), typeof(bool) }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetMethod("PositionCurrentlyVisible", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2), typeof(float), typeof(bool) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_PositionCurrentlyVisible>(typeof(global::RoomCamera).GetMethod("PositionCurrentlyVisible", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2), typeof(float), typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetMethod("PositionCurrentlyVisible", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2), typeof(float), typeof(bool) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator PositionVisibleInNextScreen
         {
             add
             {
-                HookEndpointManager.Modify<On.RoomCamera.hook_PositionVisibleInNextScreen>(typeof(global::RoomCamera).GetMethod("PositionVisibleInNextScreen", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2), typeof(float), typeof(bool) }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetMethod("PositionVisibleInNextScreen", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2), typeof(float), typeof(bool) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_PositionVisibleInNextScreen>(typeof(global::RoomCamera).GetMethod("PositionVisibleInNextScreen", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2), typeof(float), typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetMethod("PositionVisibleInNextScreen", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2), typeof(float), typeof(bool) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator MoveObjectToInternalContainer
         {
             add
             {
-                HookEndpointManager.Modify<On.RoomCamera.hook_MoveObjectToInternalContainer>(typeof(global::RoomCamera).GetMethod("MoveObjectToInternalContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IDrawable), typeof(IDrawable), typeof(int) }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetMethod("MoveObjectToInternalContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IDrawable), typeof(IDrawable), typeof(int) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_MoveObjectToInternalContainer>(typeof(global::RoomCamera).GetMethod("MoveObjectToInternalContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IDrawable), typeof(IDrawable), typeof(int) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetMethod("MoveObjectToInternalContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IDrawable), typeof(IDrawable), typeof(int) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator MoveObjectToContainer
         {
             add
             {
-                HookEndpointManager.Modify<On.RoomCamera.hook_MoveObjectToContainer>(typeof(global::RoomCamera).GetMethod("MoveObjectToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IDrawable), typeof(global::FContainer) }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetMethod("MoveObjectToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IDrawable), typeof(global::FContainer) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_MoveObjectToContainer>(typeof(global::RoomCamera).GetMethod("MoveObjectToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IDrawable), typeof(global::FContainer) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetMethod("MoveObjectToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IDrawable), typeof(global::FContainer) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator AddSingleCameraDrawable
         {
             add
             {
-                HookEndpointManager.Modify<On.RoomCamera.hook_AddSingleCameraDrawable>(typeof(global::RoomCamera).GetMethod("AddSingleCameraDrawable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(ISingleCameraDrawable) }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetMethod("AddSingleCameraDrawable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(ISingleCameraDrawable) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_AddSingleCameraDrawable>(typeof(global::RoomCamera).GetMethod("AddSingleCameraDrawable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(ISingleCameraDrawable) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetMethod("AddSingleCameraDrawable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(ISingleCameraDrawable) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator RemoveSingleCameraDrawable
         {
             add
             {
-                HookEndpointManager.Modify<On.RoomCamera.hook_RemoveSingleCameraDrawable>(typeof(global::RoomCamera).GetMethod("RemoveSingleCameraDrawable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(ISingleCameraDrawable) }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetMethod("RemoveSingleCameraDrawable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(ISingleCameraDrawable) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_RemoveSingleCameraDrawable>(typeof(global::RoomCamera).GetMethod("RemoveSingleCameraDrawable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(ISingleCameraDrawable) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetMethod("RemoveSingleCameraDrawable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(ISingleCameraDrawable) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator ScreenMovement
@@ -484,165 +484,165 @@ namespace IL
                 // The first parameter is a nullable Vector2, which is Nullable<Vector2>. It is a
                 // different type from Vector2, so typeof(Vector2?) is needed for the signature to
                 // match.
-                HookEndpointManager.Modify<On.RoomCamera.hook_ScreenMovement>(typeof(global::RoomCamera).GetMethod("ScreenMovement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2?), typeof(UnityEngine.Vector2), typeof(float) }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetMethod("ScreenMovement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2?), typeof(UnityEngine.Vector2), typeof(float) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_ScreenMovement>(typeof(global::RoomCamera).GetMethod("ScreenMovement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2?), typeof(UnityEngine.Vector2), typeof(float) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetMethod("ScreenMovement", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2?), typeof(UnityEngine.Vector2), typeof(float) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator DistanceFromViewedScreen
         {
             add
             {
-                HookEndpointManager.Modify<On.RoomCamera.hook_DistanceFromViewedScreen>(typeof(global::RoomCamera).GetMethod("DistanceFromViewedScreen", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2) }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetMethod("DistanceFromViewedScreen", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_DistanceFromViewedScreen>(typeof(global::RoomCamera).GetMethod("DistanceFromViewedScreen", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetMethod("DistanceFromViewedScreen", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator PixelColorAtCoordinate
         {
             add
             {
-                HookEndpointManager.Modify<On.RoomCamera.hook_PixelColorAtCoordinate>(typeof(global::RoomCamera).GetMethod("PixelColorAtCoordinate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2) }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetMethod("PixelColorAtCoordinate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_PixelColorAtCoordinate>(typeof(global::RoomCamera).GetMethod("PixelColorAtCoordinate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetMethod("PixelColorAtCoordinate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator DepthAtCoordinate
         {
             add
             {
-                HookEndpointManager.Modify<On.RoomCamera.hook_DepthAtCoordinate>(typeof(global::RoomCamera).GetMethod("DepthAtCoordinate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2) }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetMethod("DepthAtCoordinate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_DepthAtCoordinate>(typeof(global::RoomCamera).GetMethod("DepthAtCoordinate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetMethod("DepthAtCoordinate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator FireUpSinglePlayerHUD
         {
             add
             {
-                HookEndpointManager.Modify<On.RoomCamera.hook_FireUpSinglePlayerHUD>(typeof(global::RoomCamera).GetMethod("FireUpSinglePlayerHUD", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Player) }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetMethod("FireUpSinglePlayerHUD", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Player) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_FireUpSinglePlayerHUD>(typeof(global::RoomCamera).GetMethod("FireUpSinglePlayerHUD", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Player) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetMethod("FireUpSinglePlayerHUD", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Player) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator LoadGhostPalette
         {
             add
             {
-                HookEndpointManager.Modify<On.RoomCamera.hook_LoadGhostPalette>(typeof(global::RoomCamera).GetMethod("LoadGhostPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetMethod("LoadGhostPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_LoadGhostPalette>(typeof(global::RoomCamera).GetMethod("LoadGhostPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetMethod("LoadGhostPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator PaletteDarkness
         {
             add
             {
-                HookEndpointManager.Modify<On.RoomCamera.hook_PaletteDarkness>(typeof(global::RoomCamera).GetMethod("PaletteDarkness", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetMethod("PaletteDarkness", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_PaletteDarkness>(typeof(global::RoomCamera).GetMethod("PaletteDarkness", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetMethod("PaletteDarkness", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator UpdateGhostMode
         {
             add
             {
-                HookEndpointManager.Modify<On.RoomCamera.hook_UpdateGhostMode>(typeof(global::RoomCamera).GetMethod("UpdateGhostMode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Room), typeof(int) }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetMethod("UpdateGhostMode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Room), typeof(int) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_UpdateGhostMode>(typeof(global::RoomCamera).GetMethod("UpdateGhostMode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Room), typeof(int) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetMethod("UpdateGhostMode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Room), typeof(int) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator SaintJourneyScreenshot
         {
             add
             {
-                HookEndpointManager.Modify<On.RoomCamera.hook_SaintJourneyScreenshot>(typeof(global::RoomCamera).GetMethod("SaintJourneyScreenshot", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetMethod("SaintJourneyScreenshot", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_SaintJourneyScreenshot>(typeof(global::RoomCamera).GetMethod("SaintJourneyScreenshot", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetMethod("SaintJourneyScreenshot", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator UpdatePlayerPosition
         {
             add
             {
-                HookEndpointManager.Modify<On.RoomCamera.hook_UpdatePlayerPosition>(typeof(global::RoomCamera).GetMethod("UpdatePlayerPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Creature) }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetMethod("UpdatePlayerPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Creature) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_UpdatePlayerPosition>(typeof(global::RoomCamera).GetMethod("UpdatePlayerPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Creature) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetMethod("UpdatePlayerPosition", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Creature) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator ReplaceDrawable
         {
             add
             {
-                HookEndpointManager.Modify<On.RoomCamera.hook_ReplaceDrawable>(typeof(global::RoomCamera).GetMethod("ReplaceDrawable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IDrawable), typeof(IDrawable) }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetMethod("ReplaceDrawable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IDrawable), typeof(IDrawable) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_ReplaceDrawable>(typeof(global::RoomCamera).GetMethod("ReplaceDrawable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IDrawable), typeof(IDrawable) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetMethod("ReplaceDrawable", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IDrawable), typeof(IDrawable) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator UpdateDayNightPalette
         {
             add
             {
-                HookEndpointManager.Modify<On.RoomCamera.hook_UpdateDayNightPalette>(typeof(global::RoomCamera).GetMethod("UpdateDayNightPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetMethod("UpdateDayNightPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_UpdateDayNightPalette>(typeof(global::RoomCamera).GetMethod("UpdateDayNightPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetMethod("UpdateDayNightPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator UpdateSnowLight
         {
             add
             {
-                HookEndpointManager.Modify<On.RoomCamera.hook_UpdateSnowLight>(typeof(global::RoomCamera).GetMethod("UpdateSnowLight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetMethod("UpdateSnowLight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_UpdateSnowLight>(typeof(global::RoomCamera).GetMethod("UpdateSnowLight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetMethod("UpdateSnowLight", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator FireUpSafariHUD
         {
             add
             {
-                HookEndpointManager.Modify<On.RoomCamera.hook_FireUpSafariHUD>(typeof(global::RoomCamera).GetMethod("FireUpSafariHUD", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetMethod("FireUpSafariHUD", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_FireUpSafariHUD>(typeof(global::RoomCamera).GetMethod("FireUpSafariHUD", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetMethod("FireUpSafariHUD", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator PausedDrawUpdate
         {
             add
             {
-                HookEndpointManager.Modify<On.RoomCamera.hook_PausedDrawUpdate>(typeof(global::RoomCamera).GetMethod("PausedDrawUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(float) }, null), value);
+                HookEndpointManager.Modify(typeof(global::RoomCamera).GetMethod("PausedDrawUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(float) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.RoomCamera.hook_PausedDrawUpdate>(typeof(global::RoomCamera).GetMethod("PausedDrawUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(float) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::RoomCamera).GetMethod("PausedDrawUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(float) }, null), value);
             }
         }
 
@@ -658,11 +658,11 @@ namespace IL
                 add
                 {
                     // Only the (string, bool) constructor is matched.
-                    HookEndpointManager.Modify<On.RoomCamera.CameraCutsceneType.hook_ctor>(typeof(global::RoomCamera.CameraCutsceneType).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(bool) }, null), value);
+                    HookEndpointManager.Modify(typeof(global::RoomCamera.CameraCutsceneType).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(bool) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.RoomCamera.CameraCutsceneType.hook_ctor>(typeof(global::RoomCamera.CameraCutsceneType).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(bool) }, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::RoomCamera.CameraCutsceneType).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(bool) }, null), value);
                 }
             }
         }
@@ -677,11 +677,11 @@ namespace IL
                 add
                 {
                     // The constructor takes an IDrawable and the owning RoomCamera, in that order.
-                    HookEndpointManager.Modify<On.RoomCamera.SpriteLeaser.hook_ctor>(typeof(global::RoomCamera.SpriteLeaser).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IDrawable), typeof(global::RoomCamera) }, null), value);
+                    HookEndpointManager.Modify(typeof(global::RoomCamera.SpriteLeaser).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IDrawable), typeof(global::RoomCamera) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.RoomCamera.SpriteLeaser.hook_ctor>(typeof(global::RoomCamera.SpriteLeaser).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IDrawable), typeof(global::RoomCamera) }, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::RoomCamera.SpriteLeaser).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(IDrawable), typeof(global::RoomCamera) }, null), value);
                 }
             }
             public static event MonoMod.Cil.ILContext.Manipulator Update
@@ -691,55 +691,55 @@ namespace IL
                     // SpriteLeaser.Update takes different parameters from RoomCamera.Update:
                     // (float, RoomCamera, Vector2) here versus none there. Each lookup is made
                     // against its own declaring type, so the two do not clash.
-                    HookEndpointManager.Modify<On.RoomCamera.SpriteLeaser.hook_Update>(typeof(global::RoomCamera.SpriteLeaser).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(global::RoomCamera), typeof(UnityEngine.Vector2) }, null), value);
+                    HookEndpointManager.Modify(typeof(global::RoomCamera.SpriteLeaser).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(global::RoomCamera), typeof(UnityEngine.Vector2) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.RoomCamera.SpriteLeaser.hook_Update>(typeof(global::RoomCamera.SpriteLeaser).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(global::RoomCamera), typeof(UnityEngine.Vector2) }, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::RoomCamera.SpriteLeaser).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(global::RoomCamera), typeof(UnityEngine.Vector2) }, null), value);
                 }
             }
             public static event MonoMod.Cil.ILContext.Manipulator CleanSpritesAndRemove
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.RoomCamera.SpriteLeaser.hook_CleanSpritesAndRemove>(typeof(global::RoomCamera.SpriteLeaser).GetMethod("CleanSpritesAndRemove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                    HookEndpointManager.Modify(typeof(global::RoomCamera.SpriteLeaser).GetMethod("CleanSpritesAndRemove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.RoomCamera.SpriteLeaser.hook_CleanSpritesAndRemove>(typeof(global::RoomCamera.SpriteLeaser).GetMethod("CleanSpritesAndRemove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::RoomCamera.SpriteLeaser).GetMethod("CleanSpritesAndRemove", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
             }
             public static event MonoMod.Cil.ILContext.Manipulator RemoveAllSpritesFromContainer
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.RoomCamera.SpriteLeaser.hook_RemoveAllSpritesFromContainer>(typeof(global::RoomCamera.SpriteLeaser).GetMethod("RemoveAllSpritesFromContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                    HookEndpointManager.Modify(typeof(global::RoomCamera.SpriteLeaser).GetMethod("RemoveAllSpritesFromContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.RoomCamera.SpriteLeaser.hook_RemoveAllSpritesFromContainer>(typeof(global::RoomCamera.SpriteLeaser).GetMethod("RemoveAllSpritesFromContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::RoomCamera.SpriteLeaser).GetMethod("RemoveAllSpritesFromContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
                 }
             }
             public static event MonoMod.Cil.ILContext.Manipulator AddSpritesToContainer
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.RoomCamera.SpriteLeaser.hook_AddSpritesToContainer>(typeof(global::RoomCamera.SpriteLeaser).GetMethod("AddSpritesToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::FContainer), typeof(global::RoomCamera) }, null), value);
+                    HookEndpointManager.Modify(typeof(global::RoomCamera.SpriteLeaser).GetMethod("AddSpritesToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::FContainer), typeof(global::RoomCamera) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.RoomCamera.SpriteLeaser.hook_AddSpritesToContainer>(typeof(global::RoomCamera.SpriteLeaser).GetMethod("AddSpritesToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::FContainer), typeof(global::RoomCamera) }, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::RoomCamera.SpriteLeaser).GetMethod("AddSpritesToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::FContainer), typeof(global::RoomCamera) }, null), value);
                 }
             }
             public static event MonoMod.Cil.ILContext.Manipulator UpdatePalette
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.RoomCamera.SpriteLeaser.hook_UpdatePalette>(typeof(global::RoomCamera.SpriteLeaser).GetMethod("UpdatePalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
+                    HookEndpointManager.Modify(typeof(global::RoomCamera.SpriteLeaser).GetMethod("UpdatePalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.RoomCamera.SpriteLeaser.hook_UpdatePalette>(typeof(global::RoomCamera.SpriteLeaser).GetMethod("UpdatePalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::RoomCamera.SpriteLeaser).GetMethod("UpdatePalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
                 }
             }
             public static event MonoMod.Cil.ILContext.Manipulator rbUpdate
@@ -748,11 +748,11 @@ namespace IL
                 {
                     // The name rbUpdate is used exactly as it appears, because GetMethod matches
                     // names case-sensitively under these flags.
-                    HookEndpointManager.Modify<On.RoomCamera.SpriteLeaser.hook_rbUpdate>(typeof(global::RoomCamera.SpriteLeaser).GetMethod("rbUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+                    HookEndpointManager.Modify(typeof(global::RoomCamera.SpriteLeaser).GetMethod("rbUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.RoomCamera.SpriteLeaser.hook_rbUpdate>(typeof(global::RoomCamera.SpriteLeaser).GetMethod("rbUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::RoomCamera.SpriteLeaser).GetMethod("rbUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
                 }
             }
             public static event MonoMod.Cil.ILContext.Manipulator PausedUpdate
@@ -761,11 +761,11 @@ namespace IL
                 {
                     // PausedUpdate has the same parameter list as Update, so the two can only be
                     // told apart by name.
-                    HookEndpointManager.Modify<On.RoomCamera.SpriteLeaser.hook_PausedUpdate>(typeof(global::RoomCamera.SpriteLeaser).GetMethod("PausedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(global::RoomCamera), typeof(UnityEngine.Vector2) }, null), value);
+                    HookEndpointManager.Modify(typeof(global::RoomCamera.SpriteLeaser).GetMethod("PausedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(global::RoomCamera), typeof(UnityEngine.Vector2) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.RoomCamera.SpriteLeaser.hook_PausedUpdate>(typeof(global::RoomCamera.SpriteLeaser).GetMethod("PausedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(global::RoomCamera), typeof(UnityEngine.Vector2) }, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::RoomCamera.SpriteLeaser).GetMethod("PausedUpdate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float), typeof(global::RoomCamera), typeof(UnityEngine.Vector2) }, null), value);
                 }
             }
         }

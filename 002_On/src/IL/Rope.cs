@@ -31,16 +31,16 @@ namespace IL
 			// Type[] must list the target's parameters exactly and in order, because GetMethod
 			// matches the whole signature. A manipulator added here stays in effect until the same
 			// delegate instance is passed to remove.
-			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rope.hook_GetPosition>(typeof(global::Rope).GetMethod("GetPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rope).GetMethod("GetPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
 			// Undoing an edit needs the same delegate instance that was added. A new lambda with
 			// the same body will not match, so subscribers should keep a reference to what they
 			// added.
-			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rope.hook_GetPosition>(typeof(global::Rope).GetMethod("GetPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
+			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rope).GetMethod("GetPosition", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(int) }, null), value);
 		}
 		public static event MonoMod.Cil.ILContext.Manipulator GetAllPositions
 		{
-			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rope.hook_GetAllPositions>(typeof(global::Rope).GetMethod("GetAllPositions", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
-			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rope.hook_GetAllPositions>(typeof(global::Rope).GetMethod("GetAllPositions", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
+			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rope).GetMethod("GetAllPositions", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
+			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rope).GetMethod("GetAllPositions", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
 		}
 		/// <summary>
 		/// Edits the body of the Rope constructor with parameters (Room, Vector2, Vector2, float).
@@ -52,15 +52,15 @@ namespace IL
 			// The lookup runs again on every add and remove, so the add and remove lines must keep
 			// identical binding flags and Type[]. If they differ, remove would target a different
 			// method than add did.
-			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rope.hook_ctor>(typeof(global::Rope).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Room), typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(float) }, null), value);
-			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rope.hook_ctor>(typeof(global::Rope).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Room), typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(float) }, null), value);
+			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rope).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Room), typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(float) }, null), value);
+			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rope).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Room), typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(float) }, null), value);
 		}
 		public static event MonoMod.Cil.ILContext.Manipulator Reset
 		{
 			// The empty Type[] selects only the parameterless Reset overload, never
 			// Reset(Vector2).
-			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rope.hook_Reset>(typeof(global::Rope).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
-			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rope.hook_Reset>(typeof(global::Rope).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
+			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rope).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
+			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rope).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
 		}
 		/// <summary>
 		/// The "_Vector2" suffix tells this overload apart from the parameterless Reset. Both
@@ -70,27 +70,27 @@ namespace IL
 		{
 			// This Type[] holds a single Vector2, so it binds to Reset(Vector2) and leaves the
 			// parameterless Reset untouched.
-			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rope.hook_Reset_Vector2>(typeof(global::Rope).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2) }, null), value);
-			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rope.hook_Reset_Vector2>(typeof(global::Rope).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2) }, null), value);
+			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rope).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2) }, null), value);
+			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rope).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2) }, null), value);
 		}
 		public static event MonoMod.Cil.ILContext.Manipulator Update
 		{
-			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rope.hook_Update>(typeof(global::Rope).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2) }, null), value);
-			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rope.hook_Update>(typeof(global::Rope).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2) }, null), value);
+			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rope).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2) }, null), value);
+			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rope).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2) }, null), value);
 		}
 		public static event MonoMod.Cil.ILContext.Manipulator CollideWithCorners
 		{
 			// CollideWithCorners takes four Vector2 values and then two ints. The Type[] must keep
 			// that exact order for the lookup to match.
-			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rope.hook_CollideWithCorners>(typeof(global::Rope).GetMethod("CollideWithCorners", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(int), typeof(int) }, null), value);
-			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rope.hook_CollideWithCorners>(typeof(global::Rope).GetMethod("CollideWithCorners", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(int), typeof(int) }, null), value);
+			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rope).GetMethod("CollideWithCorners", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(int), typeof(int) }, null), value);
+			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rope).GetMethod("CollideWithCorners", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(int), typeof(int) }, null), value);
 		}
 		public static event MonoMod.Cil.ILContext.Manipulator DoesLineOverlapCorner
 		{
 			// Rope.Corner is a nested type of the game's Rope, referenced through global:: so that
 			// it does not resolve to this IL.Rope class.
-			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rope.hook_DoesLineOverlapCorner>(typeof(global::Rope).GetMethod("DoesLineOverlapCorner", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(global::Rope.Corner) }, null), value);
-			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rope.hook_DoesLineOverlapCorner>(typeof(global::Rope).GetMethod("DoesLineOverlapCorner", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(global::Rope.Corner) }, null), value);
+			add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rope).GetMethod("DoesLineOverlapCorner", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(global::Rope.Corner) }, null), value);
+			remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rope).GetMethod("DoesLineOverlapCorner", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(global::Rope.Corner) }, null), value);
 		}
 		/// <summary>
 		/// Mirrors the nested game type global::Rope.Corner. Its events edit that type's members,
@@ -102,8 +102,8 @@ namespace IL
 			{
 				// Binds the Corner constructor taking (FloatRect.CornerLabel, Vector2). The label
 				// type is nested in the game's FloatRect.
-				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rope.Corner.hook_ctor>(typeof(global::Rope.Corner).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::FloatRect.CornerLabel), typeof(UnityEngine.Vector2) }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rope.Corner.hook_ctor>(typeof(global::Rope.Corner).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::FloatRect.CornerLabel), typeof(UnityEngine.Vector2) }, null), value);
+				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rope.Corner).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::FloatRect.CornerLabel), typeof(UnityEngine.Vector2) }, null), value);
+				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rope.Corner).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::FloatRect.CornerLabel), typeof(UnityEngine.Vector2) }, null), value);
 			}
 		}
 		
@@ -115,18 +115,18 @@ namespace IL
 		{
 			public static event MonoMod.Cil.ILContext.Manipulator ctor
 			{
-				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rope.RopeDebugVisualizer.hook_ctor>(typeof(global::Rope.RopeDebugVisualizer).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rope) }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rope.RopeDebugVisualizer.hook_ctor>(typeof(global::Rope.RopeDebugVisualizer).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rope) }, null), value);
+				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rope.RopeDebugVisualizer).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rope) }, null), value);
+				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rope.RopeDebugVisualizer).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(global::Rope) }, null), value);
 			}
 			public static event MonoMod.Cil.ILContext.Manipulator Update
 			{
-				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rope.RopeDebugVisualizer.hook_Update>(typeof(global::Rope.RopeDebugVisualizer).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rope.RopeDebugVisualizer.hook_Update>(typeof(global::Rope.RopeDebugVisualizer).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
+				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rope.RopeDebugVisualizer).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
+				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rope.RopeDebugVisualizer).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 			public static event MonoMod.Cil.ILContext.Manipulator ClearSprites
 			{
-				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Rope.RopeDebugVisualizer.hook_ClearSprites>(typeof(global::Rope.RopeDebugVisualizer).GetMethod("ClearSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
-				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Rope.RopeDebugVisualizer.hook_ClearSprites>(typeof(global::Rope.RopeDebugVisualizer).GetMethod("ClearSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
+				add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::Rope.RopeDebugVisualizer).GetMethod("ClearSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
+				remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::Rope.RopeDebugVisualizer).GetMethod("ClearSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new Type[] { }, null), value);
 			}
 		}
 	}

@@ -200,16 +200,16 @@ namespace IL
             {
                 HookEndpointManager.Modify<On.RopeGraphic.hook_InitiateSprites>(typeof(global::RopeGraphic).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
-                    typeof(RoomCamera.SpriteLeaser),
-                    typeof(RoomCamera)
+                    typeof(global::RoomCamera.SpriteLeaser),
+                    typeof(global::RoomCamera)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.RopeGraphic.hook_InitiateSprites>(typeof(global::RopeGraphic).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
-                    typeof(RoomCamera.SpriteLeaser),
-                    typeof(RoomCamera)
+                    typeof(global::RoomCamera.SpriteLeaser),
+                    typeof(global::RoomCamera)
                 }, null), value);
             }
         }
@@ -220,8 +220,8 @@ namespace IL
             {
                 HookEndpointManager.Modify<On.RopeGraphic.hook_DrawSprite>(typeof(global::RopeGraphic).GetMethod("DrawSprite", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
-                    typeof(RoomCamera.SpriteLeaser),
-                    typeof(RoomCamera),
+                    typeof(global::RoomCamera.SpriteLeaser),
+                    typeof(global::RoomCamera),
                     typeof(float),
                     typeof(Vector2)
                 }, null), value);
@@ -230,8 +230,8 @@ namespace IL
             {
                 HookEndpointManager.Unmodify<On.RopeGraphic.hook_DrawSprite>(typeof(global::RopeGraphic).GetMethod("DrawSprite", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
-                    typeof(RoomCamera.SpriteLeaser),
-                    typeof(RoomCamera),
+                    typeof(global::RoomCamera.SpriteLeaser),
+                    typeof(global::RoomCamera),
                     typeof(float),
                     typeof(Vector2)
                 }, null), value);
@@ -244,18 +244,18 @@ namespace IL
             {
                 HookEndpointManager.Modify<On.RopeGraphic.hook_ApplyPalette>(typeof(global::RopeGraphic).GetMethod("ApplyPalette", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
-                    typeof(RoomCamera.SpriteLeaser),
-                    typeof(RoomCamera),
-                    typeof(RoomPalette)
+                    typeof(global::RoomCamera.SpriteLeaser),
+                    typeof(global::RoomCamera),
+                    typeof(global::RoomPalette)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.RopeGraphic.hook_ApplyPalette>(typeof(global::RopeGraphic).GetMethod("ApplyPalette", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[]
                 {
-                    typeof(RoomCamera.SpriteLeaser),
-                    typeof(RoomCamera),
-                    typeof(RoomPalette)
+                    typeof(global::RoomCamera.SpriteLeaser),
+                    typeof(global::RoomCamera),
+                    typeof(global::RoomPalette)
                 }, null), value);
             }
         }

@@ -26,8 +26,8 @@ public static class SLOrcacleState
     {
         // The remove accessor has to resolve the same MethodBase as add, with identical flags and
         // types, so that Unmodify finds the manipulator that Modify registered.
-        add => HookEndpointManager.Modify<On.SLOrcacleState.hook_InfluenceLike>(typeof(global::SLOrcacleState).GetMethod("InfluenceLike", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
-        remove => HookEndpointManager.Unmodify<On.SLOrcacleState.hook_InfluenceLike>(typeof(global::SLOrcacleState).GetMethod("InfluenceLike", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+        add => HookEndpointManager.Modify(typeof(global::SLOrcacleState).GetMethod("InfluenceLike", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::SLOrcacleState).GetMethod("InfluenceLike", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(float) }, null), value);
     }
 
     /// <summary>
@@ -37,8 +37,8 @@ public static class SLOrcacleState
     /// </summary>
     public static event MonoMod.Cil.ILContext.Manipulator ctor
     {
-        add => HookEndpointManager.Modify<On.SLOrcacleState.hook_ctor>(typeof(global::SLOrcacleState).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(global::SlugcatStats.Name) }, null), value);
-        remove => HookEndpointManager.Unmodify<On.SLOrcacleState.hook_ctor>(typeof(global::SLOrcacleState).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(global::SlugcatStats.Name) }, null), value);
+        add => HookEndpointManager.Modify(typeof(global::SLOrcacleState).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(global::SlugcatStats.Name) }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::SLOrcacleState).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(bool), typeof(global::SlugcatStats.Name) }, null), value);
     }
 
     /// <summary>
@@ -47,20 +47,20 @@ public static class SLOrcacleState
     /// </summary>
     public static event MonoMod.Cil.ILContext.Manipulator AddItemToAlreadyTalkedAbout
     {
-        add => HookEndpointManager.Modify<On.SLOrcacleState.hook_AddItemToAlreadyTalkedAbout>(typeof(global::SLOrcacleState).GetMethod("AddItemToAlreadyTalkedAbout", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::EntityID) }, null), value);
-        remove => HookEndpointManager.Unmodify<On.SLOrcacleState.hook_AddItemToAlreadyTalkedAbout>(typeof(global::SLOrcacleState).GetMethod("AddItemToAlreadyTalkedAbout", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::EntityID) }, null), value);
+        add => HookEndpointManager.Modify(typeof(global::SLOrcacleState).GetMethod("AddItemToAlreadyTalkedAbout", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::EntityID) }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::SLOrcacleState).GetMethod("AddItemToAlreadyTalkedAbout", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::EntityID) }, null), value);
     }
 
     public static event MonoMod.Cil.ILContext.Manipulator HaveIAlreadyDescribedThisItem
     {
-        add => HookEndpointManager.Modify<On.SLOrcacleState.hook_HaveIAlreadyDescribedThisItem>(typeof(global::SLOrcacleState).GetMethod("HaveIAlreadyDescribedThisItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::EntityID) }, null), value);
-        remove => HookEndpointManager.Unmodify<On.SLOrcacleState.hook_HaveIAlreadyDescribedThisItem>(typeof(global::SLOrcacleState).GetMethod("HaveIAlreadyDescribedThisItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::EntityID) }, null), value);
+        add => HookEndpointManager.Modify(typeof(global::SLOrcacleState).GetMethod("HaveIAlreadyDescribedThisItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::EntityID) }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::SLOrcacleState).GetMethod("HaveIAlreadyDescribedThisItem", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::EntityID) }, null), value);
     }
 
     public static event MonoMod.Cil.ILContext.Manipulator ForceResetState
     {
-        add => HookEndpointManager.Modify<On.SLOrcacleState.hook_ForceResetState>(typeof(global::SLOrcacleState).GetMethod("ForceResetState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::SlugcatStats.Name) }, null), value);
-        remove => HookEndpointManager.Unmodify<On.SLOrcacleState.hook_ForceResetState>(typeof(global::SLOrcacleState).GetMethod("ForceResetState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::SlugcatStats.Name) }, null), value);
+        add => HookEndpointManager.Modify(typeof(global::SLOrcacleState).GetMethod("ForceResetState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::SlugcatStats.Name) }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::SLOrcacleState).GetMethod("ForceResetState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::SlugcatStats.Name) }, null), value);
     }
 
     /// <summary>
@@ -69,8 +69,8 @@ public static class SLOrcacleState
     /// </summary>
     public static event MonoMod.Cil.ILContext.Manipulator ToString
     {
-        add => HookEndpointManager.Modify<On.SLOrcacleState.hook_ToString>(typeof(global::SLOrcacleState).GetMethod("ToString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
-        remove => HookEndpointManager.Unmodify<On.SLOrcacleState.hook_ToString>(typeof(global::SLOrcacleState).GetMethod("ToString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+        add => HookEndpointManager.Modify(typeof(global::SLOrcacleState).GetMethod("ToString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::SLOrcacleState).GetMethod("ToString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
     }
 
     /// <summary>
@@ -79,8 +79,8 @@ public static class SLOrcacleState
     /// </summary>
     public static event MonoMod.Cil.ILContext.Manipulator FromString
     {
-        add => HookEndpointManager.Modify<On.SLOrcacleState.hook_FromString>(typeof(global::SLOrcacleState).GetMethod("FromString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
-        remove => HookEndpointManager.Unmodify<On.SLOrcacleState.hook_FromString>(typeof(global::SLOrcacleState).GetMethod("FromString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
+        add => HookEndpointManager.Modify(typeof(global::SLOrcacleState).GetMethod("FromString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
+        remove => HookEndpointManager.Unmodify(typeof(global::SLOrcacleState).GetMethod("FromString", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string) }, null), value);
     }
 
     /// <summary>
@@ -91,8 +91,8 @@ public static class SLOrcacleState
     {
         public static event MonoMod.Cil.ILContext.Manipulator ctor
         {
-            add => HookEndpointManager.Modify<On.SLOrcacleState.PlayerOpinion.hook_ctor>(typeof(global::SLOrcacleState.PlayerOpinion).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(bool) }, null), value);
-            remove => HookEndpointManager.Unmodify<On.SLOrcacleState.PlayerOpinion.hook_ctor>(typeof(global::SLOrcacleState.PlayerOpinion).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(bool) }, null), value);
+            add => HookEndpointManager.Modify(typeof(global::SLOrcacleState.PlayerOpinion).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(bool) }, null), value);
+            remove => HookEndpointManager.Unmodify(typeof(global::SLOrcacleState.PlayerOpinion).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(bool) }, null), value);
         }
     }
 }

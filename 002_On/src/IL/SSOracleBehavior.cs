@@ -7,7 +7,6 @@ using MonoMod.RuntimeDetour.HookGen;
 using MonoMod.Cil;
 using UnityEngine;
 using Debug = UnityEngine.Debug;
-using On = global::On;
 
 namespace IL
 {

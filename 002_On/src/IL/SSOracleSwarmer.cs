@@ -35,10 +35,10 @@ namespace IL {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator NewRoom {
             add { HookEndpointManager.Modify<On.SSOracleSwarmer.hook_NewRoom>(
-                typeof(global::SSOracleSwarmer).GetMethod("NewRoom", self_flags, null, new[] { typeof(Room) }, null), value);
+                typeof(global::SSOracleSwarmer).GetMethod("NewRoom", self_flags, null, new[] { typeof(global::Room) }, null), value);
             }
             remove { HookEndpointManager.Unmodify<On.SSOracleSwarmer.hook_NewRoom>(
-                typeof(global::SSOracleSwarmer).GetMethod("NewRoom", self_flags, null, new[] { typeof(Room) }, null), value);
+                typeof(global::SSOracleSwarmer).GetMethod("NewRoom", self_flags, null, new[] { typeof(global::Room) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator Update {
@@ -67,10 +67,10 @@ namespace IL {
         /// </summary>
         public static event MonoMod.Cil.ILContext.Manipulator DrawSprites {
             add { HookEndpointManager.Modify<On.SSOracleSwarmer.hook_DrawSprites>(
-                typeof(global::SSOracleSwarmer).GetMethod("DrawSprites", self_flags, null, new[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(float), typeof(Vector2) }, null), value);
+                typeof(global::SSOracleSwarmer).GetMethod("DrawSprites", self_flags, null, new[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2) }, null), value);
             }
             remove { HookEndpointManager.Unmodify<On.SSOracleSwarmer.hook_DrawSprites>(
-                typeof(global::SSOracleSwarmer).GetMethod("DrawSprites", self_flags, null, new[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(float), typeof(Vector2) }, null), value);
+                typeof(global::SSOracleSwarmer).GetMethod("DrawSprites", self_flags, null, new[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2) }, null), value);
             }
         }
         public static event MonoMod.Cil.ILContext.Manipulator HostingCircleFromRoom {

@@ -189,14 +189,14 @@ namespace IL
                 // The generic argument On.Scavenger.hook_ctor names the hook delegate type that
                 // belongs to this target. It must correspond to the same member as orig_ctor, and
                 // every event below follows the same pairing.
-                HookEndpointManager.Modify<On.Scavenger.hook_ctor>(orig_ctor, value);
+                HookEndpointManager.Modify(orig_ctor, value);
             }
             remove
             {
                 // Removal passes the same target and delegate back to the manager. Unsubscribe
                 // with the same delegate instance that was added, or the earlier modification
                 // stays in place.
-                HookEndpointManager.Unmodify<On.Scavenger.hook_ctor>(orig_ctor, value);
+                HookEndpointManager.Unmodify(orig_ctor, value);
             }
         }
 
@@ -204,11 +204,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_InitiateGraphicsModule>(orig_InitiateGraphicsModule, value);
+                HookEndpointManager.Modify(orig_InitiateGraphicsModule, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_InitiateGraphicsModule>(orig_InitiateGraphicsModule, value);
+                HookEndpointManager.Unmodify(orig_InitiateGraphicsModule, value);
             }
         }
 
@@ -216,11 +216,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_NewRoom>(orig_NewRoom, value);
+                HookEndpointManager.Modify(orig_NewRoom, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_NewRoom>(orig_NewRoom, value);
+                HookEndpointManager.Unmodify(orig_NewRoom, value);
             }
         }
 
@@ -228,11 +228,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_PlaceInRoom>(orig_PlaceInRoom, value);
+                HookEndpointManager.Modify(orig_PlaceInRoom, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_PlaceInRoom>(orig_PlaceInRoom, value);
+                HookEndpointManager.Unmodify(orig_PlaceInRoom, value);
             }
         }
 
@@ -246,11 +246,11 @@ namespace IL
                 // Each += adds one more manipulator on the same target. The manager decides how
                 // several manipulators on one method combine; this accessor does not deduplicate
                 // them.
-                HookEndpointManager.Modify<On.Scavenger.hook_Update>(orig_Update, value);
+                HookEndpointManager.Modify(orig_Update, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_Update>(orig_Update, value);
+                HookEndpointManager.Unmodify(orig_Update, value);
             }
         }
 
@@ -258,11 +258,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_Act>(orig_Act, value);
+                HookEndpointManager.Modify(orig_Act, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_Act>(orig_Act, value);
+                HookEndpointManager.Unmodify(orig_Act, value);
             }
         }
 
@@ -270,11 +270,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_SwimTile>(orig_SwimTile, value);
+                HookEndpointManager.Modify(orig_SwimTile, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_SwimTile>(orig_SwimTile, value);
+                HookEndpointManager.Unmodify(orig_SwimTile, value);
             }
         }
 
@@ -282,11 +282,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_FollowPath>(orig_FollowPath, value);
+                HookEndpointManager.Modify(orig_FollowPath, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_FollowPath>(orig_FollowPath, value);
+                HookEndpointManager.Unmodify(orig_FollowPath, value);
             }
         }
 
@@ -294,11 +294,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_Swing>(orig_Swing, value);
+                HookEndpointManager.Modify(orig_Swing, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_Swing>(orig_Swing, value);
+                HookEndpointManager.Unmodify(orig_Swing, value);
             }
         }
 
@@ -306,11 +306,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_TightClimbing>(orig_TightClimbing, value);
+                HookEndpointManager.Modify(orig_TightClimbing, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_TightClimbing>(orig_TightClimbing, value);
+                HookEndpointManager.Unmodify(orig_TightClimbing, value);
             }
         }
 
@@ -318,11 +318,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_TileLegalForSwinging>(orig_TileLegalForSwinging, value);
+                HookEndpointManager.Modify(orig_TileLegalForSwinging, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_TileLegalForSwinging>(orig_TileLegalForSwinging, value);
+                HookEndpointManager.Unmodify(orig_TileLegalForSwinging, value);
             }
         }
 
@@ -330,11 +330,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_TileViableForNextSwingPos>(orig_TileViableForNextSwingPos, value);
+                HookEndpointManager.Modify(orig_TileViableForNextSwingPos, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_TileViableForNextSwingPos>(orig_TileViableForNextSwingPos, value);
+                HookEndpointManager.Unmodify(orig_TileViableForNextSwingPos, value);
             }
         }
 
@@ -345,11 +345,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_KnucklePosLegal>(orig_KnucklePosLegal, value);
+                HookEndpointManager.Modify(orig_KnucklePosLegal, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_KnucklePosLegal>(orig_KnucklePosLegal, value);
+                HookEndpointManager.Unmodify(orig_KnucklePosLegal, value);
             }
         }
 
@@ -357,11 +357,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_NewTile>(orig_NewTile, value);
+                HookEndpointManager.Modify(orig_NewTile, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_NewTile>(orig_NewTile, value);
+                HookEndpointManager.Unmodify(orig_NewTile, value);
             }
         }
 
@@ -369,11 +369,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_LookForItemsToPickUp>(orig_LookForItemsToPickUp, value);
+                HookEndpointManager.Modify(orig_LookForItemsToPickUp, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_LookForItemsToPickUp>(orig_LookForItemsToPickUp, value);
+                HookEndpointManager.Unmodify(orig_LookForItemsToPickUp, value);
             }
         }
 
@@ -381,11 +381,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_GiveWeaponToOther>(orig_GiveWeaponToOther, value);
+                HookEndpointManager.Modify(orig_GiveWeaponToOther, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_GiveWeaponToOther>(orig_GiveWeaponToOther, value);
+                HookEndpointManager.Unmodify(orig_GiveWeaponToOther, value);
             }
         }
 
@@ -393,11 +393,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_PickUpAndPlaceInInventory>(orig_PickUpAndPlaceInInventory, value);
+                HookEndpointManager.Modify(orig_PickUpAndPlaceInInventory, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_PickUpAndPlaceInInventory>(orig_PickUpAndPlaceInInventory, value);
+                HookEndpointManager.Unmodify(orig_PickUpAndPlaceInInventory, value);
             }
         }
 
@@ -405,11 +405,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_MoveItemBetweenGrasps>(orig_MoveItemBetweenGrasps, value);
+                HookEndpointManager.Modify(orig_MoveItemBetweenGrasps, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_MoveItemBetweenGrasps>(orig_MoveItemBetweenGrasps, value);
+                HookEndpointManager.Unmodify(orig_MoveItemBetweenGrasps, value);
             }
         }
 
@@ -417,11 +417,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_PlaceAllGrabbedObjectsInCorrectContainers>(orig_PlaceAllGrabbedObjectsInCorrectContainers, value);
+                HookEndpointManager.Modify(orig_PlaceAllGrabbedObjectsInCorrectContainers, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_PlaceAllGrabbedObjectsInCorrectContainers>(orig_PlaceAllGrabbedObjectsInCorrectContainers, value);
+                HookEndpointManager.Unmodify(orig_PlaceAllGrabbedObjectsInCorrectContainers, value);
             }
         }
 
@@ -429,11 +429,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_PlacedGrabbedObjectInCorrectContainer>(orig_PlacedGrabbedObjectInCorrectContainer, value);
+                HookEndpointManager.Modify(orig_PlacedGrabbedObjectInCorrectContainer, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_PlacedGrabbedObjectInCorrectContainer>(orig_PlacedGrabbedObjectInCorrectContainer, value);
+                HookEndpointManager.Unmodify(orig_PlacedGrabbedObjectInCorrectContainer, value);
             }
         }
 
@@ -441,11 +441,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_ArrangeInventory>(orig_ArrangeInventory, value);
+                HookEndpointManager.Modify(orig_ArrangeInventory, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_ArrangeInventory>(orig_ArrangeInventory, value);
+                HookEndpointManager.Unmodify(orig_ArrangeInventory, value);
             }
         }
 
@@ -456,11 +456,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_Grab>(orig_Grab, value);
+                HookEndpointManager.Modify(orig_Grab, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_Grab>(orig_Grab, value);
+                HookEndpointManager.Unmodify(orig_Grab, value);
             }
         }
 
@@ -468,11 +468,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_RecreateSticksFromAbstract>(orig_RecreateSticksFromAbstract, value);
+                HookEndpointManager.Modify(orig_RecreateSticksFromAbstract, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_RecreateSticksFromAbstract>(orig_RecreateSticksFromAbstract, value);
+                HookEndpointManager.Unmodify(orig_RecreateSticksFromAbstract, value);
             }
         }
 
@@ -480,11 +480,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_ReleaseGrasp>(orig_ReleaseGrasp, value);
+                HookEndpointManager.Modify(orig_ReleaseGrasp, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_ReleaseGrasp>(orig_ReleaseGrasp, value);
+                HookEndpointManager.Unmodify(orig_ReleaseGrasp, value);
             }
         }
 
@@ -492,11 +492,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_GraphicsModuleUpdated>(orig_GraphicsModuleUpdated, value);
+                HookEndpointManager.Modify(orig_GraphicsModuleUpdated, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_GraphicsModuleUpdated>(orig_GraphicsModuleUpdated, value);
+                HookEndpointManager.Unmodify(orig_GraphicsModuleUpdated, value);
             }
         }
 
@@ -504,11 +504,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_LookForAndMoveToUnstuckTile>(orig_LookForAndMoveToUnstuckTile, value);
+                HookEndpointManager.Modify(orig_LookForAndMoveToUnstuckTile, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_LookForAndMoveToUnstuckTile>(orig_LookForAndMoveToUnstuckTile, value);
+                HookEndpointManager.Unmodify(orig_LookForAndMoveToUnstuckTile, value);
             }
         }
 
@@ -516,11 +516,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_GetUnstuckRoutine>(orig_GetUnstuckRoutine, value);
+                HookEndpointManager.Modify(orig_GetUnstuckRoutine, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_GetUnstuckRoutine>(orig_GetUnstuckRoutine, value);
+                HookEndpointManager.Unmodify(orig_GetUnstuckRoutine, value);
             }
         }
 
@@ -528,11 +528,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_Collide>(orig_Collide, value);
+                HookEndpointManager.Modify(orig_Collide, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_Collide>(orig_Collide, value);
+                HookEndpointManager.Unmodify(orig_Collide, value);
             }
         }
 
@@ -540,11 +540,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_TerrainImpact>(orig_TerrainImpact, value);
+                HookEndpointManager.Modify(orig_TerrainImpact, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_TerrainImpact>(orig_TerrainImpact, value);
+                HookEndpointManager.Unmodify(orig_TerrainImpact, value);
             }
         }
 
@@ -552,11 +552,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_ShortCutColor>(orig_ShortCutColor, value);
+                HookEndpointManager.Modify(orig_ShortCutColor, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_ShortCutColor>(orig_ShortCutColor, value);
+                HookEndpointManager.Unmodify(orig_ShortCutColor, value);
             }
         }
 
@@ -564,11 +564,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_HeavyStun>(orig_HeavyStun, value);
+                HookEndpointManager.Modify(orig_HeavyStun, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_HeavyStun>(orig_HeavyStun, value);
+                HookEndpointManager.Unmodify(orig_HeavyStun, value);
             }
         }
 
@@ -576,11 +576,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_Stun>(orig_Stun, value);
+                HookEndpointManager.Modify(orig_Stun, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_Stun>(orig_Stun, value);
+                HookEndpointManager.Unmodify(orig_Stun, value);
             }
         }
 
@@ -588,11 +588,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_SpitOutOfShortCut>(orig_SpitOutOfShortCut, value);
+                HookEndpointManager.Modify(orig_SpitOutOfShortCut, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_SpitOutOfShortCut>(orig_SpitOutOfShortCut, value);
+                HookEndpointManager.Unmodify(orig_SpitOutOfShortCut, value);
             }
         }
 
@@ -600,11 +600,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_Violence>(orig_Violence, value);
+                HookEndpointManager.Modify(orig_Violence, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_Violence>(orig_Violence, value);
+                HookEndpointManager.Unmodify(orig_Violence, value);
             }
         }
 
@@ -612,11 +612,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_CreatureInterestBonus>(orig_CreatureInterestBonus, value);
+                HookEndpointManager.Modify(orig_CreatureInterestBonus, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_CreatureInterestBonus>(orig_CreatureInterestBonus, value);
+                HookEndpointManager.Unmodify(orig_CreatureInterestBonus, value);
             }
         }
 
@@ -624,11 +624,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_ForcedLookCreature>(orig_ForcedLookCreature, value);
+                HookEndpointManager.Modify(orig_ForcedLookCreature, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_ForcedLookCreature>(orig_ForcedLookCreature, value);
+                HookEndpointManager.Unmodify(orig_ForcedLookCreature, value);
             }
         }
 
@@ -636,11 +636,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_LookAtNothing>(orig_LookAtNothing, value);
+                HookEndpointManager.Modify(orig_LookAtNothing, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_LookAtNothing>(orig_LookAtNothing, value);
+                HookEndpointManager.Unmodify(orig_LookAtNothing, value);
             }
         }
 
@@ -648,11 +648,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_GrabbedObjectSnatched>(orig_GrabbedObjectSnatched, value);
+                HookEndpointManager.Modify(orig_GrabbedObjectSnatched, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_GrabbedObjectSnatched>(orig_GrabbedObjectSnatched, value);
+                HookEndpointManager.Unmodify(orig_GrabbedObjectSnatched, value);
             }
         }
 
@@ -660,11 +660,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_ControlCycleInventory>(orig_ControlCycleInventory, value);
+                HookEndpointManager.Modify(orig_ControlCycleInventory, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_ControlCycleInventory>(orig_ControlCycleInventory, value);
+                HookEndpointManager.Unmodify(orig_ControlCycleInventory, value);
             }
         }
 
@@ -672,11 +672,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_CycleItemIntoPrimaryHand>(orig_CycleItemIntoPrimaryHand, value);
+                HookEndpointManager.Modify(orig_CycleItemIntoPrimaryHand, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_CycleItemIntoPrimaryHand>(orig_CycleItemIntoPrimaryHand, value);
+                HookEndpointManager.Unmodify(orig_CycleItemIntoPrimaryHand, value);
             }
         }
 
@@ -684,11 +684,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_FastReactionCheck>(orig_FastReactionCheck, value);
+                HookEndpointManager.Modify(orig_FastReactionCheck, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_FastReactionCheck>(orig_FastReactionCheck, value);
+                HookEndpointManager.Unmodify(orig_FastReactionCheck, value);
             }
         }
 
@@ -696,11 +696,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_PlayerHasImmunity>(orig_PlayerHasImmunity, value);
+                HookEndpointManager.Modify(orig_PlayerHasImmunity, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_PlayerHasImmunity>(orig_PlayerHasImmunity, value);
+                HookEndpointManager.Unmodify(orig_PlayerHasImmunity, value);
             }
         }
 
@@ -708,11 +708,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_SpearStick>(orig_SpearStick, value);
+                HookEndpointManager.Modify(orig_SpearStick, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_SpearStick>(orig_SpearStick, value);
+                HookEndpointManager.Unmodify(orig_SpearStick, value);
             }
         }
 
@@ -720,11 +720,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_JumpLogicUpdate>(orig_JumpLogicUpdate, value);
+                HookEndpointManager.Modify(orig_JumpLogicUpdate, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_JumpLogicUpdate>(orig_JumpLogicUpdate, value);
+                HookEndpointManager.Unmodify(orig_JumpLogicUpdate, value);
             }
         }
 
@@ -732,11 +732,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_JumpingUpdate>(orig_JumpingUpdate, value);
+                HookEndpointManager.Modify(orig_JumpingUpdate, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_JumpingUpdate>(orig_JumpingUpdate, value);
+                HookEndpointManager.Unmodify(orig_JumpingUpdate, value);
             }
         }
 
@@ -744,11 +744,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_RunningUpdate>(orig_RunningUpdate, value);
+                HookEndpointManager.Modify(orig_RunningUpdate, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_RunningUpdate>(orig_RunningUpdate, value);
+                HookEndpointManager.Unmodify(orig_RunningUpdate, value);
             }
         }
 
@@ -756,11 +756,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_InitiateJump>(orig_InitiateJump, value);
+                HookEndpointManager.Modify(orig_InitiateJump, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_InitiateJump>(orig_InitiateJump, value);
+                HookEndpointManager.Unmodify(orig_InitiateJump, value);
             }
         }
 
@@ -768,11 +768,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_Jump>(orig_Jump, value);
+                HookEndpointManager.Modify(orig_Jump, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_Jump>(orig_Jump, value);
+                HookEndpointManager.Unmodify(orig_Jump, value);
             }
         }
 
@@ -780,11 +780,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_SetUpCombatSkills>(orig_SetUpCombatSkills, value);
+                HookEndpointManager.Modify(orig_SetUpCombatSkills, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_SetUpCombatSkills>(orig_SetUpCombatSkills, value);
+                HookEndpointManager.Unmodify(orig_SetUpCombatSkills, value);
             }
         }
 
@@ -792,11 +792,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_CollideWithOtherCreature>(orig_CollideWithOtherCreature, value);
+                HookEndpointManager.Modify(orig_CollideWithOtherCreature, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_CollideWithOtherCreature>(orig_CollideWithOtherCreature, value);
+                HookEndpointManager.Unmodify(orig_CollideWithOtherCreature, value);
             }
         }
 
@@ -804,11 +804,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_WantToLethallyAttack>(orig_WantToLethallyAttack, value);
+                HookEndpointManager.Modify(orig_WantToLethallyAttack, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_WantToLethallyAttack>(orig_WantToLethallyAttack, value);
+                HookEndpointManager.Unmodify(orig_WantToLethallyAttack, value);
             }
         }
 
@@ -816,11 +816,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_CombatUpdate>(orig_CombatUpdate, value);
+                HookEndpointManager.Modify(orig_CombatUpdate, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_CombatUpdate>(orig_CombatUpdate, value);
+                HookEndpointManager.Unmodify(orig_CombatUpdate, value);
             }
         }
 
@@ -828,11 +828,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_ReactionCheck>(orig_ReactionCheck, value);
+                HookEndpointManager.Modify(orig_ReactionCheck, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_ReactionCheck>(orig_ReactionCheck, value);
+                HookEndpointManager.Unmodify(orig_ReactionCheck, value);
             }
         }
 
@@ -840,11 +840,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_TryToMeleeCreature>(orig_TryToMeleeCreature, value);
+                HookEndpointManager.Modify(orig_TryToMeleeCreature, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_TryToMeleeCreature>(orig_TryToMeleeCreature, value);
+                HookEndpointManager.Unmodify(orig_TryToMeleeCreature, value);
             }
         }
 
@@ -852,11 +852,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_MidRangeUpdate>(orig_MidRangeUpdate, value);
+                HookEndpointManager.Modify(orig_MidRangeUpdate, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_MidRangeUpdate>(orig_MidRangeUpdate, value);
+                HookEndpointManager.Unmodify(orig_MidRangeUpdate, value);
             }
         }
 
@@ -864,11 +864,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_AimPosForChunk>(orig_AimPosForChunk, value);
+                HookEndpointManager.Modify(orig_AimPosForChunk, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_AimPosForChunk>(orig_AimPosForChunk, value);
+                HookEndpointManager.Unmodify(orig_AimPosForChunk, value);
             }
         }
 
@@ -880,11 +880,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_TryThrow_BodyChunk_ViolenceType>(orig_TryThrow_BodyChunk_ViolenceType, value);
+                HookEndpointManager.Modify(orig_TryThrow_BodyChunk_ViolenceType, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_TryThrow_BodyChunk_ViolenceType>(orig_TryThrow_BodyChunk_ViolenceType, value);
+                HookEndpointManager.Unmodify(orig_TryThrow_BodyChunk_ViolenceType, value);
             }
         }
 
@@ -895,11 +895,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_TryThrow_BodyChunk_ViolenceType_Nullable1>(orig_TryThrow_BodyChunk_ViolenceType_Nullable1, value);
+                HookEndpointManager.Modify(orig_TryThrow_BodyChunk_ViolenceType_Nullable1, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_TryThrow_BodyChunk_ViolenceType_Nullable1>(orig_TryThrow_BodyChunk_ViolenceType_Nullable1, value);
+                HookEndpointManager.Unmodify(orig_TryThrow_BodyChunk_ViolenceType_Nullable1, value);
             }
         }
 
@@ -907,11 +907,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_Throw>(orig_Throw, value);
+                HookEndpointManager.Modify(orig_Throw, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_Throw>(orig_Throw, value);
+                HookEndpointManager.Unmodify(orig_Throw, value);
             }
         }
 
@@ -919,11 +919,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_MeleeGetFree>(orig_MeleeGetFree, value);
+                HookEndpointManager.Modify(orig_MeleeGetFree, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_MeleeGetFree>(orig_MeleeGetFree, value);
+                HookEndpointManager.Unmodify(orig_MeleeGetFree, value);
             }
         }
 
@@ -931,11 +931,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_FlyingWeapon>(orig_FlyingWeapon, value);
+                HookEndpointManager.Modify(orig_FlyingWeapon, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_FlyingWeapon>(orig_FlyingWeapon, value);
+                HookEndpointManager.Unmodify(orig_FlyingWeapon, value);
             }
         }
 
@@ -943,11 +943,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_OutOfDanger>(orig_OutOfDanger, value);
+                HookEndpointManager.Modify(orig_OutOfDanger, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_OutOfDanger>(orig_OutOfDanger, value);
+                HookEndpointManager.Unmodify(orig_OutOfDanger, value);
             }
         }
 
@@ -955,11 +955,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_BallisticCollision>(orig_BallisticCollision, value);
+                HookEndpointManager.Modify(orig_BallisticCollision, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_BallisticCollision>(orig_BallisticCollision, value);
+                HookEndpointManager.Unmodify(orig_BallisticCollision, value);
             }
         }
 
@@ -967,11 +967,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_CrossHeight>(orig_CrossHeight, value);
+                HookEndpointManager.Modify(orig_CrossHeight, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_CrossHeight>(orig_CrossHeight, value);
+                HookEndpointManager.Unmodify(orig_CrossHeight, value);
             }
         }
 
@@ -979,11 +979,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Scavenger.hook_TakeDownIncomingWeapon>(orig_TakeDownIncomingWeapon, value);
+                HookEndpointManager.Modify(orig_TakeDownIncomingWeapon, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Scavenger.hook_TakeDownIncomingWeapon>(orig_TakeDownIncomingWeapon, value);
+                HookEndpointManager.Unmodify(orig_TakeDownIncomingWeapon, value);
             }
         }
 
@@ -1007,11 +1007,11 @@ namespace IL
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.Scavenger.MovementMode.hook_ctor>(orig_ctor, value);
+                    HookEndpointManager.Modify(orig_ctor, value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Scavenger.MovementMode.hook_ctor>(orig_ctor, value);
+                    HookEndpointManager.Unmodify(orig_ctor, value);
                 }
             }
         }
@@ -1033,11 +1033,11 @@ namespace IL
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.Scavenger.ScavengerAnimation.hook_ctor>(orig_ctor, value);
+                    HookEndpointManager.Modify(orig_ctor, value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Scavenger.ScavengerAnimation.hook_ctor>(orig_ctor, value);
+                    HookEndpointManager.Unmodify(orig_ctor, value);
                 }
             }
 
@@ -1045,11 +1045,11 @@ namespace IL
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.Scavenger.ScavengerAnimation.hook_Update>(orig_Update, value);
+                    HookEndpointManager.Modify(orig_Update, value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Scavenger.ScavengerAnimation.hook_Update>(orig_Update, value);
+                    HookEndpointManager.Unmodify(orig_Update, value);
                 }
             }
 
@@ -1065,11 +1065,11 @@ namespace IL
                 {
                     add
                     {
-                        HookEndpointManager.Modify<On.Scavenger.ScavengerAnimation.ID.hook_ctor>(orig_ctor, value);
+                        HookEndpointManager.Modify(orig_ctor, value);
                     }
                     remove
                     {
-                        HookEndpointManager.Unmodify<On.Scavenger.ScavengerAnimation.ID.hook_ctor>(orig_ctor, value);
+                        HookEndpointManager.Unmodify(orig_ctor, value);
                     }
                 }
             }
@@ -1093,11 +1093,11 @@ namespace IL
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.Scavenger.RummageAnimation.hook_ctor>(orig_ctor, value);
+                    HookEndpointManager.Modify(orig_ctor, value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Scavenger.RummageAnimation.hook_ctor>(orig_ctor, value);
+                    HookEndpointManager.Unmodify(orig_ctor, value);
                 }
             }
 
@@ -1105,11 +1105,11 @@ namespace IL
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.Scavenger.RummageAnimation.hook_Update>(orig_Update, value);
+                    HookEndpointManager.Modify(orig_Update, value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Scavenger.RummageAnimation.hook_Update>(orig_Update, value);
+                    HookEndpointManager.Unmodify(orig_Update, value);
                 }
             }
 
@@ -1117,11 +1117,11 @@ namespace IL
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.Scavenger.RummageAnimation.hook_FindNewRummageAtPos>(orig_FindNewRummageAtPos, value);
+                    HookEndpointManager.Modify(orig_FindNewRummageAtPos, value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Scavenger.RummageAnimation.hook_FindNewRummageAtPos>(orig_FindNewRummageAtPos, value);
+                    HookEndpointManager.Unmodify(orig_FindNewRummageAtPos, value);
                 }
             }
 
@@ -1131,11 +1131,11 @@ namespace IL
                 {
                     // The target is static, so a manipulator on it should expect no implicit this
                     // argument. Argument 0 is the Scavenger parameter.
-                    HookEndpointManager.Modify<On.Scavenger.RummageAnimation.hook_RummagePossible>(orig_RummagePossible, value);
+                    HookEndpointManager.Modify(orig_RummagePossible, value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Scavenger.RummageAnimation.hook_RummagePossible>(orig_RummagePossible, value);
+                    HookEndpointManager.Unmodify(orig_RummagePossible, value);
                 }
             }
         }
@@ -1152,11 +1152,11 @@ namespace IL
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.Scavenger.ThrowAnimation.hook_ctor>(orig_ctor, value);
+                    HookEndpointManager.Modify(orig_ctor, value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Scavenger.ThrowAnimation.hook_ctor>(orig_ctor, value);
+                    HookEndpointManager.Unmodify(orig_ctor, value);
                 }
             }
 
@@ -1164,11 +1164,11 @@ namespace IL
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.Scavenger.ThrowAnimation.hook_Update>(orig_Update, value);
+                    HookEndpointManager.Modify(orig_Update, value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Scavenger.ThrowAnimation.hook_Update>(orig_Update, value);
+                    HookEndpointManager.Unmodify(orig_Update, value);
                 }
             }
         }
@@ -1185,11 +1185,11 @@ namespace IL
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.Scavenger.ThrowChargeAnimation.hook_ctor>(orig_ctor, value);
+                    HookEndpointManager.Modify(orig_ctor, value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Scavenger.ThrowChargeAnimation.hook_ctor>(orig_ctor, value);
+                    HookEndpointManager.Unmodify(orig_ctor, value);
                 }
             }
 
@@ -1197,11 +1197,11 @@ namespace IL
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.Scavenger.ThrowChargeAnimation.hook_Update>(orig_Update, value);
+                    HookEndpointManager.Modify(orig_Update, value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Scavenger.ThrowChargeAnimation.hook_Update>(orig_Update, value);
+                    HookEndpointManager.Unmodify(orig_Update, value);
                 }
             }
         }
@@ -1221,11 +1221,11 @@ namespace IL
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.Scavenger.AttentiveAnimation.hook_ctor>(orig_ctor, value);
+                    HookEndpointManager.Modify(orig_ctor, value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Scavenger.AttentiveAnimation.hook_ctor>(orig_ctor, value);
+                    HookEndpointManager.Unmodify(orig_ctor, value);
                 }
             }
         }
@@ -1243,11 +1243,11 @@ namespace IL
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.Scavenger.LookAnimation.hook_ctor>(orig_ctor, value);
+                    HookEndpointManager.Modify(orig_ctor, value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Scavenger.LookAnimation.hook_ctor>(orig_ctor, value);
+                    HookEndpointManager.Unmodify(orig_ctor, value);
                 }
             }
 
@@ -1255,11 +1255,11 @@ namespace IL
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.Scavenger.LookAnimation.hook_Update>(orig_Update, value);
+                    HookEndpointManager.Modify(orig_Update, value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Scavenger.LookAnimation.hook_Update>(orig_Update, value);
+                    HookEndpointManager.Unmodify(orig_Update, value);
                 }
             }
         }
@@ -1276,11 +1276,11 @@ namespace IL
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.Scavenger.PointingAnimation.hook_ctor>(orig_ctor, value);
+                    HookEndpointManager.Modify(orig_ctor, value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Scavenger.PointingAnimation.hook_ctor>(orig_ctor, value);
+                    HookEndpointManager.Unmodify(orig_ctor, value);
                 }
             }
 
@@ -1288,11 +1288,11 @@ namespace IL
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.Scavenger.PointingAnimation.hook_Update>(orig_Update, value);
+                    HookEndpointManager.Modify(orig_Update, value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Scavenger.PointingAnimation.hook_Update>(orig_Update, value);
+                    HookEndpointManager.Unmodify(orig_Update, value);
                 }
             }
         }
@@ -1313,11 +1313,11 @@ namespace IL
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.Scavenger.GeneralPointAnimation.hook_ctor>(orig_ctor, value);
+                    HookEndpointManager.Modify(orig_ctor, value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Scavenger.GeneralPointAnimation.hook_ctor>(orig_ctor, value);
+                    HookEndpointManager.Unmodify(orig_ctor, value);
                 }
             }
 
@@ -1325,11 +1325,11 @@ namespace IL
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.Scavenger.GeneralPointAnimation.hook_Update>(orig_Update, value);
+                    HookEndpointManager.Modify(orig_Update, value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Scavenger.GeneralPointAnimation.hook_Update>(orig_Update, value);
+                    HookEndpointManager.Unmodify(orig_Update, value);
                 }
             }
         }
@@ -1350,11 +1350,11 @@ namespace IL
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.Scavenger.CommunicationAnimation.hook_ctor>(orig_ctor, value);
+                    HookEndpointManager.Modify(orig_ctor, value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Scavenger.CommunicationAnimation.hook_ctor>(orig_ctor, value);
+                    HookEndpointManager.Unmodify(orig_ctor, value);
                 }
             }
 
@@ -1362,11 +1362,11 @@ namespace IL
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.Scavenger.CommunicationAnimation.hook_GestureArmPos>(orig_GestureArmPos, value);
+                    HookEndpointManager.Modify(orig_GestureArmPos, value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Scavenger.CommunicationAnimation.hook_GestureArmPos>(orig_GestureArmPos, value);
+                    HookEndpointManager.Unmodify(orig_GestureArmPos, value);
                 }
             }
         }
@@ -1388,11 +1388,11 @@ namespace IL
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.Scavenger.BackOffAnimation.hook_ctor>(orig_ctor, value);
+                    HookEndpointManager.Modify(orig_ctor, value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Scavenger.BackOffAnimation.hook_ctor>(orig_ctor, value);
+                    HookEndpointManager.Unmodify(orig_ctor, value);
                 }
             }
 
@@ -1400,11 +1400,11 @@ namespace IL
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.Scavenger.BackOffAnimation.hook_Update>(orig_Update, value);
+                    HookEndpointManager.Modify(orig_Update, value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Scavenger.BackOffAnimation.hook_Update>(orig_Update, value);
+                    HookEndpointManager.Unmodify(orig_Update, value);
                 }
             }
 
@@ -1412,11 +1412,11 @@ namespace IL
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.Scavenger.BackOffAnimation.hook_GestureArmPos>(orig_GestureArmPos, value);
+                    HookEndpointManager.Modify(orig_GestureArmPos, value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Scavenger.BackOffAnimation.hook_GestureArmPos>(orig_GestureArmPos, value);
+                    HookEndpointManager.Unmodify(orig_GestureArmPos, value);
                 }
             }
         }
@@ -1437,11 +1437,11 @@ namespace IL
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.Scavenger.PlayerMayPassAnimation.hook_ctor>(orig_ctor, value);
+                    HookEndpointManager.Modify(orig_ctor, value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Scavenger.PlayerMayPassAnimation.hook_ctor>(orig_ctor, value);
+                    HookEndpointManager.Unmodify(orig_ctor, value);
                 }
             }
 
@@ -1449,11 +1449,11 @@ namespace IL
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.Scavenger.PlayerMayPassAnimation.hook_Update>(orig_Update, value);
+                    HookEndpointManager.Modify(orig_Update, value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Scavenger.PlayerMayPassAnimation.hook_Update>(orig_Update, value);
+                    HookEndpointManager.Unmodify(orig_Update, value);
                 }
             }
 
@@ -1461,11 +1461,11 @@ namespace IL
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.Scavenger.PlayerMayPassAnimation.hook_GestureArmPos>(orig_GestureArmPos, value);
+                    HookEndpointManager.Modify(orig_GestureArmPos, value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Scavenger.PlayerMayPassAnimation.hook_GestureArmPos>(orig_GestureArmPos, value);
+                    HookEndpointManager.Unmodify(orig_GestureArmPos, value);
                 }
             }
         }
@@ -1483,11 +1483,11 @@ namespace IL
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.Scavenger.WantToTradeAnimation.hook_ctor>(orig_ctor, value);
+                    HookEndpointManager.Modify(orig_ctor, value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Scavenger.WantToTradeAnimation.hook_ctor>(orig_ctor, value);
+                    HookEndpointManager.Unmodify(orig_ctor, value);
                 }
             }
 
@@ -1495,11 +1495,11 @@ namespace IL
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.Scavenger.WantToTradeAnimation.hook_Update>(orig_Update, value);
+                    HookEndpointManager.Modify(orig_Update, value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Scavenger.WantToTradeAnimation.hook_Update>(orig_Update, value);
+                    HookEndpointManager.Unmodify(orig_Update, value);
                 }
             }
 
@@ -1507,11 +1507,11 @@ namespace IL
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.Scavenger.WantToTradeAnimation.hook_GestureArmPos>(orig_GestureArmPos, value);
+                    HookEndpointManager.Modify(orig_GestureArmPos, value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Scavenger.WantToTradeAnimation.hook_GestureArmPos>(orig_GestureArmPos, value);
+                    HookEndpointManager.Unmodify(orig_GestureArmPos, value);
                 }
             }
         }
@@ -1530,11 +1530,11 @@ namespace IL
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.Scavenger.DirectAwayThroneAnimation.hook_ctor>(orig_ctor, value);
+                    HookEndpointManager.Modify(orig_ctor, value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Scavenger.DirectAwayThroneAnimation.hook_ctor>(orig_ctor, value);
+                    HookEndpointManager.Unmodify(orig_ctor, value);
                 }
             }
 
@@ -1542,11 +1542,11 @@ namespace IL
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.Scavenger.DirectAwayThroneAnimation.hook_Update>(orig_Update, value);
+                    HookEndpointManager.Modify(orig_Update, value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Scavenger.DirectAwayThroneAnimation.hook_Update>(orig_Update, value);
+                    HookEndpointManager.Unmodify(orig_Update, value);
                 }
             }
 
@@ -1554,11 +1554,11 @@ namespace IL
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.Scavenger.DirectAwayThroneAnimation.hook_GestureArmPos>(orig_GestureArmPos, value);
+                    HookEndpointManager.Modify(orig_GestureArmPos, value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Scavenger.DirectAwayThroneAnimation.hook_GestureArmPos>(orig_GestureArmPos, value);
+                    HookEndpointManager.Unmodify(orig_GestureArmPos, value);
                 }
             }
         }
@@ -1591,11 +1591,11 @@ namespace IL
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.Scavenger.JumpFinder.hook_ctor>(orig_ctor, value);
+                    HookEndpointManager.Modify(orig_ctor, value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Scavenger.JumpFinder.hook_ctor>(orig_ctor, value);
+                    HookEndpointManager.Unmodify(orig_ctor, value);
                 }
             }
 
@@ -1603,11 +1603,11 @@ namespace IL
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.Scavenger.JumpFinder.hook_Update>(orig_Update, value);
+                    HookEndpointManager.Modify(orig_Update, value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Scavenger.JumpFinder.hook_Update>(orig_Update, value);
+                    HookEndpointManager.Unmodify(orig_Update, value);
                 }
             }
 
@@ -1615,11 +1615,11 @@ namespace IL
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.Scavenger.JumpFinder.hook_Iterate>(orig_Iterate, value);
+                    HookEndpointManager.Modify(orig_Iterate, value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Scavenger.JumpFinder.hook_Iterate>(orig_Iterate, value);
+                    HookEndpointManager.Unmodify(orig_Iterate, value);
                 }
             }
 
@@ -1627,11 +1627,11 @@ namespace IL
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.Scavenger.JumpFinder.hook_NewTest>(orig_NewTest, value);
+                    HookEndpointManager.Modify(orig_NewTest, value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Scavenger.JumpFinder.hook_NewTest>(orig_NewTest, value);
+                    HookEndpointManager.Unmodify(orig_NewTest, value);
                 }
             }
 
@@ -1641,11 +1641,11 @@ namespace IL
                 {
                     // Registers against the static PathWeightComparison. The delegate type
                     // hook_PathWeightComparison must correspond to that static signature.
-                    HookEndpointManager.Modify<On.Scavenger.JumpFinder.hook_PathWeightComparison>(orig_PathWeightComparison, value);
+                    HookEndpointManager.Modify(orig_PathWeightComparison, value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Scavenger.JumpFinder.hook_PathWeightComparison>(orig_PathWeightComparison, value);
+                    HookEndpointManager.Unmodify(orig_PathWeightComparison, value);
                 }
             }
 
@@ -1653,11 +1653,11 @@ namespace IL
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.Scavenger.JumpFinder.hook_Destroy>(orig_Destroy, value);
+                    HookEndpointManager.Modify(orig_Destroy, value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Scavenger.JumpFinder.hook_Destroy>(orig_Destroy, value);
+                    HookEndpointManager.Unmodify(orig_Destroy, value);
                 }
             }
 
@@ -1675,11 +1675,11 @@ namespace IL
                 {
                     add
                     {
-                        HookEndpointManager.Modify<On.Scavenger.JumpFinder.JumpInstruction.hook_ctor>(orig_ctor, value);
+                        HookEndpointManager.Modify(orig_ctor, value);
                     }
                     remove
                     {
-                        HookEndpointManager.Unmodify<On.Scavenger.JumpFinder.JumpInstruction.hook_ctor>(orig_ctor, value);
+                        HookEndpointManager.Unmodify(orig_ctor, value);
                     }
                 }
             }
@@ -1697,11 +1697,11 @@ namespace IL
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.Scavenger.PrepareToJumpAnimation.hook_ctor>(orig_ctor, value);
+                    HookEndpointManager.Modify(orig_ctor, value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Scavenger.PrepareToJumpAnimation.hook_ctor>(orig_ctor, value);
+                    HookEndpointManager.Unmodify(orig_ctor, value);
                 }
             }
 
@@ -1709,11 +1709,11 @@ namespace IL
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.Scavenger.PrepareToJumpAnimation.hook_Update>(orig_Update, value);
+                    HookEndpointManager.Modify(orig_Update, value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Scavenger.PrepareToJumpAnimation.hook_Update>(orig_Update, value);
+                    HookEndpointManager.Unmodify(orig_Update, value);
                 }
             }
         }
@@ -1730,11 +1730,11 @@ namespace IL
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.Scavenger.JumpingAnimation.hook_ctor>(orig_ctor, value);
+                    HookEndpointManager.Modify(orig_ctor, value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Scavenger.JumpingAnimation.hook_ctor>(orig_ctor, value);
+                    HookEndpointManager.Unmodify(orig_ctor, value);
                 }
             }
 
@@ -1742,11 +1742,11 @@ namespace IL
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.Scavenger.JumpingAnimation.hook_Update>(orig_Update, value);
+                    HookEndpointManager.Modify(orig_Update, value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Scavenger.JumpingAnimation.hook_Update>(orig_Update, value);
+                    HookEndpointManager.Unmodify(orig_Update, value);
                 }
             }
         }

@@ -57,12 +57,12 @@ namespace IL
                 // The parameter order must match the game's declaration, here SpriteLeaser then
                 // RoomCamera.
                 HookEndpointManager.Modify<On.ShaderTest.hook_InitiateSprites>(
-                    Method("InitiateSprites", typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera)), value);
+                    Method("InitiateSprites", typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)), value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.ShaderTest.hook_InitiateSprites>(
-                    Method("InitiateSprites", typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera)), value);
+                    Method("InitiateSprites", typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera)), value);
             }
         }
 
@@ -73,12 +73,12 @@ namespace IL
                 // Four parameters: sprite leaser, camera, a float frame fraction and the camera
                 // position, in that order.
                 HookEndpointManager.Modify<On.ShaderTest.hook_DrawSprites>(
-                    Method("DrawSprites", typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(float), typeof(Vector2)), value);
+                    Method("DrawSprites", typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2)), value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.ShaderTest.hook_DrawSprites>(
-                    Method("DrawSprites", typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(float), typeof(Vector2)), value);
+                    Method("DrawSprites", typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2)), value);
             }
         }
 

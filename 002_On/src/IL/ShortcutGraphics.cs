@@ -27,11 +27,11 @@ namespace IL
                 // The lookup pins the exact parameter list RoomCamera, ShortcutHandler, FShader[];
                 // if the game's constructor signature changes, GetConstructor returns null and the
                 // Modify call has no method to patch.
-                HookEndpointManager.Modify<On.ShortcutGraphics.hook_ctor>(typeof(global::ShortcutGraphics).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new[] { typeof(RoomCamera), typeof(ShortcutHandler), typeof(FShader[]) }, null), value);
+                HookEndpointManager.Modify<On.ShortcutGraphics.hook_ctor>(typeof(global::ShortcutGraphics).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new[] { typeof(global::RoomCamera), typeof(global::ShortcutHandler), typeof(FShader[]) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.ShortcutGraphics.hook_ctor>(typeof(global::ShortcutGraphics).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new[] { typeof(RoomCamera), typeof(ShortcutHandler), typeof(FShader[]) }, null), value);
+                HookEndpointManager.Unmodify<On.ShortcutGraphics.hook_ctor>(typeof(global::ShortcutGraphics).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new[] { typeof(global::RoomCamera), typeof(global::ShortcutHandler), typeof(FShader[]) }, null), value);
             }
         }
 
@@ -104,11 +104,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.ShortcutGraphics.hook_ShortCutColor>(typeof(global::ShortcutGraphics).GetMethod("ShortCutColor", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(Creature), typeof(IntVector2) }, null), value);
+                HookEndpointManager.Modify<On.ShortcutGraphics.hook_ShortCutColor>(typeof(global::ShortcutGraphics).GetMethod("ShortCutColor", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Creature), typeof(IntVector2) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.ShortcutGraphics.hook_ShortCutColor>(typeof(global::ShortcutGraphics).GetMethod("ShortCutColor", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(Creature), typeof(IntVector2) }, null), value);
+                HookEndpointManager.Unmodify<On.ShortcutGraphics.hook_ShortCutColor>(typeof(global::ShortcutGraphics).GetMethod("ShortCutColor", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Creature), typeof(IntVector2) }, null), value);
             }
         }
 
@@ -221,11 +221,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.ShortcutGraphics.hook_GetRoomCoordHash_WorldCoordinate>(typeof(global::ShortcutGraphics).GetMethod("GetRoomCoordHash", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(WorldCoordinate) }, null), value);
+                HookEndpointManager.Modify<On.ShortcutGraphics.hook_GetRoomCoordHash_WorldCoordinate>(typeof(global::ShortcutGraphics).GetMethod("GetRoomCoordHash", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::WorldCoordinate) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.ShortcutGraphics.hook_GetRoomCoordHash_WorldCoordinate>(typeof(global::ShortcutGraphics).GetMethod("GetRoomCoordHash", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(WorldCoordinate) }, null), value);
+                HookEndpointManager.Unmodify<On.ShortcutGraphics.hook_GetRoomCoordHash_WorldCoordinate>(typeof(global::ShortcutGraphics).GetMethod("GetRoomCoordHash", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::WorldCoordinate) }, null), value);
             }
         }
 

@@ -17,13 +17,13 @@ namespace IL
                 // Modify is keyed by the On delegate type that matches this constructor, so IL
                 // edits and On wrappers for the same target share one endpoint. Changing the type
                 // argument without changing the lookup would break that pairing.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ShortcutHelper.hook_ctor>(typeof(global::ShortcutHelper).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Room) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::ShortcutHelper).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Room) }, null), value);
             }
             remove
             {
                 // Removal rebuilds exactly the same lookup as add so that it finds the same
                 // endpoint. Only the same delegate instance that was added can be taken off.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ShortcutHelper.hook_ctor>(typeof(global::ShortcutHelper).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Room) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::ShortcutHelper).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Room) }, null), value);
             }
         }
 
@@ -31,11 +31,11 @@ namespace IL
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ShortcutHelper.hook_PopsOutOfDeadShortcuts>(typeof(global::ShortcutHelper).GetMethod("PopsOutOfDeadShortcuts", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::PhysicalObject) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::ShortcutHelper).GetMethod("PopsOutOfDeadShortcuts", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::PhysicalObject) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ShortcutHelper.hook_PopsOutOfDeadShortcuts>(typeof(global::ShortcutHelper).GetMethod("PopsOutOfDeadShortcuts", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::PhysicalObject) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::ShortcutHelper).GetMethod("PopsOutOfDeadShortcuts", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::PhysicalObject) }, null), value);
             }
         }
 
@@ -45,11 +45,11 @@ namespace IL
             {
                 // The Type array picks one overload. Here it is the instance Update that takes a
                 // single bool, not any other Update.
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ShortcutHelper.hook_Update>(typeof(global::ShortcutHelper).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::ShortcutHelper).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ShortcutHelper.hook_Update>(typeof(global::ShortcutHelper).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::ShortcutHelper).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool) }, null), value);
             }
         }
 
@@ -57,11 +57,11 @@ namespace IL
         {
             add
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ShortcutHelper.hook_AddPushOutObject>(typeof(global::ShortcutHelper).GetMethod("AddPushOutObject", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::PhysicalObject) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::ShortcutHelper).GetMethod("AddPushOutObject", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::PhysicalObject) }, null), value);
             }
             remove
             {
-                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ShortcutHelper.hook_AddPushOutObject>(typeof(global::ShortcutHelper).GetMethod("AddPushOutObject", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::PhysicalObject) }, null), value);
+                global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::ShortcutHelper).GetMethod("AddPushOutObject", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::PhysicalObject) }, null), value);
             }
         }
 
@@ -77,11 +77,11 @@ namespace IL
                 {
                     // The nested pusher's constructor takes the owning ShortcutHelper first and
                     // the PhysicalObject second. The lookup has to list them in that order.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ShortcutHelper.ObjectPusher.hook_ctor>(typeof(global::ShortcutHelper.ObjectPusher).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ShortcutHelper), typeof(global::PhysicalObject) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::ShortcutHelper.ObjectPusher).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ShortcutHelper), typeof(global::PhysicalObject) }, null), value);
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ShortcutHelper.ObjectPusher.hook_ctor>(typeof(global::ShortcutHelper.ObjectPusher).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ShortcutHelper), typeof(global::PhysicalObject) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::ShortcutHelper.ObjectPusher).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ShortcutHelper), typeof(global::PhysicalObject) }, null), value);
                 }
             }
 
@@ -90,11 +90,11 @@ namespace IL
                 add
                 {
                     // An empty Type array matches only the parameterless Update overload.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ShortcutHelper.ObjectPusher.hook_Update>(typeof(global::ShortcutHelper.ObjectPusher).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::ShortcutHelper.ObjectPusher).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ShortcutHelper.ObjectPusher.hook_Update>(typeof(global::ShortcutHelper.ObjectPusher).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::ShortcutHelper.ObjectPusher).GetMethod("Update", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
                 }
             }
 
@@ -103,11 +103,11 @@ namespace IL
                 add
                 {
                     // This method takes one IntVector2, so the lookup names that type alone.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ShortcutHelper.ObjectPusher.hook_GiveUpVerticalSpitOut>(typeof(global::ShortcutHelper.ObjectPusher).GetMethod("GiveUpVerticalSpitOut", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::ShortcutHelper.ObjectPusher).GetMethod("GiveUpVerticalSpitOut", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2) }, null), value);
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ShortcutHelper.ObjectPusher.hook_GiveUpVerticalSpitOut>(typeof(global::ShortcutHelper.ObjectPusher).GetMethod("GiveUpVerticalSpitOut", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::ShortcutHelper.ObjectPusher).GetMethod("GiveUpVerticalSpitOut", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RWCustom.IntVector2) }, null), value);
                 }
             }
 
@@ -125,11 +125,11 @@ namespace IL
                 {
                     // The constructor takes four parameters in this order: Room, bool, IntVector2
                     // and IntVector2. All four must be listed for the lookup to match.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ShortcutHelper.ShortcutPusher.hook_ctor>(typeof(global::ShortcutHelper.ShortcutPusher).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Room), typeof(bool), typeof(global::RWCustom.IntVector2), typeof(global::RWCustom.IntVector2) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::ShortcutHelper.ShortcutPusher).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Room), typeof(bool), typeof(global::RWCustom.IntVector2), typeof(global::RWCustom.IntVector2) }, null), value);
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ShortcutHelper.ShortcutPusher.hook_ctor>(typeof(global::ShortcutHelper.ShortcutPusher).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Room), typeof(bool), typeof(global::RWCustom.IntVector2), typeof(global::RWCustom.IntVector2) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::ShortcutHelper.ShortcutPusher).GetConstructor(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Room), typeof(bool), typeof(global::RWCustom.IntVector2), typeof(global::RWCustom.IntVector2) }, null), value);
                 }
             }
 
@@ -140,11 +140,11 @@ namespace IL
                     // The lookup lists Room and a ShortcutPusher as parameters while still
                     // searching instance members. The method is matched on those two parameters
                     // alone.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ShortcutHelper.ShortcutPusher.hook_LookForNeighbors>(typeof(global::ShortcutHelper.ShortcutPusher).GetMethod("LookForNeighbors", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Room), typeof(global::ShortcutHelper.ShortcutPusher) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::ShortcutHelper.ShortcutPusher).GetMethod("LookForNeighbors", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Room), typeof(global::ShortcutHelper.ShortcutPusher) }, null), value);
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ShortcutHelper.ShortcutPusher.hook_LookForNeighbors>(typeof(global::ShortcutHelper.ShortcutPusher).GetMethod("LookForNeighbors", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Room), typeof(global::ShortcutHelper.ShortcutPusher) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::ShortcutHelper.ShortcutPusher).GetMethod("LookForNeighbors", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Room), typeof(global::ShortcutHelper.ShortcutPusher) }, null), value);
                 }
             }
 
@@ -154,11 +154,11 @@ namespace IL
                 {
                     // The parameter list is the same as LookForNeighbors, Room then
                     // ShortcutPusher. Only the name tells these two lookups apart.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ShortcutHelper.ShortcutPusher.hook_DirectTowardsNeighbor>(typeof(global::ShortcutHelper.ShortcutPusher).GetMethod("DirectTowardsNeighbor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Room), typeof(global::ShortcutHelper.ShortcutPusher) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::ShortcutHelper.ShortcutPusher).GetMethod("DirectTowardsNeighbor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Room), typeof(global::ShortcutHelper.ShortcutPusher) }, null), value);
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ShortcutHelper.ShortcutPusher.hook_DirectTowardsNeighbor>(typeof(global::ShortcutHelper.ShortcutPusher).GetMethod("DirectTowardsNeighbor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Room), typeof(global::ShortcutHelper.ShortcutPusher) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::ShortcutHelper.ShortcutPusher).GetMethod("DirectTowardsNeighbor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Room), typeof(global::ShortcutHelper.ShortcutPusher) }, null), value);
                 }
             }
 
@@ -168,11 +168,11 @@ namespace IL
                 {
                     // The overload is chosen by a Player followed by a float. A variant with other
                     // parameters would not be hooked.
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.ShortcutHelper.ShortcutPusher.hook_PushPlayerTowardsValidNeighbor>(typeof(global::ShortcutHelper.ShortcutPusher).GetMethod("PushPlayerTowardsValidNeighbor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Player), typeof(float) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::ShortcutHelper.ShortcutPusher).GetMethod("PushPlayerTowardsValidNeighbor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Player), typeof(float) }, null), value);
                 }
                 remove
                 {
-                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.ShortcutHelper.ShortcutPusher.hook_PushPlayerTowardsValidNeighbor>(typeof(global::ShortcutHelper.ShortcutPusher).GetMethod("PushPlayerTowardsValidNeighbor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Player), typeof(float) }, null), value);
+                    global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::ShortcutHelper.ShortcutPusher).GetMethod("PushPlayerTowardsValidNeighbor", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::Player), typeof(float) }, null), value);
                 }
             }
         }

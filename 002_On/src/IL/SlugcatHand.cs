@@ -15,10 +15,10 @@ namespace IL
 				// The lookup matches only the constructor taking (GraphicsModule, BodyChunk, int,
 				// float, float, float); if that signature changes, GetConstructor returns null and
 				// there is no method to modify.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SlugcatHand.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::SlugcatHand).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[6]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::SlugcatHand).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[6]
 				{
-					typeof(GraphicsModule),
-					typeof(BodyChunk),
+					typeof(global::GraphicsModule),
+					typeof(global::BodyChunk),
 					typeof(int),
 					typeof(float),
 					typeof(float),
@@ -29,10 +29,10 @@ namespace IL
 			{
 				// Unmodify must be given the same delegate instance that was added, or nothing is
 				// removed.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SlugcatHand.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::SlugcatHand).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[6]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::SlugcatHand).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[6]
 				{
-					typeof(GraphicsModule),
-					typeof(BodyChunk),
+					typeof(global::GraphicsModule),
+					typeof(global::BodyChunk),
 					typeof(int),
 					typeof(float),
 					typeof(float),
@@ -47,11 +47,11 @@ namespace IL
 			{
 				// The empty Type array restricts the lookup to the parameterless Update, so an
 				// overload with parameters is never chosen.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SlugcatHand.hook_Update>((global::System.Reflection.MethodBase)typeof(global::SlugcatHand).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::SlugcatHand).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[0], null), (Delegate)value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SlugcatHand.hook_Update>((global::System.Reflection.MethodBase)typeof(global::SlugcatHand).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::SlugcatHand).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[0], null), (Delegate)value);
 			}
 		}
 
@@ -61,11 +61,11 @@ namespace IL
 			{
 				// Instance lookup includes both public and non-public members, so this still finds
 				// EngageInMovement if its access level changes.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SlugcatHand.hook_EngageInMovement>((global::System.Reflection.MethodBase)typeof(global::SlugcatHand).GetMethod("EngageInMovement", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::SlugcatHand).GetMethod("EngageInMovement", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[0], null), (Delegate)value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SlugcatHand.hook_EngageInMovement>((global::System.Reflection.MethodBase)typeof(global::SlugcatHand).GetMethod("EngageInMovement", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[0], null), (Delegate)value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::SlugcatHand).GetMethod("EngageInMovement", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new Type[0], null), (Delegate)value);
 			}
 		}
 	}

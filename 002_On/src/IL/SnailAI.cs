@@ -16,7 +16,7 @@ namespace IL
 				// The constructor is looked up by its exact parameter list (AbstractCreature,
 				// World), so if that signature changes, the lookup returns null and the
 				// manipulator has no target.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SnailAI.hook_ctor>(typeof(global::SnailAI).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::SnailAI).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::AbstractCreature),
 					typeof(global::World)
@@ -26,7 +26,7 @@ namespace IL
 			{
 				// Removal repeats the same lookup and has to pass the same delegate instance that
 				// was added, or nothing is unmodified.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SnailAI.hook_ctor>(typeof(global::SnailAI).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::SnailAI).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
 					typeof(global::AbstractCreature),
 					typeof(global::World)
@@ -40,14 +40,14 @@ namespace IL
 			{
 				// Binding flags cover public and non-public instance members, so the lookup still
 				// works if the game changes the method's visibility.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SnailAI.hook_NewRoom>(typeof(global::SnailAI).GetMethod("NewRoom", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::SnailAI).GetMethod("NewRoom", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::Room)
 				}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SnailAI.hook_NewRoom>(typeof(global::SnailAI).GetMethod("NewRoom", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::SnailAI).GetMethod("NewRoom", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::Room)
 				}, null), value);
@@ -60,11 +60,11 @@ namespace IL
 			{
 				// An empty Type array matches only the parameterless Update, which keeps an
 				// overload from being chosen by mistake.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SnailAI.hook_Update>(typeof(global::SnailAI).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::SnailAI).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SnailAI.hook_Update>(typeof(global::SnailAI).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::SnailAI).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
 
@@ -74,11 +74,11 @@ namespace IL
 			{
 				// CollideWithSnail is resolved with no parameters, so only a parameterless version
 				// of it can be targeted.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SnailAI.hook_CollideWithSnail>(typeof(global::SnailAI).GetMethod("CollideWithSnail", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::SnailAI).GetMethod("CollideWithSnail", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SnailAI.hook_CollideWithSnail>(typeof(global::SnailAI).GetMethod("CollideWithSnail", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::SnailAI).GetMethod("CollideWithSnail", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
 
@@ -88,7 +88,7 @@ namespace IL
 			{
 				// The Vector2 and float types must match the declared parameters exactly;
 				// GetMethod does no widening or conversion.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SnailAI.hook_VisualScore>(typeof(global::SnailAI).GetMethod("VisualScore", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::SnailAI).GetMethod("VisualScore", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(UnityEngine.Vector2),
 					typeof(float)
@@ -96,7 +96,7 @@ namespace IL
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SnailAI.hook_VisualScore>(typeof(global::SnailAI).GetMethod("VisualScore", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::SnailAI).GetMethod("VisualScore", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(UnityEngine.Vector2),
 					typeof(float)
@@ -111,7 +111,7 @@ namespace IL
 				// The manipulator receives the IL of TravelPreference(MovementConnection,
 				// PathCost), so any edit has to keep the PathCost value on the stack at each
 				// return.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SnailAI.hook_TravelPreference>(typeof(global::SnailAI).GetMethod("TravelPreference", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::SnailAI).GetMethod("TravelPreference", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::MovementConnection),
 					typeof(global::PathCost)
@@ -119,7 +119,7 @@ namespace IL
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SnailAI.hook_TravelPreference>(typeof(global::SnailAI).GetMethod("TravelPreference", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::SnailAI).GetMethod("TravelPreference", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::MovementConnection),
 					typeof(global::PathCost)
@@ -132,11 +132,11 @@ namespace IL
 			add
 			{
 				// Only the parameterless overload of WantToStayInDenUntilEndOfCycle is matched.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SnailAI.hook_WantToStayInDenUntilEndOfCycle>(typeof(global::SnailAI).GetMethod("WantToStayInDenUntilEndOfCycle", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::SnailAI).GetMethod("WantToStayInDenUntilEndOfCycle", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SnailAI.hook_WantToStayInDenUntilEndOfCycle>(typeof(global::SnailAI).GetMethod("WantToStayInDenUntilEndOfCycle", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::SnailAI).GetMethod("WantToStayInDenUntilEndOfCycle", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[0], null), value);
 			}
 		}
 
@@ -145,14 +145,14 @@ namespace IL
 			add
 			{
 				// TileIdleScore is matched by its single WorldCoordinate parameter.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SnailAI.hook_TileIdleScore>(typeof(global::SnailAI).GetMethod("TileIdleScore", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::SnailAI).GetMethod("TileIdleScore", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::WorldCoordinate)
 				}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SnailAI.hook_TileIdleScore>(typeof(global::SnailAI).GetMethod("TileIdleScore", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::SnailAI).GetMethod("TileIdleScore", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::WorldCoordinate)
 				}, null), value);
@@ -164,14 +164,14 @@ namespace IL
 			add
 			{
 				// CreatureUnease is matched by its single AbstractCreature parameter.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SnailAI.hook_CreatureUnease>(typeof(global::SnailAI).GetMethod("CreatureUnease", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::SnailAI).GetMethod("CreatureUnease", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::AbstractCreature)
 				}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SnailAI.hook_CreatureUnease>(typeof(global::SnailAI).GetMethod("CreatureUnease", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::SnailAI).GetMethod("CreatureUnease", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::AbstractCreature)
 				}, null), value);
@@ -184,14 +184,14 @@ namespace IL
 			{
 				// The nested type CreatureTemplate.Relationship is named through global:: so that
 				// a member of this static class with the same name cannot shadow it.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SnailAI.hook_ModuleToTrackRelationship>(typeof(global::SnailAI).GetMethod("ModuleToTrackRelationship", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::SnailAI).GetMethod("ModuleToTrackRelationship", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::CreatureTemplate.Relationship)
 				}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SnailAI.hook_ModuleToTrackRelationship>(typeof(global::SnailAI).GetMethod("ModuleToTrackRelationship", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::SnailAI).GetMethod("ModuleToTrackRelationship", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::CreatureTemplate.Relationship)
 				}, null), value);
@@ -204,14 +204,14 @@ namespace IL
 			{
 				// UpdateDynamicRelationship and CreateTrackedCreatureState share the parameter
 				// type DynamicRelationship, so the lookup tells them apart by name alone.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SnailAI.hook_UpdateDynamicRelationship>(typeof(global::SnailAI).GetMethod("UpdateDynamicRelationship", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::SnailAI).GetMethod("UpdateDynamicRelationship", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::RelationshipTracker.DynamicRelationship)
 				}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SnailAI.hook_UpdateDynamicRelationship>(typeof(global::SnailAI).GetMethod("UpdateDynamicRelationship", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::SnailAI).GetMethod("UpdateDynamicRelationship", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::RelationshipTracker.DynamicRelationship)
 				}, null), value);
@@ -222,14 +222,14 @@ namespace IL
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.SnailAI.hook_CreateTrackedCreatureState>(typeof(global::SnailAI).GetMethod("CreateTrackedCreatureState", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::SnailAI).GetMethod("CreateTrackedCreatureState", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::RelationshipTracker.DynamicRelationship)
 				}, null), value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.SnailAI.hook_CreateTrackedCreatureState>(typeof(global::SnailAI).GetMethod("CreateTrackedCreatureState", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::SnailAI).GetMethod("CreateTrackedCreatureState", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(global::RelationshipTracker.DynamicRelationship)
 				}, null), value);

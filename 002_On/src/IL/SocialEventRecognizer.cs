@@ -19,14 +19,14 @@ namespace IL
 				// The constructor is found by its exact parameter list (a single Room), public or
 				// not. If the game's constructor signature changes, GetConstructor returns null
 				// and registration fails instead of patching a different overload.
-				HookEndpointManager.Modify<On.SocialEventRecognizer.hook_ctor>((MethodBase)typeof(global::SocialEventRecognizer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+				HookEndpointManager.Modify((MethodBase)typeof(global::SocialEventRecognizer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
 				typeof(global::Room)}, null), value);
 			}
 			remove
 			{
 				// Removal must pass the same manipulator instance that was added; a different
 				// delegate with the same body is not matched and the patch stays in place.
-				HookEndpointManager.Unmodify<On.SocialEventRecognizer.hook_ctor>((MethodBase)typeof(global::SocialEventRecognizer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+				HookEndpointManager.Unmodify((MethodBase)typeof(global::SocialEventRecognizer).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
 				typeof(global::Room)}, null), value);
 			}
 		}
@@ -37,14 +37,14 @@ namespace IL
 			{
 				// The empty type array selects only the parameterless Update, so any overload
 				// taking arguments is never patched by this event.
-				HookEndpointManager.Modify<On.SocialEventRecognizer.hook_Update>((MethodBase)typeof(global::SocialEventRecognizer).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+				HookEndpointManager.Modify((MethodBase)typeof(global::SocialEventRecognizer).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
 				}, null), value);
 			}
 			remove
 			{
 				// Unmodify on a manipulator that was never added leaves the existing patches as
 				// they are.
-				HookEndpointManager.Unmodify<On.SocialEventRecognizer.hook_Update>((MethodBase)typeof(global::SocialEventRecognizer).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+				HookEndpointManager.Unmodify((MethodBase)typeof(global::SocialEventRecognizer).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
 				}, null), value);
 			}
 		}
@@ -55,13 +55,13 @@ namespace IL
 			{
 				// The parameter order must match the game method exactly: the item first, then the
 				// creature.
-				HookEndpointManager.Modify<On.SocialEventRecognizer.hook_CreaturePutItemOnGround>((MethodBase)typeof(global::SocialEventRecognizer).GetMethod("CreaturePutItemOnGround", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+				HookEndpointManager.Modify((MethodBase)typeof(global::SocialEventRecognizer).GetMethod("CreaturePutItemOnGround", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
 				typeof(global::PhysicalObject),
 					typeof(global::Creature)}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.SocialEventRecognizer.hook_CreaturePutItemOnGround>((MethodBase)typeof(global::SocialEventRecognizer).GetMethod("CreaturePutItemOnGround", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+				HookEndpointManager.Unmodify((MethodBase)typeof(global::SocialEventRecognizer).GetMethod("CreaturePutItemOnGround", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
 				typeof(global::PhysicalObject),
 					typeof(global::Creature)}, null), value);
 			}
@@ -73,7 +73,7 @@ namespace IL
 			{
 				// The two Creature parameters are told apart only by position; the trailing bool
 				// is part of the signature used to pick this overload.
-				HookEndpointManager.Modify<On.SocialEventRecognizer.hook_WeaponAttack>((MethodBase)typeof(global::SocialEventRecognizer).GetMethod("WeaponAttack", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+				HookEndpointManager.Modify((MethodBase)typeof(global::SocialEventRecognizer).GetMethod("WeaponAttack", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
 				typeof(global::PhysicalObject),
 					typeof(global::Creature),
 					typeof(global::Creature),
@@ -81,7 +81,7 @@ namespace IL
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.SocialEventRecognizer.hook_WeaponAttack>((MethodBase)typeof(global::SocialEventRecognizer).GetMethod("WeaponAttack", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+				HookEndpointManager.Unmodify((MethodBase)typeof(global::SocialEventRecognizer).GetMethod("WeaponAttack", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
 				typeof(global::PhysicalObject),
 					typeof(global::Creature),
 					typeof(global::Creature),
@@ -95,14 +95,14 @@ namespace IL
 			{
 				// Same item-then-two-creatures shape as WeaponAttack but without the bool, so the
 				// lookups cannot resolve to each other's method.
-				HookEndpointManager.Modify<On.SocialEventRecognizer.hook_Theft>((MethodBase)typeof(global::SocialEventRecognizer).GetMethod("Theft", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+				HookEndpointManager.Modify((MethodBase)typeof(global::SocialEventRecognizer).GetMethod("Theft", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
 				typeof(global::PhysicalObject),
 					typeof(global::Creature),
 					typeof(global::Creature)}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.SocialEventRecognizer.hook_Theft>((MethodBase)typeof(global::SocialEventRecognizer).GetMethod("Theft", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+				HookEndpointManager.Unmodify((MethodBase)typeof(global::SocialEventRecognizer).GetMethod("Theft", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
 				typeof(global::PhysicalObject),
 					typeof(global::Creature),
 					typeof(global::Creature)}, null), value);
@@ -115,12 +115,12 @@ namespace IL
 			{
 				// Takes an EntityID rather than an object, so the lookup depends on that type name
 				// staying the same.
-				HookEndpointManager.Modify<On.SocialEventRecognizer.hook_AddStolenProperty>((MethodBase)typeof(global::SocialEventRecognizer).GetMethod("AddStolenProperty", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+				HookEndpointManager.Modify((MethodBase)typeof(global::SocialEventRecognizer).GetMethod("AddStolenProperty", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
 				typeof(global::EntityID)}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.SocialEventRecognizer.hook_AddStolenProperty>((MethodBase)typeof(global::SocialEventRecognizer).GetMethod("AddStolenProperty", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+				HookEndpointManager.Unmodify((MethodBase)typeof(global::SocialEventRecognizer).GetMethod("AddStolenProperty", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
 				typeof(global::EntityID)}, null), value);
 			}
 		}
@@ -131,13 +131,13 @@ namespace IL
 			{
 				// The two Creature parameters are matched by position only; their order is
 				// whatever the game method declares.
-				HookEndpointManager.Modify<On.SocialEventRecognizer.hook_Killing>((MethodBase)typeof(global::SocialEventRecognizer).GetMethod("Killing", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+				HookEndpointManager.Modify((MethodBase)typeof(global::SocialEventRecognizer).GetMethod("Killing", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
 				typeof(global::Creature),
 					typeof(global::Creature)}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.SocialEventRecognizer.hook_Killing>((MethodBase)typeof(global::SocialEventRecognizer).GetMethod("Killing", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+				HookEndpointManager.Unmodify((MethodBase)typeof(global::SocialEventRecognizer).GetMethod("Killing", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
 				typeof(global::Creature),
 					typeof(global::Creature)}, null), value);
 			}
@@ -149,7 +149,7 @@ namespace IL
 			{
 				// The first parameter is the nested EventID type, so this lookup also depends on
 				// that nested class keeping its name.
-				HookEndpointManager.Modify<On.SocialEventRecognizer.hook_SocialEvent>((MethodBase)typeof(global::SocialEventRecognizer).GetMethod("SocialEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+				HookEndpointManager.Modify((MethodBase)typeof(global::SocialEventRecognizer).GetMethod("SocialEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
 				typeof(global::SocialEventRecognizer.EventID),
 					typeof(global::Creature),
 					typeof(global::Creature),
@@ -157,7 +157,7 @@ namespace IL
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.SocialEventRecognizer.hook_SocialEvent>((MethodBase)typeof(global::SocialEventRecognizer).GetMethod("SocialEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+				HookEndpointManager.Unmodify((MethodBase)typeof(global::SocialEventRecognizer).GetMethod("SocialEvent", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
 				typeof(global::SocialEventRecognizer.EventID),
 					typeof(global::Creature),
 					typeof(global::Creature),
@@ -171,14 +171,14 @@ namespace IL
 			{
 				// The parameter order here is creature, item, creature, which differs from Theft's
 				// item-first order; a lookup that reuses Theft's type array would find nothing.
-				HookEndpointManager.Modify<On.SocialEventRecognizer.hook_ItemOffered>((MethodBase)typeof(global::SocialEventRecognizer).GetMethod("ItemOffered", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+				HookEndpointManager.Modify((MethodBase)typeof(global::SocialEventRecognizer).GetMethod("ItemOffered", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
 				typeof(global::Creature),
 					typeof(global::PhysicalObject),
 					typeof(global::Creature)}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.SocialEventRecognizer.hook_ItemOffered>((MethodBase)typeof(global::SocialEventRecognizer).GetMethod("ItemOffered", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+				HookEndpointManager.Unmodify((MethodBase)typeof(global::SocialEventRecognizer).GetMethod("ItemOffered", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
 				typeof(global::Creature),
 					typeof(global::PhysicalObject),
 					typeof(global::Creature)}, null), value);
@@ -191,12 +191,12 @@ namespace IL
 			{
 				// ItemOwnership and ItemOfferedTo share the single PhysicalObject signature and
 				// are told apart only by name.
-				HookEndpointManager.Modify<On.SocialEventRecognizer.hook_ItemOwnership>((MethodBase)typeof(global::SocialEventRecognizer).GetMethod("ItemOwnership", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+				HookEndpointManager.Modify((MethodBase)typeof(global::SocialEventRecognizer).GetMethod("ItemOwnership", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
 				typeof(global::PhysicalObject)}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.SocialEventRecognizer.hook_ItemOwnership>((MethodBase)typeof(global::SocialEventRecognizer).GetMethod("ItemOwnership", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+				HookEndpointManager.Unmodify((MethodBase)typeof(global::SocialEventRecognizer).GetMethod("ItemOwnership", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
 				typeof(global::PhysicalObject)}, null), value);
 			}
 		}
@@ -205,12 +205,12 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.SocialEventRecognizer.hook_ItemOfferedTo>((MethodBase)typeof(global::SocialEventRecognizer).GetMethod("ItemOfferedTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+				HookEndpointManager.Modify((MethodBase)typeof(global::SocialEventRecognizer).GetMethod("ItemOfferedTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
 				typeof(global::PhysicalObject)}, null), value);
 			}
 			remove
 			{
-				HookEndpointManager.Unmodify<On.SocialEventRecognizer.hook_ItemOfferedTo>((MethodBase)typeof(global::SocialEventRecognizer).GetMethod("ItemOfferedTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+				HookEndpointManager.Unmodify((MethodBase)typeof(global::SocialEventRecognizer).GetMethod("ItemOfferedTo", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
 				typeof(global::PhysicalObject)}, null), value);
 			}
 		}
@@ -227,13 +227,13 @@ namespace IL
 				{
 					// The constructor is matched by (string, bool); any other constructor
 					// overloads are left unpatched.
-					HookEndpointManager.Modify<On.SocialEventRecognizer.EventID.hook_ctor>((MethodBase)typeof(global::SocialEventRecognizer.EventID).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+					HookEndpointManager.Modify((MethodBase)typeof(global::SocialEventRecognizer.EventID).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
 				typeof(string),
 					typeof(bool)}, null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<On.SocialEventRecognizer.EventID.hook_ctor>((MethodBase)typeof(global::SocialEventRecognizer.EventID).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+					HookEndpointManager.Unmodify((MethodBase)typeof(global::SocialEventRecognizer.EventID).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
 				typeof(string),
 					typeof(bool)}, null), value);
 				}
@@ -251,14 +251,14 @@ namespace IL
 				{
 					// The first parameter is the owning recognizer, followed by the item and then
 					// the creature, so the lookup needs the enclosing type listed first.
-					HookEndpointManager.Modify<On.SocialEventRecognizer.OwnedItemOnGround.hook_ctor>((MethodBase)typeof(global::SocialEventRecognizer.OwnedItemOnGround).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+					HookEndpointManager.Modify((MethodBase)typeof(global::SocialEventRecognizer.OwnedItemOnGround).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
 				typeof(global::SocialEventRecognizer),
 					typeof(global::PhysicalObject),
 					typeof(global::Creature)}, null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<On.SocialEventRecognizer.OwnedItemOnGround.hook_ctor>((MethodBase)typeof(global::SocialEventRecognizer.OwnedItemOnGround).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+					HookEndpointManager.Unmodify((MethodBase)typeof(global::SocialEventRecognizer.OwnedItemOnGround).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
 				typeof(global::SocialEventRecognizer),
 					typeof(global::PhysicalObject),
 					typeof(global::Creature)}, null), value);
@@ -271,12 +271,12 @@ namespace IL
 				{
 					// The lookup is resolved against the nested type, so this patches the helper's
 					// own Update and leaves the recognizer's Update alone.
-					HookEndpointManager.Modify<On.SocialEventRecognizer.OwnedItemOnGround.hook_Update>((MethodBase)typeof(global::SocialEventRecognizer.OwnedItemOnGround).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+					HookEndpointManager.Modify((MethodBase)typeof(global::SocialEventRecognizer.OwnedItemOnGround).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
 				}, null), value);
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<On.SocialEventRecognizer.OwnedItemOnGround.hook_Update>((MethodBase)typeof(global::SocialEventRecognizer.OwnedItemOnGround).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
+					HookEndpointManager.Unmodify((MethodBase)typeof(global::SocialEventRecognizer.OwnedItemOnGround).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[] {
 				}, null), value);
 				}
 			}

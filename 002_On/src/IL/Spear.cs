@@ -12,7 +12,7 @@ namespace IL
     /// never stored or invoked by this class. Adding a handler passes it to
     /// HookEndpointManager.Modify for the matching game routine, and removing it passes the same
     /// value to Unmodify. "global::Spear" is needed because this class is also named Spear inside
-    /// namespace IL. Without the prefix, typeof(Spear) would resolve to this static class and not
+    /// namespace IL. Without the prefix, typeof(global::Spear) would resolve to this static class and not
     /// to the game's weapon.
     /// </summary>
     public static class Spear
@@ -29,14 +29,14 @@ namespace IL
                 // Reflection with an explicit types array selects one overload. If the game's
                 // signature changes, GetConstructor returns null, and that null is what reaches
                 // Modify. The lookup runs again on every add, so nothing is cached between calls.
-                HookEndpointManager.Modify<On.Spear.hook_ctor>(typeof(global::Spear).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(AbstractPhysicalObject), typeof(World) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Spear).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(AbstractPhysicalObject), typeof(World) }, null), value);
             }
             remove
             {
                 // Unmodify can only drop a manipulator that is equal to one passed to Modify for
                 // the same member. A fresh lambda written at the removal site is a different
                 // delegate and is not dropped. Keep the instance you added and remove that one.
-                HookEndpointManager.Unmodify<On.Spear.hook_ctor>(typeof(global::Spear).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(AbstractPhysicalObject), typeof(World) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Spear).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(AbstractPhysicalObject), typeof(World) }, null), value);
             }
         }
 
@@ -47,11 +47,11 @@ namespace IL
                 // Every lookup uses Public, NonPublic and Instance. This lets the routine be found
                 // whatever its access level, as long as it is an instance method. A static method
                 // with the same name and parameters would not be found by these flags.
-                HookEndpointManager.Modify<On.Spear.hook_PlaceInRoom>(typeof(global::Spear).GetMethod("PlaceInRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(Room) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Spear).GetMethod("PlaceInRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::Room) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Spear.hook_PlaceInRoom>(typeof(global::Spear).GetMethod("PlaceInRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(Room) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Spear).GetMethod("PlaceInRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::Room) }, null), value);
             }
         }
 
@@ -59,11 +59,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Spear.hook_ChangeMode>(typeof(global::Spear).GetMethod("ChangeMode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(Weapon.Mode) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Spear).GetMethod("ChangeMode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(Weapon.Mode) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Spear.hook_ChangeMode>(typeof(global::Spear).GetMethod("ChangeMode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(Weapon.Mode) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Spear).GetMethod("ChangeMode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(Weapon.Mode) }, null), value);
             }
         }
 
@@ -75,11 +75,11 @@ namespace IL
                 // separated by the typeof target, global::Spear here and global::Spear.Umbilical
                 // in the nested class. Copying an accessor between the two classes without
                 // changing that target would hook the wrong class.
-                HookEndpointManager.Modify<On.Spear.hook_Update>(typeof(global::Spear).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(bool) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Spear).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(bool) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Spear.hook_Update>(typeof(global::Spear).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Spear).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(bool) }, null), value);
             }
         }
 
@@ -90,11 +90,11 @@ namespace IL
                 // The third parameter is typeof(Vector2?), which is Nullable<Vector2>, a different
                 // type from Vector2. If it is changed to typeof(Vector2), this lookup would no
                 // longer match the routine and would return null.
-                HookEndpointManager.Modify<On.Spear.hook_Thrown>(typeof(global::Spear).GetMethod("Thrown", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(Creature), typeof(Vector2), typeof(Vector2?), typeof(IntVector2), typeof(float), typeof(bool) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Spear).GetMethod("Thrown", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::Creature), typeof(Vector2), typeof(Vector2?), typeof(IntVector2), typeof(float), typeof(bool) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Spear.hook_Thrown>(typeof(global::Spear).GetMethod("Thrown", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(Creature), typeof(Vector2), typeof(Vector2?), typeof(IntVector2), typeof(float), typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Spear).GetMethod("Thrown", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::Creature), typeof(Vector2), typeof(Vector2?), typeof(IntVector2), typeof(float), typeof(bool) }, null), value);
             }
         }
 
@@ -102,11 +102,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Spear.hook_PickedUp>(typeof(global::Spear).GetMethod("PickedUp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(Creature) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Spear).GetMethod("PickedUp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::Creature) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Spear.hook_PickedUp>(typeof(global::Spear).GetMethod("PickedUp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(Creature) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Spear).GetMethod("PickedUp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::Creature) }, null), value);
             }
         }
 
@@ -117,11 +117,11 @@ namespace IL
                 // LodgeInCreature and HitSomething take the same parameter list, CollisionResult
                 // and bool. Only the name string tells these two lookups apart, so a typo in
                 // either name silently targets nothing.
-                HookEndpointManager.Modify<On.Spear.hook_LodgeInCreature>(typeof(global::Spear).GetMethod("LodgeInCreature", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(SharedPhysics.CollisionResult), typeof(bool) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Spear).GetMethod("LodgeInCreature", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::SharedPhysics.CollisionResult), typeof(bool) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Spear.hook_LodgeInCreature>(typeof(global::Spear).GetMethod("LodgeInCreature", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(SharedPhysics.CollisionResult), typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Spear).GetMethod("LodgeInCreature", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::SharedPhysics.CollisionResult), typeof(bool) }, null), value);
             }
         }
 
@@ -132,11 +132,11 @@ namespace IL
                 // An empty Type array selects only the overload that takes no parameters. Passing
                 // null instead of an empty array is not the same lookup and would not select by
                 // signature.
-                HookEndpointManager.Modify<On.Spear.hook_RecreateSticksFromAbstract>(typeof(global::Spear).GetMethod("RecreateSticksFromAbstract", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify(typeof(global::Spear).GetMethod("RecreateSticksFromAbstract", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Spear.hook_RecreateSticksFromAbstract>(typeof(global::Spear).GetMethod("RecreateSticksFromAbstract", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Spear).GetMethod("RecreateSticksFromAbstract", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
 
@@ -144,11 +144,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Spear.hook_PulledOutOfStuckObject>(typeof(global::Spear).GetMethod("PulledOutOfStuckObject", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify(typeof(global::Spear).GetMethod("PulledOutOfStuckObject", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Spear.hook_PulledOutOfStuckObject>(typeof(global::Spear).GetMethod("PulledOutOfStuckObject", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Spear).GetMethod("PulledOutOfStuckObject", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
 
@@ -159,11 +159,11 @@ namespace IL
                 // PhysicalObject.Appendage is a nested type. It must be written with its outer
                 // type so the lookup matches the routine's declared parameter, not some other type
                 // of the same short name.
-                HookEndpointManager.Modify<On.Spear.hook_HitSomethingWithoutStopping>(typeof(global::Spear).GetMethod("HitSomethingWithoutStopping", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(PhysicalObject), typeof(BodyChunk), typeof(PhysicalObject.Appendage) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Spear).GetMethod("HitSomethingWithoutStopping", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::PhysicalObject), typeof(global::BodyChunk), typeof(global::PhysicalObject.Appendage) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Spear.hook_HitSomethingWithoutStopping>(typeof(global::Spear).GetMethod("HitSomethingWithoutStopping", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(PhysicalObject), typeof(BodyChunk), typeof(PhysicalObject.Appendage) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Spear).GetMethod("HitSomethingWithoutStopping", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::PhysicalObject), typeof(global::BodyChunk), typeof(global::PhysicalObject.Appendage) }, null), value);
             }
         }
 
@@ -171,11 +171,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Spear.hook_ProvideRotationBodyPart>(typeof(global::Spear).GetMethod("ProvideRotationBodyPart", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(BodyChunk), typeof(BodyPart) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Spear).GetMethod("ProvideRotationBodyPart", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::BodyChunk), typeof(global::BodyPart) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Spear.hook_ProvideRotationBodyPart>(typeof(global::Spear).GetMethod("ProvideRotationBodyPart", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(BodyChunk), typeof(BodyPart) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Spear).GetMethod("ProvideRotationBodyPart", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::BodyChunk), typeof(global::BodyPart) }, null), value);
             }
         }
 
@@ -183,11 +183,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Spear.hook_HitSomething>(typeof(global::Spear).GetMethod("HitSomething", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(SharedPhysics.CollisionResult), typeof(bool) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Spear).GetMethod("HitSomething", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::SharedPhysics.CollisionResult), typeof(bool) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Spear.hook_HitSomething>(typeof(global::Spear).GetMethod("HitSomething", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(SharedPhysics.CollisionResult), typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Spear).GetMethod("HitSomething", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::SharedPhysics.CollisionResult), typeof(bool) }, null), value);
             }
         }
 
@@ -195,11 +195,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Spear.hook_SetRandomSpin>(typeof(global::Spear).GetMethod("SetRandomSpin", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify(typeof(global::Spear).GetMethod("SetRandomSpin", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Spear.hook_SetRandomSpin>(typeof(global::Spear).GetMethod("SetRandomSpin", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Spear).GetMethod("SetRandomSpin", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
 
@@ -207,11 +207,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Spear.hook_TryImpaleSmallCreature>(typeof(global::Spear).GetMethod("TryImpaleSmallCreature", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(Creature) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Spear).GetMethod("TryImpaleSmallCreature", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::Creature) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Spear.hook_TryImpaleSmallCreature>(typeof(global::Spear).GetMethod("TryImpaleSmallCreature", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(Creature) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Spear).GetMethod("TryImpaleSmallCreature", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::Creature) }, null), value);
             }
         }
 
@@ -222,11 +222,11 @@ namespace IL
                 // InitiateSprites, DrawSprites and ApplyPalette all take RoomCamera.SpriteLeaser
                 // and RoomCamera first. They differ only in their trailing parameters, and those
                 // trailing types are what make each lookup select its routine.
-                HookEndpointManager.Modify<On.Spear.hook_InitiateSprites>(typeof(global::Spear).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Spear).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Spear.hook_InitiateSprites>(typeof(global::Spear).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Spear).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
             }
         }
 
@@ -234,11 +234,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Spear.hook_DrawSprites>(typeof(global::Spear).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(float), typeof(Vector2) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Spear).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Spear.hook_DrawSprites>(typeof(global::Spear).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(float), typeof(Vector2) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Spear).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2) }, null), value);
             }
         }
 
@@ -246,11 +246,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Spear.hook_ApplyPalette>(typeof(global::Spear).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(RoomPalette) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Spear).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Spear.hook_ApplyPalette>(typeof(global::Spear).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(RoomPalette) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Spear).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
             }
         }
 
@@ -258,11 +258,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Spear.hook_Spear_NeedleCanFeed>(typeof(global::Spear).GetMethod("Spear_NeedleCanFeed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify(typeof(global::Spear).GetMethod("Spear_NeedleCanFeed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Spear.hook_Spear_NeedleCanFeed>(typeof(global::Spear).GetMethod("Spear_NeedleCanFeed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Spear).GetMethod("Spear_NeedleCanFeed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
 
@@ -270,11 +270,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Spear.hook_Spear_NeedleDisconnect>(typeof(global::Spear).GetMethod("Spear_NeedleDisconnect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify(typeof(global::Spear).GetMethod("Spear_NeedleDisconnect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Spear.hook_Spear_NeedleDisconnect>(typeof(global::Spear).GetMethod("Spear_NeedleDisconnect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Spear).GetMethod("Spear_NeedleDisconnect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
 
@@ -284,11 +284,11 @@ namespace IL
             {
                 // The int and bool must appear in this order. A Type array with the two swapped
                 // describes a different signature and would not match.
-                HookEndpointManager.Modify<On.Spear.hook_Spear_makeNeedle>(typeof(global::Spear).GetMethod("Spear_makeNeedle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(int), typeof(bool) }, null), value);
+                HookEndpointManager.Modify(typeof(global::Spear).GetMethod("Spear_makeNeedle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(int), typeof(bool) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Spear.hook_Spear_makeNeedle>(typeof(global::Spear).GetMethod("Spear_makeNeedle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(int), typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Spear).GetMethod("Spear_makeNeedle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(int), typeof(bool) }, null), value);
             }
         }
 
@@ -296,11 +296,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.Spear.hook_resetHorizontalBeamState>(typeof(global::Spear).GetMethod("resetHorizontalBeamState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify(typeof(global::Spear).GetMethod("resetHorizontalBeamState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Spear.hook_resetHorizontalBeamState>(typeof(global::Spear).GetMethod("resetHorizontalBeamState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::Spear).GetMethod("resetHorizontalBeamState", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { }, null), value);
             }
         }
 
@@ -318,11 +318,11 @@ namespace IL
                     // The constructor lookup lists Room, the game's Spear, Player and Vector2, in
                     // that order. The global:: prefix on Spear is needed here as well. Inside this
                     // nested class a bare Spear would resolve to the enclosing IL.Spear.
-                    HookEndpointManager.Modify<On.Spear.Umbilical.hook_ctor>(typeof(global::Spear.Umbilical).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(Room), typeof(global::Spear), typeof(Player), typeof(Vector2) }, null), value);
+                    HookEndpointManager.Modify(typeof(global::Spear.Umbilical).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::Room), typeof(global::Spear), typeof(global::Player), typeof(Vector2) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Spear.Umbilical.hook_ctor>(typeof(global::Spear.Umbilical).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(Room), typeof(global::Spear), typeof(Player), typeof(Vector2) }, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::Spear.Umbilical).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::Room), typeof(global::Spear), typeof(global::Player), typeof(Vector2) }, null), value);
                 }
             }
 
@@ -332,11 +332,11 @@ namespace IL
                 {
                     // LifeOfSegment is looked up by a single int parameter. Any overload with a
                     // different parameter list is not affected by this event.
-                    HookEndpointManager.Modify<On.Spear.Umbilical.hook_LifeOfSegment>(typeof(global::Spear.Umbilical).GetMethod("LifeOfSegment", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(int) }, null), value);
+                    HookEndpointManager.Modify(typeof(global::Spear.Umbilical).GetMethod("LifeOfSegment", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(int) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Spear.Umbilical.hook_LifeOfSegment>(typeof(global::Spear.Umbilical).GetMethod("LifeOfSegment", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(int) }, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::Spear.Umbilical).GetMethod("LifeOfSegment", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(int) }, null), value);
                 }
             }
 
@@ -344,11 +344,11 @@ namespace IL
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.Spear.Umbilical.hook_Update>(typeof(global::Spear.Umbilical).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(bool) }, null), value);
+                    HookEndpointManager.Modify(typeof(global::Spear.Umbilical).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(bool) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Spear.Umbilical.hook_Update>(typeof(global::Spear.Umbilical).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(bool) }, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::Spear.Umbilical).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(bool) }, null), value);
                 }
             }
 
@@ -356,11 +356,11 @@ namespace IL
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.Spear.Umbilical.hook_InitiateSprites>(typeof(global::Spear.Umbilical).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera) }, null), value);
+                    HookEndpointManager.Modify(typeof(global::Spear.Umbilical).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Spear.Umbilical.hook_InitiateSprites>(typeof(global::Spear.Umbilical).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera) }, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::Spear.Umbilical).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), value);
                 }
             }
 
@@ -368,11 +368,11 @@ namespace IL
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.Spear.Umbilical.hook_DrawSprites>(typeof(global::Spear.Umbilical).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(float), typeof(Vector2) }, null), value);
+                    HookEndpointManager.Modify(typeof(global::Spear.Umbilical).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Spear.Umbilical.hook_DrawSprites>(typeof(global::Spear.Umbilical).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(float), typeof(Vector2) }, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::Spear.Umbilical).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2) }, null), value);
                 }
             }
 
@@ -380,11 +380,11 @@ namespace IL
             {
                 add
                 {
-                    HookEndpointManager.Modify<On.Spear.Umbilical.hook_ApplyPalette>(typeof(global::Spear.Umbilical).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(RoomPalette) }, null), value);
+                    HookEndpointManager.Modify(typeof(global::Spear.Umbilical).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.Spear.Umbilical.hook_ApplyPalette>(typeof(global::Spear.Umbilical).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(RoomPalette) }, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::Spear.Umbilical).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null), value);
                 }
             }
         }

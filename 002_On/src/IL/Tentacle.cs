@@ -29,10 +29,10 @@ namespace IL
 				// Written as global::Tentacle because this static class is also named Tentacle,
 				// inside namespace IL. A bare Tentacle would resolve to this wrapper, and the
 				// lookup would search the wrong type.
-				HookEndpointManager.Modify<On.Tentacle.hook_ctor>(typeof(global::Tentacle).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Tentacle).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
-					typeof(PhysicalObject),
-					typeof(BodyChunk),
+					typeof(global::PhysicalObject),
+					typeof(global::BodyChunk),
 					typeof(float)
 				}, null), value);
 			}
@@ -41,10 +41,10 @@ namespace IL
 				// Removal repeats the exact lookup used when adding. Unmodify only finds a
 				// rewriter registered on that same member, so pass the same delegate instance that
 				// was added.
-				HookEndpointManager.Unmodify<On.Tentacle.hook_ctor>(typeof(global::Tentacle).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Tentacle).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
-					typeof(PhysicalObject),
-					typeof(BodyChunk),
+					typeof(global::PhysicalObject),
+					typeof(global::BodyChunk),
 					typeof(float)
 				}, null), value);
 			}
@@ -57,17 +57,17 @@ namespace IL
 			{
 				// The flags cover public and non-public instance members. Private game methods can
 				// be rewritten, but static methods with the same name are never found.
-				HookEndpointManager.Modify<On.Tentacle.hook_NewRoom>(typeof(global::Tentacle).GetMethod("NewRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Tentacle).GetMethod("NewRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
-					typeof(Room)
+					typeof(global::Room)
 				}, null), value);
 			}
 
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Tentacle.hook_NewRoom>(typeof(global::Tentacle).GetMethod("NewRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Tentacle).GetMethod("NewRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
-					typeof(Room)
+					typeof(global::Room)
 				}, null), value);
 			}
 		}
@@ -79,14 +79,14 @@ namespace IL
 			{
 				// An empty Type[] selects the overload with no parameters only. The other Update
 				// overloads on the same type are never matched.
-				HookEndpointManager.Modify<On.Tentacle.hook_Update>(typeof(global::Tentacle).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Tentacle).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 				}, null), value);
 			}
 
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Tentacle.hook_Update>(typeof(global::Tentacle).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Tentacle).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 				}, null), value);
 			}
@@ -99,7 +99,7 @@ namespace IL
 			{
 				// The game method takes its path list by ref or out, so the lookup needs
 				// MakeByRefType. A plain typeof(List<IntVector2>) would not match this signature.
-				HookEndpointManager.Modify<On.Tentacle.hook_AlignWithGrabPath>(typeof(global::Tentacle).GetMethod("AlignWithGrabPath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Tentacle).GetMethod("AlignWithGrabPath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(List<IntVector2>).MakeByRefType()
 				}, null), value);
@@ -107,7 +107,7 @@ namespace IL
 
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Tentacle.hook_AlignWithGrabPath>(typeof(global::Tentacle).GetMethod("AlignWithGrabPath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Tentacle).GetMethod("AlignWithGrabPath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(List<IntVector2>).MakeByRefType()
 				}, null), value);
@@ -120,7 +120,7 @@ namespace IL
 			add
 			{
 				// The Vector2 comes before the by-ref path list. Order is part of the match.
-				HookEndpointManager.Modify<On.Tentacle.hook_MoveGrabDest>(typeof(global::Tentacle).GetMethod("MoveGrabDest", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Tentacle).GetMethod("MoveGrabDest", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(Vector2),
 					typeof(List<IntVector2>).MakeByRefType()
@@ -129,7 +129,7 @@ namespace IL
 
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Tentacle.hook_MoveGrabDest>(typeof(global::Tentacle).GetMethod("MoveGrabDest", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Tentacle).GetMethod("MoveGrabDest", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(Vector2),
 					typeof(List<IntVector2>).MakeByRefType()
@@ -144,7 +144,7 @@ namespace IL
 			{
 				// Both parameters are IntVector2, so their order cannot tell them apart. Only the
 				// count and types identify this method.
-				HookEndpointManager.Modify<On.Tentacle.hook_Visual>(typeof(global::Tentacle).GetMethod("Visual", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Tentacle).GetMethod("Visual", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(IntVector2),
 
@@ -154,7 +154,7 @@ namespace IL
 
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Tentacle.hook_Visual>(typeof(global::Tentacle).GetMethod("Visual", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Tentacle).GetMethod("Visual", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(IntVector2),
 
@@ -170,7 +170,7 @@ namespace IL
 			{
 				// Matches the overload with two ints only. The member name's spelling is kept as
 				// it stands, because the lookup compares names exactly.
-				HookEndpointManager.Modify<On.Tentacle.hook_IsOccuppiedByTChunk>(typeof(global::Tentacle).GetMethod("IsOccuppiedByTChunk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Tentacle).GetMethod("IsOccuppiedByTChunk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(int),
 
@@ -180,7 +180,7 @@ namespace IL
 
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Tentacle.hook_IsOccuppiedByTChunk>(typeof(global::Tentacle).GetMethod("IsOccuppiedByTChunk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Tentacle).GetMethod("IsOccuppiedByTChunk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(int),
 
@@ -195,7 +195,7 @@ namespace IL
 			add
 			{
 				// The path list is by ref, so the lookup uses MakeByRefType.
-				HookEndpointManager.Modify<On.Tentacle.hook_FindGrabPath>(typeof(global::Tentacle).GetMethod("FindGrabPath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Tentacle).GetMethod("FindGrabPath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(List<IntVector2>).MakeByRefType()
 				}, null), value);
@@ -203,7 +203,7 @@ namespace IL
 
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Tentacle.hook_FindGrabPath>(typeof(global::Tentacle).GetMethod("FindGrabPath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Tentacle).GetMethod("FindGrabPath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(List<IntVector2>).MakeByRefType()
 				}, null), value);
@@ -215,7 +215,7 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Tentacle.hook_MoveAlignedSegmentsWithPath>(typeof(global::Tentacle).GetMethod("MoveAlignedSegmentsWithPath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Tentacle).GetMethod("MoveAlignedSegmentsWithPath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(List<IntVector2>).MakeByRefType()
 				}, null), value);
@@ -223,7 +223,7 @@ namespace IL
 
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Tentacle.hook_MoveAlignedSegmentsWithPath>(typeof(global::Tentacle).GetMethod("MoveAlignedSegmentsWithPath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Tentacle).GetMethod("MoveAlignedSegmentsWithPath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(List<IntVector2>).MakeByRefType()
 				}, null), value);
@@ -237,7 +237,7 @@ namespace IL
 			{
 				// MoveBase and PrivateMoveBase both take an IntVector2. MoveBase also takes the
 				// by-ref path list, and that extra parameter is what tells the two lookups apart.
-				HookEndpointManager.Modify<On.Tentacle.hook_MoveBase>(typeof(global::Tentacle).GetMethod("MoveBase", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Tentacle).GetMethod("MoveBase", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(IntVector2),
 					typeof(List<IntVector2>).MakeByRefType()
@@ -246,7 +246,7 @@ namespace IL
 
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Tentacle.hook_MoveBase>(typeof(global::Tentacle).GetMethod("MoveBase", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Tentacle).GetMethod("MoveBase", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(IntVector2),
 					typeof(List<IntVector2>).MakeByRefType()
@@ -261,7 +261,7 @@ namespace IL
 			{
 				// This member is found by its name string and one IntVector2 parameter. Renaming
 				// it in the game breaks this lookup without any compile error.
-				HookEndpointManager.Modify<On.Tentacle.hook_PrivateMoveBase>(typeof(global::Tentacle).GetMethod("PrivateMoveBase", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Tentacle).GetMethod("PrivateMoveBase", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(IntVector2)
 				}, null), value);
@@ -269,7 +269,7 @@ namespace IL
 
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Tentacle.hook_PrivateMoveBase>(typeof(global::Tentacle).GetMethod("PrivateMoveBase", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Tentacle).GetMethod("PrivateMoveBase", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(IntVector2)
 				}, null), value);
@@ -282,7 +282,7 @@ namespace IL
 			add
 			{
 				// The parameter order is int, then IntVector2.
-				HookEndpointManager.Modify<On.Tentacle.hook_Detour>(typeof(global::Tentacle).GetMethod("Detour", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Tentacle).GetMethod("Detour", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(int),
 					typeof(IntVector2)
@@ -291,7 +291,7 @@ namespace IL
 
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Tentacle.hook_Detour>(typeof(global::Tentacle).GetMethod("Detour", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Tentacle).GetMethod("Detour", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(int),
 					typeof(IntVector2)
@@ -306,7 +306,7 @@ namespace IL
 			{
 				// The parameter order is int, bool, then the by-ref list. The lookup must match
 				// this order exactly.
-				HookEndpointManager.Modify<On.Tentacle.hook_PullAtTentacle>(typeof(global::Tentacle).GetMethod("PullAtTentacle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Tentacle).GetMethod("PullAtTentacle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(int),
 					typeof(bool),
@@ -316,7 +316,7 @@ namespace IL
 
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Tentacle.hook_PullAtTentacle>(typeof(global::Tentacle).GetMethod("PullAtTentacle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Tentacle).GetMethod("PullAtTentacle", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(int),
 					typeof(bool),
@@ -333,7 +333,7 @@ namespace IL
 				// Unlike most path-taking methods here, Shorten takes its List<IntVector2> by
 				// value, so there is no MakeByRefType. Adding one would stop the lookup from
 				// matching.
-				HookEndpointManager.Modify<On.Tentacle.hook_Shorten>(typeof(global::Tentacle).GetMethod("Shorten", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Tentacle).GetMethod("Shorten", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(int),
 
@@ -347,7 +347,7 @@ namespace IL
 
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Tentacle.hook_Shorten>(typeof(global::Tentacle).GetMethod("Shorten", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Tentacle).GetMethod("Shorten", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(int),
 
@@ -367,7 +367,7 @@ namespace IL
 			{
 				// The two bool parameters come after the IntVector2. Swapping either bool with
 				// another type would select no method.
-				HookEndpointManager.Modify<On.Tentacle.hook_MoveSegment>(typeof(global::Tentacle).GetMethod("MoveSegment", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Tentacle).GetMethod("MoveSegment", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(int),
 
@@ -381,7 +381,7 @@ namespace IL
 
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Tentacle.hook_MoveSegment>(typeof(global::Tentacle).GetMethod("MoveSegment", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Tentacle).GetMethod("MoveSegment", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(int),
 
@@ -399,14 +399,14 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Tentacle.hook_CheckIfAnySegmentsLeft>(typeof(global::Tentacle).GetMethod("CheckIfAnySegmentsLeft", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Tentacle).GetMethod("CheckIfAnySegmentsLeft", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 				}, null), value);
 			}
 
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Tentacle.hook_CheckIfAnySegmentsLeft>(typeof(global::Tentacle).GetMethod("CheckIfAnySegmentsLeft", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Tentacle).GetMethod("CheckIfAnySegmentsLeft", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 				}, null), value);
 			}
@@ -418,7 +418,7 @@ namespace IL
 			add
 			{
 				// The path list is by ref here too, so the lookup needs MakeByRefType.
-				HookEndpointManager.Modify<On.Tentacle.hook_AdjustLength>(typeof(global::Tentacle).GetMethod("AdjustLength", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Tentacle).GetMethod("AdjustLength", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(List<IntVector2>).MakeByRefType()
 				}, null), value);
@@ -426,7 +426,7 @@ namespace IL
 
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Tentacle.hook_AdjustLength>(typeof(global::Tentacle).GetMethod("AdjustLength", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Tentacle).GetMethod("AdjustLength", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(List<IntVector2>).MakeByRefType()
 				}, null), value);
@@ -439,7 +439,7 @@ namespace IL
 			add
 			{
 				// Matches the overload with a single int.
-				HookEndpointManager.Modify<On.Tentacle.hook_Grow>(typeof(global::Tentacle).GetMethod("Grow", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Tentacle).GetMethod("Grow", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(int)
 				}, null), value);
@@ -447,7 +447,7 @@ namespace IL
 
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Tentacle.hook_Grow>(typeof(global::Tentacle).GetMethod("Grow", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Tentacle).GetMethod("Grow", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(int)
 				}, null), value);
@@ -459,14 +459,14 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Tentacle.hook_CurrentLength>(typeof(global::Tentacle).GetMethod("CurrentLength", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Tentacle).GetMethod("CurrentLength", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 				}, null), value);
 			}
 
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Tentacle.hook_CurrentLength>(typeof(global::Tentacle).GetMethod("CurrentLength", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Tentacle).GetMethod("CurrentLength", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 				}, null), value);
 			}
@@ -479,7 +479,7 @@ namespace IL
 			{
 				// This Reset takes a Vector2. The chunk's Reset has no parameters and is hooked
 				// separately.
-				HookEndpointManager.Modify<On.Tentacle.hook_Reset>(typeof(global::Tentacle).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Tentacle).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(Vector2)
 				}, null), value);
@@ -487,7 +487,7 @@ namespace IL
 
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Tentacle.hook_Reset>(typeof(global::Tentacle).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Tentacle).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(Vector2)
 				}, null), value);
@@ -499,14 +499,14 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Tentacle.hook_Gravity>(typeof(global::Tentacle).GetMethod("Gravity", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Tentacle).GetMethod("Gravity", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 				}, null), value);
 			}
 
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Tentacle.hook_Gravity>(typeof(global::Tentacle).GetMethod("Gravity", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Tentacle).GetMethod("Gravity", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 				}, null), value);
 			}
@@ -516,14 +516,14 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Tentacle.hook_GravityDirection>(typeof(global::Tentacle).GetMethod("GravityDirection", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Tentacle).GetMethod("GravityDirection", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 				}, null), value);
 			}
 
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Tentacle.hook_GravityDirection>(typeof(global::Tentacle).GetMethod("GravityDirection", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Tentacle).GetMethod("GravityDirection", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 				}, null), value);
 			}
@@ -536,7 +536,7 @@ namespace IL
 			{
 				// The two IntVector2 arguments are followed by the path list passed by ref. All
 				// three types must match.
-				HookEndpointManager.Modify<On.Tentacle.hook_FindTentaclePath>(typeof(global::Tentacle).GetMethod("FindTentaclePath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Tentacle).GetMethod("FindTentaclePath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(IntVector2),
 
@@ -548,7 +548,7 @@ namespace IL
 
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Tentacle.hook_FindTentaclePath>(typeof(global::Tentacle).GetMethod("FindTentaclePath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Tentacle).GetMethod("FindTentaclePath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(IntVector2),
 
@@ -565,7 +565,7 @@ namespace IL
 			add
 			{
 				// Matches the two-int overload only.
-				HookEndpointManager.Modify<On.Tentacle.hook_PushChunksApart>(typeof(global::Tentacle).GetMethod("PushChunksApart", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Tentacle).GetMethod("PushChunksApart", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(int),
 
@@ -575,7 +575,7 @@ namespace IL
 
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Tentacle.hook_PushChunksApart>(typeof(global::Tentacle).GetMethod("PushChunksApart", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Tentacle).GetMethod("PushChunksApart", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(int),
 
@@ -589,14 +589,14 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Tentacle.hook_UpdateGrabPathDebugSprites>(typeof(global::Tentacle).GetMethod("UpdateGrabPathDebugSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Tentacle).GetMethod("UpdateGrabPathDebugSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 				}, null), value);
 			}
 
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Tentacle.hook_UpdateGrabPathDebugSprites>(typeof(global::Tentacle).GetMethod("UpdateGrabPathDebugSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Tentacle).GetMethod("UpdateGrabPathDebugSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 				}, null), value);
 			}
@@ -607,14 +607,14 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Tentacle.hook_CreateDebugSprites>(typeof(global::Tentacle).GetMethod("CreateDebugSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Tentacle).GetMethod("CreateDebugSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 				}, null), value);
 			}
 
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Tentacle.hook_CreateDebugSprites>(typeof(global::Tentacle).GetMethod("CreateDebugSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Tentacle).GetMethod("CreateDebugSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 				}, null), value);
 			}
@@ -625,14 +625,14 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Tentacle.hook_ClearDebugSprites>(typeof(global::Tentacle).GetMethod("ClearDebugSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Tentacle).GetMethod("ClearDebugSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 				}, null), value);
 			}
 
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Tentacle.hook_ClearDebugSprites>(typeof(global::Tentacle).GetMethod("ClearDebugSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Tentacle).GetMethod("ClearDebugSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 				}, null), value);
 			}
@@ -643,14 +643,14 @@ namespace IL
 		{
 			add
 			{
-				HookEndpointManager.Modify<On.Tentacle.hook_UpdateDebugSprites>(typeof(global::Tentacle).GetMethod("UpdateDebugSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Modify(typeof(global::Tentacle).GetMethod("UpdateDebugSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 				}, null), value);
 			}
 
 			remove
 			{
-				HookEndpointManager.Unmodify<On.Tentacle.hook_UpdateDebugSprites>(typeof(global::Tentacle).GetMethod("UpdateDebugSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+				HookEndpointManager.Unmodify(typeof(global::Tentacle).GetMethod("UpdateDebugSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 				{
 				}, null), value);
 			}
@@ -668,7 +668,7 @@ namespace IL
 				{
 					// The constructor is matched by position: three bools, then nine floats, then
 					// four ints. Miscounting or reordering any of them makes the lookup miss.
-					HookEndpointManager.Modify<On.Tentacle.TentacleProps.hook_ctor>(typeof(global::Tentacle.TentacleProps).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+					HookEndpointManager.Modify(typeof(global::Tentacle.TentacleProps).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 					{
 						typeof(bool),
 						typeof(bool),
@@ -690,7 +690,7 @@ namespace IL
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<On.Tentacle.TentacleProps.hook_ctor>(typeof(global::Tentacle.TentacleProps).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+					HookEndpointManager.Unmodify(typeof(global::Tentacle.TentacleProps).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 					{
 						typeof(bool),
 						typeof(bool),
@@ -725,7 +725,7 @@ namespace IL
 					// The last parameter is another PCell, so the constructor receives a reference
 					// to a second cell of the same type. The argument type must stay
 					// global::Tentacle.PCell, not this wrapper class.
-					HookEndpointManager.Modify<On.Tentacle.PCell.hook_ctor>(typeof(global::Tentacle.PCell).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+					HookEndpointManager.Modify(typeof(global::Tentacle.PCell).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 					{
 						typeof(IntVector2),
 						typeof(int),
@@ -735,7 +735,7 @@ namespace IL
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<On.Tentacle.PCell.hook_ctor>(typeof(global::Tentacle.PCell).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+					HookEndpointManager.Unmodify(typeof(global::Tentacle.PCell).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 					{
 						typeof(IntVector2),
 						typeof(int),
@@ -758,7 +758,7 @@ namespace IL
 				{
 					// The first parameter is the owning game Tentacle, named with global:: so it
 					// does not resolve to this wrapper class.
-					HookEndpointManager.Modify<On.Tentacle.TentacleChunk.hook_ctor>(typeof(global::Tentacle.TentacleChunk).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+					HookEndpointManager.Modify(typeof(global::Tentacle.TentacleChunk).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 					{
 						typeof(global::Tentacle),
 						typeof(int),
@@ -768,7 +768,7 @@ namespace IL
 				}
 				remove
 				{
-					HookEndpointManager.Unmodify<On.Tentacle.TentacleChunk.hook_ctor>(typeof(global::Tentacle.TentacleChunk).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+					HookEndpointManager.Unmodify(typeof(global::Tentacle.TentacleChunk).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 					{
 						typeof(global::Tentacle),
 						typeof(int),
@@ -784,14 +784,14 @@ namespace IL
 				{
 					// This is the chunk's parameterless Reset. It is a different method from
 					// Tentacle.Reset(Vector2), which is hooked above.
-					HookEndpointManager.Modify<On.Tentacle.TentacleChunk.hook_Reset>(typeof(global::Tentacle.TentacleChunk).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+					HookEndpointManager.Modify(typeof(global::Tentacle.TentacleChunk).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 					{
 					}, null), value);
 				}
 
 				remove
 				{
-					HookEndpointManager.Unmodify<On.Tentacle.TentacleChunk.hook_Reset>(typeof(global::Tentacle.TentacleChunk).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+					HookEndpointManager.Unmodify(typeof(global::Tentacle.TentacleChunk).GetMethod("Reset", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 					{
 					}, null), value);
 				}
@@ -802,14 +802,14 @@ namespace IL
 				add
 				{
 					// This is the chunk's own Update, separate from Tentacle.Update.
-					HookEndpointManager.Modify<On.Tentacle.TentacleChunk.hook_Update>(typeof(global::Tentacle.TentacleChunk).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+					HookEndpointManager.Modify(typeof(global::Tentacle.TentacleChunk).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 					{
 					}, null), value);
 				}
 
 				remove
 				{
-					HookEndpointManager.Unmodify<On.Tentacle.TentacleChunk.hook_Update>(typeof(global::Tentacle.TentacleChunk).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+					HookEndpointManager.Unmodify(typeof(global::Tentacle.TentacleChunk).GetMethod("Update", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 					{
 					}, null), value);
 				}
@@ -819,14 +819,14 @@ namespace IL
 			{
 				add
 				{
-					HookEndpointManager.Modify<On.Tentacle.TentacleChunk.hook_PhaseToSegment>(typeof(global::Tentacle.TentacleChunk).GetMethod("PhaseToSegment", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+					HookEndpointManager.Modify(typeof(global::Tentacle.TentacleChunk).GetMethod("PhaseToSegment", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 					{
 					}, null), value);
 				}
 
 				remove
 				{
-					HookEndpointManager.Unmodify<On.Tentacle.TentacleChunk.hook_PhaseToSegment>(typeof(global::Tentacle.TentacleChunk).GetMethod("PhaseToSegment", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+					HookEndpointManager.Unmodify(typeof(global::Tentacle.TentacleChunk).GetMethod("PhaseToSegment", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 					{
 					}, null), value);
 				}
@@ -836,14 +836,14 @@ namespace IL
 			{
 				add
 				{
-					HookEndpointManager.Modify<On.Tentacle.TentacleChunk.hook_CreateDebugSprites>(typeof(global::Tentacle.TentacleChunk).GetMethod("CreateDebugSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+					HookEndpointManager.Modify(typeof(global::Tentacle.TentacleChunk).GetMethod("CreateDebugSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 					{
 					}, null), value);
 				}
 
 				remove
 				{
-					HookEndpointManager.Unmodify<On.Tentacle.TentacleChunk.hook_CreateDebugSprites>(typeof(global::Tentacle.TentacleChunk).GetMethod("CreateDebugSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+					HookEndpointManager.Unmodify(typeof(global::Tentacle.TentacleChunk).GetMethod("CreateDebugSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 					{
 					}, null), value);
 				}
@@ -853,14 +853,14 @@ namespace IL
 			{
 				add
 				{
-					HookEndpointManager.Modify<On.Tentacle.TentacleChunk.hook_UpdateDebugSprites>(typeof(global::Tentacle.TentacleChunk).GetMethod("UpdateDebugSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+					HookEndpointManager.Modify(typeof(global::Tentacle.TentacleChunk).GetMethod("UpdateDebugSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 					{
 					}, null), value);
 				}
 
 				remove
 				{
-					HookEndpointManager.Unmodify<On.Tentacle.TentacleChunk.hook_UpdateDebugSprites>(typeof(global::Tentacle.TentacleChunk).GetMethod("UpdateDebugSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
+					HookEndpointManager.Unmodify(typeof(global::Tentacle.TentacleChunk).GetMethod("UpdateDebugSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]
 					{
 					}, null), value);
 				}

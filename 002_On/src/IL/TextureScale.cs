@@ -18,19 +18,19 @@ namespace IL {
             // The binding flags cover public and non-public statics, so the hook still resolves if
             // the target's visibility changes; if the name or signature changes, GetMethod returns
             // null instead.
-            add => HookEndpointManager.Modify<On.TextureScale.hook_Point>(
+            add => HookEndpointManager.Modify(
                 typeof(global::TextureScale).GetMethod("Point", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Texture2D), typeof(int), typeof(int) }, null),
                 value);
-            remove => HookEndpointManager.Unmodify<On.TextureScale.hook_Point>(
+            remove => HookEndpointManager.Unmodify(
                 typeof(global::TextureScale).GetMethod("Point", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Texture2D), typeof(int), typeof(int) }, null),
                 value);
         }
 
         public static event ILContext.Manipulator Bilinear {
-            add => HookEndpointManager.Modify<On.TextureScale.hook_Bilinear>(
+            add => HookEndpointManager.Modify(
                 typeof(global::TextureScale).GetMethod("Bilinear", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Texture2D), typeof(int), typeof(int) }, null),
                 value);
-            remove => HookEndpointManager.Unmodify<On.TextureScale.hook_Bilinear>(
+            remove => HookEndpointManager.Unmodify(
                 typeof(global::TextureScale).GetMethod("Bilinear", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Texture2D), typeof(int), typeof(int) }, null),
                 value);
         }
@@ -40,10 +40,10 @@ namespace IL {
         /// Point and Bilinear even though the first three parameters match.
         /// </summary>
         public static event ILContext.Manipulator ThreadedScale {
-            add => HookEndpointManager.Modify<On.TextureScale.hook_ThreadedScale>(
+            add => HookEndpointManager.Modify(
                 typeof(global::TextureScale).GetMethod("ThreadedScale", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Texture2D), typeof(int), typeof(int), typeof(bool) }, null),
                 value);
-            remove => HookEndpointManager.Unmodify<On.TextureScale.hook_ThreadedScale>(
+            remove => HookEndpointManager.Unmodify(
                 typeof(global::TextureScale).GetMethod("ThreadedScale", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Texture2D), typeof(int), typeof(int), typeof(bool) }, null),
                 value);
         }
@@ -54,19 +54,19 @@ namespace IL {
         /// parameter.
         /// </summary>
         public static event ILContext.Manipulator BilinearScale {
-            add => HookEndpointManager.Modify<On.TextureScale.hook_BilinearScale>(
+            add => HookEndpointManager.Modify(
                 typeof(global::TextureScale).GetMethod("BilinearScale", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.Object) }, null),
                 value);
-            remove => HookEndpointManager.Unmodify<On.TextureScale.hook_BilinearScale>(
+            remove => HookEndpointManager.Unmodify(
                 typeof(global::TextureScale).GetMethod("BilinearScale", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.Object) }, null),
                 value);
         }
 
         public static event ILContext.Manipulator PointScale {
-            add => HookEndpointManager.Modify<On.TextureScale.hook_PointScale>(
+            add => HookEndpointManager.Modify(
                 typeof(global::TextureScale).GetMethod("PointScale", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.Object) }, null),
                 value);
-            remove => HookEndpointManager.Unmodify<On.TextureScale.hook_PointScale>(
+            remove => HookEndpointManager.Unmodify(
                 typeof(global::TextureScale).GetMethod("PointScale", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(System.Object) }, null),
                 value);
         }
@@ -77,10 +77,10 @@ namespace IL {
         /// colour struct exactly.
         /// </summary>
         public static event ILContext.Manipulator ColorLerpUnclamped {
-            add => HookEndpointManager.Modify<On.TextureScale.hook_ColorLerpUnclamped>(
+            add => HookEndpointManager.Modify(
                 typeof(global::TextureScale).GetMethod("ColorLerpUnclamped", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UnityEngine.Color), typeof(UnityEngine.Color), typeof(float) }, null),
                 value);
-            remove => HookEndpointManager.Unmodify<On.TextureScale.hook_ColorLerpUnclamped>(
+            remove => HookEndpointManager.Unmodify(
                 typeof(global::TextureScale).GetMethod("ColorLerpUnclamped", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(UnityEngine.Color), typeof(UnityEngine.Color), typeof(float) }, null),
                 value);
         }
@@ -90,9 +90,9 @@ namespace IL {
         /// excluded by BindingFlags.Instance.
         /// </summary>
         public static event ILContext.Manipulator ctor {
-            add => HookEndpointManager.Modify<On.TextureScale.hook_ctor>(typeof(global::TextureScale).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null),
+            add => HookEndpointManager.Modify(typeof(global::TextureScale).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null),
                 value);
-            remove => HookEndpointManager.Unmodify<On.TextureScale.hook_ctor>(typeof(global::TextureScale).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null),
+            remove => HookEndpointManager.Unmodify(typeof(global::TextureScale).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null),
                 value);
         }
 
@@ -104,9 +104,9 @@ namespace IL {
             public static event ILContext.Manipulator ctor {
                 // Matches only the ThreadData constructor taking two Int32 values; a constructor
                 // with any other parameter list is not hooked.
-                add => HookEndpointManager.Modify<On.TextureScale.ThreadData.hook_ctor>(typeof(global::TextureScale.ThreadData).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(System.Int32) }, null),
+                add => HookEndpointManager.Modify(typeof(global::TextureScale.ThreadData).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(System.Int32) }, null),
                     value);
-                remove => HookEndpointManager.Unmodify<On.TextureScale.ThreadData.hook_ctor>(typeof(global::TextureScale.ThreadData).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(System.Int32) }, null),
+                remove => HookEndpointManager.Unmodify(typeof(global::TextureScale.ThreadData).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(System.Int32), typeof(System.Int32) }, null),
                     value);
             }
         }

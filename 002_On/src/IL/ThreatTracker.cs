@@ -22,14 +22,14 @@ namespace IL
                 // BindingFlags cover public and non-public instance members, so the hook still
                 // binds if the game changes this method's access level. The empty Type array
                 // selects the parameterless overload.
-                HookEndpointManager.Modify<On.ThreatTracker.hook_Utility>(typeof(global::ThreatTracker).GetMethod("Utility", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify(typeof(global::ThreatTracker).GetMethod("Utility", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { }, null), value);
             }
             remove
             {
                 // Unmodify needs the same MethodBase and the same delegate instance that was
                 // passed to Modify, otherwise nothing is detached; both accessors therefore build
                 // identical lookups.
-                HookEndpointManager.Unmodify<On.ThreatTracker.hook_Utility>(typeof(global::ThreatTracker).GetMethod("Utility", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::ThreatTracker).GetMethod("Utility", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { }, null), value);
             }
         }
         //Hook .ctor
@@ -40,11 +40,11 @@ namespace IL
                 // Constructors are found with GetConstructor, not GetMethod, and the
                 // (ArtificialIntelligence, int) signature must match the game constructor for the
                 // hook to bind.
-                HookEndpointManager.Modify<On.ThreatTracker.hook_ctor>(typeof(global::ThreatTracker).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(ArtificialIntelligence), typeof(int) }, null), value);
+                HookEndpointManager.Modify(typeof(global::ThreatTracker).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(global::ArtificialIntelligence), typeof(int) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.ThreatTracker.hook_ctor>(typeof(global::ThreatTracker).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(ArtificialIntelligence), typeof(int) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::ThreatTracker).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(global::ArtificialIntelligence), typeof(int) }, null), value);
             }
         }
         //Hook NewRoom
@@ -52,11 +52,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.ThreatTracker.hook_NewRoom>(typeof(global::ThreatTracker).GetMethod("NewRoom", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(Room) }, null), value);
+                HookEndpointManager.Modify(typeof(global::ThreatTracker).GetMethod("NewRoom", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(global::Room) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.ThreatTracker.hook_NewRoom>(typeof(global::ThreatTracker).GetMethod("NewRoom", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(Room) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::ThreatTracker).GetMethod("NewRoom", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(global::Room) }, null), value);
             }
         }
         //Hook Update
@@ -64,11 +64,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.ThreatTracker.hook_Update>(typeof(global::ThreatTracker).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify(typeof(global::ThreatTracker).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.ThreatTracker.hook_Update>(typeof(global::ThreatTracker).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::ThreatTracker).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { }, null), value);
             }
         }
         //Hook FleeTo(WorldCoordinate, int, int, bool);
@@ -79,11 +79,11 @@ namespace IL
                 // FleeTo has two overloads, so the exact parameter array is what picks this
                 // four-argument one; dropping a type here would resolve to the wrong method or to
                 // none.
-                HookEndpointManager.Modify<On.ThreatTracker.hook_FleeTo_WorldCoordinate_int_int_bool>(typeof(global::ThreatTracker).GetMethod("FleeTo", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(WorldCoordinate), typeof(int), typeof(int), typeof(bool) }, null), value);
+                HookEndpointManager.Modify(typeof(global::ThreatTracker).GetMethod("FleeTo", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(global::WorldCoordinate), typeof(int), typeof(int), typeof(bool) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.ThreatTracker.hook_FleeTo_WorldCoordinate_int_int_bool>(typeof(global::ThreatTracker).GetMethod("FleeTo", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(WorldCoordinate), typeof(int), typeof(int), typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::ThreatTracker).GetMethod("FleeTo", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(global::WorldCoordinate), typeof(int), typeof(int), typeof(bool) }, null), value);
             }
         }
         //Hook FleeTo(WorldCoordinate, int, int, bool, bool);
@@ -93,11 +93,11 @@ namespace IL
             {
                 // Five-argument FleeTo overload, told apart from the four-argument one only by the
                 // extra trailing bool in the type array.
-                HookEndpointManager.Modify<On.ThreatTracker.hook_FleeTo_WorldCoordinate_int_int_bool_bool>(typeof(global::ThreatTracker).GetMethod("FleeTo", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(WorldCoordinate), typeof(int), typeof(int), typeof(bool), typeof(bool) }, null), value);
+                HookEndpointManager.Modify(typeof(global::ThreatTracker).GetMethod("FleeTo", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(global::WorldCoordinate), typeof(int), typeof(int), typeof(bool), typeof(bool) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.ThreatTracker.hook_FleeTo_WorldCoordinate_int_int_bool_bool>(typeof(global::ThreatTracker).GetMethod("FleeTo", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(WorldCoordinate), typeof(int), typeof(int), typeof(bool), typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::ThreatTracker).GetMethod("FleeTo", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(global::WorldCoordinate), typeof(int), typeof(int), typeof(bool), typeof(bool) }, null), value);
             }
         }
         //Hook GenerateRandomPath(WorldCoordinate, int);
@@ -105,11 +105,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.ThreatTracker.hook_GenerateRandomPath>(typeof(global::ThreatTracker).GetMethod("GenerateRandomPath", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(WorldCoordinate), typeof(int) }, null), value);
+                HookEndpointManager.Modify(typeof(global::ThreatTracker).GetMethod("GenerateRandomPath", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(global::WorldCoordinate), typeof(int) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.ThreatTracker.hook_GenerateRandomPath>(typeof(global::ThreatTracker).GetMethod("GenerateRandomPath", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(WorldCoordinate), typeof(int) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::ThreatTracker).GetMethod("GenerateRandomPath", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(global::WorldCoordinate), typeof(int) }, null), value);
             }
         }
         //Hook EvaluateFlightDestThreat(WorldCoordinate start, WorldCoordinate dest, int requiredPathAccess, out List<IntVector2> forwardPath)
@@ -119,11 +119,11 @@ namespace IL
             {
                 // The out parameter must be looked up with MakeByRefType; a plain List<IntVector2>
                 // type would match no overload and the lookup would return null.
-                HookEndpointManager.Modify<On.ThreatTracker.hook_EvaluateFlightDestThreat>(typeof(global::ThreatTracker).GetMethod("EvaluateFlightDestThreat", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(WorldCoordinate), typeof(WorldCoordinate), typeof(int), typeof(List<RWCustom.IntVector2>).MakeByRefType() }, null), value);
+                HookEndpointManager.Modify(typeof(global::ThreatTracker).GetMethod("EvaluateFlightDestThreat", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(global::WorldCoordinate), typeof(global::WorldCoordinate), typeof(int), typeof(List<RWCustom.IntVector2>).MakeByRefType() }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.ThreatTracker.hook_EvaluateFlightDestThreat>(typeof(global::ThreatTracker).GetMethod("EvaluateFlightDestThreat", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(WorldCoordinate), typeof(WorldCoordinate), typeof(int), typeof(List<RWCustom.IntVector2>).MakeByRefType() }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::ThreatTracker).GetMethod("EvaluateFlightDestThreat", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(global::WorldCoordinate), typeof(global::WorldCoordinate), typeof(int), typeof(List<RWCustom.IntVector2>).MakeByRefType() }, null), value);
             }
         }
         //Hook ThreatOfPath(List<IntVector2>, int);
@@ -133,11 +133,11 @@ namespace IL
             {
                 // The path list is passed by value here, unlike EvaluateFlightDestThreat, so no
                 // MakeByRefType is needed.
-                HookEndpointManager.Modify<On.ThreatTracker.hook_ThreatOfPath>(typeof(global::ThreatTracker).GetMethod("ThreatOfPath", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(List<RWCustom.IntVector2>), typeof(int) }, null), value);
+                HookEndpointManager.Modify(typeof(global::ThreatTracker).GetMethod("ThreatOfPath", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(List<RWCustom.IntVector2>), typeof(int) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.ThreatTracker.hook_ThreatOfPath>(typeof(global::ThreatTracker).GetMethod("ThreatOfPath", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(List<RWCustom.IntVector2>), typeof(int) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::ThreatTracker).GetMethod("ThreatOfPath", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(List<RWCustom.IntVector2>), typeof(int) }, null), value);
             }
         }
         //Hook FindMostAttractiveExit();
@@ -145,11 +145,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.ThreatTracker.hook_FindMostAttractiveExit>(typeof(global::ThreatTracker).GetMethod("FindMostAttractiveExit", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { }, null), value);
+                HookEndpointManager.Modify(typeof(global::ThreatTracker).GetMethod("FindMostAttractiveExit", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.ThreatTracker.hook_FindMostAttractiveExit>(typeof(global::ThreatTracker).GetMethod("FindMostAttractiveExit", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::ThreatTracker).GetMethod("FindMostAttractiveExit", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { }, null), value);
             }
         }
         //Hook AddThreatPoint(CreatureTemplate, WorldCoordinate, float);
@@ -157,11 +157,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.ThreatTracker.hook_AddThreatPoint>(typeof(global::ThreatTracker).GetMethod("AddThreatPoint", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(CreatureTemplate), typeof(WorldCoordinate), typeof(float) }, null), value);
+                HookEndpointManager.Modify(typeof(global::ThreatTracker).GetMethod("AddThreatPoint", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(CreatureTemplate), typeof(global::WorldCoordinate), typeof(float) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.ThreatTracker.hook_AddThreatPoint>(typeof(global::ThreatTracker).GetMethod("AddThreatPoint", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(CreatureTemplate), typeof(WorldCoordinate), typeof(float) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::ThreatTracker).GetMethod("AddThreatPoint", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(CreatureTemplate), typeof(global::WorldCoordinate), typeof(float) }, null), value);
 
             }
         }
@@ -173,11 +173,11 @@ namespace IL
                 // The parameter is the nested global::ThreatTracker.ThreatPoint type. The global::
                 // prefix is needed because this file's IL.ThreatTracker.ThreatPoint class would
                 // otherwise shadow it.
-                HookEndpointManager.Modify<On.ThreatTracker.hook_RemoveThreatPoint>(typeof(global::ThreatTracker).GetMethod("RemoveThreatPoint", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(global::ThreatTracker.ThreatPoint) }, null), value);
+                HookEndpointManager.Modify(typeof(global::ThreatTracker).GetMethod("RemoveThreatPoint", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(global::ThreatTracker.ThreatPoint) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.ThreatTracker.hook_RemoveThreatPoint>(typeof(global::ThreatTracker).GetMethod("RemoveThreatPoint", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(global::ThreatTracker.ThreatPoint) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::ThreatTracker).GetMethod("RemoveThreatPoint", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(global::ThreatTracker.ThreatPoint) }, null), value);
             }
         }
         //Hook AddThreatCreature(CreatureRepresentation);
@@ -187,11 +187,11 @@ namespace IL
             {
                 // CreatureRepresentation is nested in Tracker, so the type is written with its
                 // outer class for the signature to match.
-                HookEndpointManager.Modify<On.ThreatTracker.hook_AddThreatCreature>(typeof(global::ThreatTracker).GetMethod("AddThreatCreature", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(Tracker.CreatureRepresentation) }, null), value);
+                HookEndpointManager.Modify(typeof(global::ThreatTracker).GetMethod("AddThreatCreature", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(global::Tracker.CreatureRepresentation) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.ThreatTracker.hook_AddThreatCreature>(typeof(global::ThreatTracker).GetMethod("AddThreatCreature", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(Tracker.CreatureRepresentation) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::ThreatTracker).GetMethod("AddThreatCreature", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(global::Tracker.CreatureRepresentation) }, null), value);
             }
         }
         //Hook RemoveThreatCreature(AbstractCreature);
@@ -202,11 +202,11 @@ namespace IL
                 // RemoveThreatCreature and GetThreatCreature both take AbstractCreature, while
                 // AddThreatCreature takes a CreatureRepresentation; keep these types distinct when
                 // editing.
-                HookEndpointManager.Modify<On.ThreatTracker.hook_RemoveThreatCreature>(typeof(global::ThreatTracker).GetMethod("RemoveThreatCreature", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(AbstractCreature) }, null), value);
+                HookEndpointManager.Modify(typeof(global::ThreatTracker).GetMethod("RemoveThreatCreature", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(AbstractCreature) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.ThreatTracker.hook_RemoveThreatCreature>(typeof(global::ThreatTracker).GetMethod("RemoveThreatCreature", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(AbstractCreature) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::ThreatTracker).GetMethod("RemoveThreatCreature", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(AbstractCreature) }, null), value);
             }
         }
         //Hook GetThreatCreature(AbstractCreature);
@@ -214,11 +214,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.ThreatTracker.hook_GetThreatCreature>(typeof(global::ThreatTracker).GetMethod("GetThreatCreature", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(AbstractCreature) }, null), value);
+                HookEndpointManager.Modify(typeof(global::ThreatTracker).GetMethod("GetThreatCreature", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(AbstractCreature) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.ThreatTracker.hook_GetThreatCreature>(typeof(global::ThreatTracker).GetMethod("GetThreatCreature", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(AbstractCreature) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::ThreatTracker).GetMethod("GetThreatCreature", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(AbstractCreature) }, null), value);
             }
         }
         //Hook ThreatOfArea(WorldCoordinate, bool);
@@ -229,11 +229,11 @@ namespace IL
                 // ThreatOfArea and ThreatOfTile share the (WorldCoordinate, bool) signature and
                 // differ only by name, so take care that the name string matches the intended
                 // method.
-                HookEndpointManager.Modify<On.ThreatTracker.hook_ThreatOfArea>(typeof(global::ThreatTracker).GetMethod("ThreatOfArea", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(WorldCoordinate), typeof(bool) }, null), value);
+                HookEndpointManager.Modify(typeof(global::ThreatTracker).GetMethod("ThreatOfArea", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(global::WorldCoordinate), typeof(bool) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.ThreatTracker.hook_ThreatOfArea>(typeof(global::ThreatTracker).GetMethod("ThreatOfArea", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(WorldCoordinate), typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::ThreatTracker).GetMethod("ThreatOfArea", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(global::WorldCoordinate), typeof(bool) }, null), value);
             }
         }
         //Hook ThreatOfTile(WorldCoordinate, bool)
@@ -241,11 +241,11 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.ThreatTracker.hook_ThreatOfTile>(typeof(global::ThreatTracker).GetMethod("ThreatOfTile", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(WorldCoordinate), typeof(bool) }, null), value);
+                HookEndpointManager.Modify(typeof(global::ThreatTracker).GetMethod("ThreatOfTile", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(global::WorldCoordinate), typeof(bool) }, null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.ThreatTracker.hook_ThreatOfTile>(typeof(global::ThreatTracker).GetMethod("ThreatOfTile", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(WorldCoordinate), typeof(bool) }, null), value);
+                HookEndpointManager.Unmodify(typeof(global::ThreatTracker).GetMethod("ThreatOfTile", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(global::WorldCoordinate), typeof(bool) }, null), value);
             }
         }
 
@@ -263,11 +263,11 @@ namespace IL
                     // The constructor signature (CreatureTemplate, WorldCoordinate, float) matches
                     // the AddThreatPoint arguments, so a change to one usually means a change to
                     // the other.
-                    HookEndpointManager.Modify<On.ThreatTracker.ThreatPoint.hook_ctor>(typeof(global::ThreatTracker.ThreatPoint).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(CreatureTemplate), typeof(WorldCoordinate), typeof(float) }, null), value);
+                    HookEndpointManager.Modify(typeof(global::ThreatTracker.ThreatPoint).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(CreatureTemplate), typeof(global::WorldCoordinate), typeof(float) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.ThreatTracker.ThreatPoint.hook_ctor>(typeof(global::ThreatTracker.ThreatPoint).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(CreatureTemplate), typeof(WorldCoordinate), typeof(float) }, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::ThreatTracker.ThreatPoint).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(CreatureTemplate), typeof(global::WorldCoordinate), typeof(float) }, null), value);
 
                 }
             }
@@ -285,11 +285,11 @@ namespace IL
                 {
                     // The first constructor parameter is the owning global::ThreatTracker, written
                     // with global:: so it does not resolve to this static hook class.
-                    HookEndpointManager.Modify<On.ThreatTracker.ThreatCreature.hook_ctor>(typeof(global::ThreatTracker.ThreatCreature).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(global::ThreatTracker), typeof(Tracker.CreatureRepresentation) }, null), value);
+                    HookEndpointManager.Modify(typeof(global::ThreatTracker.ThreatCreature).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(global::ThreatTracker), typeof(global::Tracker.CreatureRepresentation) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.ThreatTracker.ThreatCreature.hook_ctor>(typeof(global::ThreatTracker.ThreatCreature).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(global::ThreatTracker), typeof(Tracker.CreatureRepresentation) }, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::ThreatTracker.ThreatCreature).GetConstructor(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(global::ThreatTracker), typeof(global::Tracker.CreatureRepresentation) }, null), value);
                 }
             }
 
@@ -300,12 +300,12 @@ namespace IL
                 {
                     // This is ThreatCreature's own parameterless Update, separate from
                     // ThreatTracker.Update, so each needs its own hook.
-                    HookEndpointManager.Modify<On.ThreatTracker.ThreatCreature.hook_Update>(typeof(global::ThreatTracker.ThreatCreature).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { }, null), value);
+                    HookEndpointManager.Modify(typeof(global::ThreatTracker.ThreatCreature).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { }, null), value);
 
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.ThreatTracker.ThreatCreature.hook_Update>(typeof(global::ThreatTracker.ThreatCreature).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { }, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::ThreatTracker.ThreatCreature).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { }, null), value);
                 }
             }
 
@@ -316,11 +316,11 @@ namespace IL
                 {
                     // The bool parameter is part of the lookup; a Destroy overload without it
                     // would not be matched.
-                    HookEndpointManager.Modify<On.ThreatTracker.ThreatCreature.hook_Destroy>(typeof(global::ThreatTracker.ThreatCreature).GetMethod("Destroy", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(bool) }, null), value);
+                    HookEndpointManager.Modify(typeof(global::ThreatTracker.ThreatCreature).GetMethod("Destroy", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(bool) }, null), value);
                 }
                 remove
                 {
-                    HookEndpointManager.Unmodify<On.ThreatTracker.ThreatCreature.hook_Destroy>(typeof(global::ThreatTracker.ThreatCreature).GetMethod("Destroy", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(bool) }, null), value);
+                    HookEndpointManager.Unmodify(typeof(global::ThreatTracker.ThreatCreature).GetMethod("Destroy", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new Type[] { typeof(bool) }, null), value);
                 }
             }
         }

@@ -21,7 +21,7 @@ namespace IL
 			// manipulator itself is the value passed in.
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.TubeWormGraphics.hook_ctor>(typeof(global::TubeWormGraphics).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::TubeWormGraphics).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::PhysicalObject)
 				}, null), value);
@@ -30,7 +30,7 @@ namespace IL
 			// is keyed by method and delegate.
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.TubeWormGraphics.hook_ctor>(typeof(global::TubeWormGraphics).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::TubeWormGraphics).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::PhysicalObject)
 				}, null), value);
@@ -47,11 +47,11 @@ namespace IL
 			{
 				// Instance, Public and NonPublic flags let the lookup reach private methods as
 				// well, but never static ones.
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.TubeWormGraphics.hook_Update>(typeof(global::TubeWormGraphics).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::TubeWormGraphics).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.TubeWormGraphics.hook_Update>(typeof(global::TubeWormGraphics).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::TubeWormGraphics).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
 			}
 		}
 
@@ -63,11 +63,11 @@ namespace IL
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.TubeWormGraphics.hook_Reset>(typeof(global::TubeWormGraphics).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::TubeWormGraphics).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.TubeWormGraphics.hook_Reset>(typeof(global::TubeWormGraphics).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::TubeWormGraphics).GetMethod("Reset", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
 			}
 		}
 
@@ -79,7 +79,7 @@ namespace IL
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.TubeWormGraphics.hook_AddToPositionsList>(typeof(global::TubeWormGraphics).GetMethod("AddToPositionsList", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::TubeWormGraphics).GetMethod("AddToPositionsList", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(int),
 					typeof(global::UnityEngine.Vector2)
@@ -87,7 +87,7 @@ namespace IL
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.TubeWormGraphics.hook_AddToPositionsList>(typeof(global::TubeWormGraphics).GetMethod("AddToPositionsList", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::TubeWormGraphics).GetMethod("AddToPositionsList", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(int),
 					typeof(global::UnityEngine.Vector2)
@@ -102,7 +102,7 @@ namespace IL
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.TubeWormGraphics.hook_ConnectRopeSegments>(typeof(global::TubeWormGraphics).GetMethod("ConnectRopeSegments", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::TubeWormGraphics).GetMethod("ConnectRopeSegments", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(int),
 					typeof(int)
@@ -110,7 +110,7 @@ namespace IL
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.TubeWormGraphics.hook_ConnectRopeSegments>(typeof(global::TubeWormGraphics).GetMethod("ConnectRopeSegments", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::TubeWormGraphics).GetMethod("ConnectRopeSegments", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(int),
 					typeof(int)
@@ -125,7 +125,7 @@ namespace IL
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.TubeWormGraphics.hook_AlignRope>(typeof(global::TubeWormGraphics).GetMethod("AlignRope", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::TubeWormGraphics).GetMethod("AlignRope", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(float),
 					typeof(global::UnityEngine.Vector2)
@@ -133,7 +133,7 @@ namespace IL
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.TubeWormGraphics.hook_AlignRope>(typeof(global::TubeWormGraphics).GetMethod("AlignRope", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::TubeWormGraphics).GetMethod("AlignRope", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(float),
 					typeof(global::UnityEngine.Vector2)
@@ -150,7 +150,7 @@ namespace IL
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.TubeWormGraphics.hook_InitiateSprites>(typeof(global::TubeWormGraphics).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::TubeWormGraphics).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::RoomCamera.SpriteLeaser),
 					typeof(global::RoomCamera)
@@ -158,7 +158,7 @@ namespace IL
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.TubeWormGraphics.hook_InitiateSprites>(typeof(global::TubeWormGraphics).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::TubeWormGraphics).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::RoomCamera.SpriteLeaser),
 					typeof(global::RoomCamera)
@@ -173,7 +173,7 @@ namespace IL
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.TubeWormGraphics.hook_AddToContainer>(typeof(global::TubeWormGraphics).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::TubeWormGraphics).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::RoomCamera.SpriteLeaser),
 					typeof(global::RoomCamera),
@@ -182,7 +182,7 @@ namespace IL
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.TubeWormGraphics.hook_AddToContainer>(typeof(global::TubeWormGraphics).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::TubeWormGraphics).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::RoomCamera.SpriteLeaser),
 					typeof(global::RoomCamera),
@@ -199,7 +199,7 @@ namespace IL
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.TubeWormGraphics.hook_DrawSprites>(typeof(global::TubeWormGraphics).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::TubeWormGraphics).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::RoomCamera.SpriteLeaser),
 					typeof(global::RoomCamera),
@@ -209,7 +209,7 @@ namespace IL
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.TubeWormGraphics.hook_DrawSprites>(typeof(global::TubeWormGraphics).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::TubeWormGraphics).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::RoomCamera.SpriteLeaser),
 					typeof(global::RoomCamera),
@@ -226,7 +226,7 @@ namespace IL
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.TubeWormGraphics.hook_ApplyPalette>(typeof(global::TubeWormGraphics).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::TubeWormGraphics).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::RoomCamera.SpriteLeaser),
 					typeof(global::RoomCamera),
@@ -235,7 +235,7 @@ namespace IL
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.TubeWormGraphics.hook_ApplyPalette>(typeof(global::TubeWormGraphics).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::TubeWormGraphics).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(global::RoomCamera.SpriteLeaser),
 					typeof(global::RoomCamera),
@@ -251,7 +251,7 @@ namespace IL
 		{
 			add
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.TubeWormGraphics.hook_SegmentStretchFac>(typeof(global::TubeWormGraphics).GetMethod("SegmentStretchFac", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::TubeWormGraphics).GetMethod("SegmentStretchFac", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(int),
 					typeof(float)
@@ -259,7 +259,7 @@ namespace IL
 			}
 			remove
 			{
-				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.TubeWormGraphics.hook_SegmentStretchFac>(typeof(global::TubeWormGraphics).GetMethod("SegmentStretchFac", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+				global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::TubeWormGraphics).GetMethod("SegmentStretchFac", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 				{
 					typeof(int),
 					typeof(float)
@@ -281,7 +281,7 @@ namespace IL
 			{
 				add
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.TubeWormGraphics.RopeSegment.hook_ctor>(typeof(global::TubeWormGraphics.RopeSegment).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::TubeWormGraphics.RopeSegment).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 					{
 						typeof(int),
 						typeof(global::TubeWormGraphics)
@@ -289,7 +289,7 @@ namespace IL
 				}
 				remove
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.TubeWormGraphics.RopeSegment.hook_ctor>(typeof(global::TubeWormGraphics.RopeSegment).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::TubeWormGraphics.RopeSegment).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[]
 					{
 						typeof(int),
 						typeof(global::TubeWormGraphics)
@@ -304,11 +304,11 @@ namespace IL
 			{
 				add
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.TubeWormGraphics.RopeSegment.hook_Update>(typeof(global::TubeWormGraphics.RopeSegment).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify(typeof(global::TubeWormGraphics.RopeSegment).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
 				}
 				remove
 				{
-					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.TubeWormGraphics.RopeSegment.hook_Update>(typeof(global::TubeWormGraphics.RopeSegment).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
+					global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify(typeof(global::TubeWormGraphics.RopeSegment).GetMethod("Update", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new global::System.Type[0], null), value);
 				}
 			}
 		}

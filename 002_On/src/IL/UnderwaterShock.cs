@@ -23,13 +23,13 @@ namespace IL
 				// constructor is found to patch.
 				HookEndpointManager.Modify<On.UnderwaterShock.hook_ctor>((MethodBase)typeof(global::UnderwaterShock).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[8]
 				{
-					typeof(Room),
-					typeof(PhysicalObject),
+					typeof(global::Room),
+					typeof(global::PhysicalObject),
 					typeof(Vector2),
 					typeof(int),
 					typeof(float),
 					typeof(float),
-					typeof(Creature),
+					typeof(global::Creature),
 					typeof(Color)
 				}, null), (Delegate)value);
 			}
@@ -39,13 +39,13 @@ namespace IL
 				// be kept identical to the one above; otherwise the manipulator stays applied.
 				HookEndpointManager.Unmodify<On.UnderwaterShock.hook_ctor>((MethodBase)typeof(global::UnderwaterShock).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[8]
 				{
-					typeof(Room),
-					typeof(PhysicalObject),
+					typeof(global::Room),
+					typeof(global::PhysicalObject),
 					typeof(Vector2),
 					typeof(int),
 					typeof(float),
 					typeof(float),
-					typeof(Creature),
+					typeof(global::Creature),
 					typeof(Color)
 				}, null), (Delegate)value);
 			}
@@ -131,16 +131,16 @@ namespace IL
 					// both must match for the lookup to succeed.
 					HookEndpointManager.Modify<On.UnderwaterShock.Flash.hook_InitiateSprites>((MethodBase)typeof(global::UnderwaterShock.Flash).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 					{
-						typeof(RoomCamera.SpriteLeaser),
-						typeof(RoomCamera)
+						typeof(global::RoomCamera.SpriteLeaser),
+						typeof(global::RoomCamera)
 					}, null), (Delegate)value);
 				}
 				remove
 				{
 					HookEndpointManager.Unmodify<On.UnderwaterShock.Flash.hook_InitiateSprites>((MethodBase)typeof(global::UnderwaterShock.Flash).GetMethod("InitiateSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2]
 					{
-						typeof(RoomCamera.SpriteLeaser),
-						typeof(RoomCamera)
+						typeof(global::RoomCamera.SpriteLeaser),
+						typeof(global::RoomCamera)
 					}, null), (Delegate)value);
 				}
 			}
@@ -153,8 +153,8 @@ namespace IL
 					// four types are needed to resolve it.
 					HookEndpointManager.Modify<On.UnderwaterShock.Flash.hook_DrawSprites>((MethodBase)typeof(global::UnderwaterShock.Flash).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
 					{
-						typeof(RoomCamera.SpriteLeaser),
-						typeof(RoomCamera),
+						typeof(global::RoomCamera.SpriteLeaser),
+						typeof(global::RoomCamera),
 						typeof(float),
 						typeof(Vector2)
 					}, null), (Delegate)value);
@@ -163,8 +163,8 @@ namespace IL
 				{
 					HookEndpointManager.Unmodify<On.UnderwaterShock.Flash.hook_DrawSprites>((MethodBase)typeof(global::UnderwaterShock.Flash).GetMethod("DrawSprites", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[4]
 					{
-						typeof(RoomCamera.SpriteLeaser),
-						typeof(RoomCamera),
+						typeof(global::RoomCamera.SpriteLeaser),
+						typeof(global::RoomCamera),
 						typeof(float),
 						typeof(Vector2)
 					}, null), (Delegate)value);
@@ -179,18 +179,18 @@ namespace IL
 					// has the same first two types.
 					HookEndpointManager.Modify<On.UnderwaterShock.Flash.hook_ApplyPalette>((MethodBase)typeof(global::UnderwaterShock.Flash).GetMethod("ApplyPalette", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 					{
-						typeof(RoomCamera.SpriteLeaser),
-						typeof(RoomCamera),
-						typeof(RoomPalette)
+						typeof(global::RoomCamera.SpriteLeaser),
+						typeof(global::RoomCamera),
+						typeof(global::RoomPalette)
 					}, null), (Delegate)value);
 				}
 				remove
 				{
 					HookEndpointManager.Unmodify<On.UnderwaterShock.Flash.hook_ApplyPalette>((MethodBase)typeof(global::UnderwaterShock.Flash).GetMethod("ApplyPalette", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 					{
-						typeof(RoomCamera.SpriteLeaser),
-						typeof(RoomCamera),
-						typeof(RoomPalette)
+						typeof(global::RoomCamera.SpriteLeaser),
+						typeof(global::RoomCamera),
+						typeof(global::RoomPalette)
 					}, null), (Delegate)value);
 				}
 			}
@@ -203,8 +203,8 @@ namespace IL
 					// three types to undo this modification.
 					HookEndpointManager.Modify<On.UnderwaterShock.Flash.hook_AddToContainer>((MethodBase)typeof(global::UnderwaterShock.Flash).GetMethod("AddToContainer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 					{
-						typeof(RoomCamera.SpriteLeaser),
-						typeof(RoomCamera),
+						typeof(global::RoomCamera.SpriteLeaser),
+						typeof(global::RoomCamera),
 						typeof(FContainer)
 					}, null), (Delegate)value);
 				}
@@ -212,8 +212,8 @@ namespace IL
 				{
 					HookEndpointManager.Unmodify<On.UnderwaterShock.Flash.hook_AddToContainer>((MethodBase)typeof(global::UnderwaterShock.Flash).GetMethod("AddToContainer", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[3]
 					{
-						typeof(RoomCamera.SpriteLeaser),
-						typeof(RoomCamera),
+						typeof(global::RoomCamera.SpriteLeaser),
+						typeof(global::RoomCamera),
 						typeof(FContainer)
 					}, null), (Delegate)value);
 				}

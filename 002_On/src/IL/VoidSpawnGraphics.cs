@@ -22,14 +22,14 @@ public static class VoidSpawnGraphics
 			// Modify registers the manipulator against the hook_ctor delegate type from the On
 			// namespace, so IL edits and On detours on the same constructor are tracked under one
 			// key.
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.VoidSpawnGraphics.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::PhysicalObject) }, null),value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::PhysicalObject) }, null),value);
 		}
 		remove
 		{
 			// Removal must resolve the same MethodBase and pass the same delegate instance that
 			// was added; a new lambda with identical code will not match and leaves the edit in
 			// place.
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.VoidSpawnGraphics.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::PhysicalObject) }, null),value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::PhysicalObject) }, null),value);
 		}
 	}
 	/// <summary>
@@ -40,11 +40,11 @@ public static class VoidSpawnGraphics
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.VoidSpawnGraphics.hook_Update>((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.VoidSpawnGraphics.hook_Update>((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),value);
 		}
 	}
 	/// <summary>
@@ -55,11 +55,11 @@ public static class VoidSpawnGraphics
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.VoidSpawnGraphics.hook_InitiateSprites>((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null),value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null),value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.VoidSpawnGraphics.hook_InitiateSprites>((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null),value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null),value);
 		}
 	}
 	/// <summary>
@@ -71,11 +71,11 @@ public static class VoidSpawnGraphics
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.VoidSpawnGraphics.hook_DrawSprites>((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2) }, null),value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2) }, null),value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.VoidSpawnGraphics.hook_DrawSprites>((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2) }, null),value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2) }, null),value);
 		}
 	}
 	/// <summary>
@@ -85,11 +85,11 @@ public static class VoidSpawnGraphics
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.VoidSpawnGraphics.hook_ApplyPalette>((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null),value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null),value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.VoidSpawnGraphics.hook_ApplyPalette>((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null),value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics).GetMethod("ApplyPalette", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette) }, null),value);
 		}
 	}
 	/// <summary>
@@ -101,11 +101,11 @@ public static class VoidSpawnGraphics
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.VoidSpawnGraphics.hook_VisibleAtGlowDist>((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics).GetMethod("VisibleAtGlowDist", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(Vector2), typeof(Vector2), typeof(float) }, null),value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics).GetMethod("VisibleAtGlowDist", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(Vector2), typeof(Vector2), typeof(float) }, null),value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.VoidSpawnGraphics.hook_VisibleAtGlowDist>((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics).GetMethod("VisibleAtGlowDist", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(Vector2), typeof(Vector2), typeof(float) }, null),value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics).GetMethod("VisibleAtGlowDist", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(Vector2), typeof(Vector2), typeof(float) }, null),value);
 		}
 	}
 	/// <summary>
@@ -116,11 +116,11 @@ public static class VoidSpawnGraphics
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.VoidSpawnGraphics.hook_AlphaFromGlowDist>((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics).GetMethod("AlphaFromGlowDist", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(Vector2), typeof(Vector2) }, null),value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics).GetMethod("AlphaFromGlowDist", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(Vector2), typeof(Vector2) }, null),value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.VoidSpawnGraphics.hook_AlphaFromGlowDist>((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics).GetMethod("AlphaFromGlowDist", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(Vector2), typeof(Vector2) }, null),value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics).GetMethod("AlphaFromGlowDist", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(Vector2), typeof(Vector2) }, null),value);
 		}
 	}
 	/// <summary>
@@ -131,11 +131,11 @@ public static class VoidSpawnGraphics
 	{
 		add
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.VoidSpawnGraphics.hook_AddToContainer>((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null),value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null),value);
 		}
 		remove
 		{
-			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.VoidSpawnGraphics.hook_AddToContainer>((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null),value);
+			MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics).GetMethod("AddToContainer", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::FContainer) }, null),value);
 		}
 	}
 	/// <summary>
@@ -153,22 +153,22 @@ public static class VoidSpawnGraphics
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.VoidSpawnGraphics.Antenna.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics.Antenna).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ComplexGraphicsModule), typeof(int), typeof(int), typeof(float), typeof(float), typeof(float), typeof(float), typeof(int), typeof(float) }, null),value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics.Antenna).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ComplexGraphicsModule), typeof(int), typeof(int), typeof(float), typeof(float), typeof(float), typeof(float), typeof(int), typeof(float) }, null),value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.VoidSpawnGraphics.Antenna.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics.Antenna).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ComplexGraphicsModule), typeof(int), typeof(int), typeof(float), typeof(float), typeof(float), typeof(float), typeof(int), typeof(float) }, null),value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics.Antenna).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ComplexGraphicsModule), typeof(int), typeof(int), typeof(float), typeof(float), typeof(float), typeof(float), typeof(int), typeof(float) }, null),value);
 			}
 		}
 		public static event MonoMod.Cil.ILContext.Manipulator Update
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.VoidSpawnGraphics.Antenna.hook_Update>((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics.Antenna).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics.Antenna).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.VoidSpawnGraphics.Antenna.hook_Update>((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics.Antenna).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics.Antenna).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),value);
 			}
 		}
 		/// <summary>
@@ -178,33 +178,33 @@ public static class VoidSpawnGraphics
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.VoidSpawnGraphics.Antenna.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics.Antenna).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics.Antenna).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.VoidSpawnGraphics.Antenna.hook_Reset>((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics.Antenna).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics.Antenna).GetMethod("Reset", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),value);
 			}
 		}
 		public static event MonoMod.Cil.ILContext.Manipulator InitiateSprites
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.VoidSpawnGraphics.Antenna.hook_InitiateSprites>((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics.Antenna).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null),value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics.Antenna).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null),value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.VoidSpawnGraphics.Antenna.hook_InitiateSprites>((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics.Antenna).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null),value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics.Antenna).GetMethod("InitiateSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null),value);
 			}
 		}
 		public static event MonoMod.Cil.ILContext.Manipulator DrawSprites
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.VoidSpawnGraphics.Antenna.hook_DrawSprites>((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics.Antenna).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2) }, null),value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics.Antenna).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2) }, null),value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.VoidSpawnGraphics.Antenna.hook_DrawSprites>((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics.Antenna).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2) }, null),value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics.Antenna).GetMethod("DrawSprites", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2) }, null),value);
 			}
 		}
 	}
@@ -221,22 +221,22 @@ public static class VoidSpawnGraphics
 			{
 				// The constructor signature here mirrors Antenna's exactly. If the two ever
 				// diverge, only the mismatched one fails to resolve.
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.VoidSpawnGraphics.FrontAntenna.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics.FrontAntenna).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ComplexGraphicsModule), typeof(int), typeof(int), typeof(float), typeof(float), typeof(float), typeof(float), typeof(int), typeof(float) }, null),value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics.FrontAntenna).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ComplexGraphicsModule), typeof(int), typeof(int), typeof(float), typeof(float), typeof(float), typeof(float), typeof(int), typeof(float) }, null),value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.VoidSpawnGraphics.FrontAntenna.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics.FrontAntenna).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ComplexGraphicsModule), typeof(int), typeof(int), typeof(float), typeof(float), typeof(float), typeof(float), typeof(int), typeof(float) }, null),value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics.FrontAntenna).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ComplexGraphicsModule), typeof(int), typeof(int), typeof(float), typeof(float), typeof(float), typeof(float), typeof(int), typeof(float) }, null),value);
 			}
 		}
 		public static event MonoMod.Cil.ILContext.Manipulator Update
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.VoidSpawnGraphics.FrontAntenna.hook_Update>((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics.FrontAntenna).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics.FrontAntenna).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.VoidSpawnGraphics.FrontAntenna.hook_Update>((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics.FrontAntenna).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics.FrontAntenna).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),value);
 			}
 		}
 	}
@@ -250,22 +250,22 @@ public static class VoidSpawnGraphics
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.VoidSpawnGraphics.TailAntenna.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics.TailAntenna).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ComplexGraphicsModule), typeof(int), typeof(int), typeof(float), typeof(float), typeof(float), typeof(float), typeof(int), typeof(float) }, null),value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics.TailAntenna).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ComplexGraphicsModule), typeof(int), typeof(int), typeof(float), typeof(float), typeof(float), typeof(float), typeof(int), typeof(float) }, null),value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.VoidSpawnGraphics.TailAntenna.hook_ctor>((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics.TailAntenna).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ComplexGraphicsModule), typeof(int), typeof(int), typeof(float), typeof(float), typeof(float), typeof(float), typeof(int), typeof(float) }, null),value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics.TailAntenna).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::ComplexGraphicsModule), typeof(int), typeof(int), typeof(float), typeof(float), typeof(float), typeof(float), typeof(int), typeof(float) }, null),value);
 			}
 		}
 		public static event MonoMod.Cil.ILContext.Manipulator Update
 		{
 			add
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.VoidSpawnGraphics.TailAntenna.hook_Update>((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics.TailAntenna).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics.TailAntenna).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),value);
 			}
 			remove
 			{
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.VoidSpawnGraphics.TailAntenna.hook_Update>((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics.TailAntenna).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify((global::System.Reflection.MethodBase)typeof(global::VoidSpawnGraphics.TailAntenna).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null),value);
 			}
 		}
 	}

@@ -60,8 +60,8 @@ namespace On {
         public static event hook_InitiateSprites InitiateSprites {
             // Both parameter types are needed to pick this overload; RoomCamera.SpriteLeaser is
             // the nested type, not a top-level class.
-            add => HookEndpointManager.Add<hook_InitiateSprites>(typeof(global::AtlasAnimator).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera) }, null), (Delegate)value);
-            remove => HookEndpointManager.Remove<hook_InitiateSprites>(typeof(global::AtlasAnimator).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera) }, null), (Delegate)value);
+            add => HookEndpointManager.Add<hook_InitiateSprites>(typeof(global::AtlasAnimator).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), (Delegate)value);
+            remove => HookEndpointManager.Remove<hook_InitiateSprites>(typeof(global::AtlasAnimator).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), (Delegate)value);
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_InitiateSprites(global::AtlasAnimator self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam);
@@ -70,8 +70,8 @@ namespace On {
         public static event hook_DrawSprites DrawSprites {
             // The float and Vector2 complete the four-parameter signature; dropping either makes
             // GetMethod return null.
-            add => HookEndpointManager.Add<hook_DrawSprites>(typeof(global::AtlasAnimator).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(float), typeof(Vector2) }, null), (Delegate)value);
-            remove => HookEndpointManager.Remove<hook_DrawSprites>(typeof(global::AtlasAnimator).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(float), typeof(Vector2) }, null), (Delegate)value);
+            add => HookEndpointManager.Add<hook_DrawSprites>(typeof(global::AtlasAnimator).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2) }, null), (Delegate)value);
+            remove => HookEndpointManager.Remove<hook_DrawSprites>(typeof(global::AtlasAnimator).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2) }, null), (Delegate)value);
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_DrawSprites(global::AtlasAnimator self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, float timeStacker, Vector2 camPos);
@@ -82,8 +82,8 @@ namespace On {
         /// parameter list in the name and the Type array.
         /// </summary>
         public static event hook_AddToContainer_SpriteLeaser_RoomCamera_FContainer AddToContainer_SpriteLeaser_RoomCamera_FContainer {
-            add => HookEndpointManager.Add<hook_AddToContainer_SpriteLeaser_RoomCamera_FContainer>(typeof(global::AtlasAnimator).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(FContainer) }, null), (Delegate)value);
-            remove => HookEndpointManager.Remove<hook_AddToContainer_SpriteLeaser_RoomCamera_FContainer>(typeof(global::AtlasAnimator).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(FContainer) }, null), (Delegate)value);
+            add => HookEndpointManager.Add<hook_AddToContainer_SpriteLeaser_RoomCamera_FContainer>(typeof(global::AtlasAnimator).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(FContainer) }, null), (Delegate)value);
+            remove => HookEndpointManager.Remove<hook_AddToContainer_SpriteLeaser_RoomCamera_FContainer>(typeof(global::AtlasAnimator).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(FContainer) }, null), (Delegate)value);
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_AddToContainer_SpriteLeaser_RoomCamera_FContainer(global::AtlasAnimator self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, FContainer newContatiner);
@@ -121,18 +121,18 @@ namespace IL {
             remove => HookEndpointManager.Unmodify<On.AtlasAnimator.hook_RemoveFromContainer>(typeof(global::AtlasAnimator).GetMethod("RemoveFromContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] {  }, null), (Delegate)value);
         }
         public static event ILContext.Manipulator InitiateSprites {
-            add => HookEndpointManager.Modify<On.AtlasAnimator.hook_InitiateSprites>(typeof(global::AtlasAnimator).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera) }, null), (Delegate)value);
-            remove => HookEndpointManager.Unmodify<On.AtlasAnimator.hook_InitiateSprites>(typeof(global::AtlasAnimator).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera) }, null), (Delegate)value);
+            add => HookEndpointManager.Modify<On.AtlasAnimator.hook_InitiateSprites>(typeof(global::AtlasAnimator).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), (Delegate)value);
+            remove => HookEndpointManager.Unmodify<On.AtlasAnimator.hook_InitiateSprites>(typeof(global::AtlasAnimator).GetMethod("InitiateSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera) }, null), (Delegate)value);
         }
         public static event ILContext.Manipulator DrawSprites {
-            add => HookEndpointManager.Modify<On.AtlasAnimator.hook_DrawSprites>(typeof(global::AtlasAnimator).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(float), typeof(Vector2) }, null), (Delegate)value);
-            remove => HookEndpointManager.Unmodify<On.AtlasAnimator.hook_DrawSprites>(typeof(global::AtlasAnimator).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(float), typeof(Vector2) }, null), (Delegate)value);
+            add => HookEndpointManager.Modify<On.AtlasAnimator.hook_DrawSprites>(typeof(global::AtlasAnimator).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2) }, null), (Delegate)value);
+            remove => HookEndpointManager.Unmodify<On.AtlasAnimator.hook_DrawSprites>(typeof(global::AtlasAnimator).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2) }, null), (Delegate)value);
         }
         public static event ILContext.Manipulator AddToContainer_SpriteLeaser_RoomCamera_FContainer {
             // This overload shares its name with the single-FContainer AddToContainer, so the
             // three-entry Type array alone decides which body gets rewritten.
-            add => HookEndpointManager.Modify<On.AtlasAnimator.hook_AddToContainer_SpriteLeaser_RoomCamera_FContainer>(typeof(global::AtlasAnimator).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(FContainer) }, null), (Delegate)value);
-            remove => HookEndpointManager.Unmodify<On.AtlasAnimator.hook_AddToContainer_SpriteLeaser_RoomCamera_FContainer>(typeof(global::AtlasAnimator).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(FContainer) }, null), (Delegate)value);
+            add => HookEndpointManager.Modify<On.AtlasAnimator.hook_AddToContainer_SpriteLeaser_RoomCamera_FContainer>(typeof(global::AtlasAnimator).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(FContainer) }, null), (Delegate)value);
+            remove => HookEndpointManager.Unmodify<On.AtlasAnimator.hook_AddToContainer_SpriteLeaser_RoomCamera_FContainer>(typeof(global::AtlasAnimator).GetMethod("AddToContainer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(FContainer) }, null), (Delegate)value);
         }
     }
 }

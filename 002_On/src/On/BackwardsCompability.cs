@@ -300,9 +300,9 @@ namespace On
 			}
 
 			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::BackwardsCompability.SpawnerMap self, SlugcatStats.Name slugcat, int oldWorldVersion, int newWorldVersion);
+			public delegate void orig_ctor(global::BackwardsCompability.SpawnerMap self, global::SlugcatStats.Name slugcat, int oldWorldVersion, int newWorldVersion);
 			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::BackwardsCompability.SpawnerMap self, SlugcatStats.Name slugcat, int oldWorldVersion, int newWorldVersion);
+			public delegate void hook_ctor(orig_ctor orig, global::BackwardsCompability.SpawnerMap self, global::SlugcatStats.Name slugcat, int oldWorldVersion, int newWorldVersion);
 
 			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate int orig_TranslateSpawnerNumber(global::BackwardsCompability.SpawnerMap self, int oldSpawnerNumber);
@@ -444,19 +444,19 @@ namespace On
 				public delegate string hook_SpawnerStringWithoutCharacter(orig_SpawnerStringWithoutCharacter orig, global::BackwardsCompability.SpawnerMap.Region self, string s);
 
 				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool orig_SpawnerCharacterMatch(global::BackwardsCompability.SpawnerMap.Region self, SlugcatStats.Name slugcat, string s);
+				public delegate bool orig_SpawnerCharacterMatch(global::BackwardsCompability.SpawnerMap.Region self, global::SlugcatStats.Name slugcat, string s);
 				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate bool hook_SpawnerCharacterMatch(orig_SpawnerCharacterMatch orig, global::BackwardsCompability.SpawnerMap.Region self, SlugcatStats.Name slugcat, string s);
+				public delegate bool hook_SpawnerCharacterMatch(orig_SpawnerCharacterMatch orig, global::BackwardsCompability.SpawnerMap.Region self, global::SlugcatStats.Name slugcat, string s);
 
 				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_FeedOldSpawner(global::BackwardsCompability.SpawnerMap.Region self, SlugcatStats.Name slugcat, string s);
+				public delegate void orig_FeedOldSpawner(global::BackwardsCompability.SpawnerMap.Region self, global::SlugcatStats.Name slugcat, string s);
 				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_FeedOldSpawner(orig_FeedOldSpawner orig, global::BackwardsCompability.SpawnerMap.Region self, SlugcatStats.Name slugcat, string s);
+				public delegate void hook_FeedOldSpawner(orig_FeedOldSpawner orig, global::BackwardsCompability.SpawnerMap.Region self, global::SlugcatStats.Name slugcat, string s);
 
 				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void orig_FeedNewSpawner(global::BackwardsCompability.SpawnerMap.Region self, SlugcatStats.Name slugcat, string s);
+				public delegate void orig_FeedNewSpawner(global::BackwardsCompability.SpawnerMap.Region self, global::SlugcatStats.Name slugcat, string s);
 				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-				public delegate void hook_FeedNewSpawner(orig_FeedNewSpawner orig, global::BackwardsCompability.SpawnerMap.Region self, SlugcatStats.Name slugcat, string s);
+				public delegate void hook_FeedNewSpawner(orig_FeedNewSpawner orig, global::BackwardsCompability.SpawnerMap.Region self, global::SlugcatStats.Name slugcat, string s);
 
 				[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void orig_FeedOldLineage(global::BackwardsCompability.SpawnerMap.Region self, string s);

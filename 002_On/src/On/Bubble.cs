@@ -121,14 +121,14 @@ namespace On
                 new Type[] {
                     typeof(RoomCamera.SpriteLeaser),
                     typeof(RoomCamera),
-                    typeof(RoomPalette)
+                    typeof(global::RoomPalette)
                 }, null
             ), value);
             remove => HookEndpointManager.Remove<hook_ApplyPalette>(typeof(global::Bubble).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null,
                 new Type[] {
                     typeof(RoomCamera.SpriteLeaser),
                     typeof(RoomCamera),
-                    typeof(RoomPalette)
+                    typeof(global::RoomPalette)
                 }, null
             ), value);
         }
@@ -209,7 +209,7 @@ namespace On
         public delegate void hook_AddToContainer(orig_AddToContainer orig, global::Bubble self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, FContainer newContatiner);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ApplyPalette(orig_ApplyPalette orig, global::Bubble self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, RoomPalette palette);
+        public delegate void hook_ApplyPalette(orig_ApplyPalette orig, global::Bubble self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, global::RoomPalette palette);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_DrawSprites(orig_DrawSprites orig, global::Bubble self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, float timeStacker, Vector2 camPos);
@@ -231,7 +231,7 @@ namespace On
         public delegate void orig_AddToContainer(global::Bubble self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, FContainer newContatiner);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ApplyPalette(global::Bubble self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, RoomPalette palette);
+        public delegate void orig_ApplyPalette(global::Bubble self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, global::RoomPalette palette);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_DrawSprites(global::Bubble self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, float timeStacker, Vector2 camPos);

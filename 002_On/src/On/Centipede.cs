@@ -69,7 +69,7 @@ namespace On
 		/// <param name="orig">The original method delegate.</param>
 		/// <param name="self">The instance of the Centipede class.</param>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_BitByPlayer(orig_BitByPlayer orig, global::Centipede self, Creature.Grasp grasp, bool eu);
+		public delegate void hook_BitByPlayer(orig_BitByPlayer orig, global::Centipede self, global::Creature.Grasp grasp, bool eu);
 
 		/// <summary>
 		/// Represents a hook that checks if a tile is climbable.
@@ -100,7 +100,7 @@ namespace On
 		/// <param name="myChunk">The chunk index of the Centipede that collided.</param>
 		/// <param name="otherChunk">The chunk index of the other physical object that collided.</param>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Collide(orig_Collide orig, global::Centipede self, PhysicalObject otherObject, int myChunk, int otherChunk);
+		public delegate void hook_Collide(orig_Collide orig, global::Centipede self, global::PhysicalObject otherObject, int myChunk, int otherChunk);
 
 		/// <summary>
 		/// Represents a hook for the Crawl method in the Centipede class.
@@ -150,7 +150,7 @@ namespace On
 		/// <param name="self">The instance of the Centipede class.</param>
 		/// <param name="newRoom">The new room to be set.</param>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_NewRoom(orig_NewRoom orig, global::Centipede self, Room newRoom);
+		public delegate void hook_NewRoom(orig_NewRoom orig, global::Centipede self, global::Room newRoom);
 
 		/// <summary>
 		/// Represents a hook for the Shock method in the Centipede class.
@@ -159,7 +159,7 @@ namespace On
 		/// <param name="self">The instance of the Centipede class.</param>
 		/// <param name="orig">The original Shock method.</param>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Shock(orig_Shock orig, global::Centipede self, PhysicalObject shockObj);
+		public delegate void hook_Shock(orig_Shock orig, global::Centipede self, global::PhysicalObject shockObj);
 
 		/// <summary>
 		/// Represents a hook for the ShortCutColor method of a Centipede object.
@@ -182,7 +182,7 @@ namespace On
 		/// <param name="orig">The original delegate method being hooked.</param>
 		/// <returns>True if the spear is stick to the Centipede, False otherwise.</returns>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_SpearStick(orig_SpearStick orig, global::Centipede self, Weapon source, float dmg, BodyChunk chunk, PhysicalObject.Appendage.Pos appPos, Vector2 direction);
+		public delegate bool hook_SpearStick(orig_SpearStick orig, global::Centipede self, global::Weapon source, float dmg, global::BodyChunk chunk, global::PhysicalObject.Appendage.Pos appPos, Vector2 direction);
 
 		/// <summary>
 		/// Represents a hook for the SpitOutOfShortCut method in the Centipede class.
@@ -191,7 +191,7 @@ namespace On
 		/// <param name="newRoom">The room where the short cut is spit out.</param>
 		/// <param name="spitOutAllSticks">A flag indicating whether to spit out all sticks or not.</param>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_SpitOutOfShortCut(orig_SpitOutOfShortCut orig, global::Centipede self, IntVector2 pos, Room newRoom, bool spitOutAllSticks);
+		public delegate void hook_SpitOutOfShortCut(orig_SpitOutOfShortCut orig, global::Centipede self, IntVector2 pos, global::Room newRoom, bool spitOutAllSticks);
 
 		/// <summary>
 		/// Represents a hook for the Stun method in the Centipede class.
@@ -277,7 +277,7 @@ namespace On
 		/// <param name="orig">The original delegate for the Violence method.</param>
 		/// <param name="self">The Centipede instance.</param>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_Violence(orig_Violence orig, global::Centipede self, BodyChunk source, Vector2? directionAndMomentum, BodyChunk hitChunk, PhysicalObject.Appendage.Pos hitAppendage, Creature.DamageType type, float damage, float stunBonus);
+		public delegate void hook_Violence(orig_Violence orig, global::Centipede self, global::BodyChunk source, Vector2? directionAndMomentum, global::BodyChunk hitChunk, global::PhysicalObject.Appendage.Pos hitAppendage, global::Creature.DamageType type, float damage, float stunBonus);
 
 		/// <summary>
 		/// Represents the method signature for the generation of size in the Centipede class.
@@ -326,7 +326,7 @@ namespace On
 		/// <param name="self">The instance of the `Centipede` class.</param>
 		/// <param name="eu">The eu flag passed to the method.</param>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_BitByPlayer(global::Centipede self, Creature.Grasp grasp, bool eu);
+		public delegate void orig_BitByPlayer(global::Centipede self, global::Creature.Grasp grasp, bool eu);
 
 		/// <summary>
 		/// Represents the original implementation of the ClimbableTile method that takes an IntVector2 as input.
@@ -354,7 +354,7 @@ namespace On
 		/// <param name="myChunk">The chunk index of the centipede that collided.</param>
 		/// <param name="otherChunk">The chunk index of the other physical object that collided.</param>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Collide(global::Centipede self, PhysicalObject otherObject, int myChunk, int otherChunk);
+		public delegate void orig_Collide(global::Centipede self, global::PhysicalObject otherObject, int myChunk, int otherChunk);
 
 		/// <summary>
 		/// Represents the original method for the Crawl function in the Centipede class.
@@ -397,7 +397,7 @@ namespace On
 		/// <param name="self">The Centipede object.</param>
 		/// <param name="newRoom">The new room.</param>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_NewRoom(global::Centipede self, Room newRoom);
+		public delegate void orig_NewRoom(global::Centipede self, global::Room newRoom);
 
 		/// <summary>
 		/// Represents the original Shock method of a Centipede.
@@ -405,7 +405,7 @@ namespace On
 		/// <param name="self">The Centipede instance.</param>
 		/// <param name="shockObj">The object passed to the Shock method.</param>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Shock(global::Centipede self, PhysicalObject shockObj);
+		public delegate void orig_Shock(global::Centipede self, global::PhysicalObject shockObj);
 
 		/// <summary>
 		/// Represents the original implementation of the short cut color method.
@@ -424,7 +424,7 @@ namespace On
 		/// <param name="self">The Centipede class instance.</param>
 		/// <returns>True if the spear successfully stuck, False otherwise.</returns>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool orig_SpearStick(global::Centipede self, Weapon source, float dmg, BodyChunk chunk, PhysicalObject.Appendage.Pos appPos, Vector2 direction);
+		public delegate bool orig_SpearStick(global::Centipede self, global::Weapon source, float dmg, global::BodyChunk chunk, global::PhysicalObject.Appendage.Pos appPos, Vector2 direction);
 
 		/// <summary>
 		/// Represents the original SpitOutOfShortCut method of the Centipede class.
@@ -433,7 +433,7 @@ namespace On
 		/// <param name="newRoom">The room where the shortcut is located.</param>
 		/// <param name="spitOutAllSticks">A flag indicating whether to spit out all the sticks or not.</param>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_SpitOutOfShortCut(global::Centipede self, IntVector2 pos, Room newRoom, bool spitOutAllSticks);
+		public delegate void orig_SpitOutOfShortCut(global::Centipede self, IntVector2 pos, global::Room newRoom, bool spitOutAllSticks);
 
 		/// <summary>
 		/// Represents the original Stun method for the Centipede class.
@@ -510,7 +510,7 @@ namespace On
 		/// <param name="damage">The amount of damage caused by the violence.</param>
 		/// <param name="stunBonus">The additional stun bonus caused by the violence.</param>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_Violence(global::Centipede self, BodyChunk source, Vector2? directionAndMomentum, BodyChunk hitChunk, PhysicalObject.Appendage.Pos hitAppendage, Creature.DamageType type, float damage, float stunBonus);
+		public delegate void orig_Violence(global::Centipede self, global::BodyChunk source, Vector2? directionAndMomentum, global::BodyChunk hitChunk, global::PhysicalObject.Appendage.Pos hitAppendage, global::Creature.DamageType type, float damage, float stunBonus);
 
 		/// <summary>
 		/// Each event's add and remove repeat the same reflection lookup. Remove can only detach a
@@ -777,7 +777,7 @@ namespace On
 				// because GetMethod matches positionally.
 				HookEndpointManager.Add<hook_BitByPlayer>(typeof(global::Centipede).GetMethod("BitByPlayer", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
 				{
-					typeof(Creature.Grasp),
+					typeof(global::Creature.Grasp),
 					typeof(bool)
 				}, null), value);
 			}
@@ -785,7 +785,7 @@ namespace On
 			{
 				HookEndpointManager.Remove<hook_BitByPlayer>(typeof(global::Centipede).GetMethod("BitByPlayer", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
 				{
-					typeof(Creature.Grasp),
+					typeof(global::Creature.Grasp),
 					typeof(bool)
 				}, null), value);
 			}
@@ -843,7 +843,7 @@ namespace On
 				// first, then otherChunk.
 				HookEndpointManager.Add<hook_Collide>(typeof(global::Centipede).GetMethod("Collide", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
 				{
-					typeof(PhysicalObject),
+					typeof(global::PhysicalObject),
 					typeof(int),
 					typeof(int)
 				}, null), value);
@@ -852,7 +852,7 @@ namespace On
 			{
 				HookEndpointManager.Remove<hook_Collide>(typeof(global::Centipede).GetMethod("Collide", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
 				{
-					typeof(PhysicalObject),
+					typeof(global::PhysicalObject),
 					typeof(int),
 					typeof(int)
 				}, null), value);
@@ -937,14 +937,14 @@ namespace On
 				// NewRoom is matched on a single Room parameter.
 				HookEndpointManager.Add<hook_NewRoom>(typeof(global::Centipede).GetMethod("NewRoom", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
 				{
-					typeof(Room)
+					typeof(global::Room)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Remove<hook_NewRoom>(typeof(global::Centipede).GetMethod("NewRoom", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
 				{
-					typeof(Room)
+					typeof(global::Room)
 				}, null), value);
 			}
 		}
@@ -956,14 +956,14 @@ namespace On
 				// Shock is matched on a single PhysicalObject parameter.
 				HookEndpointManager.Add<hook_Shock>(typeof(global::Centipede).GetMethod("Shock", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
 				{
-					typeof(PhysicalObject)
+					typeof(global::PhysicalObject)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Remove<hook_Shock>(typeof(global::Centipede).GetMethod("Shock", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
 				{
-					typeof(PhysicalObject)
+					typeof(global::PhysicalObject)
 				}, null), value);
 			}
 		}
@@ -990,10 +990,10 @@ namespace On
 				// array must name that nested type exactly, or the overload will not match.
 				HookEndpointManager.Add<hook_SpearStick>(typeof(global::Centipede).GetMethod("SpearStick", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
 				{
-					typeof(Weapon),
+					typeof(global::Weapon),
 					typeof(float),
-					typeof(BodyChunk),
-					typeof(PhysicalObject.Appendage.Pos),
+					typeof(global::BodyChunk),
+					typeof(global::PhysicalObject.Appendage.Pos),
 					typeof(Vector2)
 				}, null), value);
 			}
@@ -1001,10 +1001,10 @@ namespace On
 			{
 				HookEndpointManager.Remove<hook_SpearStick>(typeof(global::Centipede).GetMethod("SpearStick", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
 				{
-					typeof(Weapon),
+					typeof(global::Weapon),
 					typeof(float),
-					typeof(BodyChunk),
-					typeof(PhysicalObject.Appendage.Pos),
+					typeof(global::BodyChunk),
+					typeof(global::PhysicalObject.Appendage.Pos),
 					typeof(Vector2)
 				}, null), value);
 			}
@@ -1019,7 +1019,7 @@ namespace On
 				HookEndpointManager.Add<hook_SpitOutOfShortCut>(typeof(global::Centipede).GetMethod("SpitOutOfShortCut", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(IntVector2),
-					typeof(Room),
+					typeof(global::Room),
 					typeof(bool)
 				}, null), value);
 			}
@@ -1028,7 +1028,7 @@ namespace On
 				HookEndpointManager.Remove<hook_SpitOutOfShortCut>(typeof(global::Centipede).GetMethod("SpitOutOfShortCut", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
 				{
 					typeof(IntVector2),
-					typeof(Room),
+					typeof(global::Room),
 					typeof(bool)
 				}, null), value);
 			}
@@ -1188,11 +1188,11 @@ namespace On
 			{
 				HookEndpointManager.Add<hook_Violence>(typeof(global::Centipede).GetMethod("Violence", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
 				{
-					typeof(BodyChunk),
+					typeof(global::BodyChunk),
 					typeof(Vector2?),
-					typeof(BodyChunk),
-					typeof(PhysicalObject.Appendage.Pos),
-					typeof(Creature.DamageType),
+					typeof(global::BodyChunk),
+					typeof(global::PhysicalObject.Appendage.Pos),
+					typeof(global::Creature.DamageType),
 					typeof(float),
 					typeof(float)
 				}, null), value);
@@ -1201,11 +1201,11 @@ namespace On
 			{
 				HookEndpointManager.Remove<hook_Violence>(typeof(global::Centipede).GetMethod("Violence", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]
 				{
-					typeof(BodyChunk),
+					typeof(global::BodyChunk),
 					typeof(Vector2?),
-					typeof(BodyChunk),
-					typeof(PhysicalObject.Appendage.Pos),
-					typeof(Creature.DamageType),
+					typeof(global::BodyChunk),
+					typeof(global::PhysicalObject.Appendage.Pos),
+					typeof(global::Creature.DamageType),
 					typeof(float),
 					typeof(float)
 				}, null), value);

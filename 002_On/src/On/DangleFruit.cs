@@ -244,16 +244,16 @@ namespace On
         /// The parameter is named placeRoom, unlike the room argument of the Stalk constructor.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_PlaceInRoom(global::DangleFruit self, Room placeRoom);
+        public delegate void orig_PlaceInRoom(global::DangleFruit self, global::Room placeRoom);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_PlaceInRoom(orig_PlaceInRoom orig, global::DangleFruit self, Room placeRoom);
+        public delegate void hook_PlaceInRoom(orig_PlaceInRoom orig, global::DangleFruit self, global::Room placeRoom);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_HitByWeapon(global::DangleFruit self, Weapon weapon);
+        public delegate void orig_HitByWeapon(global::DangleFruit self, global::Weapon weapon);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_HitByWeapon(orig_HitByWeapon orig, global::DangleFruit self, Weapon weapon);
+        public delegate void hook_HitByWeapon(orig_HitByWeapon orig, global::DangleFruit self, global::Weapon weapon);
 
         /// <summary>
         /// The sprite delegates share the same leaser and camera pair, so a hook can follow one
@@ -276,10 +276,10 @@ namespace On
         public delegate void hook_DrawSprites(orig_DrawSprites orig, global::DangleFruit self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, float timeStacker, Vector2 camPos);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ApplyPalette(global::DangleFruit self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, RoomPalette palette);
+        public delegate void orig_ApplyPalette(global::DangleFruit self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, global::RoomPalette palette);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ApplyPalette(orig_ApplyPalette orig, global::DangleFruit self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, RoomPalette palette);
+        public delegate void hook_ApplyPalette(orig_ApplyPalette orig, global::DangleFruit self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, global::RoomPalette palette);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_AddToContainer(global::DangleFruit self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, FContainer newContatiner);
@@ -291,10 +291,10 @@ namespace On
         /// The eu flag is passed to BitByPlayer the same way Update receives it.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_BitByPlayer(global::DangleFruit self, Creature.Grasp grasp, bool eu);
+        public delegate void orig_BitByPlayer(global::DangleFruit self, global::Creature.Grasp grasp, bool eu);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_BitByPlayer(orig_BitByPlayer orig, global::DangleFruit self, Creature.Grasp grasp, bool eu);
+        public delegate void hook_BitByPlayer(orig_BitByPlayer orig, global::DangleFruit self, global::Creature.Grasp grasp, bool eu);
 
         /// <summary>
         /// The orig and hook pair for ThrowByPlayer take only self, matching the parameterless
@@ -375,7 +375,7 @@ namespace On
 
             /// <summary>
             /// The stalk's sprite events take the same parameter lists as the fruit's, but they
-            /// resolve against typeof(DangleFruit.Stalk), so hooks on one never run for the other.
+            /// resolve against typeof(global::DangleFruit.Stalk), so hooks on one never run for the other.
             /// </summary>
             public static event hook_InitiateSprites InitiateSprites
             {
@@ -459,14 +459,14 @@ namespace On
             /// constructor lookup above.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ctor(global::DangleFruit.Stalk self, global::DangleFruit fruit, Room room, UnityEngine.Vector2 fruitPos);
+            public delegate void orig_ctor(global::DangleFruit.Stalk self, global::DangleFruit fruit, global::Room room, UnityEngine.Vector2 fruitPos);
 
             /// <summary>
             /// A handler here receives the stalk before orig has set it up; the fruit it belongs to
             /// is given as the fruit argument.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ctor(orig_ctor orig, global::DangleFruit.Stalk self, global::DangleFruit fruit, Room room, UnityEngine.Vector2 fruitPos);
+            public delegate void hook_ctor(orig_ctor orig, global::DangleFruit.Stalk self, global::DangleFruit fruit, global::Room room, UnityEngine.Vector2 fruitPos);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_Update(global::DangleFruit.Stalk self, bool eu);
@@ -496,10 +496,10 @@ namespace On
             public delegate void hook_DrawSprites(orig_DrawSprites orig, global::DangleFruit.Stalk self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, float timeStacker, UnityEngine.Vector2 camPos);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ApplyPalette(global::DangleFruit.Stalk self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, RoomPalette palette);
+            public delegate void orig_ApplyPalette(global::DangleFruit.Stalk self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, global::RoomPalette palette);
 
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ApplyPalette(orig_ApplyPalette orig, global::DangleFruit.Stalk self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, RoomPalette palette);
+            public delegate void hook_ApplyPalette(orig_ApplyPalette orig, global::DangleFruit.Stalk self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, global::RoomPalette palette);
 
             /// <summary>
             /// The container delegates for the stalk mirror the fruit's, with Stalk as the self

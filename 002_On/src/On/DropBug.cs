@@ -92,14 +92,14 @@ namespace On
             {
                 HookEndpointManager.Add<DropBug.hook_PlaceInRoom>(typeof(global::DropBug).GetMethod("PlaceInRoom", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(Room)
+                    typeof(global::Room)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Remove<DropBug.hook_PlaceInRoom>(typeof(global::DropBug).GetMethod("PlaceInRoom", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(Room)
+                    typeof(global::Room)
                 }, null), value);
             }
         }
@@ -224,14 +224,14 @@ namespace On
             {
                 HookEndpointManager.Add<DropBug.hook_InitiateJump_BodyChunk>(typeof(global::DropBug).GetMethod("InitiateJump", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(BodyChunk)
+                    typeof(global::BodyChunk)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Remove<DropBug.hook_InitiateJump_BodyChunk>(typeof(global::DropBug).GetMethod("InitiateJump", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(BodyChunk)
+                    typeof(global::BodyChunk)
                 }, null), value);
             }
         }
@@ -269,7 +269,7 @@ namespace On
             {
                 HookEndpointManager.Add<DropBug.hook_JumpFromCeiling>(typeof(global::DropBug).GetMethod("JumpFromCeiling", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(BodyChunk),
+                    typeof(global::BodyChunk),
                     typeof(Vector2)
                 }, null), value);
             }
@@ -277,7 +277,7 @@ namespace On
             {
                 HookEndpointManager.Remove<DropBug.hook_JumpFromCeiling>(typeof(global::DropBug).GetMethod("JumpFromCeiling", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(BodyChunk),
+                    typeof(global::BodyChunk),
                     typeof(Vector2)
                 }, null), value);
             }
@@ -345,14 +345,14 @@ namespace On
             {
                 HookEndpointManager.Add<DropBug.hook_Run>(typeof(global::DropBug).GetMethod("Run", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(MovementConnection)
+                    typeof(global::MovementConnection)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Remove<DropBug.hook_Run>(typeof(global::DropBug).GetMethod("Run", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(MovementConnection)
+                    typeof(global::MovementConnection)
                 }, null), value);
             }
         }
@@ -388,7 +388,7 @@ namespace On
             {
                 HookEndpointManager.Add<DropBug.hook_Collide>(typeof(global::DropBug).GetMethod("Collide", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(PhysicalObject),
+                    typeof(global::PhysicalObject),
                     typeof(int),
                     typeof(int)
                 }, null), value);
@@ -397,7 +397,7 @@ namespace On
             {
                 HookEndpointManager.Remove<DropBug.hook_Collide>(typeof(global::DropBug).GetMethod("Collide", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(PhysicalObject),
+                    typeof(global::PhysicalObject),
                     typeof(int),
                     typeof(int)
                 }, null), value);
@@ -413,16 +413,16 @@ namespace On
             {
                 HookEndpointManager.Add<DropBug.hook_Slash>(typeof(global::DropBug).GetMethod("Slash", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(Creature),
-                    typeof(BodyChunk)
+                    typeof(global::Creature),
+                    typeof(global::BodyChunk)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Remove<DropBug.hook_Slash>(typeof(global::DropBug).GetMethod("Slash", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(Creature),
-                    typeof(BodyChunk)
+                    typeof(global::Creature),
+                    typeof(global::BodyChunk)
                 }, null), value);
             }
         }
@@ -455,11 +455,11 @@ namespace On
             {
                 HookEndpointManager.Add<DropBug.hook_Violence>(typeof(global::DropBug).GetMethod("Violence", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(BodyChunk),
+                    typeof(global::BodyChunk),
                     typeof(Vector2?),
-                    typeof(BodyChunk),
-                    typeof(PhysicalObject.Appendage.Pos),
-                    typeof(Creature.DamageType),
+                    typeof(global::BodyChunk),
+                    typeof(global::PhysicalObject.Appendage.Pos),
+                    typeof(global::Creature.DamageType),
                     typeof(float),
                     typeof(float)
                 }, null), value);
@@ -468,11 +468,11 @@ namespace On
             {
                 HookEndpointManager.Remove<DropBug.hook_Violence>(typeof(global::DropBug).GetMethod("Violence", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(BodyChunk),
+                    typeof(global::BodyChunk),
                     typeof(Vector2?),
-                    typeof(BodyChunk),
-                    typeof(PhysicalObject.Appendage.Pos),
-                    typeof(Creature.DamageType),
+                    typeof(global::BodyChunk),
+                    typeof(global::PhysicalObject.Appendage.Pos),
+                    typeof(global::Creature.DamageType),
                     typeof(float),
                     typeof(float)
                 }, null), value);
@@ -489,7 +489,7 @@ namespace On
                 HookEndpointManager.Add<DropBug.hook_SpitOutOfShortCut>(typeof(global::DropBug).GetMethod("SpitOutOfShortCut", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(IntVector2),
-                    typeof(Room),
+                    typeof(global::Room),
                     typeof(bool)
                 }, null), value);
             }
@@ -498,7 +498,7 @@ namespace On
                 HookEndpointManager.Remove<DropBug.hook_SpitOutOfShortCut>(typeof(global::DropBug).GetMethod("SpitOutOfShortCut", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
                     typeof(IntVector2),
-                    typeof(Room),
+                    typeof(global::Room),
                     typeof(bool)
                 }, null), value);
             }
@@ -513,14 +513,14 @@ namespace On
             {
                 HookEndpointManager.Add<DropBug.hook_FlyingWeapon>(typeof(global::DropBug).GetMethod("FlyingWeapon", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(Weapon)
+                    typeof(global::Weapon)
                 }, null), value);
             }
             remove
             {
                 HookEndpointManager.Remove<DropBug.hook_FlyingWeapon>(typeof(global::DropBug).GetMethod("FlyingWeapon", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
                 {
-                    typeof(Weapon)
+                    typeof(global::Weapon)
                 }, null), value);
             }
         }
@@ -558,10 +558,10 @@ namespace On
         public delegate void hook_RecreateSticksFromAbstract(DropBug.orig_RecreateSticksFromAbstract orig, global::DropBug self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_PlaceInRoom(global::DropBug self, Room placeRoom);
+        public delegate void orig_PlaceInRoom(global::DropBug self, global::Room placeRoom);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_PlaceInRoom(DropBug.orig_PlaceInRoom orig, global::DropBug self, Room placeRoom);
+        public delegate void hook_PlaceInRoom(DropBug.orig_PlaceInRoom orig, global::DropBug self, global::Room placeRoom);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Update(global::DropBug self, bool eu);
@@ -604,10 +604,10 @@ namespace On
         /// event.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_InitiateJump_BodyChunk(global::DropBug self, BodyChunk target);
+        public delegate void orig_InitiateJump_BodyChunk(global::DropBug self, global::BodyChunk target);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_InitiateJump_BodyChunk(DropBug.orig_InitiateJump_BodyChunk orig, global::DropBug self, BodyChunk target);
+        public delegate void hook_InitiateJump_BodyChunk(DropBug.orig_InitiateJump_BodyChunk orig, global::DropBug self, global::BodyChunk target);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_InitiateJump_Vector2(global::DropBug self, Vector2 target);
@@ -616,10 +616,10 @@ namespace On
         public delegate void hook_InitiateJump_Vector2(DropBug.orig_InitiateJump_Vector2 orig, global::DropBug self, Vector2 target);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_JumpFromCeiling(global::DropBug self, BodyChunk target, Vector2 dir);
+        public delegate void orig_JumpFromCeiling(global::DropBug self, global::BodyChunk target, Vector2 dir);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_JumpFromCeiling(DropBug.orig_JumpFromCeiling orig, global::DropBug self, BodyChunk target, Vector2 dir);
+        public delegate void hook_JumpFromCeiling(DropBug.orig_JumpFromCeiling orig, global::DropBug self, global::BodyChunk target, Vector2 dir);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_AnticipateDrop(global::DropBug self);
@@ -640,10 +640,10 @@ namespace On
         public delegate void hook_Jump(DropBug.orig_Jump orig, global::DropBug self, Vector2 jumpDir);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Run(global::DropBug self, MovementConnection followingConnection);
+        public delegate void orig_Run(global::DropBug self, global::MovementConnection followingConnection);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Run(DropBug.orig_Run orig, global::DropBug self, MovementConnection followingConnection);
+        public delegate void hook_Run(DropBug.orig_Run orig, global::DropBug self, global::MovementConnection followingConnection);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_MoveTowards(global::DropBug self, Vector2 moveTo);
@@ -652,16 +652,16 @@ namespace On
         public delegate void hook_MoveTowards(DropBug.orig_MoveTowards orig, global::DropBug self, Vector2 moveTo);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Collide(global::DropBug self, PhysicalObject otherObject, int myChunk, int otherChunk);
+        public delegate void orig_Collide(global::DropBug self, global::PhysicalObject otherObject, int myChunk, int otherChunk);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Collide(DropBug.orig_Collide orig, global::DropBug self, PhysicalObject otherObject, int myChunk, int otherChunk);
+        public delegate void hook_Collide(DropBug.orig_Collide orig, global::DropBug self, global::PhysicalObject otherObject, int myChunk, int otherChunk);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Slash(global::DropBug self, Creature creature, BodyChunk chunk);
+        public delegate void orig_Slash(global::DropBug self, global::Creature creature, global::BodyChunk chunk);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Slash(DropBug.orig_Slash orig, global::DropBug self, Creature creature, BodyChunk chunk);
+        public delegate void hook_Slash(DropBug.orig_Slash orig, global::DropBug self, global::Creature creature, global::BodyChunk chunk);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_Die(global::DropBug self);
@@ -674,21 +674,21 @@ namespace On
         /// handle a null value before using it.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_Violence(global::DropBug self, BodyChunk source, Vector2? directionAndMomentum, BodyChunk hitChunk, PhysicalObject.Appendage.Pos hitAppendage, Creature.DamageType type, float damage, float stunBonus);
+        public delegate void orig_Violence(global::DropBug self, global::BodyChunk source, Vector2? directionAndMomentum, global::BodyChunk hitChunk, global::PhysicalObject.Appendage.Pos hitAppendage, global::Creature.DamageType type, float damage, float stunBonus);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Violence(DropBug.orig_Violence orig, global::DropBug self, BodyChunk source, Vector2? directionAndMomentum, BodyChunk hitChunk, PhysicalObject.Appendage.Pos hitAppendage, Creature.DamageType type, float damage, float stunBonus);
+        public delegate void hook_Violence(DropBug.orig_Violence orig, global::DropBug self, global::BodyChunk source, Vector2? directionAndMomentum, global::BodyChunk hitChunk, global::PhysicalObject.Appendage.Pos hitAppendage, global::Creature.DamageType type, float damage, float stunBonus);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SpitOutOfShortCut(global::DropBug self, IntVector2 pos, Room newRoom, bool spitOutAllSticks);
+        public delegate void orig_SpitOutOfShortCut(global::DropBug self, IntVector2 pos, global::Room newRoom, bool spitOutAllSticks);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SpitOutOfShortCut(DropBug.orig_SpitOutOfShortCut orig, global::DropBug self, IntVector2 pos, Room newRoom, bool spitOutAllSticks);
+        public delegate void hook_SpitOutOfShortCut(DropBug.orig_SpitOutOfShortCut orig, global::DropBug self, IntVector2 pos, global::Room newRoom, bool spitOutAllSticks);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_FlyingWeapon(global::DropBug self, Weapon weapon);
+        public delegate void orig_FlyingWeapon(global::DropBug self, global::Weapon weapon);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_FlyingWeapon(DropBug.orig_FlyingWeapon orig, global::DropBug self, Weapon weapon);
+        public delegate void hook_FlyingWeapon(DropBug.orig_FlyingWeapon orig, global::DropBug self, global::Weapon weapon);
     }
 }

@@ -6,54 +6,6 @@ using System.Reflection;
 
 #pragma warning disable CS0108 // hides inherited member
 #pragma warning disable CS0618 // Type or member is obsolete
-namespace On
-{
-    /// <summary>
-    /// Wrapper hooks for DynamicSoundLoop declare only delegate types in this class, with no events
-    /// to subscribe through, so the orig_ and hook_ delegates here serve only as type arguments for
-    /// the IL events below.
-    /// </summary>
-    public static class DynamicSoundLoop
-    {
-		/// <summary>
-		/// orig_ctor matches the instance constructor taking one UpdatableAndDeletable, with the
-		/// instance passed first as self.
-		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::DynamicSoundLoop self, global::UpdatableAndDeletable owner);
-
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Update(global::DynamicSoundLoop self);
-
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Start(global::DynamicSoundLoop self);
-
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_Stop(global::DynamicSoundLoop self);
-
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void orig_InitSound(global::DynamicSoundLoop self);
-
-		/// <summary>
-		/// A hook_ delegate receives the orig_ delegate first; skipping the call to orig skips the
-		/// game's own step entirely.
-		/// </summary>
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ctor(DynamicSoundLoop.orig_ctor orig, global::DynamicSoundLoop self, global::UpdatableAndDeletable owner);
-
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Update(DynamicSoundLoop.orig_Update orig, global::DynamicSoundLoop self);
-
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Start(DynamicSoundLoop.orig_Start orig, global::DynamicSoundLoop self);
-
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Stop(DynamicSoundLoop.orig_Stop orig, global::DynamicSoundLoop self);
-
-		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_InitSound(DynamicSoundLoop.orig_InitSound orig, global::DynamicSoundLoop self);
-    }
-}
 namespace IL
 {
     /// <summary>

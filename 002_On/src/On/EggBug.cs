@@ -529,10 +529,10 @@ namespace On
     public delegate void hook_Squirt(EggBug.orig_Squirt orig, global::EggBug self, float intensity);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_Run(global::EggBug self, MovementConnection followingConnection);
+    public delegate void orig_Run(global::EggBug self, global::MovementConnection followingConnection);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_Run(EggBug.orig_Run orig, global::EggBug self, MovementConnection followingConnection);
+    public delegate void hook_Run(EggBug.orig_Run orig, global::EggBug self, global::MovementConnection followingConnection);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_MoveTowards(global::EggBug self, Vector2 moveTo);
@@ -546,7 +546,7 @@ namespace On
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_Collide(
       global::EggBug self,
-      PhysicalObject otherObject,
+      global::PhysicalObject otherObject,
       int myChunk,
       int otherChunk);
 
@@ -554,7 +554,7 @@ namespace On
     public delegate void hook_Collide(
       EggBug.orig_Collide orig,
       global::EggBug self,
-      PhysicalObject otherObject,
+      global::PhysicalObject otherObject,
       int myChunk,
       int otherChunk);
 
@@ -571,11 +571,11 @@ namespace On
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_Violence(
       global::EggBug self,
-      BodyChunk source,
+      global::BodyChunk source,
       Vector2? directionAndMomentum,
-      BodyChunk hitChunk,
-      PhysicalObject.Appendage.Pos hitAppendage,
-      Creature.DamageType type,
+      global::BodyChunk hitChunk,
+      global::PhysicalObject.Appendage.Pos hitAppendage,
+      global::Creature.DamageType type,
       float damage,
       float stunBonus);
 
@@ -583,11 +583,11 @@ namespace On
     public delegate void hook_Violence(
       EggBug.orig_Violence orig,
       global::EggBug self,
-      BodyChunk source,
+      global::BodyChunk source,
       Vector2? directionAndMomentum,
-      BodyChunk hitChunk,
-      PhysicalObject.Appendage.Pos hitAppendage,
-      Creature.DamageType type,
+      global::BodyChunk hitChunk,
+      global::PhysicalObject.Appendage.Pos hitAppendage,
+      global::Creature.DamageType type,
       float damage,
       float stunBonus);
 
@@ -616,7 +616,7 @@ namespace On
     public delegate void orig_SpitOutOfShortCut(
       global::EggBug self,
       RWCustom.IntVector2 pos,
-      Room newRoom,
+      global::Room newRoom,
       bool spitOutAllSticks);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -624,7 +624,7 @@ namespace On
       EggBug.orig_SpitOutOfShortCut orig,
       global::EggBug self,
       RWCustom.IntVector2 pos,
-      Room newRoom,
+      global::Room newRoom,
       bool spitOutAllSticks);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -634,10 +634,10 @@ namespace On
     public delegate void hook_Suprise(EggBug.orig_Suprise orig, global::EggBug self, Vector2 surprisePos);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void orig_FlyingWeapon(global::EggBug self, Weapon weapon);
+    public delegate void orig_FlyingWeapon(global::EggBug self, global::Weapon weapon);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public delegate void hook_FlyingWeapon(EggBug.orig_FlyingWeapon orig, global::EggBug self, Weapon weapon);
+    public delegate void hook_FlyingWeapon(EggBug.orig_FlyingWeapon orig, global::EggBug self, global::Weapon weapon);
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public delegate void orig_DropSpears(global::EggBug self);

@@ -64,7 +64,7 @@ public delegate object hook_Parse(orig_Parse orig, Type enumType, string value, 
 public delegate bool orig_TryParse(Type enumType, string value, bool ignoreCase, out global::ExtEnumBase result);
 public static event hook_TryParse TryParse {
     // The out parameter is matched only by its by-ref type, so MakeByRefType is required. With
-    // plain typeof(ExtEnumBase) GetMethod finds no match and there is nothing to hook.
+    // plain typeof(global::ExtEnumBase) GetMethod finds no match and there is nothing to hook.
     add => HookEndpointManager.Add<hook_TryParse>(typeof(global::ExtEnumBase).GetMethod("TryParse", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Type), typeof(string), typeof(bool), typeof(global::ExtEnumBase).MakeByRefType() }, null), value);
     remove => HookEndpointManager.Remove<hook_TryParse>(typeof(global::ExtEnumBase).GetMethod("TryParse", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(Type), typeof(string), typeof(bool), typeof(global::ExtEnumBase).MakeByRefType() }, null), value);
 }

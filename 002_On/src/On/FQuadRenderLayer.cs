@@ -30,7 +30,7 @@ namespace On {
             remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::FQuadRenderLayer).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::FStage), typeof(global::FFacetType), typeof(global::FAtlas), typeof(global::FShader) }, null), value);
         }
         /// <summary>
-        /// Resolved on typeof(FQuadRenderLayer), so this detours the method as found on this class
+        /// Resolved on typeof(global::FQuadRenderLayer), so this detours the method as found on this class
         /// rather than through FFacetRenderLayer's hook point. Hooks on the base class method are
         /// registered separately.
         /// </summary>

@@ -3,7 +3,7 @@ namespace On
     /// <summary>
     /// This static class shares its name with the engine component it hooks. Inside namespace On, a
     /// bare "Futile" means this class, not the engine type. That is why every reference to the
-    /// engine type is written as global::Futile. If the prefix is dropped, typeof(Futile) reflects
+    /// engine type is written as global::Futile. If the prefix is dropped, typeof(global::Futile) reflects
     /// over this hook class, and no method lookup finds its target.
     /// </summary>
     public static class Futile

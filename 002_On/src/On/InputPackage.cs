@@ -1,6 +1,6 @@
 namespace On;
 
-using Options;
+using static Options;
 
 using System;
 using System.ComponentModel;
@@ -16,8 +16,8 @@ public static partial class Player
         /// InputPackage is a value type, so self is passed by ref; a hook must call orig with the
         /// same ref for the constructed fields to land in the caller's value.
         /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(ref global::Player.InputPackage self, bool gamePad, ControlSetup.Preset controllerType, int x, int y, bool jmp, bool thrw, bool pckp, bool mp, bool crouchToggle);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, ref global::Player.InputPackage self, bool gamePad, ControlSetup.Preset controllerType, int x, int y, bool jmp, bool thrw, bool pckp, bool mp, bool crouchToggle);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(ref global::Player.InputPackage self, bool gamePad, global::Options.ControlSetup.Preset controllerType, int x, int y, bool jmp, bool thrw, bool pckp, bool mp, bool crouchToggle);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, ref global::Player.InputPackage self, bool gamePad, global::Options.ControlSetup.Preset controllerType, int x, int y, bool jmp, bool thrw, bool pckp, bool mp, bool crouchToggle);
 
         /// <summary>
         /// The lookup lists all nine constructor parameter types in order; any change to the

@@ -272,7 +272,7 @@ namespace On
 
         /// <summary>
         /// Hooks for the nested KarmaFlower.Part type. They follow the same rules as the outer
-        /// events but resolve their targets on typeof(KarmaFlower.Part), so they intercept calls on
+        /// events but resolve their targets on typeof(global::KarmaFlower.Part), so they intercept calls on
         /// parts, not on the flower itself.
         /// </summary>
         public static class Part

@@ -34,8 +34,8 @@ using UnityEngine;
             /// the same name is ignored.
             /// </summary>
             public static event hook_PlaceInRoom PlaceInRoom {
-                                    add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_PlaceInRoom>(typeof(global::NSHSwarmer).GetMethod("PlaceInRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Room) }, null), value);
-                                    remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_PlaceInRoom>(typeof(global::NSHSwarmer).GetMethod("PlaceInRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Room) }, null), value);
+                                    add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_PlaceInRoom>(typeof(global::NSHSwarmer).GetMethod("PlaceInRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Room) }, null), value);
+                                    remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_PlaceInRoom>(typeof(global::NSHSwarmer).GetMethod("PlaceInRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Room) }, null), value);
                                 }
             /// <summary>
             /// NewRoom has the same parameter shape as PlaceInRoom, so only the string name tells
@@ -43,8 +43,8 @@ using UnityEngine;
             /// name.
             /// </summary>
             public static event hook_NewRoom NewRoom {
-                                    add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_NewRoom>(typeof(global::NSHSwarmer).GetMethod("NewRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Room) }, null), value);
-                                    remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_NewRoom>(typeof(global::NSHSwarmer).GetMethod("NewRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(Room) }, null), value);
+                                    add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_NewRoom>(typeof(global::NSHSwarmer).GetMethod("NewRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Room) }, null), value);
+                                    remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_NewRoom>(typeof(global::NSHSwarmer).GetMethod("NewRoom", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::Room) }, null), value);
                                 }
             /// <summary>
             /// The bool passed to Update is forwarded unchanged unless the hook alters it before
@@ -84,8 +84,8 @@ using UnityEngine;
             /// that order, matching the delegate's myChunk and otherChunk.
             /// </summary>
             public static event hook_Collide Collide {
-                                    add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Collide>(typeof(global::NSHSwarmer).GetMethod("Collide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(PhysicalObject), typeof(int), typeof(int) }, null), value);
-                                    remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Collide>(typeof(global::NSHSwarmer).GetMethod("Collide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(PhysicalObject), typeof(int), typeof(int) }, null), value);
+                                    add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Collide>(typeof(global::NSHSwarmer).GetMethod("Collide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::PhysicalObject), typeof(int), typeof(int) }, null), value);
+                                    remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Collide>(typeof(global::NSHSwarmer).GetMethod("Collide", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(global::PhysicalObject), typeof(int), typeof(int) }, null), value);
                                 }
             /// <summary>
             /// Sprite setup hook. It takes the leaser and camera in that order, and both types must
@@ -108,8 +108,8 @@ using UnityEngine;
             /// breaks the lookup.
             /// </summary>
             public static event hook_ApplyPalette ApplyPalette {
-                                    add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ApplyPalette>(typeof(global::NSHSwarmer).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(RoomPalette) }, null), value);
-                                    remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ApplyPalette>(typeof(global::NSHSwarmer).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(RoomPalette) }, null), value);
+                                    add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ApplyPalette>(typeof(global::NSHSwarmer).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(global::RoomPalette) }, null), value);
+                                    remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ApplyPalette>(typeof(global::NSHSwarmer).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(global::RoomPalette) }, null), value);
                                 }
             /// <summary>
             /// The third parameter is typed FContainer. The delegate spells its name newContatiner,
@@ -327,11 +327,11 @@ using UnityEngine;
                                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ctor(orig_ctor orig, global::NSHSwarmer self, AbstractPhysicalObject abstractPhysicalObject);
                                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ctor(global::NSHSwarmer self, AbstractPhysicalObject abstractPhysicalObject);
 
-                                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_PlaceInRoom(orig_PlaceInRoom orig, global::NSHSwarmer self, Room placeRoom);
-                                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_PlaceInRoom(global::NSHSwarmer self, Room placeRoom);
+                                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_PlaceInRoom(orig_PlaceInRoom orig, global::NSHSwarmer self, global::Room placeRoom);
+                                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_PlaceInRoom(global::NSHSwarmer self, global::Room placeRoom);
 
-                                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_NewRoom(orig_NewRoom orig, global::NSHSwarmer self, Room newRoom);
-                                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_NewRoom(global::NSHSwarmer self, Room newRoom);
+                                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_NewRoom(orig_NewRoom orig, global::NSHSwarmer self, global::Room newRoom);
+                                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_NewRoom(global::NSHSwarmer self, global::Room newRoom);
 
                                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_Update(orig_Update orig, global::NSHSwarmer self, bool eu);
                                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_Update(global::NSHSwarmer self, bool eu);
@@ -353,8 +353,8 @@ using UnityEngine;
                                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool hook_HoverTile(orig_HoverTile orig, global::NSHSwarmer self, IntVector2 tile);
                                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool orig_HoverTile(global::NSHSwarmer self, IntVector2 tile);
 
-                                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_Collide(orig_Collide orig, global::NSHSwarmer self, PhysicalObject otherObject, int myChunk, int otherChunk);
-                                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_Collide(global::NSHSwarmer self, PhysicalObject otherObject, int myChunk, int otherChunk);
+                                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_Collide(orig_Collide orig, global::NSHSwarmer self, global::PhysicalObject otherObject, int myChunk, int otherChunk);
+                                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_Collide(global::NSHSwarmer self, global::PhysicalObject otherObject, int myChunk, int otherChunk);
 
                                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_InitiateSprites(orig_InitiateSprites orig, global::NSHSwarmer self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam);
                                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_InitiateSprites(global::NSHSwarmer self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam);
@@ -362,8 +362,8 @@ using UnityEngine;
                                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_DrawSprites(orig_DrawSprites orig, global::NSHSwarmer self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, float timeStacker, Vector2 camPos);
                                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_DrawSprites(global::NSHSwarmer self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, float timeStacker, Vector2 camPos);
                                 
-                                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ApplyPalette(orig_ApplyPalette orig, global::NSHSwarmer self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, RoomPalette palette);
-                                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ApplyPalette(global::NSHSwarmer self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, RoomPalette palette);
+                                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ApplyPalette(orig_ApplyPalette orig, global::NSHSwarmer self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, global::RoomPalette palette);
+                                [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ApplyPalette(global::NSHSwarmer self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, global::RoomPalette palette);
 
                                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_AddToContainer(orig_AddToContainer orig, global::NSHSwarmer self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, FContainer newContatiner);
                                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_AddToContainer(global::NSHSwarmer self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, FContainer newContatiner);

@@ -71,14 +71,14 @@ namespace On
 				// at compile time, because the name is only a string.
 				HookEndpointManager.Add<hook_PlaceInRoom>(typeof(global::NeedleEgg).GetMethod("PlaceInRoom", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(Room)
+					typeof(global::Room)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Remove<hook_PlaceInRoom>(typeof(global::NeedleEgg).GetMethod("PlaceInRoom", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(Room)
+					typeof(global::Room)
 				}, null), value);
 			}
 		}
@@ -91,14 +91,14 @@ namespace On
 				// to the hit for every NeedleEgg.
 				HookEndpointManager.Add<hook_HitByWeapon>(typeof(global::NeedleEgg).GetMethod("HitByWeapon", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(Weapon)
+					typeof(global::Weapon)
 				}, null), value);
 			}
 			remove
 			{
 				HookEndpointManager.Remove<hook_HitByWeapon>(typeof(global::NeedleEgg).GetMethod("HitByWeapon", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 				{
-					typeof(Weapon)
+					typeof(global::Weapon)
 				}, null), value);
 			}
 		}
@@ -161,7 +161,7 @@ namespace On
 				{
 					typeof(RoomCamera.SpriteLeaser),
 					typeof(RoomCamera),
-					typeof(RoomPalette)
+					typeof(global::RoomPalette)
 				}, null), value);
 			}
 			remove
@@ -170,7 +170,7 @@ namespace On
 				{
 					typeof(RoomCamera.SpriteLeaser),
 					typeof(RoomCamera),
-					typeof(RoomPalette)
+					typeof(global::RoomPalette)
 				}, null), value);
 			}
 		}
@@ -256,7 +256,7 @@ namespace On
 					{
 						typeof(RoomCamera.SpriteLeaser),
 						typeof(RoomCamera),
-						typeof(RoomPalette)
+						typeof(global::RoomPalette)
 					}, null), value);
 				}
 				remove
@@ -265,7 +265,7 @@ namespace On
 					{
 						typeof(RoomCamera.SpriteLeaser),
 						typeof(RoomCamera),
-						typeof(RoomPalette)
+						typeof(global::RoomPalette)
 					}, null), value);
 				}
 			}
@@ -310,7 +310,7 @@ namespace On
 			/// has no effect at runtime.
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ApplyPalette(orig_ApplyPalette orig, global::NeedleEgg.Shell self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, RoomPalette palette);
+			public delegate void hook_ApplyPalette(orig_ApplyPalette orig, global::NeedleEgg.Shell self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, global::RoomPalette palette);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_Draw(orig_Draw orig, global::NeedleEgg.Shell self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, float timeStacker, Vector2 camPos, Vector2 drwPos, Vector2 rotVec, Vector2 prp);
@@ -327,7 +327,7 @@ namespace On
 			/// from the ones received.
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ApplyPalette(global::NeedleEgg.Shell self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, RoomPalette palette);
+			public delegate void orig_ApplyPalette(global::NeedleEgg.Shell self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, global::RoomPalette palette);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_Draw(global::NeedleEgg.Shell self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, float timeStacker, Vector2 camPos, Vector2 drwPos, Vector2 rotVec, Vector2 prp);
@@ -350,7 +350,7 @@ namespace On
 					HookEndpointManager.Add<hook_ctor>(typeof(global::NeedleEgg.Stalk).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 					{
 						typeof(global::NeedleEgg),
-						typeof(Room),
+						typeof(global::Room),
 						typeof(Vector2)
 					}, null), value);
 				}
@@ -359,7 +359,7 @@ namespace On
 					HookEndpointManager.Remove<hook_ctor>(typeof(global::NeedleEgg.Stalk).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 					{
 						typeof(global::NeedleEgg),
-						typeof(Room),
+						typeof(global::Room),
 						typeof(Vector2)
 					}, null), value);
 				}
@@ -457,7 +457,7 @@ namespace On
 					{
 						typeof(RoomCamera.SpriteLeaser),
 						typeof(RoomCamera),
-						typeof(RoomPalette)
+						typeof(global::RoomPalette)
 					}, null), value);
 				}
 				remove
@@ -466,7 +466,7 @@ namespace On
 					{
 						typeof(RoomCamera.SpriteLeaser),
 						typeof(RoomCamera),
-						typeof(RoomPalette)
+						typeof(global::RoomPalette)
 					}, null), value);
 				}
 			}
@@ -497,7 +497,7 @@ namespace On
 			public delegate void hook_AddToContainer(orig_AddToContainer orig, global::NeedleEgg.Stalk self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, FContainer newContatiner);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ApplyPalette(orig_ApplyPalette orig, global::NeedleEgg.Stalk self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, RoomPalette palette);
+			public delegate void hook_ApplyPalette(orig_ApplyPalette orig, global::NeedleEgg.Stalk self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, global::RoomPalette palette);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_ConnectSegments(orig_ConnectSegments orig, global::NeedleEgg.Stalk self, bool dir);
@@ -512,13 +512,13 @@ namespace On
 			public delegate void hook_Update(orig_Update orig, global::NeedleEgg.Stalk self, bool eu);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::NeedleEgg.Stalk self, global::NeedleEgg egg, Room room, Vector2 eggPos);
+			public delegate void hook_ctor(orig_ctor orig, global::NeedleEgg.Stalk self, global::NeedleEgg egg, global::Room room, Vector2 eggPos);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_AddToContainer(global::NeedleEgg.Stalk self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, FContainer newContatiner);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ApplyPalette(global::NeedleEgg.Stalk self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, RoomPalette palette);
+			public delegate void orig_ApplyPalette(global::NeedleEgg.Stalk self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, global::RoomPalette palette);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_ConnectSegments(global::NeedleEgg.Stalk self, bool dir);
@@ -533,7 +533,7 @@ namespace On
 			public delegate void orig_Update(global::NeedleEgg.Stalk self, bool eu);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::NeedleEgg.Stalk self, global::NeedleEgg egg, Room room, Vector2 eggPos);
+			public delegate void orig_ctor(global::NeedleEgg.Stalk self, global::NeedleEgg egg, global::Room room, Vector2 eggPos);
 		}
 
 		public static class EggHalf
@@ -546,16 +546,16 @@ namespace On
 					// runs for each EggHalf built with that signature.
 					HookEndpointManager.Add<hook_ctor>(typeof(global::NeedleEgg.EggHalf).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 					{
-						typeof(SmallNeedleWorm),
-						typeof(Room)
+						typeof(global::SmallNeedleWorm),
+						typeof(global::Room)
 					}, null), value);
 				}
 				remove
 				{
 					HookEndpointManager.Remove<hook_ctor>(typeof(global::NeedleEgg.EggHalf).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[]
 					{
-						typeof(SmallNeedleWorm),
-						typeof(Room)
+						typeof(global::SmallNeedleWorm),
+						typeof(global::Room)
 					}, null), value);
 				}
 			}
@@ -630,7 +630,7 @@ namespace On
 					{
 						typeof(RoomCamera.SpriteLeaser),
 						typeof(RoomCamera),
-						typeof(RoomPalette)
+						typeof(global::RoomPalette)
 					}, null), value);
 				}
 				remove
@@ -639,7 +639,7 @@ namespace On
 					{
 						typeof(RoomCamera.SpriteLeaser),
 						typeof(RoomCamera),
-						typeof(RoomPalette)
+						typeof(global::RoomPalette)
 					}, null), value);
 				}
 			}
@@ -670,7 +670,7 @@ namespace On
 			public delegate void hook_AddToContainer(orig_AddToContainer orig, global::NeedleEgg.EggHalf self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, FContainer newContatiner);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ApplyPalette(orig_ApplyPalette orig, global::NeedleEgg.EggHalf self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, RoomPalette palette);
+			public delegate void hook_ApplyPalette(orig_ApplyPalette orig, global::NeedleEgg.EggHalf self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, global::RoomPalette palette);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_DrawSprites(orig_DrawSprites orig, global::NeedleEgg.EggHalf self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, float timeStacker, Vector2 camPos);
@@ -682,13 +682,13 @@ namespace On
 			public delegate void hook_Update(orig_Update orig, global::NeedleEgg.EggHalf self, bool eu);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void hook_ctor(orig_ctor orig, global::NeedleEgg.EggHalf self, SmallNeedleWorm worm, Room room);
+			public delegate void hook_ctor(orig_ctor orig, global::NeedleEgg.EggHalf self, global::SmallNeedleWorm worm, global::Room room);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_AddToContainer(global::NeedleEgg.EggHalf self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, FContainer newContatiner);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ApplyPalette(global::NeedleEgg.EggHalf self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, RoomPalette palette);
+			public delegate void orig_ApplyPalette(global::NeedleEgg.EggHalf self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, global::RoomPalette palette);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void orig_DrawSprites(global::NeedleEgg.EggHalf self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, float timeStacker, Vector2 camPos);
@@ -700,7 +700,7 @@ namespace On
 			public delegate void orig_Update(global::NeedleEgg.EggHalf self, bool eu);
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
-			public delegate void orig_ctor(global::NeedleEgg.EggHalf self, SmallNeedleWorm worm, Room room);
+			public delegate void orig_ctor(global::NeedleEgg.EggHalf self, global::SmallNeedleWorm worm, global::Room room);
 		}
 
 		/// <summary>
@@ -711,19 +711,19 @@ namespace On
 		public delegate void hook_AddToContainer(orig_AddToContainer orig, global::NeedleEgg self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, FContainer newContatiner);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ApplyPalette(orig_ApplyPalette orig, global::NeedleEgg self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, RoomPalette palette);
+		public delegate void hook_ApplyPalette(orig_ApplyPalette orig, global::NeedleEgg self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, global::RoomPalette palette);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_DrawSprites(orig_DrawSprites orig, global::NeedleEgg self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, float timeStacker, Vector2 camPos);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_HitByWeapon(orig_HitByWeapon orig, global::NeedleEgg self, Weapon weapon);
+		public delegate void hook_HitByWeapon(orig_HitByWeapon orig, global::NeedleEgg self, global::Weapon weapon);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_InitiateSprites(orig_InitiateSprites orig, global::NeedleEgg self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_PlaceInRoom(orig_PlaceInRoom orig, global::NeedleEgg self, Room placeRoom);
+		public delegate void hook_PlaceInRoom(orig_PlaceInRoom orig, global::NeedleEgg self, global::Room placeRoom);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_Update(orig_Update orig, global::NeedleEgg self, bool eu);
@@ -739,19 +739,19 @@ namespace On
 		public delegate void orig_AddToContainer(global::NeedleEgg self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, FContainer newContatiner);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ApplyPalette(global::NeedleEgg self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, RoomPalette palette);
+		public delegate void orig_ApplyPalette(global::NeedleEgg self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, global::RoomPalette palette);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_DrawSprites(global::NeedleEgg self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, float timeStacker, Vector2 camPos);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_HitByWeapon(global::NeedleEgg self, Weapon weapon);
+		public delegate void orig_HitByWeapon(global::NeedleEgg self, global::Weapon weapon);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_InitiateSprites(global::NeedleEgg self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_PlaceInRoom(global::NeedleEgg self, Room placeRoom);
+		public delegate void orig_PlaceInRoom(global::NeedleEgg self, global::Room placeRoom);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_Update(global::NeedleEgg self, bool eu);

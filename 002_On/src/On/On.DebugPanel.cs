@@ -207,7 +207,7 @@ namespace On {
         public static class FPS {
             /// <summary>
             /// This Update is the counter's own method, distinct from DebugPanel.Update; it is
-            /// found on typeof(DebugPanel.FPS) and uses the FPS hook and orig delegate types.
+            /// found on typeof(global::DebugPanel.FPS) and uses the FPS hook and orig delegate types.
             /// </summary>
             public static event hook_Update Update {
                 add {

@@ -73,8 +73,8 @@ namespace On
             }
             public static event hook_ApplyPalette ApplyPalette
             {
-                add => HookEndpointManager.Add((MethodBase)typeof(global::GreenSparks.GreenSpark).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(RoomPalette) }, null), value);
-                remove => HookEndpointManager.Remove((MethodBase)typeof(global::GreenSparks.GreenSpark).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(RoomPalette) }, null), value);
+                add => HookEndpointManager.Add((MethodBase)typeof(global::GreenSparks.GreenSpark).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(global::RoomPalette) }, null), value);
+                remove => HookEndpointManager.Remove((MethodBase)typeof(global::GreenSparks.GreenSpark).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(global::RoomPalette) }, null), value);
             }
             public static event hook_AddToContainer AddToContainer
             {
@@ -94,7 +94,7 @@ namespace On
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void orig_DrawSprites(global::GreenSparks.GreenSpark self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, float timeStacker, Vector2 camPos);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void orig_ApplyPalette(global::GreenSparks.GreenSpark self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, RoomPalette palette);
+            public delegate void orig_ApplyPalette(global::GreenSparks.GreenSpark self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, global::RoomPalette palette);
             /// <summary>
             /// The parameter spelling newContatiner is kept as written; only types and order count
             /// for binding.
@@ -114,7 +114,7 @@ namespace On
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_DrawSprites(orig_DrawSprites orig, global::GreenSparks.GreenSpark self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, float timeStacker, Vector2 camPos);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ApplyPalette(orig_ApplyPalette orig, global::GreenSparks.GreenSpark self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, RoomPalette palette);
+            public delegate void hook_ApplyPalette(orig_ApplyPalette orig, global::GreenSparks.GreenSpark self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, global::RoomPalette palette);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_AddToContainer(orig_AddToContainer orig, global::GreenSparks.GreenSpark self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, FContainer newContatiner);
         }

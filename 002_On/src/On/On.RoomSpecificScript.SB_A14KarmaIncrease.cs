@@ -38,7 +38,7 @@ namespace On
             {
                 add
                 {
-                    // This constructor takes a Room, so the type list holds typeof(Room); hooks
+                    // This constructor takes a Room, so the type list holds typeof(global::Room); hooks
                     // see the room before or after orig builds the object.
                     HookEndpointManager.Add<hook_ctor>(typeof(global::RoomSpecificScript.SB_A14KarmaIncrease).GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[] { typeof(global::Room) }, null), value);
                 }

@@ -139,7 +139,7 @@ namespace On {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_Equals_WorldCoordinate(orig_Equals_WorldCoordinate orig, ref global::WorldCoordinate self, global::WorldCoordinate coord);
         /// <summary>
-        /// The strongly typed overload, chosen by typeof(WorldCoordinate) in the lookup; calls made
+        /// The strongly typed overload, chosen by typeof(global::WorldCoordinate) in the lookup; calls made
         /// with a WorldCoordinate argument usually bind here rather than to Equals(object).
         /// </summary>
         public static event hook_Equals_WorldCoordinate Equals_WorldCoordinate {

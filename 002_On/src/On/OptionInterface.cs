@@ -1,5 +1,5 @@
 using Menu.Remix.MixedUI;
-using ModManager;
+using static ModManager;
 using MonoMod.RuntimeDetour.HookGen;
 using System;
 using System.Collections.Generic;

@@ -132,44 +132,44 @@ namespace IL
         {
             add
             {
-                HookEndpointManager.Modify<On.SLOracleSwarmer.hook_ctor>(CtorMethod, value);
+                HookEndpointManager.Modify(CtorMethod, value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.SLOracleSwarmer.hook_ctor>(CtorMethod, value);
+                HookEndpointManager.Unmodify(CtorMethod, value);
             }
         }
         public static event ILContext.Manipulator NewRoom
         {
             add
             {
-                HookEndpointManager.Modify<On.SLOracleSwarmer.hook_NewRoom>(Method("NewRoom", typeof(global::Room)), value);
+                HookEndpointManager.Modify(Method("NewRoom", typeof(global::Room)), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.SLOracleSwarmer.hook_NewRoom>(Method("NewRoom", typeof(global::Room)), value);
+                HookEndpointManager.Unmodify(Method("NewRoom", typeof(global::Room)), value);
             }
         }
         public static event ILContext.Manipulator UpdateOtherSwarmers
         {
             add
             {
-                HookEndpointManager.Modify<On.SLOracleSwarmer.hook_UpdateOtherSwarmers>(Method("UpdateOtherSwarmers"), value);
+                HookEndpointManager.Modify(Method("UpdateOtherSwarmers"), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.SLOracleSwarmer.hook_UpdateOtherSwarmers>(Method("UpdateOtherSwarmers"), value);
+                HookEndpointManager.Unmodify(Method("UpdateOtherSwarmers"), value);
             }
         }
         public static event ILContext.Manipulator Update
         {
             add
             {
-                HookEndpointManager.Modify<On.SLOracleSwarmer.hook_Update>(Method("Update", typeof(bool)), value);
+                HookEndpointManager.Modify(Method("Update", typeof(bool)), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.SLOracleSwarmer.hook_Update>(Method("Update", typeof(bool)), value);
+                HookEndpointManager.Unmodify(Method("Update", typeof(bool)), value);
             }
         }
         public static event ILContext.Manipulator DrawSprites
@@ -178,44 +178,44 @@ namespace IL
             {
                 // All four parameter types, including UnityEngine's Vector2, must match exactly,
                 // or no method is found.
-                HookEndpointManager.Modify<On.SLOracleSwarmer.hook_DrawSprites>(Method("DrawSprites", typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2)), value);
+                HookEndpointManager.Modify(Method("DrawSprites", typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2)), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.SLOracleSwarmer.hook_DrawSprites>(Method("DrawSprites", typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2)), value);
+                HookEndpointManager.Unmodify(Method("DrawSprites", typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(float), typeof(Vector2)), value);
             }
         }
         public static event ILContext.Manipulator ApplyPalette
         {
             add
             {
-                HookEndpointManager.Modify<On.SLOracleSwarmer.hook_ApplyPalette>(Method("ApplyPalette", typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette)), value);
+                HookEndpointManager.Modify(Method("ApplyPalette", typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette)), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.SLOracleSwarmer.hook_ApplyPalette>(Method("ApplyPalette", typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette)), value);
+                HookEndpointManager.Unmodify(Method("ApplyPalette", typeof(global::RoomCamera.SpriteLeaser), typeof(global::RoomCamera), typeof(global::RoomPalette)), value);
             }
         }
         public static event ILContext.Manipulator BitByPlayer
         {
             add
             {
-                HookEndpointManager.Modify<On.SLOracleSwarmer.hook_BitByPlayer>(Method("BitByPlayer", typeof(global::Creature.Grasp), typeof(bool)), value);
+                HookEndpointManager.Modify(Method("BitByPlayer", typeof(global::Creature.Grasp), typeof(bool)), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.SLOracleSwarmer.hook_BitByPlayer>(Method("BitByPlayer", typeof(global::Creature.Grasp), typeof(bool)), value);
+                HookEndpointManager.Unmodify(Method("BitByPlayer", typeof(global::Creature.Grasp), typeof(bool)), value);
             }
         }
         public static event ILContext.Manipulator ExplodeSwarmer
         {
             add
             {
-                HookEndpointManager.Modify<On.SLOracleSwarmer.hook_ExplodeSwarmer>(Method("ExplodeSwarmer"), value);
+                HookEndpointManager.Modify(Method("ExplodeSwarmer"), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.SLOracleSwarmer.hook_ExplodeSwarmer>(Method("ExplodeSwarmer"), value);
+                HookEndpointManager.Unmodify(Method("ExplodeSwarmer"), value);
             }
         }
     }

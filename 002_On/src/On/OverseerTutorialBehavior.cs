@@ -15,7 +15,7 @@ using RWCustom;
 using OverseerHolograms;
 using UnityEngine;
 using MoreSlugcats;
-using Options;
+using static Options;
 using JetBrains.Annotations;
 
 using MonoMod;

@@ -540,5 +540,321 @@ namespace On
         public delegate void hook_JollyFoodUpdate(orig_JollyFoodUpdate orig, global::Player self);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_JollyInputUpdate(orig_JollyInputUpdate orig, global::Player self);
+        /// <summary>
+        /// The counterparts of the hook and orig shapes above, and both shapes for the events that had
+        /// neither: orig takes self and the method's parameters, hook takes orig first.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_FoodCountDownDone(global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_NewRoom(global::Player self, global::Room newRoom);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_NewRoom(orig_NewRoom orig, global::Player self, global::Room newRoom);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_UpdateMSC(orig_UpdateMSC orig, global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_GetInitialSlugcatClass(global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_SubtractFood(global::Player self, int sub);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SubtractFood(orig_SubtractFood orig, global::Player self, int sub);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate float orig_DeathByBiteMultiplier(global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool orig_AllowGrabbingBatflys(global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool orig_IsCreatureLegalToHoldWithoutStun(global::Player self, global::Creature grabCheck);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool orig_IsCreatureImmuneToPlayerGrabStun(global::Player self, global::Creature grabCheck);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate UnityEngine.Color? orig_StomachGlowLightColor(global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate UnityEngine.Color? hook_StomachGlowLightColor(orig_StomachGlowLightColor orig, global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool orig_SpearStick(global::Player self, global::Weapon source, float dmg, global::BodyChunk chunk, global::PhysicalObject.Appendage.Pos appPos, UnityEngine.Vector2 direction);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool hook_SpearStick(orig_SpearStick orig, global::Player self, global::Weapon source, float dmg, global::BodyChunk chunk, global::PhysicalObject.Appendage.Pos appPos, UnityEngine.Vector2 direction);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_SuperHardSetPosition(global::Player self, UnityEngine.Vector2 pos);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SuperHardSetPosition(orig_SuperHardSetPosition orig, global::Player self, UnityEngine.Vector2 pos);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ProcessDebugInputs(global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ProcessDebugInputs(orig_ProcessDebugInputs orig, global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_UpdateAnimation(orig_UpdateAnimation orig, global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_CollideWithCoralCircuitBit(global::Player self, int chunk, global::CoralBrain.CoralCircuit.CircuitBit bit, float overLapFac);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate UnityEngine.Vector2 orig_SwimDir(global::Player self, bool normalize);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate UnityEngine.Vector2 hook_SwimDir(orig_SwimDir orig, global::Player self, bool normalize);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_UpdateBodyMode(orig_UpdateBodyMode orig, global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_GravitateToOpening(global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ReleaseGrasp(global::Player self, int grasp);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ReleaseGrasp(orig_ReleaseGrasp orig, global::Player self, int grasp);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_BiteEdibleObject(global::Player self, bool eu);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ObjectEaten(global::Player self, global::IPlayerEdible edible);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ObjectEaten(orig_ObjectEaten orig, global::Player self, global::IPlayerEdible edible);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool orig_PickupPressed(global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool hook_PickupPressed(orig_PickupPressed orig, global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_GrabUpdate(global::Player self, bool eu);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool orig_IsObjectThrowable(global::Player self, global::PhysicalObject obj);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_SlugcatGrab(global::Player self, global::PhysicalObject obj, int graspUsed);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SlugcatGrab(orig_SlugcatGrab orig, global::Player self, global::PhysicalObject obj, int graspUsed);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool orig_CanIPickThisUp(global::Player self, global::PhysicalObject obj);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::Player.ObjectGrabability orig_Grabability(global::Player self, global::PhysicalObject obj);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool orig_HeavyCarry(global::Player self, global::PhysicalObject obj);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate int orig_FreeHand(global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ThrowObject(global::Player self, int grasp, bool eu);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ThrowObject(orig_ThrowObject orig, global::Player self, int grasp, bool eu);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ThrowToGetFree(global::Player self, bool eu);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ThrowToGetFree(orig_ThrowToGetFree orig, global::Player self, bool eu);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_DangerGraspPickup(global::Player self, bool eu);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::PhysicalObject orig_PickupCandidate(global::Player self, float favorSpears);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::PhysicalObject hook_PickupCandidate(orig_PickupCandidate orig, global::Player self, float favorSpears);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ThrownSpear(global::Player self, global::Spear spear);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ThrownSpear(orig_ThrownSpear orig, global::Player self, global::Spear spear);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_TossObject(orig_TossObject orig, global::Player self, int grasp, bool eu);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ReleaseObject(global::Player self, int grasp, bool eu);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ReleaseObject(orig_ReleaseObject orig, global::Player self, int grasp, bool eu);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool orig_CanBeSwallowed(global::Player self, global::PhysicalObject testObj);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool orig_EatMeatOmnivoreGreenList(global::Player self, global::Creature crit);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool orig_CanEatMeat(global::Player self, global::Creature crit);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_SwallowObject(global::Player self, int grasp);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SwallowObject(orig_SwallowObject orig, global::Player self, int grasp);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Regurgitate(global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Regurgitate(orig_Regurgitate orig, global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_EatMeatUpdate(global::Player self, int graspIndex);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_MovementUpdate(global::Player self, bool eu);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_MovementUpdate(orig_MovementUpdate orig, global::Player self, bool eu);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_WallJump(orig_WallJump orig, global::Player self, int direction);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Jump(global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Jump(orig_Jump orig, global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_JumpOnChunk(global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_JumpOnChunk(orig_JumpOnChunk orig, global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_GrabVerticalPole(global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_DirectIntoHoles(global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_PermaDie(global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_PermaDie(orig_PermaDie orig, global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_JollyUpdate(global::Player self, bool eu);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_JollyUpdate(orig_JollyUpdate orig, global::Player self, bool eu);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_JollyInputUpdate(global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_TriggerCameraSwitch(orig_TriggerCameraSwitch orig, global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate UnityEngine.Vector2 orig_PointDir(global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate UnityEngine.Vector2 hook_PointDir(orig_PointDir orig, global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_JollyEmoteUpdate(global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_JollyFoodUpdate(global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Destroy(global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_JollyPointUpdate(global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_JollyPointUpdate(orig_JollyPointUpdate orig, global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ClassMechanicsArtificer(global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool orig_CanMaulCreature(global::Player self, global::Creature crit);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_MaulingUpdate(global::Player self, int graspIndex);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_MaulingUpdate(orig_MaulingUpdate orig, global::Player self, int graspIndex);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_PyroDeath(global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_PyroDeath(orig_PyroDeath orig, global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ClassMechanicsGourmand(global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool orig_SlugSlamConditions(global::Player self, global::PhysicalObject otherObject);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool hook_SlugSlamConditions(orig_SlugSlamConditions orig, global::Player self, global::PhysicalObject otherObject);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::AbstractPhysicalObject.AbstractObjectType orig_CraftingResults(global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool orig_GraspsCanBeCrafted(global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_SpitUpCraftedObject(global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SpitUpCraftedObject(orig_SpitUpCraftedObject orig, global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool orig_SaintTongueCheck(global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool hook_SaintTongueCheck(orig_SaintTongueCheck orig, global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_SaintStagger(global::Player self, int stagger);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SaintStagger(orig_SaintStagger orig, global::Player self, int stagger);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ActivateAscension(global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_DeactivateAscension(global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_InitVoidWormCutscene(global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_InitiateDissolve(global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ClassMechanicsSaint(global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_TongueUpdate(global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_TongueUpdate(orig_TongueUpdate orig, global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool orig_CanIPutDeadSlugOnBack(global::Player self, global::Player pickUpCandidate);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_setPupStatus(orig_setPupStatus orig, global::Player self, bool @set);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_NPCForceGrab(global::Player self, global::PhysicalObject obj);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_NPCForceGrab(orig_NPCForceGrab orig, global::Player self, global::PhysicalObject obj);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool orig_NPCGrabCheck(global::Player self, global::PhysicalObject item);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool hook_NPCGrabCheck(orig_NPCGrabCheck orig, global::Player self, global::PhysicalObject item);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ClassMechanicsSpearmaster(global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_InitChatLog(global::Player self, global::MoreSlugcats.ChatlogData.ChatlogID id);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_ProcessChatLog(global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ProcessChatLog(orig_ProcessChatLog orig, global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool orig_CanBeGrabbed(global::Player self, global::Creature grabber);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_SetMalnourished(global::Player self, bool m);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SetMalnourished(orig_SetMalnourished orig, global::Player self, bool m);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_AddFood(global::Player self, int add);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate int orig_FoodInRoom_bool(global::Player self, bool eatAndDestroy);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate int orig_FoodInRoom_Room_bool(global::Player self, global::Room checkRoom, bool eatAndDestroy);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool orig_ObjectCountsAsFood(global::Player self, global::PhysicalObject obj);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool hook_ObjectCountsAsFood(orig_ObjectCountsAsFood orig, global::Player self, global::PhysicalObject obj);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_AerobicIncrease(global::Player self, float f);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::Player self, global::AbstractCreature abstractCreature, global::World world);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_InitiateGraphicsModule(global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_RemoveGraphicsModule(global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_RemoveGraphicsModule(orig_RemoveGraphicsModule orig, global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Deafen(global::Player self, int df);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Update(orig_Update orig, global::Player self, bool eu);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_GraphicsModuleUpdated(global::Player self, bool actuallyViewed, bool eu);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_checkInput(orig_checkInput orig, global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Blink(global::Player self, int blink);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate float orig_PyroDeathThreshold(global::RainWorldGame game);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate float hook_PyroDeathThreshold(orig_PyroDeathThreshold orig, global::RainWorldGame game);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_LungUpdate(global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_LungUpdate(orig_LungUpdate orig, global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_DepleteSwarmRoom(global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Collide(global::Player self, global::PhysicalObject otherObject, int myChunk, int otherChunk);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_TerrainImpact(global::Player self, int chunk, global::RWCustom.IntVector2 direction, float speed, bool firstContact);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_TerrainImpact(orig_TerrainImpact orig, global::Player self, int chunk, global::RWCustom.IntVector2 direction, float speed, bool firstContact);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Die(global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Grabbed(global::Player self, global::Creature.Grasp grasp);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_Stun(global::Player self, int st);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_Stun(orig_Stun orig, global::Player self, int st);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_AddQuarterFood(global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_SleepUpdate(global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SleepUpdate(orig_SleepUpdate orig, global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate UnityEngine.Color orig_ShortCutColor(global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate UnityEngine.Color hook_ShortCutColor(orig_ShortCutColor orig, global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_SpitOutOfShortCut(global::Player self, global::RWCustom.IntVector2 pos, global::Room newRoom, bool spitOutAllSticks);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SpitOutOfShortCut(orig_SpitOutOfShortCut orig, global::Player self, global::RWCustom.IntVector2 pos, global::Room newRoom, bool spitOutAllSticks);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate global::HUD.HUD.OwnerType orig_GetOwnerType(global::Player self);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void orig_PlayHUDSound(global::Player self, global::SoundID soundID);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_PlayHUDSound(orig_PlayHUDSound orig, global::Player self, global::SoundID soundID);
     }
 }

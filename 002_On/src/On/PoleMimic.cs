@@ -204,7 +204,7 @@ namespace On {
         public delegate float orig_ChunkTastyness_int(global::PoleMimic self, int i);
         /// <summary>
         /// ChunkTastyness has two overloads, so the event name carries a suffix and the overload is
-        /// picked only by the parameter type array: typeof(int) here, typeof(BodyChunk) in the next
+        /// picked only by the parameter type array: typeof(int) here, typeof(global::BodyChunk) in the next
         /// event. Changing that array to match the other overload would silently hook the wrong
         /// method.
         /// </summary>

@@ -128,14 +128,14 @@ public static class RedSwarmer
         remove => HookEndpointManager.Remove<hook_DrawSprites>(typeof(global::RedSwarmer).GetMethod("DrawSprites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(float), typeof(Vector2)], null), value);
     }
 
-    [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ApplyPalette(global::RedSwarmer self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, RoomPalette palette);
-    [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ApplyPalette(orig_ApplyPalette orig, global::RedSwarmer self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, RoomPalette palette);
+    [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_ApplyPalette(global::RedSwarmer self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, global::RoomPalette palette);
+    [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_ApplyPalette(orig_ApplyPalette orig, global::RedSwarmer self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, global::RoomPalette palette);
     /// <summary>
     /// Palette handlers that call orig first can override the colours it assigns.
     /// </summary>
     public static event hook_ApplyPalette ApplyPalette
     {
-        add => HookEndpointManager.Add<hook_ApplyPalette>(typeof(global::RedSwarmer).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(RoomPalette)], null), value);
-        remove => HookEndpointManager.Remove<hook_ApplyPalette>(typeof(global::RedSwarmer).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(RoomPalette)], null), value);
+        add => HookEndpointManager.Add<hook_ApplyPalette>(typeof(global::RedSwarmer).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(global::RoomPalette)], null), value);
+        remove => HookEndpointManager.Remove<hook_ApplyPalette>(typeof(global::RedSwarmer).GetMethod("ApplyPalette", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, [typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(global::RoomPalette)], null), value);
     }
 }

@@ -14,7 +14,7 @@ public static class RoomBorderPushBack
 		#pragma warning disable 1591
 		/// <summary>
 		/// orig_PushAtCreature keeps the target's order, push strength as a float, then the
-		/// creature. Swapping them breaks the match with typeof(float), typeof(Creature).
+		/// creature. Swapping them breaks the match with typeof(float), typeof(global::Creature).
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_PushAtCreature(global::RoomBorderPushBack self, float psh, global::Creature crit);

@@ -22,7 +22,7 @@ namespace On
         internal static MethodBase Constructor()
         {
             // Resolves only the constructor that takes a single Room.
-            return typeof(global::TileAccessibilityVisualizer).GetConstructor(Flags, null, new Type[] { typeof(Room) }, null);
+            return typeof(global::TileAccessibilityVisualizer).GetConstructor(Flags, null, new Type[] { typeof(global::Room) }, null);
         }
 
         internal static MethodBase Method(string name, params Type[] parameters)
@@ -50,8 +50,8 @@ namespace On
         {
             // The hook's return value replaces the colour the game would compute, so a handler
             // that skips orig must return a colour itself.
-            add { HookEndpointManager.Add<hook_ColorOfDBSprite>(Method("ColorOfDBSprite", typeof(WorldCoordinate)), value); }
-            remove { HookEndpointManager.Remove<hook_ColorOfDBSprite>(Method("ColorOfDBSprite", typeof(WorldCoordinate)), value); }
+            add { HookEndpointManager.Add<hook_ColorOfDBSprite>(Method("ColorOfDBSprite", typeof(global::WorldCoordinate)), value); }
+            remove { HookEndpointManager.Remove<hook_ColorOfDBSprite>(Method("ColorOfDBSprite", typeof(global::WorldCoordinate)), value); }
         }
 
         public static event hook_LookForCreature LookForCreature
@@ -65,7 +65,7 @@ namespace On
         /// Hidden from editor completion. Only the event types are meant for direct use.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Color hook_ColorOfDBSprite(orig_ColorOfDBSprite orig, global::TileAccessibilityVisualizer self, WorldCoordinate coord);
+        public delegate Color hook_ColorOfDBSprite(orig_ColorOfDBSprite orig, global::TileAccessibilityVisualizer self, global::WorldCoordinate coord);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_LookForCreature(orig_LookForCreature orig, global::TileAccessibilityVisualizer self, Vector2 fromPos);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -81,13 +81,13 @@ namespace On
         /// then the Room.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::TileAccessibilityVisualizer self, Room room);
+        public delegate void hook_ctor(orig_ctor orig, global::TileAccessibilityVisualizer self, global::Room room);
         /// <summary>
         /// orig delegates are the original signature with the instance first. Invoking one runs the
         /// game code, plus any hooks added earlier.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate Color orig_ColorOfDBSprite(global::TileAccessibilityVisualizer self, WorldCoordinate coord);
+        public delegate Color orig_ColorOfDBSprite(global::TileAccessibilityVisualizer self, global::WorldCoordinate coord);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_LookForCreature(global::TileAccessibilityVisualizer self, Vector2 fromPos);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -95,7 +95,7 @@ namespace On
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_cctor();
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::TileAccessibilityVisualizer self, Room room);
+        public delegate void orig_ctor(global::TileAccessibilityVisualizer self, global::Room room);
     }
 }
 
@@ -138,12 +138,12 @@ namespace IL
                 // An IL edit to ColorOfDBSprite must still leave a Color on the stack at each
                 // return.
                 HookEndpointManager.Modify<On.TileAccessibilityVisualizer.hook_ColorOfDBSprite>(
-                    On.TileAccessibilityVisualizer.Method("ColorOfDBSprite", typeof(WorldCoordinate)), value);
+                    On.TileAccessibilityVisualizer.Method("ColorOfDBSprite", typeof(global::WorldCoordinate)), value);
             }
             remove
             {
                 HookEndpointManager.Unmodify<On.TileAccessibilityVisualizer.hook_ColorOfDBSprite>(
-                    On.TileAccessibilityVisualizer.Method("ColorOfDBSprite", typeof(WorldCoordinate)), value);
+                    On.TileAccessibilityVisualizer.Method("ColorOfDBSprite", typeof(global::WorldCoordinate)), value);
             }
         }
 

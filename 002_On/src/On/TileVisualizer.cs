@@ -18,7 +18,7 @@ namespace On
             // The constructor signature is marker kind, two ints (x then y, per the hook
             // delegates), then Room. Swapping the order finds nothing.
             return typeof(global::TileVisualizer).GetConstructor(Flags, null,
-                new Type[] { typeof(global::TileVisualizer.vizType), typeof(int), typeof(int), typeof(Room) }, null);
+                new Type[] { typeof(global::TileVisualizer.vizType), typeof(int), typeof(int), typeof(global::Room) }, null);
         }
 
         private static MethodBase Method(string name, params Type[] parameters)
@@ -75,12 +75,12 @@ namespace On
             {
                 // ApplyPalette is matched on its RoomPalette third parameter.
                 HookEndpointManager.Add<hook_ApplyPalette>(
-                    Method("ApplyPalette", typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(RoomPalette)), value);
+                    Method("ApplyPalette", typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(global::RoomPalette)), value);
             }
             remove
             {
                 HookEndpointManager.Remove<hook_ApplyPalette>(
-                    Method("ApplyPalette", typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(RoomPalette)), value);
+                    Method("ApplyPalette", typeof(RoomCamera.SpriteLeaser), typeof(RoomCamera), typeof(global::RoomPalette)), value);
             }
         }
 
@@ -142,7 +142,7 @@ namespace On
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_AddToContainer(orig_AddToContainer orig, global::TileVisualizer self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, FContainer newContatiner);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ApplyPalette(orig_ApplyPalette orig, global::TileVisualizer self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, RoomPalette palette);
+        public delegate void hook_ApplyPalette(orig_ApplyPalette orig, global::TileVisualizer self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, global::RoomPalette palette);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_DrawSprites(orig_DrawSprites orig, global::TileVisualizer self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, float timeStacker, Vector2 camPos);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -152,19 +152,19 @@ namespace On
         /// Room.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ctor(orig_ctor orig, global::TileVisualizer self, global::TileVisualizer.vizType tp, int x, int y, Room rm);
+        public delegate void hook_ctor(orig_ctor orig, global::TileVisualizer self, global::TileVisualizer.vizType tp, int x, int y, global::Room rm);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_delete(orig_delete orig, global::TileVisualizer self);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_AddToContainer(global::TileVisualizer self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, FContainer newContatiner);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ApplyPalette(global::TileVisualizer self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, RoomPalette palette);
+        public delegate void orig_ApplyPalette(global::TileVisualizer self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, global::RoomPalette palette);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_DrawSprites(global::TileVisualizer self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, float timeStacker, Vector2 camPos);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_InitiateSprites(global::TileVisualizer self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ctor(global::TileVisualizer self, global::TileVisualizer.vizType tp, int x, int y, Room rm);
+        public delegate void orig_ctor(global::TileVisualizer self, global::TileVisualizer.vizType tp, int x, int y, global::Room rm);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_delete(global::TileVisualizer self);
     }

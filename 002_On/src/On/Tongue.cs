@@ -45,8 +45,8 @@ public static partial class Player
         /// Update, have delegate types but no matching event below, so they can only be hooked by
         /// passing these delegates to HookEndpointManager directly.
         /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_AttachToChunk(global::Player.Tongue self, BodyChunk chunk);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_AttachToChunk(orig_AttachToChunk orig, global::Player.Tongue self, BodyChunk chunk);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_AttachToChunk(global::Player.Tongue self, global::BodyChunk chunk);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_AttachToChunk(orig_AttachToChunk orig, global::Player.Tongue self, global::BodyChunk chunk);
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_AttachToTerrain(global::Player.Tongue self, Vector2 attPos);
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_AttachToTerrain(orig_AttachToTerrain orig, global::Player.Tongue self, Vector2 attPos);
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_Attatch(global::Player.Tongue self);
@@ -71,8 +71,8 @@ public static partial class Player
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_increaseRopeLength(orig_increaseRopeLength orig, global::Player.Tongue self, float amount);
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool orig_isZeroGMode(global::Player.Tongue self);
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool hook_isZeroGMode(orig_isZeroGMode orig, global::Player.Tongue self);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_NewRoom(global::Player.Tongue self, Room newRoom);
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_NewRoom(orig_NewRoom orig, global::Player.Tongue self, Room newRoom);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_NewRoom(global::Player.Tongue self, global::Room newRoom);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_NewRoom(orig_NewRoom orig, global::Player.Tongue self, global::Room newRoom);
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_Release(global::Player.Tongue self);
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_Release(orig_Release orig, global::Player.Tongue self);
         [EditorBrowsable(EditorBrowsableState.Never)] public delegate void orig_resetRopeLength(global::Player.Tongue self);
@@ -90,7 +90,7 @@ public static partial class Player
         /// Add and remove each look up the method again by name and parameter types, so the same
         /// handler instance must be passed to remove for it to be detached.
         /// </summary>
-        public static event hook_AttachToChunk AttachToChunk { add => HookEndpointManager.Add<hook_AttachToChunk>(typeof(global::Player.Tongue).GetMethod("AttachToChunk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(BodyChunk) }, null), value); remove => HookEndpointManager.Remove<hook_AttachToChunk>(typeof(global::Player.Tongue).GetMethod("AttachToChunk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(BodyChunk) }, null), value); }
+        public static event hook_AttachToChunk AttachToChunk { add => HookEndpointManager.Add<hook_AttachToChunk>(typeof(global::Player.Tongue).GetMethod("AttachToChunk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::BodyChunk) }, null), value); remove => HookEndpointManager.Remove<hook_AttachToChunk>(typeof(global::Player.Tongue).GetMethod("AttachToChunk", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[]{ typeof(global::BodyChunk) }, null), value); }
         /// <summary>
         /// The name is spelled Attatch to match the method on the game type; correcting the
         /// spelling here would make the lookup fail.
