@@ -189,7 +189,7 @@ public partial class Conversation
 {
     public partial class DialogueEvent { }
     public partial class ID { }
-    public partial class IOwnAConversation { }
+    public partial interface IOwnAConversation { }
     public partial class SpecialEvent { }
     public partial class TextEvent { }
     public partial class WaitEvent { }
@@ -504,11 +504,11 @@ public partial class HolyFire
 {
     public partial class HolyFireSprite { }
 }
-public partial class IDrawable { }
-public partial class ILookingAtCreatures { }
-public partial class IOwnAnAbstractSpacePathFinder { }
-public partial class IPlayerEdible { }
-public partial class ISingleCameraDrawable { }
+public partial interface IDrawable { }
+public partial interface ILookingAtCreatures { }
+public partial interface IOwnAnAbstractSpacePathFinder { }
+public partial interface IPlayerEdible { }
+public partial interface ISingleCameraDrawable { }
 public partial class IconSymbol
 {
     public partial class IconSymbolData { }
@@ -1187,7 +1187,7 @@ public partial class ShaderTest { }
 public partial class SharedPhysics
 {
     public partial class CollisionResult { }
-    public partial class IProjectileTracer { }
+    public partial interface IProjectileTracer { }
     public partial class TerrainCollisionData { }
 }
 public partial class ShelterDoor

@@ -1,0 +1,4 @@
+// Part of the game stand-in: the abstract side of a creature (plain bodies).
+public partial class AbstractCreature : AbstractPhysicalObject
+{
+}
