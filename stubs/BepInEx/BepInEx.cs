@@ -55,15 +55,23 @@ namespace BepInEx
                 .Select(Assembly.Load)
                 .Where(asm => asm.GetReferencedAssemblies().Any(r => r.Name == typeof(Chainloader).Assembly.GetName().Name));
 
-        /// <summary>Creates each [BepInPlugin] class of the assemblies and calls its OnEnable.</summary>
+        /// <summary>Creates each [BepInPlugin] class of the assemblies and calls its OnEnable; returns those that started.</summary>
         public static List<BaseUnityPlugin> Start(IEnumerable<Assembly> assemblies)
         {
             var started = new List<BaseUnityPlugin>();
             foreach (Type type in assemblies.SelectMany(a => a.GetTypes()).Where(t => t.GetCustomAttribute<BepInPlugin>() != null))
             {
-                var plugin = (BaseUnityPlugin)Activator.CreateInstance(type, nonPublic: true);
-                type.GetMethod("OnEnable", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke(plugin, null);
-                started.Add(plugin);
+                try
+                {
+                    var plugin = (BaseUnityPlugin)Activator.CreateInstance(type, nonPublic: true);
+                    type.GetMethod("OnEnable", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke(plugin, BindingFlags.DoNotWrapExceptions, null, null, null);
+                    started.Add(plugin);
+                }
+                catch (Exception e)
+                {
+                    // As the mod loader does: a plug-in that fails to start is logged and left out.
+                    Console.Error.WriteLine($"[Error: Chainloader] {type.FullName} failed to start: {e}");
+                }
             }
             return started;
         }
