@@ -1,4 +1,73 @@
 // Part of the game stand-in: the abstract (saved, off-screen) side of an object (plain bodies).
-public partial class AbstractPhysicalObject
+public partial class AbstractPhysicalObject : AbstractWorldEntity
 {
+
+    public World world;
+    public AbstractObjectType type;
+    public EntityID ID;
+    public WorldCoordinate pos;
+    public PhysicalObject realizedObject;
+    public System.Collections.Generic.List<AbstractObjectStick> stuckObjects = new System.Collections.Generic.List<AbstractObjectStick>();
+
+    public AbstractPhysicalObject()
+    {
+    }
+
+    public AbstractPhysicalObject(World world, AbstractObjectType type, PhysicalObject realizedObject, WorldCoordinate pos, EntityID ID)
+    {
+        this.world = world;
+        this.type = type;
+        this.realizedObject = realizedObject;
+        this.pos = pos;
+        this.ID = ID;
+    }
+
+    public AbstractRoom Room => world?.GetAbstractRoom(pos);
+
+    /// <summary>Creates the realized object; each item's own class makes it.</summary>
+    public virtual void Realize()
+    {
+    }
+
+    /// <summary>Realizes the object and places it in its room's realized room.</summary>
+    public void RealizeInRoom()
+    {
+        Realize();
+        if (realizedObject != null && Room?.realizedRoom != null)
+        {
+            Room.realizedRoom.AddObject(realizedObject);
+        }
+    }
+
+    /// <summary>Drops the realized object and keeps the abstract side at the given place.</summary>
+    public void Abstractize(WorldCoordinate coord)
+    {
+        realizedObject = null;
+        pos = coord;
+    }
+
+    public void LoseAllStuckObjects()
+    {
+        stuckObjects.Clear();
+    }
+
+    public override string ToString() => $"{ID}<oA>{type}<oA>{pos.SaveToString()}";
+
+    public partial class AbstractObjectType : ExtEnum<AbstractObjectType>
+    {
+        public AbstractObjectType(string value, bool register = false) : base(value, register)
+        {
+        }
+
+        public static readonly AbstractObjectType Spear = new AbstractObjectType("Spear", true);
+        public static readonly AbstractObjectType Lantern = new AbstractObjectType("Lantern", true);
+        public static readonly AbstractObjectType DataPearl = new AbstractObjectType("DataPearl", true);
+    }
+
+    public partial class AbstractObjectStick
+    {
+        public void Deactivate()
+        {
+        }
+    }
 }

@@ -1588,3 +1588,9 @@ namespace System.Runtime.Remoting.Metadata.W3cXsd2001
     // Named only by a using in 002_On; a namespace needs a type to exist.
     internal static class NamespaceMarker { }
 }
+
+namespace Watcher
+{
+    // Named only by a using in 003_Burnout; a namespace needs a type to exist.
+    internal static class NamespaceMarker { }
+}

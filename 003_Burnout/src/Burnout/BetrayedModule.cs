@@ -2,7 +2,6 @@ using static Burnout.BurnoutEnums;
 using System.Runtime.CompilerServices;
 using RWCustom;
 using UnityEngine;
-using static Burnout.BIM;
 
 namespace Burnout
 {

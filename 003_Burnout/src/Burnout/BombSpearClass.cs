@@ -1,7 +1,6 @@
 using UnityEngine;
 using RWCustom;
 using static Spear;
-using BIM = Burnout.BurnerInterfaceMethods;
 using static Burnout.BombSpearClass;
 using System.Runtime.CompilerServices;
 

@@ -8,7 +8,6 @@ using Mono.Cecil.Cil;
 using MonoMod.Cil;
 using System.Linq.Expressions;
 using Debug = UnityEngine.Debug;
-using BIM = Burnout.BurnerInterfaceMethods;
 using Expedition;
 using MoreSlugcats;
 

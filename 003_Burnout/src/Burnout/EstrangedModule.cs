@@ -3,7 +3,6 @@ using static Burnout.BurnoutEnums;
 using System.Runtime.CompilerServices;
 using RWCustom;
 using UnityEngine;
-using static Burnout.BIM;
 
 namespace Burnout
 {

@@ -11,7 +11,6 @@ using UnityEngine;
 using RWCustom;
 using MoreSlugcats;
 using static MoreSlugcats.MoreSlugcatsEnums;
-using On.MoreSlugcats;
 using On;
 using ObjType = AbstractPhysicalObject.AbstractObjectType;
 
@@ -514,6 +513,7 @@ namespace Burnout
             On.HUD.FoodMeter.MeterCircle.Update += EstrangedHUD.FoodMeterCircleUpdate;
             On.HUD.RainMeter.Update += EstrangedHUD.RainMeter_Update;
             On.HUD.RainMeter.ctor += EstrangedHUD.RainMeter_ctor;
+            Fisobs.Core.Content.Register(new BurnoutSpears.FlimsySpearFisob(), new BurnoutSpears.JavelinFisob(), new BurnoutSpears.GlowStickFisob(), new BurnoutSpears.VenomSpearFisob());
         }
 
         private void LoadResources(RainWorld rainWorld)

@@ -1,0 +1,33 @@
+// Part of the game stand-in: BodyChunk, one round part of an object's body (plain).
+using UnityEngine;
+
+public partial class BodyChunk
+{
+    public PhysicalObject owner;
+    public int index;
+    public Vector2 pos;
+    public Vector2 lastPos;
+    public Vector2 vel;
+    public float rad;
+    public float mass;
+    public float loudness;
+    public float submersion;
+    public RWCustom.IntVector2 contactPoint;
+
+    public BodyChunk(PhysicalObject owner, int index, Vector2 pos, float rad, float mass)
+    {
+        this.owner = owner;
+        this.index = index;
+        this.pos = pos;
+        lastPos = pos;
+        this.rad = rad;
+        this.mass = mass;
+    }
+
+    public void HardSetPosition(Vector2 newPos)
+    {
+        pos = newPos;
+        lastPos = newPos;
+        vel = Vector2.zero;
+    }
+}

@@ -1,0 +1,16 @@
+// Part of the game stand-in: BodyPart, a drawn part that follows its owner (plain).
+using UnityEngine;
+
+public partial class BodyPart
+{
+    public GraphicsModule owner;
+    public Vector2 pos;
+    public Vector2 lastPos;
+    public Vector2 vel;
+    public float rad;
+
+    public BodyPart(GraphicsModule owner)
+    {
+        this.owner = owner;
+    }
+}

@@ -1,0 +1,5 @@
+// Part of the game stand-in: CreatureState, whether a creature is alive (plain).
+public partial class CreatureState
+{
+    public bool alive = true;
+}

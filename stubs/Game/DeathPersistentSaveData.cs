@@ -1,0 +1,5 @@
+// Part of the game stand-in: DeathPersistentSaveData, save data kept through deaths (plain).
+public partial class DeathPersistentSaveData
+{
+    public bool theMark;
+}

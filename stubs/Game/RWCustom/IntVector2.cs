@@ -1,0 +1,15 @@
+// Part of the game stand-in: RWCustom.IntVector2, a tile position (plain).
+namespace RWCustom
+{
+    public partial struct IntVector2
+    {
+        public int x;
+        public int y;
+
+        public IntVector2(int x, int y)
+        {
+            this.x = x;
+            this.y = y;
+        }
+    }
+}

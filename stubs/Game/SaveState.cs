@@ -1,0 +1,19 @@
+// Part of the game stand-in: SaveState, what a story save keeps (plain bodies).
+public partial class SaveState
+{
+    public SlugcatStats.Name saveStateNumber;
+    public int cycleNumber;
+    public string denPosition;
+    /// <summary>Set when the game was beaten (RainWorldGame.BeatGameMode).</summary>
+    public bool beaten;
+    public DeathPersistentSaveData deathPersistentSaveData = new DeathPersistentSaveData();
+    public MiscWorldSaveData miscWorldSaveData = new MiscWorldSaveData();
+
+    public SaveState(SlugcatStats.Name saveStateNumber)
+    {
+        this.saveStateNumber = saveStateNumber;
+    }
+
+    /// <summary>Parses a saved object; the game's own objects are not rebuilt here, mods hook it.</summary>
+    public static AbstractPhysicalObject AbstractPhysicalObjectFromString(World world, string objString) => null;
+}

@@ -1,0 +1,17 @@
+// Part of the game stand-in: SoundID, the game's sounds by name (plain ExtEnum).
+public partial class SoundID : ExtEnum<SoundID>
+{
+    public SoundID(string value, bool register = false) : base(value, register)
+    {
+    }
+
+    public static readonly SoundID Fire_Spear_Explode = new SoundID("Fire_Spear_Explode", true);
+    public static readonly SoundID Slugcat_Throw_Spear = new SoundID("Slugcat_Throw_Spear", true);
+    public static readonly SoundID Spear_Stick_In_Creature = new SoundID("Spear_Stick_In_Creature", true);
+    public static readonly SoundID Scavenger_Grab_Terrain = new SoundID("Scavenger_Grab_Terrain", true);
+    public static readonly SoundID Slugcat_Flip_Jump = new SoundID("Slugcat_Flip_Jump", true);
+    public static readonly SoundID Firecracker_Burn = new SoundID("Firecracker_Burn", true);
+    public static readonly SoundID Bomb_Explode = new SoundID("Bomb_Explode", true);
+    public static readonly SoundID Slugcat_Super_Jump = new SoundID("Slugcat_Super_Jump", true);
+    public static readonly SoundID Spear_Bounce_Off_Wall = new SoundID("Spear_Bounce_Off_Wall", true);
+}
