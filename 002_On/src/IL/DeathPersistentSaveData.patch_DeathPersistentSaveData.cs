@@ -259,3 +259,22 @@ namespace IL
 		}
 	}
 }
+namespace On
+{
+	/// <summary>
+	/// Detour hooks for global::DeathPersistentSaveData: each event wraps the member of the same
+	/// name; a handler gets orig and self first, then the member's arguments.
+	/// </summary>
+	public static class DeathPersistentSaveData
+	{
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_ctor(global::DeathPersistentSaveData self, global::SlugcatStats.Name slugcat);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_ctor(orig_ctor orig, global::DeathPersistentSaveData self, global::SlugcatStats.Name slugcat);
+		public static event hook_ctor ctor
+		{
+			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::DeathPersistentSaveData).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::SlugcatStats.Name) }, null), value);
+			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::DeathPersistentSaveData).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::SlugcatStats.Name) }, null), value);
+		}
+	}
+}

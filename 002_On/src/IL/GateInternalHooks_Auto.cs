@@ -485,4 +485,20 @@ namespace On {
             }
         }
     }
+    /// <summary>
+    /// Detour hooks for global::RegionGate: each event wraps the member of the same name; a handler
+    /// gets orig and self first, then the member's arguments.
+    /// </summary>
+    public static class RegionGate
+    {
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_customKarmaGateRequirements(global::RegionGate self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_customKarmaGateRequirements(orig_customKarmaGateRequirements orig, global::RegionGate self);
+        public static event hook_customKarmaGateRequirements customKarmaGateRequirements
+        {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_customKarmaGateRequirements>(typeof(global::RegionGate).GetMethod("customKarmaGateRequirements", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_customKarmaGateRequirements>(typeof(global::RegionGate).GetMethod("customKarmaGateRequirements", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+        }
+    }
 }

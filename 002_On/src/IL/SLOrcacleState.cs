@@ -8,7 +8,8 @@ using System.Reflection;
 using RWCustom;
 using MoreSlugcats;
 
-namespace IL;
+namespace IL
+{
 
 /// <summary>
 /// IL-manipulation hooks for the game's SLOrcacleState type. Each event rewrites the target
@@ -93,6 +94,35 @@ public static class SLOrcacleState
         {
             add => HookEndpointManager.Modify(typeof(global::SLOrcacleState.PlayerOpinion).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(bool) }, null), value);
             remove => HookEndpointManager.Unmodify(typeof(global::SLOrcacleState.PlayerOpinion).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { typeof(string), typeof(bool) }, null), value);
+        }
+    }
+}
+}
+namespace On
+{
+    /// <summary>
+    /// Detour hooks for global::SLOrcacleState: each event wraps the member of the same name; a
+    /// handler gets orig and self first, then the member's arguments.
+    /// </summary>
+    public static class SLOrcacleState
+    {
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ctor(global::SLOrcacleState self, bool d, global::SlugcatStats.Name storyCharacter);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ctor(orig_ctor orig, global::SLOrcacleState self, bool d, global::SlugcatStats.Name storyCharacter);
+        public static event hook_ctor ctor
+        {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::SLOrcacleState).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool), typeof(global::SlugcatStats.Name) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::SLOrcacleState).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool), typeof(global::SlugcatStats.Name) }, null), value);
+        }
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void orig_ForceResetState(global::SLOrcacleState self, global::SlugcatStats.Name saveStateNumber);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ForceResetState(orig_ForceResetState orig, global::SLOrcacleState self, global::SlugcatStats.Name saveStateNumber);
+        public static event hook_ForceResetState ForceResetState
+        {
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ForceResetState>(typeof(global::SLOrcacleState).GetMethod("ForceResetState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::SlugcatStats.Name) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ForceResetState>(typeof(global::SLOrcacleState).GetMethod("ForceResetState", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(global::SlugcatStats.Name) }, null), value);
         }
     }
 }

@@ -70,3 +70,22 @@ namespace IL
 		}
 	}
 }
+namespace On
+{
+	/// <summary>
+	/// Detour hooks for global::SlugcatHand: each event wraps the member of the same name; a
+	/// handler gets orig and self first, then the member's arguments.
+	/// </summary>
+	public static class SlugcatHand
+	{
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void orig_Update(global::SlugcatHand self);
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Update(orig_Update orig, global::SlugcatHand self);
+		public static event hook_Update Update
+		{
+			add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Update>(typeof(global::SlugcatHand).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+			remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Update>(typeof(global::SlugcatHand).GetMethod("Update", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+		}
+	}
+}

@@ -21,14 +21,14 @@ namespace On
 				// the same delegate instance that was added.
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<CompetitiveGameSession.hook_ctor>(typeof(global::CompetitiveGameSession).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]
 				{
-					typeof(RainWorldGame)
+					typeof(global::RainWorldGame)
 				}, null), value);
 			}
 			remove
 			{
 				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<CompetitiveGameSession.hook_ctor>(typeof(global::CompetitiveGameSession).GetConstructor(global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, null, new System.Type[]
 				{
-					typeof(RainWorldGame)
+					typeof(global::RainWorldGame)
 				}, null), value);
 			}
 		}
@@ -100,10 +100,10 @@ namespace On
 		/// front, and the delegate shapes must match the method for the detour to bind.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void orig_ctor(global::CompetitiveGameSession self, RainWorldGame game);
+		public delegate void orig_ctor(global::CompetitiveGameSession self, global::RainWorldGame game);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_ctor(CompetitiveGameSession.orig_ctor orig, global::CompetitiveGameSession self, RainWorldGame game);
+		public delegate void hook_ctor(CompetitiveGameSession.orig_ctor orig, global::CompetitiveGameSession self, global::RainWorldGame game);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void orig_SpawnCreatures(global::CompetitiveGameSession self);
