@@ -1,4 +1,5 @@
 // Part of the game stand-in: Menu.SleepAndDeathScreen, the screen between cycles (plain).
+// Part of the game stand-in: the sleep and death screen (plain bodies).
 namespace Menu
 {
     public partial class SleepAndDeathScreen
@@ -10,5 +11,6 @@ namespace Menu
         {
             passageButtonAdded = true;
         }
+        public void AddPassageButton(bool buttonBlack) { }
     }
 }
