@@ -21,8 +21,4 @@ public partial class RegionGate : UpdatableAndDeletable
         public static readonly GateRequirement OneKarma = new GateRequirement("1", true);
         public static readonly GateRequirement ThreeKarma = new GateRequirement("3", true);
     }
-// Part of the game stand-in: a gate between regions (plain bodies).
-public partial class RegionGate
-{
-    public void customKarmaGateRequirements() { }
 }

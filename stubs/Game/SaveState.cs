@@ -6,12 +6,13 @@ public partial class SaveState
     public string denPosition;
     /// <summary>Set when the game was beaten (RainWorldGame.BeatGameMode).</summary>
     public bool beaten;
-    public DeathPersistentSaveData deathPersistentSaveData = new DeathPersistentSaveData();
+    public DeathPersistentSaveData deathPersistentSaveData;
     public MiscWorldSaveData miscWorldSaveData = new MiscWorldSaveData();
 
     public SaveState(SlugcatStats.Name saveStateNumber)
     {
         this.saveStateNumber = saveStateNumber;
+        deathPersistentSaveData = new DeathPersistentSaveData(saveStateNumber);
     }
 
     /// <summary>Parses a saved object; the game's own objects are not rebuilt here, mods hook it.</summary>

@@ -4,8 +4,6 @@ public partial class SeedCob : PhysicalObject
     public SeedCob(AbstractPhysicalObject abstractPhysicalObject) : base(abstractPhysicalObject)
     {
     }
-// Part of the game stand-in: the seed cob plant (plain bodies).
-public partial class SeedCob
-{
+
     public void HitByWeapon(Weapon weapon) { }
 }

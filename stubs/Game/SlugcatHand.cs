@@ -9,8 +9,4 @@ public partial class SlugcatHand : Limb
     public void Update()
     {
     }
-// Part of the game stand-in: a player's hand (plain bodies).
-public partial class SlugcatHand
-{
-    public void Update() { }
 }

@@ -5,11 +5,12 @@ public partial class World
 {
     public RainWorldGame game;
     public List<AbstractRoom> abstractRooms = new List<AbstractRoom>();
-    public RainCycle rainCycle = new RainCycle();
+    public RainCycle rainCycle;
 
     public World(RainWorldGame game)
     {
         this.game = game;
+        rainCycle = new RainCycle(this, 10f);
     }
 
     public AbstractRoom GetAbstractRoom(WorldCoordinate coord) => abstractRooms.Find(r => r.index == coord.room);

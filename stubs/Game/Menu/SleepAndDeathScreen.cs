@@ -1,5 +1,4 @@
 // Part of the game stand-in: Menu.SleepAndDeathScreen, the screen between cycles (plain).
-// Part of the game stand-in: the sleep and death screen (plain bodies).
 namespace Menu
 {
     public partial class SleepAndDeathScreen
@@ -11,6 +10,5 @@ namespace Menu
         {
             passageButtonAdded = true;
         }
-        public void AddPassageButton(bool buttonBlack) { }
     }
 }
