@@ -1,5 +1,6 @@
 // Stand-in for the outside library Fisobs (Fisobs.Core): registers each Fisob by its object type and
-// hooks the game so that a saved entity of that type is parsed by its Fisob (own code, from the callers).
+// hooks the game so that a saved entity of that type is parsed by its Fisob and the item's properties
+// change what the game works out for it (own code, from the callers).
 using System.Collections.Generic;
 using Fisobs.Items;
 using UnityEngine;
@@ -15,12 +16,14 @@ namespace Fisobs.Core
     {
         static readonly Dictionary<AbstractPhysicalObject.AbstractObjectType, Fisob> fisobs = new Dictionary<AbstractPhysicalObject.AbstractObjectType, Fisob>();
 
-        /// <summary>Keeps each Fisob by its object type; the first call hooks the game's save parsing.</summary>
+        /// <summary>Keeps each Fisob by its object type; the first call hooks the game's save parsing and item handling.</summary>
         public static void Register(params IContent[] content)
         {
             if (fisobs.Count == 0)
             {
                 On.SaveState.AbstractPhysicalObjectFromString += ParseSaved;
+                On.Player.Grabability += Grabability;
+                On.Player.IsObjectThrowable += IsObjectThrowable;
             }
             foreach (IContent c in content)
             {
@@ -44,6 +47,23 @@ namespace Fisobs.Core
             }
             var data = new EntitySaveData(fisob.Type, EntityID.FromString(parts[0]), WorldCoordinate.FromString(parts[2]), parts.Length > 3 ? string.Join("<oA>", parts, 3, parts.Length - 3) : "");
             return fisob.Parse(world, data, null);
+        }
+
+        /// <summary>The properties of an object's Fisob, or null.</summary>
+        public static Fisobs.Properties.ItemProperties PropertiesOf(PhysicalObject obj) => FisobFor(obj?.abstractPhysicalObject?.type)?.Properties(obj);
+
+        static Player.ObjectGrabability Grabability(On.Player.orig_Grabability orig, Player self, PhysicalObject obj)
+        {
+            Player.ObjectGrabability grabability = orig(self, obj);
+            PropertiesOf(obj)?.Grabability(self, ref grabability);
+            return grabability;
+        }
+
+        static bool IsObjectThrowable(On.Player.orig_IsObjectThrowable orig, Player self, PhysicalObject obj)
+        {
+            bool throwable = orig(self, obj);
+            PropertiesOf(obj)?.Throwable(self, ref throwable);
+            return throwable;
         }
 
         /// <summary>The save string of an object: id, type, position and the item's own data.</summary>

@@ -15,6 +15,9 @@ public partial class AbstractSpear : AbstractPhysicalObject
     public override void Realize()
     {
         base.Realize();
-        realizedObject ??= explosive ? new ExplosiveSpear(this, world) : new Spear(this, world);
+        if (type == AbstractObjectType.Spear)
+        {
+            realizedObject ??= explosive ? new ExplosiveSpear(this, world) : new Spear(this, world);
+        }
     }
 }

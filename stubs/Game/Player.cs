@@ -296,4 +296,5 @@ public partial class Player : Creature, HUD.IOwnAHUD
         public static readonly ObjectGrabability TwoHands = new ObjectGrabability("TwoHands", true);
         public static readonly ObjectGrabability Drag = new ObjectGrabability("Drag", true);
     }
+
 }

@@ -361,9 +361,7 @@ public static class PGhooks
                 }
                 ((FFacetElementNode)bagSprite).element = element;
 
-                // The flags are passed in swapped order, so an upright bag takes the hidden branch
-                // and a tilted one goes in front of the head.
-                PGhooks.ChangeBagOverlap(sLeaser, bdata, BEHINDHOLD, INFRONTHOLD);
+                PGhooks.ChangeBagOverlap(sLeaser, bdata, INFRONTHOLD, BEHINDHOLD);
             }
         }
     }
