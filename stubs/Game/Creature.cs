@@ -13,4 +13,11 @@ public partial class Creature : PhysicalObject
     {
         public PhysicalObject grabbed;
     }
+
+    public int stun;
+
+    public void Stun(int st)
+    {
+        stun = st;
+    }
 }

@@ -20,4 +20,13 @@ public partial class Player : Creature
         }
         return -1;
     }
+
+    public PlayerState playerState => abstractCreature.state as PlayerState;
+
+    public int movementDistance;
+
+    public void MovementUpdate(bool eu)
+    {
+        movementDistance = playerState.isPup ? 5 : 17;
+    }
 }

@@ -1,25 +1,89 @@
-// Part of the MonoMod stand-in: the manipulators that IL events add to one method.
+// Part of the MonoMod stand-in: the manipulators that IL events add to one method, applied as one
+// Harmony transpiler. Each change re-patches the method: the manipulators left run in the order
+// added on the original IL (none left: the original comes back). Harmony.Patch keeps the transpiler
+// together with the On hooks' prefix on the same method.
+using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
+using System.Reflection.Emit;
+using System.Runtime.ExceptionServices;
+using HarmonyLib;
+using MonoMod.RuntimeDetour;
 
 namespace MonoMod.Cil
 {
     internal sealed class ILChain
     {
-        static readonly Dictionary<MethodBase, ILChain> chains = new Dictionary<MethodBase, ILChain>();
-        readonly List<ILContext.Manipulator> manipulators = new List<ILContext.Manipulator>();
+        static readonly ConcurrentDictionary<MethodBase, ILChain> chains = new ConcurrentDictionary<MethodBase, ILChain>();
+        static readonly MethodInfo transpiler = typeof(ILChain).GetMethod(nameof(Transpiler), BindingFlags.Static | BindingFlags.NonPublic);
+        // The failure of a manipulator in the last patch on this thread.
+        [ThreadStatic] static Exception failure;
+
+        readonly MethodBase method;
+        // Replaced whole on each change, so that the transpiler reads it without a lock.
+        volatile ILContext.Manipulator[] manipulators = Array.Empty<ILContext.Manipulator>();
+        bool patched;
+
+        ILChain(MethodBase method) => this.method = method;
 
         internal static ILChain For(MethodBase method)
         {
-            lock (chains)
+            if (method == null) throw new ArgumentException("The hooked method was not found.", nameof(method));
+            return chains.GetOrAdd(method, m => new ILChain(m));
+        }
+
+        /// <summary>Applies the manipulator at once; one that throws is taken out again and its exception thrown here.</summary>
+        internal void Add(ILContext.Manipulator manipulator)
+        {
+            if (manipulator == null) return;
+            lock (this)
             {
-                if (!chains.TryGetValue(method, out var chain)) chains[method] = chain = new ILChain();
-                return chain;
+                manipulators = manipulators.Append(manipulator).ToArray();
+                Exception thrown = Apply();
+                if (thrown == null) return;
+                manipulators = manipulators.Take(manipulators.Length - 1).ToArray();
+                Apply();
+                ExceptionDispatchInfo.Capture(thrown).Throw();
             }
         }
 
-        internal void Add(ILContext.Manipulator manipulator) => manipulators.Add(manipulator);
+        internal void Remove(ILContext.Manipulator manipulator)
+        {
+            lock (this)
+            {
+                int i = Array.LastIndexOf(manipulators, manipulator);
+                if (i < 0) return;
+                manipulators = manipulators.Where((_, j) => j != i).ToArray();
+                Apply();
+            }
+        }
 
-        internal void Remove(ILContext.Manipulator manipulator) => manipulators.Remove(manipulator);
+        Exception Apply()
+        {
+            failure = null;
+            if (patched) HookChain.Harmony.Unpatch(method, transpiler);
+            patched = manipulators.Length > 0;
+            if (patched) HookChain.Harmony.Patch(method, transpiler: new HarmonyMethod(transpiler));
+            return failure;
+        }
+
+        static IEnumerable<CodeInstruction> Transpiler(IEnumerable<CodeInstruction> instructions, ILGenerator generator, MethodBase original)
+        {
+            List<CodeInstruction> code = instructions.ToList();
+            if (!chains.TryGetValue(original, out ILChain chain) || chain.manipulators.Length == 0) return code;
+            try
+            {
+                var il = new ILContext(code);
+                foreach (ILContext.Manipulator manipulator in chain.manipulators) manipulator(il);
+                return il.ToHarmony(generator);
+            }
+            catch (Exception e)
+            {
+                failure = e;
+                return code;
+            }
+        }
     }
 }
