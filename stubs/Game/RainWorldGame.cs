@@ -1,7 +1,3 @@
-// Part of the game stand-in: a running game (plain).
-public partial class RainWorldGame
-{
-    public GameSession session;
 // Part of the game stand-in: the running game process (plain bodies).
 public partial class RainWorldGame
 {
@@ -10,4 +6,6 @@ public partial class RainWorldGame
     public bool IsMoonHeartActive() => false;
     public bool MoonHasRobe() => false;
     public void Update() { }
+
+    public GameSession session;
 }
