@@ -95,7 +95,7 @@ namespace Tests
         }
 
         [Fact]
-        public void FailedMatchThrowsFromGotoNextAndLeavesTheMethodAsItWas()
+        public void FailedMatchOrInvalidEditThrowsAndLeavesTheMethodAsItWas()
         {
             bool found = true;
             ILContext.Manipulator tryFind = il => found = new ILCursor(il).TryGotoNext(MoveType.After, x => x.MatchLdcI4(1234));
@@ -104,6 +104,8 @@ namespace Tests
             IL.Player.MovementUpdate -= tryFind;
             Assert.False(found);
             Assert.Throws<KeyNotFoundException>(() => IL.Player.MovementUpdate += find);
+            ILContext.Manipulator invalid = il => new ILCursor(il).Emit(OpCodes.Pop);
+            Assert.Throws<InvalidProgramException>(() => IL.Player.MovementUpdate += invalid);
             Assert.Equal(17, Distance(NewPlayer(false)));
         }
     }

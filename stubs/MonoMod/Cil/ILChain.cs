@@ -34,7 +34,7 @@ namespace MonoMod.Cil
             return chains.GetOrAdd(method, m => new ILChain(m));
         }
 
-        /// <summary>Applies the manipulator at once; one that throws is taken out again and its exception thrown here.</summary>
+        /// <summary>Applies the manipulator at once; one that throws, or whose IL does not compile, is taken out again and its exception thrown here.</summary>
         internal void Add(ILContext.Manipulator manipulator)
         {
             if (manipulator == null) return;
@@ -65,7 +65,15 @@ namespace MonoMod.Cil
             failure = null;
             if (patched) HookChain.Harmony.Unpatch(method, transpiler);
             patched = manipulators.Length > 0;
-            if (patched) HookChain.Harmony.Patch(method, transpiler: new HarmonyMethod(transpiler));
+            try
+            {
+                if (patched) HookChain.Harmony.Patch(method, transpiler: new HarmonyMethod(transpiler));
+            }
+            catch (Exception e)
+            {
+                // Harmony compiles the edited method at once: an invalid program shows here.
+                failure ??= e;
+            }
             return failure;
         }
 
