@@ -6,4 +6,5 @@ public partial class AbstractCreature : AbstractPhysicalObject
     public AbstractCreatureAI abstractAI;
 
     public Creature realizedCreature => realizedObject as Creature;
+    public CreatureState state;
 }

@@ -96,4 +96,11 @@ public partial class Creature : PhysicalObject
         public static readonly DamageType Stab = new DamageType("Stab", true);
         public static readonly DamageType Explosion = new DamageType("Explosion", true);
     }
+
+    public int stun;
+
+    public void Stun(int st)
+    {
+        stun = st;
+    }
 }

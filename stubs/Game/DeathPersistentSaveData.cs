@@ -4,4 +4,6 @@ public partial class DeathPersistentSaveData
     public bool theMark;
 
     public DeathPersistentSaveData(SlugcatStats.Name slugcat) { }
+
+    public int karmaCap;
 }

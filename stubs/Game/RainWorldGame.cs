@@ -44,4 +44,6 @@ public partial class RainWorldGame
     public bool IsMoonHeartActive() => false;
     public bool MoonHasRobe() => false;
     public void Update() { }
+
+    public GameSession session;
 }

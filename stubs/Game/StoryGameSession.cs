@@ -10,4 +10,8 @@ public partial class StoryGameSession : GameSession
         saveState = new SaveState(saveStateNumber);
         characterStats = new SlugcatStats(saveStateNumber, false);
     }
+// Part of the game stand-in: the session of a story run (plain).
+public partial class StoryGameSession : GameSession
+{
+    public SaveState saveState;
 }
