@@ -6,5 +6,4 @@ public partial class AbstractCreature : AbstractPhysicalObject
     public AbstractCreatureAI abstractAI;
 
     public Creature realizedCreature => realizedObject as Creature;
-    public CreatureState state;
 }

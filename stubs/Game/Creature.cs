@@ -17,7 +17,7 @@ public partial class Creature : PhysicalObject
 
     public virtual void Stun(int st)
     {
-        stun = System.Math.Max(stun, st);
+        stun = st;
     }
 
     /// <summary>Plain: a hit only stuns for as long as its stun bonus; no damage rules.</summary>
@@ -95,12 +95,5 @@ public partial class Creature : PhysicalObject
         public static readonly DamageType Blunt = new DamageType("Blunt", true);
         public static readonly DamageType Stab = new DamageType("Stab", true);
         public static readonly DamageType Explosion = new DamageType("Explosion", true);
-    }
-
-    public int stun;
-
-    public void Stun(int st)
-    {
-        stun = st;
     }
 }

@@ -2,7 +2,4 @@
 public partial class CreatureState
 {
     public bool alive = true;
-// Part of the game stand-in: the state a creature keeps (plain).
-public partial class CreatureState
-{
 }

@@ -297,8 +297,6 @@ public partial class Player : Creature, HUD.IOwnAHUD
         public static readonly ObjectGrabability Drag = new ObjectGrabability("Drag", true);
     }
 
-    public PlayerState playerState => abstractCreature.state as PlayerState;
-
     public int movementDistance;
 
     public void MovementUpdate(bool eu)

@@ -12,8 +12,8 @@ public partial class PlayerState : CreatureState
         this.playerNumber = playerNumber;
         this.slugcatCharacter = slugcatCharacter;
     }
-// Part of the game stand-in: the state a player keeps (plain).
-public partial class PlayerState : CreatureState
-{
-    public bool isPup;
+
+    public PlayerState()
+    {
+    }
 }

@@ -44,6 +44,4 @@ public partial class RainWorldGame
     public bool IsMoonHeartActive() => false;
     public bool MoonHasRobe() => false;
     public void Update() { }
-
-    public GameSession session;
 }

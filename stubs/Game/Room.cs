@@ -1,8 +1,6 @@
 // Part of the game stand-in: Room, a realized room holding its objects (plain bodies, no physics).
 using System.Collections.Generic;
 using UnityEngine;
-// Part of the game stand-in: a room and what is in it (plain).
-using System.Collections.Generic;
 
 public partial class Room
 {
@@ -61,5 +59,8 @@ public partial class Room
 
     /// <summary>Plain: two places in one room always see each other.</summary>
     public bool VisualContact(WorldCoordinate a, WorldCoordinate b) => a.room == b.room;
-    public List<PhysicalObject>[] physicalObjects;
+
+    public Room()
+    {
+    }
 }

@@ -1,9 +1,8 @@
 // Part of the game stand-in: SSOracleBehavior, what the oracle does: actions, sub-behaviours, conversations (plain bodies, no game rules).
 using System.Collections.Generic;
 
-public partial class SSOracleBehavior
+public partial class SSOracleBehavior : OracleBehavior
 {
-    public Oracle oracle;
     public Player player;
     public Action action;
     public Action afterGiveMarkAction;
@@ -15,9 +14,8 @@ public partial class SSOracleBehavior
     public bool shortcutsLocked = true;
     public bool enterRoomReaction;
 
-    public SSOracleBehavior(Oracle oracle)
+    public SSOracleBehavior(Oracle oracle) : base(oracle)
     {
-        this.oracle = oracle;
         currSubBehavior = new NoSubBehavior(this);
         allSubBehaviors.Add(currSubBehavior);
     }
@@ -153,11 +151,6 @@ public partial class SSOracleBehavior
                 this.pauseFrames = pauseFrames;
             }
         }
-// Part of the game stand-in: the behaviour of the oracle that raises the karma cap (plain bodies).
-public partial class SSOracleBehavior : OracleBehavior
-{
-    public SSOracleBehavior(Oracle oracle) : base(oracle)
-    {
     }
 
     public void Update(bool eu)

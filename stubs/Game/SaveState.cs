@@ -17,8 +17,4 @@ public partial class SaveState
 
     /// <summary>Parses a saved object; the game's own objects are not rebuilt here, mods hook it.</summary>
     public static AbstractPhysicalObject AbstractPhysicalObjectFromString(World world, string objString) => null;
-// Part of the game stand-in: a save of one character's run (plain).
-public partial class SaveState
-{
-    public DeathPersistentSaveData deathPersistentSaveData;
 }

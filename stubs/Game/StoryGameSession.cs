@@ -10,8 +10,4 @@ public partial class StoryGameSession : GameSession
         saveState = new SaveState(saveStateNumber);
         characterStats = new SlugcatStats(saveStateNumber, false);
     }
-// Part of the game stand-in: the session of a story run (plain).
-public partial class StoryGameSession : GameSession
-{
-    public SaveState saveState;
 }

@@ -8,8 +8,3 @@ namespace SlugBase.Assets
 {
     internal static class NamespaceMarker { }
 }
-
-namespace SlugBase.Features
-{
-    internal static class NamespaceMarker { }
-}

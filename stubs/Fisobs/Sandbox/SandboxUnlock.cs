@@ -1,11 +1,11 @@
-// Stand-in for the outside library Fisobs (Fisobs.Sandbox): an item's sandbox unlock and cost.
+// Stand-in for Fisobs' sandbox types: an item's sandbox unlock and its performance cost.
 namespace Fisobs.Sandbox
 {
-    public sealed class SandboxUnlock
+    public sealed partial class SandboxUnlock
     {
-        public readonly MultiplayerUnlocks.SandboxUnlockID Type;
-        public readonly MultiplayerUnlocks.SandboxUnlockID Parent;
-        public readonly int Data;
+        public MultiplayerUnlocks.SandboxUnlockID Type;
+        public MultiplayerUnlocks.SandboxUnlockID Parent;
+        public int Data;
 
         public SandboxUnlock(MultiplayerUnlocks.SandboxUnlockID type, MultiplayerUnlocks.SandboxUnlockID parent, int data)
         {
@@ -15,10 +15,10 @@ namespace Fisobs.Sandbox
         }
     }
 
-    public readonly struct SandboxPerformanceCost
+    public partial struct SandboxPerformanceCost
     {
-        public readonly float Linear;
-        public readonly float Exponential;
+        public float Linear;
+        public float Exponential;
 
         public SandboxPerformanceCost(float linear, float exponential)
         {
