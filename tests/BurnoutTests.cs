@@ -147,7 +147,7 @@ namespace Tests
             Assert.Contains(room.updateList, o => o is Explosion e && e.rad == 600f && e.killTagHolder == player);
         }
 
-        // Job 2: an explosive in the main hand can be crafted; eating it removes it, feeds and shakes the neutral Estranged.
+        // Job 2: an explosive in the main hand can be crafted and draws that hand in; eating it removes it, feeds and shakes the neutral Estranged.
         [Fact]
         public void EstrangedEatsExplosivesInsteadOfCrafting()
         {
@@ -156,6 +156,11 @@ namespace Tests
             var bomb = Add(room, new ScavengerBomb(new AbstractPhysicalObject(room.world, null, null, default, room.game.GetNewID()), room.world));
             player.SlugcatGrab(bomb, 0);
             Assert.True(player.GraspsCanBeCrafted());
+            var hand = new PlayerGraphics(player).hands[0];
+            hand.relativeHuntPos = new Vector2(10f, 10f);
+            player.GetCyanData().BombEatCounter = 20;
+            hand.Update();
+            Assert.Equal((10f * 0.7f * 1.2f, 10f * 0.7f + 4f), (hand.relativeHuntPos.x, hand.relativeHuntPos.y));
             player.craftingObject = true;
             player.swallowAndRegurgitateCounter = 30;
             player.GrabUpdate(false);
