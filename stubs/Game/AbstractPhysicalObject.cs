@@ -1,4 +1,48 @@
 // Part of the game stand-in: the abstract (saved, off-screen) side of an object (plain bodies).
-public partial class AbstractPhysicalObject
+public partial class AbstractPhysicalObject : AbstractWorldEntity
 {
+    public AbstractObjectType type;
+    public PhysicalObject realizedObject;
+
+    public AbstractPhysicalObject()
+    {
+    }
+
+    public AbstractPhysicalObject(World world, AbstractObjectType type, PhysicalObject realizedObject, WorldCoordinate pos, EntityID ID) : base(world, pos, ID)
+    {
+        this.type = type;
+        this.realizedObject = realizedObject;
+    }
+
+    /// <summary>Gives the object a body (a plain PhysicalObject unless it has one) in the room it was added to.</summary>
+    public virtual void RealizeInRoom()
+    {
+        realizedObject ??= new PhysicalObject(this);
+        Room?.realizedRoom?.AddObject(realizedObject);
+    }
+
+    public void Abstractize(WorldCoordinate coord)
+    {
+        pos = coord;
+        realizedObject = null;
+    }
+
+    public partial class AbstractObjectType : ExtEnum<AbstractObjectType>
+    {
+        public AbstractObjectType(string value, bool register = false) : base(value, register)
+        {
+        }
+
+        public static readonly AbstractObjectType Spear = new AbstractObjectType("Spear", true);
+        public static readonly AbstractObjectType Lantern = new AbstractObjectType("Lantern", true);
+        public static readonly AbstractObjectType FirecrackerPlant = new AbstractObjectType("FirecrackerPlant", true);
+        public static readonly AbstractObjectType FlareBomb = new AbstractObjectType("FlareBomb", true);
+        public static readonly AbstractObjectType ScavengerBomb = new AbstractObjectType("ScavengerBomb", true);
+        public static readonly AbstractObjectType WaterNut = new AbstractObjectType("WaterNut", true);
+        public static readonly AbstractObjectType PuffBall = new AbstractObjectType("PuffBall", true);
+        public static readonly AbstractObjectType DataPearl = new AbstractObjectType("DataPearl", true);
+        public static readonly AbstractObjectType BubbleGrass = new AbstractObjectType("BubbleGrass", true);
+        public static readonly AbstractObjectType SporePlant = new AbstractObjectType("SporePlant", true);
+        public static readonly AbstractObjectType Creature = new AbstractObjectType("Creature", true);
+    }
 }

@@ -13,4 +13,23 @@ public partial class Creature : PhysicalObject
     {
         public PhysicalObject grabbed;
     }
+
+    public int stun;
+
+    public virtual void Stun(int st) => stun = System.Math.Max(stun, st);
+
+    public void ReleaseGrasp(int grasp) => grasps[grasp] = null;
+
+    public partial class Grasp
+    {
+        public Creature grabber;
+        public int graspUsed;
+
+        public Grasp(Creature grabber, PhysicalObject grabbed, int graspUsed)
+        {
+            this.grabber = grabber;
+            this.grabbed = grabbed;
+            this.graspUsed = graspUsed;
+        }
+    }
 }

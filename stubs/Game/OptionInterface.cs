@@ -18,8 +18,32 @@ public partial class OptionInterface
     public virtual void Initialize() { }
     public virtual void Update() { }
 
+    public ConfigHolder config;
+    public global::Menu.Remix.MixedUI.OpTab[] Tabs;
+
+    public OptionInterface()
+    {
+        config = new ConfigHolder(this);
+    }
+
     public partial class ConfigHolder
     {
+        public readonly OptionInterface owner;
+        /// <summary>The configurables bound so far, by key.</summary>
+        public readonly global::System.Collections.Generic.Dictionary<string, ConfigurableBase> configurables = new global::System.Collections.Generic.Dictionary<string, ConfigurableBase>();
+
+        public ConfigHolder(OptionInterface owner)
+        {
+            this.owner = owner;
+        }
+
+        public Configurable<T> Bind<T>(string key, T defaultValue)
+        {
+            var configurable = new Configurable<T>(this, key, defaultValue);
+            configurables[key] = configurable;
+            return configurable;
+        }
+
         public string GetFileKey() => default;
         public string GetConfigPath() => default;
         public void Reload() { }

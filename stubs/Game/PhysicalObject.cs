@@ -7,4 +7,13 @@ public partial class PhysicalObject : UpdatableAndDeletable
     {
         this.abstractPhysicalObject = abstractPhysicalObject;
     }
+
+    public BodyChunk[] bodyChunks = { new BodyChunk() };
+    public GraphicsModule graphicsModule;
+
+    public BodyChunk firstChunk => bodyChunks[0];
+    public BodyChunk mainBodyChunk => bodyChunks[0];
+    public float Submersion => firstChunk.submersion;
+
+    public void RemoveFromRoom() => room = null;
 }

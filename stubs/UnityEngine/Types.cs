@@ -12,7 +12,7 @@ namespace UnityEngine
     public enum FFTWindow { }
     public enum FilterMode { }
     public partial class GameObject { }
-    public enum KeyCode { }
+    public enum KeyCode { None, A, B, C, D }
     public partial struct LayerMask { }
     public enum LogType { }
     public partial class Mathf { }

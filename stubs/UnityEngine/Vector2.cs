@@ -20,5 +20,10 @@ namespace UnityEngine
         public static bool operator !=(Vector2 a, Vector2 b) => !(a == b);
         public override bool Equals(object other) => other is Vector2 v && v == this;
         public override int GetHashCode() => x.GetHashCode() ^ (y.GetHashCode() << 2);
+        public static Vector2 operator /(Vector2 a, float d) => new Vector2(a.x / d, a.y / d);
+        public float magnitude => Mathf.Sqrt(x * x + y * y);
+        public Vector2 normalized => magnitude > 1E-05f ? this / magnitude : zero;
+        public void Normalize() => this = normalized;
+        public static Vector2 ClampMagnitude(Vector2 vector, float maxLength) => vector.magnitude > maxLength ? vector.normalized * maxLength : vector;
     }
 }

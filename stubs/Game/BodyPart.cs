@@ -1,0 +1,11 @@
+// Part of the game stand-in: BodyPart, a drawn part that follows its owner (plain bodies).
+using UnityEngine;
+
+public partial class BodyPart
+{
+    public GraphicsModule owner;
+    public Vector2 pos;
+    public Vector2 vel;
+
+    public virtual void Update() { }
+}

@@ -1,0 +1,14 @@
+// Part of the game stand-in: BubbleGrass and its saved side (plain bodies).
+public partial class BubbleGrass
+{
+    public partial class AbstractBubbleGrass : AbstractConsumable
+    {
+        public float oxygenLeft;
+
+        public AbstractBubbleGrass(World world, PhysicalObject realizedObject, WorldCoordinate pos, EntityID ID, float oxygenLeft, int originRoom, int placedObjectIndex, PlacedObject.ConsumableObjectData consumableData)
+            : base(world, AbstractObjectType.BubbleGrass, realizedObject, pos, ID, originRoom, placedObjectIndex, consumableData)
+        {
+            this.oxygenLeft = oxygenLeft;
+        }
+    }
+}

@@ -1,0 +1,10 @@
+// Part of the game stand-in: CreatureState, the saved state of a creature (plain bodies).
+public partial class CreatureState
+{
+    public AbstractCreature creature;
+
+    public CreatureState(AbstractCreature creature)
+    {
+        this.creature = creature;
+    }
+}

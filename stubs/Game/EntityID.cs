@@ -1,0 +1,16 @@
+// Part of the game stand-in: EntityID, the id of an entity in the world (plain bodies).
+public partial class EntityID
+{
+    public int spawner;
+    public int number;
+
+    public EntityID(int spawner, int number)
+    {
+        this.spawner = spawner;
+        this.number = number;
+    }
+
+    public override bool Equals(object obj) => obj is EntityID other && other.spawner == spawner && other.number == number;
+
+    public override int GetHashCode() => spawner * 31 + number;
+}

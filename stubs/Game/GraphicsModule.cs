@@ -1,0 +1,10 @@
+// Part of the game stand-in: GraphicsModule, the drawing side of an object (plain bodies).
+public partial class GraphicsModule
+{
+    public PhysicalObject owner;
+
+    public GraphicsModule(PhysicalObject owner, bool internalContainers)
+    {
+        this.owner = owner;
+    }
+}

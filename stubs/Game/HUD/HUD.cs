@@ -1,0 +1,13 @@
+// Part of the game stand-in: HUD.HUD, the heads-up display of one owner, such as a player (plain bodies).
+namespace HUD
+{
+    public partial class HUD
+    {
+        public object owner;
+
+        public HUD(object owner)
+        {
+            this.owner = owner;
+        }
+    }
+}

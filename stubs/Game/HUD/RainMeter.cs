@@ -1,0 +1,14 @@
+// Part of the game stand-in: HUD.RainMeter, the HUD's rain timer (plain bodies).
+namespace HUD
+{
+    public partial class RainMeter : HudPart
+    {
+        public bool halfTimeShown;
+
+        public RainMeter(HUD hud) : base(hud)
+        {
+        }
+
+        public void Draw(float timeStacker) { }
+    }
+}

@@ -1,0 +1,5 @@
+// Part of the game stand-in: IPlayerEdible, an object a player can eat (plain bodies).
+public partial interface IPlayerEdible
+{
+    bool Edible { get; }
+}

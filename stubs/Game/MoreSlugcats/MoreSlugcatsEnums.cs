@@ -1,0 +1,22 @@
+// Part of the game stand-in: MoreSlugcatsEnums, the names the expansion adds to the game's enums (plain bodies).
+namespace MoreSlugcats
+{
+    public static partial class MoreSlugcatsEnums
+    {
+        public static partial class AbstractObjectType
+        {
+            public static readonly global::AbstractPhysicalObject.AbstractObjectType EnergyCell = new global::AbstractPhysicalObject.AbstractObjectType("EnergyCell", true);
+        }
+
+        public static partial class CreatureTemplateType
+        {
+            public static readonly global::CreatureTemplate.Type Yeek = new global::CreatureTemplate.Type("Yeek", true);
+        }
+
+        public static partial class DataPearlType
+        {
+            public static readonly global::DataPearl.AbstractDataPearl.DataPearlType Rivulet_stomach = new global::DataPearl.AbstractDataPearl.DataPearlType("Rivulet_stomach", true);
+            public static readonly global::DataPearl.AbstractDataPearl.DataPearlType Spearmasterpearl = new global::DataPearl.AbstractDataPearl.DataPearlType("Spearmasterpearl", true);
+        }
+    }
+}

@@ -1,0 +1,7 @@
+// Part of the game stand-in: Oracle, an oracle in a room (plain bodies).
+public partial class Oracle : PhysicalObject
+{
+    public Oracle(AbstractPhysicalObject abstractPhysicalObject) : base(abstractPhysicalObject)
+    {
+    }
+}

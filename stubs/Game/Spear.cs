@@ -1,0 +1,9 @@
+// Part of the game stand-in: Spear (plain bodies).
+public partial class Spear : Weapon
+{
+    public Spear(AbstractPhysicalObject abstractPhysicalObject, World world) : base(abstractPhysicalObject, world)
+    {
+    }
+
+    public AbstractSpear abstractSpear => abstractPhysicalObject as AbstractSpear;
+}

@@ -1,0 +1,14 @@
+// Part of the game stand-in: WaterDrip, a drop of water (plain bodies).
+using UnityEngine;
+
+public partial class WaterDrip : CosmeticSprite
+{
+    public Vector2 pos;
+    public Vector2 vel;
+
+    public WaterDrip(Vector2 pos, Vector2 vel, bool waterColor)
+    {
+        this.pos = pos;
+        this.vel = vel;
+    }
+}
