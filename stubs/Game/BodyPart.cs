@@ -6,6 +6,4 @@ public partial class BodyPart
     public GraphicsModule owner;
     public Vector2 pos;
     public Vector2 vel;
-
-    public virtual void Update() { }
 }

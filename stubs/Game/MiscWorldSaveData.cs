@@ -1,5 +1,5 @@
 // Part of the game stand-in: MiscWorldSaveData, world state kept in a save (plain bodies).
 public partial class MiscWorldSaveData
 {
-    public SLOrcacleState SLOracleState = new SLOrcacleState();
+    public SLOrcacleState SLOracleState;
 }

@@ -1,4 +1,4 @@
-// Part of the game stand-in: RainWorldGame, a running game and its session (plain bodies).
+// Part of the game stand-in: RainWorldGame, the running game process and its session (plain bodies).
 public partial class RainWorldGame
 {
     public const float DefaultHeatSourceWarmth = 0.0015f;
@@ -13,12 +13,6 @@ public partial class RainWorldGame
 
     public EntityID GetNewID() => new EntityID(-1, ++nextID);
 
-    public bool IsMoonActive() => false;
-    public bool IsMoonHeartActive() => false;
-    public bool MoonHasRobe() => false;
-// Part of the game stand-in: the running game process (plain bodies).
-public partial class RainWorldGame
-{
     public RainWorldGame(ProcessManager manager) { }
     public bool IsMoonActive() => false;
     public bool IsMoonHeartActive() => false;

@@ -9,9 +9,5 @@ public partial class SlugcatHand : Limb
         this.limbNumber = limbNumber;
     }
 
-    public override void Update() { }
-// Part of the game stand-in: a player's hand (plain bodies).
-public partial class SlugcatHand
-{
     public void Update() { }
 }

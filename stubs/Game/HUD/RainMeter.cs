@@ -5,17 +5,7 @@ namespace HUD
     {
         public bool halfTimeShown;
 
-        public RainMeter(HUD hud) : base(hud)
-        {
-        }
-
-        public void Draw(float timeStacker) { }
-// Part of the game stand-in: the HUD rain meter (plain bodies).
-namespace HUD
-{
-    public partial class RainMeter
-    {
-        public RainMeter(global::HUD.HUD hud, global::FContainer fContainer) { }
+        public RainMeter(global::HUD.HUD hud, global::FContainer fContainer) : base(hud) { }
         public void Draw(float timeStacker) { }
         public void Update() { }
     }
