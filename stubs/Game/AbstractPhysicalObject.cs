@@ -21,10 +21,10 @@ public partial class AbstractPhysicalObject : AbstractWorldEntity
         Room?.realizedRoom?.AddObject(realizedObject);
     }
 
+    /// <summary>The realized object is kept, so RealizeInRoom brings back the same one.</summary>
     public void Abstractize(WorldCoordinate coord)
     {
         pos = coord;
-        realizedObject = null;
     }
 
     public partial class AbstractObjectType : ExtEnum<AbstractObjectType>

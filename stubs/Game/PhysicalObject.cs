@@ -15,5 +15,9 @@ public partial class PhysicalObject : UpdatableAndDeletable
     public BodyChunk mainBodyChunk => bodyChunks[0];
     public float Submersion => firstChunk.submersion;
 
-    public void RemoveFromRoom() => room = null;
+    public void RemoveFromRoom()
+    {
+        room?.updateList.Remove(this);
+        room = null;
+    }
 }

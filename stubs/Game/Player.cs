@@ -4,6 +4,7 @@ public partial class Player : Creature
     public Player(AbstractCreature abstractCreature, World world) : base(abstractCreature, world)
     {
         grasps = new Grasp[2];
+        bodyChunks = new[] { new BodyChunk(), new BodyChunk() };
         SlugCatClass = playerState?.slugcatCharacter ?? SlugcatStats.Name.White;
     }
 
