@@ -82,9 +82,10 @@ public static class MainMechanicsCloudtail
         return orig(self);
     }
 
-    /// <summary>
-    /// Bites hurt Cloudtail as they hurt any slugcat.
-    /// </summary>
+    // The handlers below that only call orig stand for hooks the module gives Cloudtail nothing
+    // different for: bites, the cosmetics set-up, sprites and palette, the graphics updates, the
+    // tongue's rope and thrown spears work as for any slugcat.
+
     public static float DeathByBiteMultiplier(On.Player.orig_DeathByBiteMultiplier orig, Player self)
     {
         return orig(self);
