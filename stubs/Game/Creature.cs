@@ -16,8 +16,20 @@ public partial class Creature : PhysicalObject
 
     public int stun;
 
-    public void Stun(int st)
+    public virtual void Stun(int st) => stun = System.Math.Max(stun, st);
+
+    public void ReleaseGrasp(int grasp) => grasps[grasp] = null;
+
+    public partial class Grasp
     {
-        stun = st;
+        public Creature grabber;
+        public int graspUsed;
+
+        public Grasp(Creature grabber, PhysicalObject grabbed, int graspUsed)
+        {
+            this.grabber = grabber;
+            this.grabbed = grabbed;
+            this.graspUsed = graspUsed;
+        }
     }
 }

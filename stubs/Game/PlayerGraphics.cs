@@ -1,7 +1,13 @@
-// Part of the game stand-in: the player's graphics module (plain bodies).
-public partial class PlayerGraphics
+// Part of the game stand-in: PlayerGraphics, how a player is drawn (plain bodies).
+public partial class PlayerGraphics : GraphicsModule
 {
-    public PlayerGraphics(PhysicalObject ow) { }
+    public int swallowing;
+    public int blink;
+    public GenericBodyPart head = new GenericBodyPart();
+
+    public Player player => owner as Player;
+
+    public PlayerGraphics(PhysicalObject ow) : base(ow, false) { }
     public void AddToContainer(RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, FContainer newContatiner) { }
     public void ApplyPalette(RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, RoomPalette palette) { }
     public void DrawSprites(RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, float timeStacker, UnityEngine.Vector2 camPos) { }

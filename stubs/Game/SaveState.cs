@@ -1,5 +1,6 @@
-// Part of the game stand-in: a save of one character's run (plain).
+// Part of the game stand-in: SaveState, a character's save (plain bodies).
 public partial class SaveState
 {
+    public MiscWorldSaveData miscWorldSaveData = new MiscWorldSaveData();
     public DeathPersistentSaveData deathPersistentSaveData;
 }
