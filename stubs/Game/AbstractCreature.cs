@@ -4,6 +4,19 @@ public partial class AbstractCreature : AbstractPhysicalObject
 
     public CreatureState state;
     public AbstractCreatureAI abstractAI;
+    public CreatureTemplate creatureTemplate;
+    public AbstractCreatureAI abstractAI;
+    public CreatureState state;
+
+    public AbstractCreature()
+    {
+    }
+
+    public AbstractCreature(World world, CreatureTemplate creatureTemplate, Creature realizedCreature, WorldCoordinate pos, EntityID ID)
+        : base(world, AbstractObjectType.Creature, realizedCreature, pos, ID)
+    {
+        this.creatureTemplate = creatureTemplate;
+    }
 
     public Creature realizedCreature => realizedObject as Creature;
 }

@@ -8,6 +8,8 @@ public partial class AbstractPhysicalObject : AbstractWorldEntity
     public WorldCoordinate pos;
     public PhysicalObject realizedObject;
     public System.Collections.Generic.List<AbstractObjectStick> stuckObjects = new System.Collections.Generic.List<AbstractObjectStick>();
+    public AbstractObjectType type;
+    public PhysicalObject realizedObject;
 
     public AbstractPhysicalObject()
     {
@@ -53,6 +55,25 @@ public partial class AbstractPhysicalObject : AbstractWorldEntity
 
     public override string ToString() => $"{ID}<oA>{type}<oA>{pos.SaveToString()}";
 
+    public AbstractPhysicalObject(World world, AbstractObjectType type, PhysicalObject realizedObject, WorldCoordinate pos, EntityID ID) : base(world, pos, ID)
+    {
+        this.type = type;
+        this.realizedObject = realizedObject;
+    }
+
+    /// <summary>Gives the object a body (a plain PhysicalObject unless it has one) in the room it was added to.</summary>
+    public virtual void RealizeInRoom()
+    {
+        realizedObject ??= new PhysicalObject(this);
+        Room?.realizedRoom?.AddObject(realizedObject);
+    }
+
+    /// <summary>The realized object is kept, so RealizeInRoom brings back the same one.</summary>
+    public void Abstractize(WorldCoordinate coord)
+    {
+        pos = coord;
+    }
+
     public partial class AbstractObjectType : ExtEnum<AbstractObjectType>
     {
         public AbstractObjectType(string value, bool register = false) : base(value, register)
@@ -69,5 +90,14 @@ public partial class AbstractPhysicalObject : AbstractWorldEntity
         public void Deactivate()
         {
         }
+        public static readonly AbstractObjectType FirecrackerPlant = new AbstractObjectType("FirecrackerPlant", true);
+        public static readonly AbstractObjectType FlareBomb = new AbstractObjectType("FlareBomb", true);
+        public static readonly AbstractObjectType ScavengerBomb = new AbstractObjectType("ScavengerBomb", true);
+        public static readonly AbstractObjectType WaterNut = new AbstractObjectType("WaterNut", true);
+        public static readonly AbstractObjectType PuffBall = new AbstractObjectType("PuffBall", true);
+        public static readonly AbstractObjectType DataPearl = new AbstractObjectType("DataPearl", true);
+        public static readonly AbstractObjectType BubbleGrass = new AbstractObjectType("BubbleGrass", true);
+        public static readonly AbstractObjectType SporePlant = new AbstractObjectType("SporePlant", true);
+        public static readonly AbstractObjectType Creature = new AbstractObjectType("Creature", true);
     }
 }

@@ -19,6 +19,12 @@ public partial class AbstractRoom
         this.world = world;
         world?.abstractRooms.Add(this);
     }
+// Part of the game stand-in: AbstractRoom, a room's list of entities, realized or not (plain bodies).
+public partial class AbstractRoom
+{
+    public int index;
+    public Room realizedRoom;
+    public System.Collections.Generic.List<AbstractWorldEntity> entities = new System.Collections.Generic.List<AbstractWorldEntity>();
 
     public void AddEntity(AbstractWorldEntity ent)
     {
@@ -28,5 +34,11 @@ public partial class AbstractRoom
     public void RemoveEntity(AbstractWorldEntity ent)
     {
         entities.Remove(ent);
+        ent.Room = this;
+    }
+
+    public void RemoveEntity(EntityID ID)
+    {
+        entities.RemoveAll(ent => Equals(ent.ID, ID));
     }
 }

@@ -1,4 +1,5 @@
 // Part of the game stand-in: BodyPart, a drawn part that follows its owner (plain).
+// Part of the game stand-in: BodyPart, a drawn part that follows its owner (plain bodies).
 using UnityEngine;
 
 public partial class BodyPart
@@ -13,4 +14,5 @@ public partial class BodyPart
     {
         this.owner = owner;
     }
+    public Vector2 vel;
 }

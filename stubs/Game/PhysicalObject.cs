@@ -23,6 +23,11 @@ public partial class PhysicalObject : UpdatableAndDeletable
 
     public BodyChunk firstChunk => bodyChunks[0];
 
+    public BodyChunk[] bodyChunks = { new BodyChunk() };
+    public GraphicsModule graphicsModule;
+
+    public BodyChunk firstChunk => bodyChunks[0];
+    public BodyChunk mainBodyChunk => bodyChunks[0];
     public float Submersion => firstChunk.submersion;
 
     public void RemoveFromRoom()
@@ -40,5 +45,7 @@ public partial class PhysicalObject : UpdatableAndDeletable
 
     public partial class BodyChunkConnection
     {
+        room?.updateList.Remove(this);
+        room = null;
     }
 }

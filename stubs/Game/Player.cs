@@ -8,6 +8,8 @@ public partial class Player : Creature, HUD.IOwnAHUD
         room = abstractCreature?.Room?.realizedRoom;
         SlugCatClass = playerState?.slugcatCharacter;
         slugcatStats = new SlugcatStats(SlugCatClass, false);
+        bodyChunks = new[] { new BodyChunk(), new BodyChunk() };
+        SlugCatClass = playerState?.slugcatCharacter ?? SlugcatStats.Name.White;
     }
 
     public bool isGourmand => false;
@@ -193,6 +195,22 @@ public partial class Player : Creature, HUD.IOwnAHUD
         foreach (BodyChunk chunk in bodyChunks) own += chunk.mass;
         return mass > own;
     }
+    public InputPackage[] input = new InputPackage[10];
+    public bool craftingObject;
+    public int swallowAndRegurgitateCounter;
+    public int eatMeat;
+    public int flipDirection = 1;
+    public bool standing;
+    public float Hypothermia;
+    public int FoodInStomach;
+    public Tongue tongue;
+
+    public PlayerState playerState => abstractCreature?.state as PlayerState;
+
+    public void AerobicIncrease(float f) => aerobicLevel += f;
+    public float aerobicLevel;
+
+    public void SubtractFood(int sub) => FoodInStomach = System.Math.Max(0, FoodInStomach - sub);
 
     public void SlugcatGrab(PhysicalObject obj, int graspUsed)
     {
@@ -216,6 +234,23 @@ public partial class Player : Creature, HUD.IOwnAHUD
     {
         public bool gamePad;
         public Options.ControlSetup.Preset controllerType;
+    public void ThrowObject(int grasp, bool eu)
+    {
+        ReleaseGrasp(grasp);
+    }
+
+    public bool SaintTongueCheck() => false;
+    public void ClassMechanicsSaint() { }
+    public void UpdateMSC() { }
+    public bool SlugSlamConditions(PhysicalObject otherObject) => false;
+    public bool GraspsCanBeCrafted() => false;
+    public float DeathByBiteMultiplier() => 1f;
+    public bool CanBeSwallowed(PhysicalObject testObj) => true;
+    public UnityEngine.Color? StomachGlowLightColor() => null;
+    public void ThrownSpear(Spear spear) { }
+
+    public partial struct InputPackage
+    {
         public int x;
         public int y;
         public bool jmp;
@@ -295,6 +330,21 @@ public partial class Player : Creature, HUD.IOwnAHUD
         public static readonly ObjectGrabability BigOneHand = new ObjectGrabability("BigOneHand", true);
         public static readonly ObjectGrabability TwoHands = new ObjectGrabability("TwoHands", true);
         public static readonly ObjectGrabability Drag = new ObjectGrabability("Drag", true);
+    }
+
+    public partial class Tongue
+    {
+        public Player player;
+        public int tongueNum;
+        public float requestedRopeLength;
+
+        public Tongue(Player player, int tongueNum)
+        {
+            this.player = player;
+            this.tongueNum = tongueNum;
+        }
+
+        public void decreaseRopeLength(float amount) => requestedRopeLength = UnityEngine.Mathf.Max(0f, requestedRopeLength - amount);
     }
 
     public int movementDistance;

@@ -90,5 +90,19 @@ public partial class PlayerGraphics : GraphicsModule
         biteStruggleGrasp = grasp;
     }
 
+// Part of the game stand-in: PlayerGraphics, how a player is drawn (plain bodies).
+public partial class PlayerGraphics : GraphicsModule
+{
+    public int swallowing;
+    public int blink;
+    public GenericBodyPart head = new GenericBodyPart();
+
+    public Player player => owner as Player;
+
+    public PlayerGraphics(PhysicalObject ow) : base(ow, false) { }
+    public void AddToContainer(RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, FContainer newContatiner) { }
+    public void ApplyPalette(RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, RoomPalette palette) { }
+    public void DrawSprites(RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, float timeStacker, UnityEngine.Vector2 camPos) { }
+    public void InitiateSprites(RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam) { }
     public void MSCUpdate() { }
 }

@@ -10,4 +10,12 @@ public partial class Spear : Weapon
     public Spear(AbstractPhysicalObject abstractPhysicalObject, World world) : base(abstractPhysicalObject, world)
     {
     }
+// Part of the game stand-in: Spear (plain bodies).
+public partial class Spear : Weapon
+{
+    public Spear(AbstractPhysicalObject abstractPhysicalObject, World world) : base(abstractPhysicalObject, world)
+    {
+    }
+
+    public AbstractSpear abstractSpear => abstractPhysicalObject as AbstractSpear;
 }

@@ -14,4 +14,8 @@ public partial class World
     }
 
     public AbstractRoom GetAbstractRoom(WorldCoordinate coord) => abstractRooms.Find(r => r.index == coord.room);
+// Part of the game stand-in: World, the loaded region (plain bodies).
+public partial class World
+{
+    public RainWorldGame game;
 }

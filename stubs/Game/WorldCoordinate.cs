@@ -1,4 +1,5 @@
 // Part of the game stand-in: WorldCoordinate, a room and tile position in the world (plain).
+// Part of the game stand-in: WorldCoordinate, a room and a tile in it (plain bodies).
 public partial struct WorldCoordinate
 {
     public int room;

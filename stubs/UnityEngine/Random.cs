@@ -1,4 +1,5 @@
 // Stand-in for UnityEngine's Random: real random numbers; tests may set Seed for a repeatable run.
+// Stand-in for UnityEngine's Random: uniform numbers from one shared generator.
 namespace UnityEngine
 {
     public partial class Random
@@ -16,5 +17,8 @@ namespace UnityEngine
 
         /// <summary>Floats: both ends inclusive.</summary>
         public static float Range(float min, float max) => min + (max - min) * value;
+        private static readonly System.Random generator = new System.Random();
+
+        public static float value => (float)generator.NextDouble();
     }
 }

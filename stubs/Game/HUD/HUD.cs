@@ -1,4 +1,5 @@
 // Part of the game stand-in: HUD.HUD, the heads-up display of one owner (plain).
+// Part of the game stand-in: HUD.HUD, the heads-up display of one owner, such as a player (plain bodies).
 namespace HUD
 {
     public partial class HUD
@@ -19,6 +20,11 @@ namespace HUD
             }
 
             public static readonly OwnerType Player = new OwnerType("Player", true);
+        public object owner;
+
+        public HUD(object owner)
+        {
+            this.owner = owner;
         }
     }
 }

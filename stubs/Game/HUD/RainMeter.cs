@@ -1,4 +1,5 @@
 // Part of the game stand-in: HUD.RainMeter, the cycle timer (plain: counts its draws).
+// Part of the game stand-in: HUD.RainMeter, the HUD's rain timer (plain bodies).
 namespace HUD
 {
     public partial class RainMeter : HudPart
@@ -18,5 +19,9 @@ namespace HUD
         {
             drawCount++;
         }
+
+        public RainMeter(global::HUD.HUD hud, global::FContainer fContainer) : base(hud) { }
+        public void Draw(float timeStacker) { }
+        public void Update() { }
     }
 }

@@ -1,8 +1,12 @@
-// Part of the game stand-in: an oracle's behaviour (plain bodies).
+// Part of the game stand-in: CLOracleBehavior, how one oracle acts (plain bodies).
 namespace MoreSlugcats
 {
-    public partial class CLOracleBehavior
+    public partial class CLOracleBehavior : global::OracleBehavior
     {
+        public CLOracleBehavior(global::Oracle oracle) : base(oracle)
+        {
+        }
+
         public void InitateConversation() { }
     }
 }
