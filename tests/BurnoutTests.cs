@@ -18,7 +18,7 @@ namespace Tests
         {
             var rainWorld = new RainWorld { processManager = new ProcessManager() };
             Custom.rainWorld = rainWorld;
-            var game = new RainWorldGame(rainWorld);
+            var game = new RainWorldGame(null) { rainWorld = rainWorld };
             game.session = story == null ? new ArenaGameSession(game) : new StoryGameSession(story, game);
             game.world = new World(game);
             game.cameras = new[] { new RoomCamera(game) };
@@ -78,7 +78,7 @@ namespace Tests
             new RainWorld().OnModsInit();
             foreach (string atlas in new[] { "Betrayed_L_Face", "B_FR_SpearFace", "BetrayedBag", "BetrayedTail", "EstrangedPFace" })
             {
-                Assert.Single(Futile.atlasManager.loadedAtlases, "atlases/" + atlas);
+                Assert.Single(Futile.atlasManager.atlasNames, "atlases/" + atlas);
             }
         }
 
@@ -219,7 +219,7 @@ namespace Tests
             Player player = NewPlayer(room, Estranged);
             player.Violence(null, null, player.mainBodyChunk, null, Creature.DamageType.Explosion, 2f, 50f);
             Assert.Equal(0, player.stun);
-            player.ObjectEaten(new JellyFish(new AbstractPhysicalObject()));
+            player.ObjectEaten(new SlimeMold(new AbstractPhysicalObject()));
             Assert.Equal(80, player.GetCyanData().HappyJumpCounter);
             player.ObjectEaten(new MoreSlugcats.FireEgg(new AbstractPhysicalObject()));
             Assert.Equal(20, player.stun);
@@ -417,8 +417,10 @@ namespace Tests
         [Fact]
         public void OracleHooks()
         {
-            Assert.False(NewRoom(Betrayed).game.IsMoonActive());
-            Assert.True(NewRoom(Estranged).game.IsMoonActive());
+            RainWorldGame betrayedGame = NewRoom(Betrayed).game, estrangedGame = NewRoom(Estranged).game;
+            betrayedGame.moonActive = estrangedGame.moonActive = true;
+            Assert.False(betrayedGame.IsMoonActive());
+            Assert.True(estrangedGame.IsMoonActive());
             Assert.Equal(0, new SLOrcacleState(false, Betrayed).neuronsLeft);
             Room room = NewRoom(Estranged, "SS_AI");
             Player player = NewPlayer(room, Estranged);

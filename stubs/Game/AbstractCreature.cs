@@ -1,12 +1,8 @@
 // Part of the game stand-in: the abstract side of a creature (plain bodies).
 public partial class AbstractCreature : AbstractPhysicalObject
 {
-
     public CreatureState state;
-    public AbstractCreatureAI abstractAI;
     public CreatureTemplate creatureTemplate;
-    public AbstractCreatureAI abstractAI;
-    public CreatureState state;
 
     public AbstractCreature()
     {
@@ -17,6 +13,7 @@ public partial class AbstractCreature : AbstractPhysicalObject
     {
         this.creatureTemplate = creatureTemplate;
     }
+    public AbstractCreatureAI abstractAI;
 
     public Creature realizedCreature => realizedObject as Creature;
 }

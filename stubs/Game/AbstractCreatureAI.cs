@@ -1,5 +1,4 @@
 // Part of the game stand-in: AbstractCreatureAI, a creature's off-screen mind (plain).
-// Part of the game stand-in: AbstractCreatureAI, a creature's off-screen mind bound to a world (plain bodies).
 public partial class AbstractCreatureAI
 {
     public World world;

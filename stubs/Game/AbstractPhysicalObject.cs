@@ -1,59 +1,13 @@
 // Part of the game stand-in: the abstract (saved, off-screen) side of an object (plain bodies).
 public partial class AbstractPhysicalObject : AbstractWorldEntity
 {
-
-    public World world;
     public AbstractObjectType type;
-    public EntityID ID;
-    public WorldCoordinate pos;
     public PhysicalObject realizedObject;
     public System.Collections.Generic.List<AbstractObjectStick> stuckObjects = new System.Collections.Generic.List<AbstractObjectStick>();
-    public AbstractObjectType type;
-    public PhysicalObject realizedObject;
 
     public AbstractPhysicalObject()
     {
     }
-
-    public AbstractPhysicalObject(World world, AbstractObjectType type, PhysicalObject realizedObject, WorldCoordinate pos, EntityID ID)
-    {
-        this.world = world;
-        this.type = type;
-        this.realizedObject = realizedObject;
-        this.pos = pos;
-        this.ID = ID;
-    }
-
-    public AbstractRoom Room => world?.GetAbstractRoom(pos);
-
-    /// <summary>Creates the realized object; each item's own class makes it.</summary>
-    public virtual void Realize()
-    {
-    }
-
-    /// <summary>Realizes the object and places it in its room's realized room.</summary>
-    public void RealizeInRoom()
-    {
-        Realize();
-        if (realizedObject != null && Room?.realizedRoom != null)
-        {
-            Room.realizedRoom.AddObject(realizedObject);
-        }
-    }
-
-    /// <summary>Drops the realized object and keeps the abstract side at the given place.</summary>
-    public void Abstractize(WorldCoordinate coord)
-    {
-        realizedObject = null;
-        pos = coord;
-    }
-
-    public void LoseAllStuckObjects()
-    {
-        stuckObjects.Clear();
-    }
-
-    public override string ToString() => $"{ID}<oA>{type}<oA>{pos.SaveToString()}";
 
     public AbstractPhysicalObject(World world, AbstractObjectType type, PhysicalObject realizedObject, WorldCoordinate pos, EntityID ID) : base(world, pos, ID)
     {
@@ -61,9 +15,15 @@ public partial class AbstractPhysicalObject : AbstractWorldEntity
         this.realizedObject = realizedObject;
     }
 
-    /// <summary>Gives the object a body (a plain PhysicalObject unless it has one) in the room it was added to.</summary>
+    /// <summary>Creates the realized object; each item's own class makes it.</summary>
+    public virtual void Realize()
+    {
+    }
+
+    /// <summary>Gives the object a body (its own class's, else a plain PhysicalObject unless it has one) in its room.</summary>
     public virtual void RealizeInRoom()
     {
+        Realize();
         realizedObject ??= new PhysicalObject(this);
         Room?.realizedRoom?.AddObject(realizedObject);
     }
@@ -74,6 +34,13 @@ public partial class AbstractPhysicalObject : AbstractWorldEntity
         pos = coord;
     }
 
+    public void LoseAllStuckObjects()
+    {
+        stuckObjects.Clear();
+    }
+
+    public override string ToString() => $"{ID}<oA>{type}<oA>{pos.SaveToString()}";
+
     public partial class AbstractObjectType : ExtEnum<AbstractObjectType>
     {
         public AbstractObjectType(string value, bool register = false) : base(value, register)
@@ -83,6 +50,14 @@ public partial class AbstractPhysicalObject : AbstractWorldEntity
         public static readonly AbstractObjectType Spear = new AbstractObjectType("Spear", true);
         public static readonly AbstractObjectType Lantern = new AbstractObjectType("Lantern", true);
         public static readonly AbstractObjectType DataPearl = new AbstractObjectType("DataPearl", true);
+        public static readonly AbstractObjectType FirecrackerPlant = new AbstractObjectType("FirecrackerPlant", true);
+        public static readonly AbstractObjectType FlareBomb = new AbstractObjectType("FlareBomb", true);
+        public static readonly AbstractObjectType ScavengerBomb = new AbstractObjectType("ScavengerBomb", true);
+        public static readonly AbstractObjectType WaterNut = new AbstractObjectType("WaterNut", true);
+        public static readonly AbstractObjectType PuffBall = new AbstractObjectType("PuffBall", true);
+        public static readonly AbstractObjectType BubbleGrass = new AbstractObjectType("BubbleGrass", true);
+        public static readonly AbstractObjectType SporePlant = new AbstractObjectType("SporePlant", true);
+        public static readonly AbstractObjectType Creature = new AbstractObjectType("Creature", true);
     }
 
     public partial class AbstractObjectStick
@@ -90,14 +65,5 @@ public partial class AbstractPhysicalObject : AbstractWorldEntity
         public void Deactivate()
         {
         }
-        public static readonly AbstractObjectType FirecrackerPlant = new AbstractObjectType("FirecrackerPlant", true);
-        public static readonly AbstractObjectType FlareBomb = new AbstractObjectType("FlareBomb", true);
-        public static readonly AbstractObjectType ScavengerBomb = new AbstractObjectType("ScavengerBomb", true);
-        public static readonly AbstractObjectType WaterNut = new AbstractObjectType("WaterNut", true);
-        public static readonly AbstractObjectType PuffBall = new AbstractObjectType("PuffBall", true);
-        public static readonly AbstractObjectType DataPearl = new AbstractObjectType("DataPearl", true);
-        public static readonly AbstractObjectType BubbleGrass = new AbstractObjectType("BubbleGrass", true);
-        public static readonly AbstractObjectType SporePlant = new AbstractObjectType("SporePlant", true);
-        public static readonly AbstractObjectType Creature = new AbstractObjectType("Creature", true);
     }
 }

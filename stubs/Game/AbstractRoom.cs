@@ -19,26 +19,24 @@ public partial class AbstractRoom
         this.world = world;
         world?.abstractRooms.Add(this);
     }
-// Part of the game stand-in: AbstractRoom, a room's list of entities, realized or not (plain bodies).
-public partial class AbstractRoom
-{
-    public int index;
-    public Room realizedRoom;
-    public System.Collections.Generic.List<AbstractWorldEntity> entities = new System.Collections.Generic.List<AbstractWorldEntity>();
+
+    public AbstractRoom()
+    {
+    }
 
     public void AddEntity(AbstractWorldEntity ent)
     {
         entities.Add(ent);
-    }
-
-    public void RemoveEntity(AbstractWorldEntity ent)
-    {
-        entities.Remove(ent);
         ent.Room = this;
     }
 
     public void RemoveEntity(EntityID ID)
     {
         entities.RemoveAll(ent => Equals(ent.ID, ID));
+    }
+
+    public void RemoveEntity(AbstractWorldEntity ent)
+    {
+        entities.Remove(ent);
     }
 }

@@ -2,6 +2,8 @@
 public partial class AbstractSpear : AbstractPhysicalObject
 {
     public bool explosive;
+    public int stuckInWallCycles;
+    public int electricCharge;
 
     public AbstractSpear(World world, Spear realizedObject, WorldCoordinate pos, EntityID ID, bool explosive) : base(world, AbstractObjectType.Spear, realizedObject, pos, ID)
     {
@@ -19,14 +21,5 @@ public partial class AbstractSpear : AbstractPhysicalObject
         {
             realizedObject ??= explosive ? new ExplosiveSpear(this, world) : new Spear(this, world);
         }
-// Part of the game stand-in: AbstractSpear, a spear's saved side (plain bodies).
-public partial class AbstractSpear : AbstractPhysicalObject
-{
-    public int stuckInWallCycles;
-    public int electricCharge;
-
-    public AbstractSpear(World world, Spear realizedObject, WorldCoordinate pos, EntityID ID, bool explosive)
-        : base(world, AbstractObjectType.Spear, realizedObject, pos, ID)
-    {
     }
 }

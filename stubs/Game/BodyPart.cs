@@ -1,5 +1,4 @@
 // Part of the game stand-in: BodyPart, a drawn part that follows its owner (plain).
-// Part of the game stand-in: BodyPart, a drawn part that follows its owner (plain bodies).
 using UnityEngine;
 
 public partial class BodyPart
@@ -14,5 +13,4 @@ public partial class BodyPart
     {
         this.owner = owner;
     }
-    public Vector2 vel;
 }

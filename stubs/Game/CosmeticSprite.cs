@@ -1,5 +1,4 @@
 // Part of the game stand-in: CosmeticSprite, a drawn effect in a room (plain).
-// Part of the game stand-in: CosmeticSprite, an effect drawn in a room (plain bodies).
 public partial class CosmeticSprite : UpdatableAndDeletable
 {
 }

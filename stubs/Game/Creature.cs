@@ -11,13 +11,12 @@ public partial class Creature : PhysicalObject
     public bool dead;
     public AbstractCreature killTag;
 
-    public BodyChunk mainBodyChunk => bodyChunks[0];
     public CreatureState State => abstractCreature?.state;
     public bool Consious => !dead && stun <= 0;
 
     public virtual void Stun(int st)
     {
-        stun = st;
+        stun = System.Math.Max(stun, st);
     }
 
     /// <summary>Plain: a hit only stuns for as long as its stun bonus; no damage rules.</summary>
@@ -95,22 +94,5 @@ public partial class Creature : PhysicalObject
         public static readonly DamageType Blunt = new DamageType("Blunt", true);
         public static readonly DamageType Stab = new DamageType("Stab", true);
         public static readonly DamageType Explosion = new DamageType("Explosion", true);
-    public int stun;
-
-    public virtual void Stun(int st) => stun = System.Math.Max(stun, st);
-
-    public void ReleaseGrasp(int grasp) => grasps[grasp] = null;
-
-    public partial class Grasp
-    {
-        public Creature grabber;
-        public int graspUsed;
-
-        public Grasp(Creature grabber, PhysicalObject grabbed, int graspUsed)
-        {
-            this.grabber = grabber;
-            this.grabbed = grabbed;
-            this.graspUsed = graspUsed;
-        }
     }
 }

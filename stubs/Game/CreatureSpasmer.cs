@@ -1,5 +1,4 @@
 // Part of the game stand-in: CreatureSpasmer, twitching of a creature's body (plain: keeps whom and how long).
-// Part of the game stand-in: CreatureSpasmer, which makes a creature twitch for a while (plain bodies).
 public partial class CreatureSpasmer : UpdatableAndDeletable
 {
     public Creature crit;

@@ -4,4 +4,6 @@ public partial class DangleFruit : PhysicalObject, IPlayerEdible
     public DangleFruit(AbstractPhysicalObject abstractPhysicalObject) : base(abstractPhysicalObject)
     {
     }
+
+    public bool Edible => true;
 }

@@ -1,5 +1,4 @@
 // Part of the game stand-in: EntityID, the id of a saved entity (plain).
-// Part of the game stand-in: EntityID, the id of an entity in the world (plain bodies).
 public partial class EntityID
 {
     public int spawner;
@@ -11,6 +10,10 @@ public partial class EntityID
         this.number = number;
     }
 
+    public override bool Equals(object obj) => obj is EntityID other && other.spawner == spawner && other.number == number;
+
+    public override int GetHashCode() => spawner * 31 + number;
+
     public override string ToString() => $"ID.{spawner}.{number}";
 
     public static EntityID FromString(string s)
@@ -18,7 +21,4 @@ public partial class EntityID
         string[] parts = s.Split('.');
         return new EntityID(int.Parse(parts[1]), int.Parse(parts[2]));
     }
-    public override bool Equals(object obj) => obj is EntityID other && other.spawner == spawner && other.number == number;
-
-    public override int GetHashCode() => spawner * 31 + number;
 }

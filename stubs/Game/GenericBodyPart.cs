@@ -5,7 +5,4 @@ public partial class GenericBodyPart : BodyPart
     {
         this.rad = rad;
     }
-// Part of the game stand-in: GenericBodyPart, a plain drawn part such as the head (plain bodies).
-public partial class GenericBodyPart : BodyPart
-{
 }

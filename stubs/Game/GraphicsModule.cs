@@ -7,13 +7,5 @@ public partial class GraphicsModule
     public GraphicsModule(PhysicalObject ow, bool internalContainers)
     {
         owner = ow;
-// Part of the game stand-in: GraphicsModule, the drawing side of an object (plain bodies).
-public partial class GraphicsModule
-{
-    public PhysicalObject owner;
-
-    public GraphicsModule(PhysicalObject owner, bool internalContainers)
-    {
-        this.owner = owner;
     }
 }

@@ -1,5 +1,3 @@
-// Part of the game stand-in: JellyFish, an edible creature-like item (plain).
-public partial class JellyFish : PhysicalObject, IPlayerEdible
 // Part of the game stand-in: JellyFish, a carried jellyfish that stings (plain bodies).
 public partial class JellyFish : PlayerCarryableItem
 {

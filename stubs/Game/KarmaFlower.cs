@@ -7,5 +7,7 @@ public partial class KarmaFlower : PhysicalObject, IPlayerEdible
     {
     }
 
+    public bool Edible => true;
+
     public int BitesLeft => bites;
 }

@@ -1,5 +1,4 @@
 // Part of the game stand-in: Limb, a drawn limb that hunts a position (plain).
-// Part of the game stand-in: Limb, a drawn part that reaches for a position (plain bodies).
 using UnityEngine;
 
 public partial class Limb : BodyPart
@@ -25,5 +24,4 @@ public partial class Limb : BodyPart
         public static readonly Mode HuntRelativePosition = new Mode("HuntRelativePosition", true);
         public static readonly Mode HuntAbsolutePosition = new Mode("HuntAbsolutePosition", true);
     }
-    public Vector2 absoluteHuntPos;
 }

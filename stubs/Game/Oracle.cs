@@ -1,5 +1,4 @@
 // Part of the game stand-in: Oracle, an oracle's body in its room (plain).
-// Part of the game stand-in: Oracle, an oracle in a room (plain bodies).
 public partial class Oracle : PhysicalObject
 {
     public Oracle(AbstractPhysicalObject abstractPhysicalObject) : base(abstractPhysicalObject)

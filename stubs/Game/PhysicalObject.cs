@@ -8,7 +8,7 @@ public partial class PhysicalObject : UpdatableAndDeletable
         this.abstractPhysicalObject = abstractPhysicalObject;
     }
 
-    public BodyChunk[] bodyChunks = new BodyChunk[0];
+    public BodyChunk[] bodyChunks = { new BodyChunk() };
     public BodyChunkConnection[] bodyChunkConnections = new BodyChunkConnection[0];
     public System.Collections.Generic.List<Creature.Grasp> grabbedBy = new System.Collections.Generic.List<Creature.Grasp>();
     public GraphicsModule graphicsModule;
@@ -22,17 +22,14 @@ public partial class PhysicalObject : UpdatableAndDeletable
     public bool GoThroughFloors;
 
     public BodyChunk firstChunk => bodyChunks[0];
-
-    public BodyChunk[] bodyChunks = { new BodyChunk() };
-    public GraphicsModule graphicsModule;
-
-    public BodyChunk firstChunk => bodyChunks[0];
     public BodyChunk mainBodyChunk => bodyChunks[0];
+
     public float Submersion => firstChunk.submersion;
 
     public void RemoveFromRoom()
     {
         room?.RemoveObject(this);
+        room = null;
     }
 
     public virtual void HitByExplosion(float hitFac, Explosion explosion, int hitChunk)
@@ -45,7 +42,5 @@ public partial class PhysicalObject : UpdatableAndDeletable
 
     public partial class BodyChunkConnection
     {
-        room?.updateList.Remove(this);
-        room = null;
     }
 }

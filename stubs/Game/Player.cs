@@ -6,10 +6,8 @@ public partial class Player : Creature, HUD.IOwnAHUD
         grasps = new Grasp[2];
         bodyChunks = new BodyChunk[] { new BodyChunk(this, 0, UnityEngine.Vector2.zero, 9f, 0.35f), new BodyChunk(this, 1, UnityEngine.Vector2.zero, 8f, 0.35f) };
         room = abstractCreature?.Room?.realizedRoom;
-        SlugCatClass = playerState?.slugcatCharacter;
-        slugcatStats = new SlugcatStats(SlugCatClass, false);
-        bodyChunks = new[] { new BodyChunk(), new BodyChunk() };
         SlugCatClass = playerState?.slugcatCharacter ?? SlugcatStats.Name.White;
+        slugcatStats = new SlugcatStats(SlugCatClass, false);
     }
 
     public bool isGourmand => false;
@@ -66,7 +64,11 @@ public partial class Player : Creature, HUD.IOwnAHUD
     public PlayerState playerState => abstractCreature?.state as PlayerState;
     public bool submerged => mainBodyChunk.submersion > 0.9f;
     public bool Malnourished => slugcatStats.malnourished;
-    public int FoodInStomach => playerState.foodInStomach;
+    public int FoodInStomach
+    {
+        get => playerState.foodInStomach;
+        set => playerState.foodInStomach = value;
+    }
     public int MaxFoodInStomach => slugcatStats.maxFood;
 
     public HUD.HUD.OwnerType GetOwnerType() => HUD.HUD.OwnerType.Player;
@@ -195,22 +197,6 @@ public partial class Player : Creature, HUD.IOwnAHUD
         foreach (BodyChunk chunk in bodyChunks) own += chunk.mass;
         return mass > own;
     }
-    public InputPackage[] input = new InputPackage[10];
-    public bool craftingObject;
-    public int swallowAndRegurgitateCounter;
-    public int eatMeat;
-    public int flipDirection = 1;
-    public bool standing;
-    public float Hypothermia;
-    public int FoodInStomach;
-    public Tongue tongue;
-
-    public PlayerState playerState => abstractCreature?.state as PlayerState;
-
-    public void AerobicIncrease(float f) => aerobicLevel += f;
-    public float aerobicLevel;
-
-    public void SubtractFood(int sub) => FoodInStomach = System.Math.Max(0, FoodInStomach - sub);
 
     public void SlugcatGrab(PhysicalObject obj, int graspUsed)
     {
@@ -234,23 +220,6 @@ public partial class Player : Creature, HUD.IOwnAHUD
     {
         public bool gamePad;
         public Options.ControlSetup.Preset controllerType;
-    public void ThrowObject(int grasp, bool eu)
-    {
-        ReleaseGrasp(grasp);
-    }
-
-    public bool SaintTongueCheck() => false;
-    public void ClassMechanicsSaint() { }
-    public void UpdateMSC() { }
-    public bool SlugSlamConditions(PhysicalObject otherObject) => false;
-    public bool GraspsCanBeCrafted() => false;
-    public float DeathByBiteMultiplier() => 1f;
-    public bool CanBeSwallowed(PhysicalObject testObj) => true;
-    public UnityEngine.Color? StomachGlowLightColor() => null;
-    public void ThrownSpear(Spear spear) { }
-
-    public partial struct InputPackage
-    {
         public int x;
         public int y;
         public bool jmp;
@@ -332,6 +301,30 @@ public partial class Player : Creature, HUD.IOwnAHUD
         public static readonly ObjectGrabability Drag = new ObjectGrabability("Drag", true);
     }
 
+    public int movementDistance;
+
+    public void MovementUpdate(bool eu)
+    {
+        movementDistance = playerState.isPup ? 5 : 17;
+    }
+
+    public float Hypothermia;
+    public Tongue tongue;
+
+    public void AerobicIncrease(float f) => aerobicLevel += f;
+
+    public void ThrowObject(int grasp, bool eu)
+    {
+        ReleaseGrasp(grasp);
+    }
+
+    public bool SaintTongueCheck() => false;
+    public void ClassMechanicsSaint() { }
+    public bool SlugSlamConditions(PhysicalObject otherObject) => false;
+    public float DeathByBiteMultiplier() => 1f;
+    public bool CanBeSwallowed(PhysicalObject testObj) => true;
+    public UnityEngine.Color? StomachGlowLightColor() => null;
+
     public partial class Tongue
     {
         public Player player;
@@ -345,12 +338,5 @@ public partial class Player : Creature, HUD.IOwnAHUD
         }
 
         public void decreaseRopeLength(float amount) => requestedRopeLength = UnityEngine.Mathf.Max(0f, requestedRopeLength - amount);
-    }
-
-    public int movementDistance;
-
-    public void MovementUpdate(bool eu)
-    {
-        movementDistance = playerState.isPup ? 5 : 17;
     }
 }

@@ -11,6 +11,8 @@ public partial class PlayerGraphics : GraphicsModule
     public Vector2 lookDirection;
     public PhysicalObject objectLookedAt;
     public int biteStruggleGrasp = -1;
+    public int swallowing;
+    public int blink;
 
     public PlayerGraphics(PhysicalObject ow) : base(ow, false)
     {
@@ -63,13 +65,8 @@ public partial class PlayerGraphics : GraphicsModule
         }
     }
 
-    /// <summary>Plain: each sprite is placed at the player's first body chunk.</summary>
     public void DrawSprites(RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, float timeStacker, Vector2 camPos)
     {
-        for (int i = 0; i < 12 && i < sLeaser.sprites.Length; i++)
-        {
-            sLeaser.sprites[i].SetPosition(player.firstChunk.pos - camPos);
-        }
     }
 
     public void ApplyPalette(RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, RoomPalette palette)
@@ -90,19 +87,5 @@ public partial class PlayerGraphics : GraphicsModule
         biteStruggleGrasp = grasp;
     }
 
-// Part of the game stand-in: PlayerGraphics, how a player is drawn (plain bodies).
-public partial class PlayerGraphics : GraphicsModule
-{
-    public int swallowing;
-    public int blink;
-    public GenericBodyPart head = new GenericBodyPart();
-
-    public Player player => owner as Player;
-
-    public PlayerGraphics(PhysicalObject ow) : base(ow, false) { }
-    public void AddToContainer(RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, FContainer newContatiner) { }
-    public void ApplyPalette(RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, RoomPalette palette) { }
-    public void DrawSprites(RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, float timeStacker, UnityEngine.Vector2 camPos) { }
-    public void InitiateSprites(RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam) { }
     public void MSCUpdate() { }
 }

@@ -7,14 +7,6 @@ public partial class PlayerState : CreatureState
     public int foodInStomach;
     public int quarterFoodPoints;
 
-    public PlayerState(AbstractCreature crit, int playerNumber, SlugcatStats.Name slugcatCharacter, bool isGhost)
-// Part of the game stand-in: a player's state: number, character, pup status (plain).
-public partial class PlayerState : CreatureState
-{
-    public int playerNumber;
-    public SlugcatStats.Name slugcatCharacter;
-    public bool isPup;
-
     public PlayerState(AbstractCreature crit, int playerNumber, SlugcatStats.Name slugcatCharacter, bool isGhost) : base(crit)
     {
         this.playerNumber = playerNumber;
@@ -22,7 +14,6 @@ public partial class PlayerState : CreatureState
     }
 
     public PlayerState()
-    public PlayerState() : base(null)
     {
     }
 }

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 public partial class RainWorldGame
 {
-    public const float DefaultHeatSourceWarmth = 0.001f;
+    public const float DefaultHeatSourceWarmth = 0.0015f;
 
     public RainWorld rainWorld;
     public GameSession session;
@@ -11,11 +11,6 @@ public partial class RainWorldGame
     public List<AbstractCreature> Players = new List<AbstractCreature>();
     public RoomCamera[] cameras = new RoomCamera[0];
     int nextID;
-
-    public RainWorldGame(RainWorld rainWorld)
-    {
-        this.rainWorld = rainWorld;
-    }
 
     public bool IsStorySession => session is StoryGameSession;
     public bool IsArenaSession => session is ArenaGameSession;
@@ -27,7 +22,6 @@ public partial class RainWorldGame
 
     public EntityID GetNewID() => new EntityID(-1, ++nextID);
 
-    public bool IsMoonActive() => true;
 
     /// <summary>Records that the game was beaten (plain: on the story's save state).</summary>
     public static void BeatGameMode(RainWorldGame game, bool standardVoidSea)
@@ -40,22 +34,10 @@ public partial class RainWorldGame
         game.GetStorySession.saveState.denPosition = roomName;
     }
 
-// Part of the game stand-in: RainWorldGame, the running game process and its session (plain bodies).
-public partial class RainWorldGame
-{
-    public const float DefaultHeatSourceWarmth = 0.0015f;
-
-    public GameSession session;
-    public System.Collections.Generic.List<AbstractCreature> Players = new System.Collections.Generic.List<AbstractCreature>();
-    private int nextID;
-
-    public bool IsStorySession => session is StoryGameSession;
-    public StoryGameSession GetStorySession => session as StoryGameSession;
-    public SlugcatStats.Name StoryCharacter => GetStorySession?.saveStateNumber;
-
-    public EntityID GetNewID() => new EntityID(-1, ++nextID);
-
     public RainWorldGame(ProcessManager manager) { }
+    /// <summary>Whether the moon is active is kept as state (false unless set).</summary>
+    public bool moonActive;
+    public bool IsMoonActive() => moonActive;
     public bool IsMoonHeartActive() => false;
     public bool MoonHasRobe() => false;
     public void Update() { }

@@ -1,5 +1,4 @@
 // Part of the game stand-in: Room, a realized room holding its objects (plain bodies, no physics).
-// Part of the game stand-in: Room, a realized room and the objects updated in it (plain bodies).
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -12,7 +11,7 @@ public partial class Room
     public List<PhysicalObject>[] physicalObjects = new List<PhysicalObject>[] { new List<PhysicalObject>(), new List<PhysicalObject>(), new List<PhysicalObject>() };
     public SocialEventRecognizer socialEventRecognizer = new SocialEventRecognizer();
     /// <summary>The sounds played in the room, in order.</summary>
-    public List<SoundID> playedSounds = new List<SoundID>();
+    public List<SoundID> soundsPlayed = new List<SoundID>();
     /// <summary>The noises made in the room, in order.</summary>
     public List<Noise.InGameNoise> noises = new List<Noise.InGameNoise>();
 
@@ -43,10 +42,10 @@ public partial class Room
         }
     }
 
-    public void PlaySound(SoundID soundId, Vector2 pos) => playedSounds.Add(soundId);
-    public void PlaySound(SoundID soundId, Vector2 pos, float volume, float pitch) => playedSounds.Add(soundId);
-    public void PlaySound(SoundID soundId, BodyChunk chunk) => playedSounds.Add(soundId);
-    public void PlaySound(SoundID soundId, BodyChunk chunk, bool loop, float volume, float pitch) => playedSounds.Add(soundId);
+    public void PlaySound(SoundID soundId, Vector2 pos) => soundsPlayed.Add(soundId);
+    public void PlaySound(SoundID soundId, Vector2 pos, float volume, float pitch) => soundsPlayed.Add(soundId);
+    public void PlaySound(SoundID soundId, BodyChunk chunk) => soundsPlayed.Add(soundId);
+    public void PlaySound(SoundID soundId, BodyChunk chunk, bool loop, float volume, float pitch) => soundsPlayed.Add(soundId);
 
     public void InGameNoise(Noise.InGameNoise noise) => noises.Add(noise);
 
@@ -64,25 +63,4 @@ public partial class Room
     public Room()
     {
     }
-    public List<PhysicalObject>[] physicalObjects;
-    public World world;
-    public AbstractRoom abstractRoom;
-    public System.Collections.Generic.List<UpdatableAndDeletable> updateList = new System.Collections.Generic.List<UpdatableAndDeletable>();
-    /// <summary>Each sound played, in order.</summary>
-    public System.Collections.Generic.List<SoundID> soundsPlayed = new System.Collections.Generic.List<SoundID>();
-
-    public void AddObject(UpdatableAndDeletable obj)
-    {
-        updateList.Add(obj);
-        obj.room = this;
-    }
-
-    public void PlaySound(SoundID soundId, Vector2 pos) => soundsPlayed.Add(soundId);
-
-    public void PlaySound(SoundID soundId, Vector2 pos, float vol, float pitch) => soundsPlayed.Add(soundId);
-
-    public void PlaySound(SoundID soundId, BodyChunk chunk) => soundsPlayed.Add(soundId);
-
-    /// <summary>Tiles are 20 units square.</summary>
-    public WorldCoordinate GetWorldCoordinate(Vector2 pos) => new WorldCoordinate(abstractRoom.index, (int)(pos.x / 20f), (int)(pos.y / 20f), -1);
 }

@@ -6,12 +6,12 @@ public partial class SaveState
     public string denPosition;
     /// <summary>Set when the game was beaten (RainWorldGame.BeatGameMode).</summary>
     public bool beaten;
-// Part of the game stand-in: SaveState, a character's save (plain bodies).
-public partial class SaveState
-{
-    public MiscWorldSaveData miscWorldSaveData = new MiscWorldSaveData();
     public DeathPersistentSaveData deathPersistentSaveData;
     public MiscWorldSaveData miscWorldSaveData = new MiscWorldSaveData();
+
+    public SaveState() : this(null)
+    {
+    }
 
     public SaveState(SlugcatStats.Name saveStateNumber)
     {

@@ -3,6 +3,10 @@ public partial class ShelterDoor : UpdatableAndDeletable
 {
     public bool closed;
 
+    public ShelterDoor()
+    {
+    }
+
     public ShelterDoor(Room room)
     {
         this.room = room;
@@ -12,8 +16,4 @@ public partial class ShelterDoor : UpdatableAndDeletable
     {
         closed = true;
     }
-// Part of the game stand-in: ShelterDoor, the door that closes a shelter (plain bodies).
-public partial class ShelterDoor : UpdatableAndDeletable
-{
-    public void DoorClosed() { }
 }

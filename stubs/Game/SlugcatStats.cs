@@ -17,9 +17,6 @@ public partial class SlugcatStats
 
     public static bool HiddenOrUnplayableSlugcat(Name i) => false;
 
-// Part of the game stand-in: SlugcatStats and its character names (plain bodies).
-public partial class SlugcatStats
-{
     public partial class Name : ExtEnum<Name>
     {
         public Name(string value, bool register = false) : base(value, register)

@@ -1,11 +1,14 @@
 // Part of the game stand-in: SoundID, the game's sounds by name (plain ExtEnum).
-// Part of the game stand-in: SoundID, the names of the game's sounds (plain bodies).
 public partial class SoundID : ExtEnum<SoundID>
 {
     public SoundID(string value, bool register = false) : base(value, register)
     {
     }
 
+    public static readonly SoundID Zapper_Zap = new SoundID("Zapper_Zap", true);
+    public static readonly SoundID Centipede_Shock = new SoundID("Centipede_Shock", true);
+    public static readonly SoundID Slugcat_Swallow_Item = new SoundID("Slugcat_Swallow_Item", true);
+    public static readonly SoundID Slugcat_Regurgitate_Item = new SoundID("Slugcat_Regurgitate_Item", true);
     public static readonly SoundID Fire_Spear_Explode = new SoundID("Fire_Spear_Explode", true);
     public static readonly SoundID Slugcat_Throw_Spear = new SoundID("Slugcat_Throw_Spear", true);
     public static readonly SoundID Spear_Stick_In_Creature = new SoundID("Spear_Stick_In_Creature", true);
@@ -15,8 +18,4 @@ public partial class SoundID : ExtEnum<SoundID>
     public static readonly SoundID Bomb_Explode = new SoundID("Bomb_Explode", true);
     public static readonly SoundID Slugcat_Super_Jump = new SoundID("Slugcat_Super_Jump", true);
     public static readonly SoundID Spear_Bounce_Off_Wall = new SoundID("Spear_Bounce_Off_Wall", true);
-    public static readonly SoundID Zapper_Zap = new SoundID("Zapper_Zap", true);
-    public static readonly SoundID Centipede_Shock = new SoundID("Centipede_Shock", true);
-    public static readonly SoundID Slugcat_Swallow_Item = new SoundID("Slugcat_Swallow_Item", true);
-    public static readonly SoundID Slugcat_Regurgitate_Item = new SoundID("Slugcat_Regurgitate_Item", true);
 }

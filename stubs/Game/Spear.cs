@@ -7,15 +7,9 @@ public partial class Spear : Weapon
     public bool lastPivotAtTip;
     public int stuckBodyPart = -1;
 
-    public Spear(AbstractPhysicalObject abstractPhysicalObject, World world) : base(abstractPhysicalObject, world)
-    {
-    }
-// Part of the game stand-in: Spear (plain bodies).
-public partial class Spear : Weapon
-{
-    public Spear(AbstractPhysicalObject abstractPhysicalObject, World world) : base(abstractPhysicalObject, world)
-    {
-    }
-
     public AbstractSpear abstractSpear => abstractPhysicalObject as AbstractSpear;
+
+    public Spear(AbstractPhysicalObject abstractPhysicalObject, World world) : base(abstractPhysicalObject, world)
+    {
+    }
 }

@@ -1,7 +1,7 @@
 // Part of the game stand-in: Weapon, an object that can be thrown, with its mode and sprites (plain bodies, no flight).
 using UnityEngine;
 
-public partial class Weapon : PhysicalObject
+public partial class Weapon : PlayerCarryableItem
 {
     public Mode mode = Mode.Free;
     public Creature thrownBy;
@@ -82,10 +82,5 @@ public partial class Weapon : PhysicalObject
         public static readonly Mode StuckInCreature = new Mode("StuckInCreature", true);
         public static readonly Mode Carried = new Mode("Carried", true);
         public static readonly Mode OnBack = new Mode("OnBack", true);
-// Part of the game stand-in: Weapon, a carried object that can be thrown (plain bodies).
-public partial class Weapon : PlayerCarryableItem
-{
-    public Weapon(AbstractPhysicalObject abstractPhysicalObject, World world) : base(abstractPhysicalObject)
-    {
     }
 }

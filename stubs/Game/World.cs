@@ -7,6 +7,10 @@ public partial class World
     public List<AbstractRoom> abstractRooms = new List<AbstractRoom>();
     public RainCycle rainCycle;
 
+    public World() : this(null)
+    {
+    }
+
     public World(RainWorldGame game)
     {
         this.game = game;
@@ -14,8 +18,4 @@ public partial class World
     }
 
     public AbstractRoom GetAbstractRoom(WorldCoordinate coord) => abstractRooms.Find(r => r.index == coord.room);
-// Part of the game stand-in: World, the loaded region (plain bodies).
-public partial class World
-{
-    public RainWorldGame game;
 }

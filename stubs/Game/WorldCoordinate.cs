@@ -1,5 +1,4 @@
 // Part of the game stand-in: WorldCoordinate, a room and tile position in the world (plain).
-// Part of the game stand-in: WorldCoordinate, a room and a tile in it (plain bodies).
 public partial struct WorldCoordinate
 {
     public int room;

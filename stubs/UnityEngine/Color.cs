@@ -1,5 +1,4 @@
 // Stand-in for UnityEngine's Color: an RGBA value type with real arithmetic.
-// Stand-in for UnityEngine's Color: an RGBA value type.
 namespace UnityEngine
 {
     public partial struct Color

@@ -1,5 +1,4 @@
 // Stand-in for UnityEngine's Debug: log lines go to the console.
-// Stand-in for UnityEngine's Debug: the log calls write to the console.
 namespace UnityEngine
 {
     public partial class Debug

@@ -1,5 +1,4 @@
 // Stand-in for UnityEngine's Random: real random numbers; tests may set Seed for a repeatable run.
-// Stand-in for UnityEngine's Random: uniform numbers from one shared generator.
 namespace UnityEngine
 {
     public partial class Random
@@ -17,8 +16,5 @@ namespace UnityEngine
 
         /// <summary>Floats: both ends inclusive.</summary>
         public static float Range(float min, float max) => min + (max - min) * value;
-        private static readonly System.Random generator = new System.Random();
-
-        public static float value => (float)generator.NextDouble();
     }
 }

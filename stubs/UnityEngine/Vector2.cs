@@ -36,11 +36,7 @@ namespace UnityEngine
             t = Mathf.Clamp01(t);
             return new Vector2(a.x + (b.x - a.x) * t, a.y + (b.y - a.y) * t);
         }
-}
-        public static Vector2 operator /(Vector2 a, float d) => new Vector2(a.x / d, a.y / d);
-        public float magnitude => Mathf.Sqrt(x * x + y * y);
-        public Vector2 normalized => magnitude > 1E-05f ? this / magnitude : zero;
         public void Normalize() => this = normalized;
         public static Vector2 ClampMagnitude(Vector2 vector, float maxLength) => vector.magnitude > maxLength ? vector.normalized * maxLength : vector;
-    }
+}
 }

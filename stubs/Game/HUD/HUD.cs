@@ -1,5 +1,4 @@
 // Part of the game stand-in: HUD.HUD, the heads-up display of one owner (plain).
-// Part of the game stand-in: HUD.HUD, the heads-up display of one owner, such as a player (plain bodies).
 namespace HUD
 {
     public partial class HUD
@@ -20,11 +19,6 @@ namespace HUD
             }
 
             public static readonly OwnerType Player = new OwnerType("Player", true);
-        public object owner;
-
-        public HUD(object owner)
-        {
-            this.owner = owner;
         }
     }
 }

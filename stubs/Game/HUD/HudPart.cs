@@ -1,5 +1,4 @@
 // Part of the game stand-in: HUD.HudPart, one part of a HUD (plain).
-// Part of the game stand-in: HUD.HudPart, one part of a HUD (plain bodies).
 namespace HUD
 {
     public partial class HudPart

@@ -1,5 +1,4 @@
 // Part of the game stand-in: HUD.RainMeter, the cycle timer (plain: counts its draws).
-// Part of the game stand-in: HUD.RainMeter, the HUD's rain timer (plain bodies).
 namespace HUD
 {
     public partial class RainMeter : HudPart
@@ -19,9 +18,5 @@ namespace HUD
         {
             drawCount++;
         }
-
-        public RainMeter(global::HUD.HUD hud, global::FContainer fContainer) : base(hud) { }
-        public void Draw(float timeStacker) { }
-        public void Update() { }
     }
 }

@@ -6,5 +6,7 @@ namespace MoreSlugcats
         public FireEgg(AbstractPhysicalObject abstractPhysicalObject) : base(abstractPhysicalObject)
         {
         }
+
+        public bool Edible => true;
     }
 }

@@ -1,5 +1,4 @@
 // Part of the game stand-in: RWCustom.Custom, the game's maths helpers (computed for real) and its RainWorld.
-// Part of the game stand-in: RWCustom.Custom, the game's vector helpers, computed for real.
 using UnityEngine;
 
 namespace RWCustom
@@ -35,13 +34,6 @@ namespace RWCustom
         {
             int rgb = int.Parse(hex, System.Globalization.NumberStyles.HexNumber);
             return new Color(((rgb >> 16) & 255) / 255f, ((rgb >> 8) & 255) / 255f, (rgb & 255) / 255f);
-        public static Vector2 DirVec(Vector2 a, Vector2 b) => (b - a).normalized;
-
-        /// <summary>A random unit vector.</summary>
-        public static Vector2 RNV()
-        {
-            float angle = Random.value * Mathf.PI * 2f;
-            return new Vector2(Mathf.Cos(angle), Mathf.Sin(angle));
         }
     }
 }
