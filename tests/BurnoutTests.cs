@@ -13,13 +13,13 @@ namespace Tests
     {
         static readonly SlugcatStats.Name Estranged = new("Estranged"), Betrayed = new("Betrayed");
 
-        /// <summary>A room of a story game of that character (an arena game if null), with a camera and its HUD.</summary>
+        /// <summary>A room of a story game of that character, with a camera (its HUD comes with the first player).</summary>
         static Room NewRoom(SlugcatStats.Name story, string name = "SU_A01")
         {
             var rainWorld = new RainWorld { processManager = new ProcessManager() };
             Custom.rainWorld = rainWorld;
             var game = new RainWorldGame(null) { rainWorld = rainWorld };
-            game.session = story == null ? new ArenaGameSession(game) : new StoryGameSession(story, game);
+            game.session = new StoryGameSession(story, game);
             game.world = new World(game);
             game.cameras = new[] { new RoomCamera(game) };
             return new Room(game, game.world, new AbstractRoom(name, game.world.abstractRooms.Count, game.world));
