@@ -4,7 +4,12 @@ public partial class Player : Creature
     public Player(AbstractCreature abstractCreature, World world) : base(abstractCreature, world)
     {
         grasps = new Grasp[2];
+        abstractCreature.realizedObject = this;
+        room = abstractCreature.Room?.realizedRoom;
+        SlugCatClass = playerState?.slugcatCharacter;
+        bodyChunks = new[] { new BodyChunk(this, 0, default, 9f, 0.35f), new BodyChunk(this, 1, default, 8f, 0.35f) };
     }
+
 
     public bool isGourmand => false;
 
@@ -19,5 +24,166 @@ public partial class Player : Creature
             if (grasps[i] == null) return i;
         }
         return -1;
+    }
+    public SlugcatStats.Name SlugCatClass;
+    public PlayerState playerState => abstractCreature?.state as PlayerState;
+    public InputPackage[] input = new InputPackage[10];
+    public PlayerController controller;
+    public float airInLungs = 1f;
+    public bool inVoidSea;
+    public int canJump;
+    public BodyModeIndex bodyMode;
+    public bool standing;
+    public bool exhausted;
+    public float dissolved;
+    public bool Malnourished;
+    public int blink;
+    public int foodInStomach;
+    public SpearOnBack spearOnBack;
+    public SlugOnBack slugOnBack;
+
+    public int FoodInStomach => foodInStomach;
+
+    public void SubtractFood(int sub) => foodInStomach = System.Math.Max(0, foodInStomach - sub);
+
+    public void Blink(int blink) => this.blink = System.Math.Max(this.blink, blink);
+
+    public void setPupStatus(bool isPup)
+    {
+        if (playerState != null) playerState.isPup = isPup;
+    }
+
+    public void SetMalnourished(bool m) => Malnourished = m;
+
+    public void InitiateDissolve() => dissolved = 0.01f;
+
+    public override void Update(bool eu)
+    {
+    }
+
+    public void MovementUpdate(bool eu)
+    {
+    }
+
+    public void GrabUpdate(bool eu)
+    {
+    }
+
+    public void Jump()
+    {
+    }
+
+    public void WallJump(int direction)
+    {
+    }
+
+    public override void TerrainImpact(int chunk, RWCustom.IntVector2 direction, float speed, bool firstContact)
+    {
+    }
+
+    public void NewRoom(Room newRoom)
+    {
+    }
+
+    public void ObjectEaten(IPlayerEdible edible)
+    {
+    }
+
+    public void SlugcatGrab(PhysicalObject obj, int graspUsed) => Grab(obj, graspUsed);
+
+    public bool CanIPickThisUp(PhysicalObject obj) => FreeHand() != -1;
+
+    public bool HeavyCarry(PhysicalObject obj) => false;
+
+    public bool SpearStick(Weapon source, float dmg, BodyChunk chunk, PhysicalObject.Appendage.Pos appPos, UnityEngine.Vector2 direction) => true;
+
+    public float DeathByBiteMultiplier() => 1f;
+
+    public ObjectGrabability Grabability(PhysicalObject obj) => ObjectGrabability.CantGrab;
+
+    public bool IsObjectThrowable(PhysicalObject obj) => false;
+
+    public partial struct InputPackage
+    {
+        public bool gamePad;
+        public Options.ControlSetup.Preset controllerType;
+        public int x;
+        public int y;
+        public bool jmp;
+        public bool thrw;
+        public bool pckp;
+        public bool mp;
+        public bool crouchToggle;
+
+        public InputPackage(bool gamePad, Options.ControlSetup.Preset controllerType, int x, int y, bool jmp, bool thrw, bool pckp, bool mp, bool crouchToggle)
+        {
+            this.gamePad = gamePad;
+            this.controllerType = controllerType;
+            this.x = x;
+            this.y = y;
+            this.jmp = jmp;
+            this.thrw = thrw;
+            this.pckp = pckp;
+            this.mp = mp;
+            this.crouchToggle = crouchToggle;
+        }
+
+        public bool AnyInput => x != 0 || y != 0 || jmp || thrw || pckp || mp;
+    }
+
+    public partial class PlayerController
+    {
+        public virtual InputPackage GetInput() => default;
+    }
+
+    public partial class NullController : PlayerController
+    {
+    }
+
+    public partial class BodyModeIndex : ExtEnum<BodyModeIndex>
+    {
+        public static readonly BodyModeIndex Default = new BodyModeIndex("Default", true);
+        public static readonly BodyModeIndex Stand = new BodyModeIndex("Stand", true);
+        public static readonly BodyModeIndex Crawl = new BodyModeIndex("Crawl", true);
+
+        public BodyModeIndex(string value, bool register = false) : base(value, register)
+        {
+        }
+    }
+
+    public partial class SpearOnBack
+    {
+        public Player owner;
+        public int counter;
+        public Spear spear;
+
+        public SpearOnBack(Player owner)
+        {
+            this.owner = owner;
+        }
+
+        public void Update(bool eu)
+        {
+        }
+
+        public void SpearToBack(Spear spr) => spear = spr;
+    }
+
+    public partial class SlugOnBack
+    {
+        public Player owner;
+        public int counter;
+        public Player slugcat;
+
+        public SlugOnBack(Player owner)
+        {
+            this.owner = owner;
+        }
+
+        public void Update(bool eu)
+        {
+        }
+
+        public void SlugToBack(Player playerToBack) => slugcat = playerToBack;
     }
 }

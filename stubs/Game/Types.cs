@@ -879,7 +879,7 @@ public partial class Player
     public partial struct InputPackage { }
     public partial class NPCStats { }
     public partial class NullController { }
-    public partial class ObjectGrabability { }
+    public enum ObjectGrabability { CantGrab, OneHand, BigOneHand, TwoHands, Drag }
     public partial class PlayerController { }
     public partial class SlugOnBack { }
     public partial class SpearOnBack { }

@@ -1,0 +1,21 @@
+// Part of the game stand-in: the abstract side of a room, its entities (plain bodies).
+using System.Collections.Generic;
+
+public partial class AbstractRoom
+{
+    public string name;
+    public int index;
+    public World world;
+    public Room realizedRoom;
+    public List<AbstractWorldEntity> entities = new List<AbstractWorldEntity>();
+
+    public AbstractRoom(string name, int index, World world)
+    {
+        this.name = name;
+        this.index = index;
+        this.world = world;
+        world?.abstractRooms.Add(this);
+    }
+
+    public void AddEntity(AbstractWorldEntity ent) => entities.Add(ent);
+}

@@ -1,0 +1,18 @@
+// Part of the game stand-in: a drawn part of a body that follows its owner (plain).
+using UnityEngine;
+
+public partial class BodyPart
+{
+    public GraphicsModule owner;
+    public Vector2 pos;
+    public Vector2 lastPos;
+
+    public BodyPart(GraphicsModule owner)
+    {
+        this.owner = owner;
+    }
+
+    public virtual void Update()
+    {
+    }
+}

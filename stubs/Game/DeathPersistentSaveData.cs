@@ -1,0 +1,11 @@
+// Part of the game stand-in: the save data kept across deaths (plain bodies).
+public partial class DeathPersistentSaveData
+{
+    public int karma;
+    public int karmaCap = 4;
+    public bool reinforcedKarma;
+
+    public DeathPersistentSaveData(SlugcatStats.Name slugcat)
+    {
+    }
+}

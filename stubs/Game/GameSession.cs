@@ -1,0 +1,10 @@
+// Part of the game stand-in: a game session (plain bodies).
+public partial class GameSession
+{
+    public RainWorldGame game;
+
+    public GameSession(RainWorldGame game)
+    {
+        this.game = game;
+    }
+}

@@ -1,0 +1,5 @@
+// Part of the game stand-in: the game's global rain (plain).
+public partial class GlobalRain
+{
+    public float preCycleRainPulse_Scale;
+}

@@ -1,0 +1,9 @@
+// Part of the game stand-in: HUD.HUD, the heads-up display and its parts (plain).
+namespace HUD
+{
+    public partial class HUD
+    {
+        public KarmaMeter karmaMeter = new KarmaMeter();
+        public TextPrompt textPrompt = new TextPrompt();
+    }
+}

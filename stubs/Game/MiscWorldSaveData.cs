@@ -1,0 +1,5 @@
+// Part of the game stand-in: world save data (plain).
+public partial class MiscWorldSaveData
+{
+    public int SSaiConversationsHad;
+}

@@ -1,0 +1,22 @@
+// Part of the game stand-in: the values the MoreSlugcats DLC adds to the game's extensible enums (plain).
+namespace MoreSlugcats
+{
+    public static partial class MoreSlugcatsEnums
+    {
+        public static partial class AbstractObjectType
+        {
+            public static readonly global::AbstractPhysicalObject.AbstractObjectType Seed = new global::AbstractPhysicalObject.AbstractObjectType("Seed", true);
+        }
+
+        public static partial class GhostID
+        {
+            public static readonly GhostWorldPresence.GhostID LC = new GhostWorldPresence.GhostID("LC", true);
+            public static readonly GhostWorldPresence.GhostID MS = new GhostWorldPresence.GhostID("MS", true);
+        }
+
+        public static partial class SlugcatStatsName
+        {
+            public static readonly SlugcatStats.Name Gourmand = new SlugcatStats.Name("Gourmand", true);
+        }
+    }
+}

@@ -1,0 +1,45 @@
+// Part of the game stand-in: the running game, its session, players and cameras (plain bodies).
+using System.Collections.Generic;
+
+public partial class RainWorldGame : MainLoopProcess
+{
+    public static float DefaultHeatSourceWarmth => 0.003f;
+
+    public RainWorld rainWorld;
+    public GameSession session;
+    public List<AbstractCreature> Players = new List<AbstractCreature>();
+    public RoomCamera[] cameras = new RoomCamera[0];
+    public GlobalRain globalRain = new GlobalRain();
+    public World world;
+    public bool exitedToVoidSeaSlideShow;
+    int nextID;
+
+    /// <summary>Starts the story session of the manager's menu setup, when it names a character.</summary>
+    public RainWorldGame(ProcessManager manager) : base(manager)
+    {
+        rainWorld = manager.rainWorld;
+        if (manager.menuSetup.storyCharacter != null) session = new StoryGameSession(manager.menuSetup.storyCharacter, this);
+    }
+
+    public void Update()
+    {
+    }
+
+    public bool IsStorySession => session is StoryGameSession;
+
+    public StoryGameSession GetStorySession => session as StoryGameSession;
+
+    public SlugcatStats.Name StoryCharacter => GetStorySession?.saveStateNumber;
+
+    public EntityID GetNewID() => new EntityID(-1, ++nextID);
+
+    public void ExitToVoidSeaSlideShow() => exitedToVoidSeaSlideShow = true;
+
+    public static void BeatGameMode(RainWorldGame game, bool standardVoidSea)
+    {
+    }
+
+    public static void ForceSaveNewDenLocation(RainWorldGame game, string roomName, bool saveWorldStates)
+    {
+    }
+}

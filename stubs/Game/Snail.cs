@@ -1,0 +1,12 @@
+// Part of the game stand-in: a snail, whose click stuns what is near (plain bodies).
+using RWCustom;
+
+public partial class Snail : Creature
+{
+    public float size = 1f;
+
+    public Snail(AbstractCreature abstractCreature, World world) : base(abstractCreature, world)
+    {
+        grasps = new Grasp[0];
+    }
+}

@@ -1,0 +1,7 @@
+// Part of the game stand-in: a spear (plain bodies).
+public partial class Spear : Weapon
+{
+    public Spear(AbstractPhysicalObject abstractPhysicalObject, World world) : base(abstractPhysicalObject, world)
+    {
+    }
+}
