@@ -20,6 +20,7 @@ public partial class ProcessManager
     public partial class ProcessID : ExtEnum<ProcessID>
     {
         public static readonly ProcessID Statistics = new ProcessID("Statistics", true);
+        public static readonly ProcessID Game = new ProcessID("Game", true);
 
         public ProcessID(string value, bool register = false) : base(value, register)
         {

@@ -1,0 +1,10 @@
+// Part of the game stand-in: Expedition.ExpeditionGame, the expedition mode's state (plain).
+using System.Collections.Generic;
+
+namespace Expedition
+{
+    public partial class ExpeditionGame
+    {
+        public static List<SlugcatStats.Name> playableCharacters;
+    }
+}
