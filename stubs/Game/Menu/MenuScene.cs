@@ -22,5 +22,11 @@ namespace Menu
             {
             }
         }
+// Part of the game stand-in: a menu scene (plain bodies).
+namespace Menu
+{
+    public partial class MenuScene
+    {
+        public void BuildScene() { }
     }
 }

@@ -10,5 +10,11 @@ namespace Menu
         public void CommunicateWithUpcomingProcess(MainLoopProcess nextProcess)
         {
         }
+// Part of the game stand-in: the story statistics screen (plain bodies).
+namespace Menu
+{
+    public partial class StoryGameStatisticsScreen
+    {
+        public void CommunicateWithUpcomingProcess(global::MainLoopProcess nextProcess) { }
     }
 }
