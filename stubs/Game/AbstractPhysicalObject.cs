@@ -23,11 +23,14 @@ public partial class AbstractPhysicalObject : AbstractWorldEntity
     {
     }
 
-    /// <summary>Realizes the object and puts it into its room's realized room.</summary>
+    /// <summary>Realizes the object and puts it into its room's realized room, in the middle of its tile.</summary>
     public void RealizeInRoom()
     {
         Realize();
-        if (realizedObject != null) Room?.realizedRoom?.AddObject(realizedObject);
+        Room realizedRoom = Room?.realizedRoom;
+        if (realizedObject == null || realizedRoom == null) return;
+        realizedRoom.AddObject(realizedObject);
+        foreach (BodyChunk chunk in realizedObject.bodyChunks) chunk.HardSetPosition(realizedRoom.MiddleOfTile(pos.Tile));
     }
 
     public partial class AbstractObjectType : ExtEnum<AbstractObjectType>

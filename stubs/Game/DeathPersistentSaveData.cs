@@ -8,8 +8,4 @@ public partial class DeathPersistentSaveData
     public DeathPersistentSaveData(SlugcatStats.Name slugcat)
     {
     }
-// Part of the game stand-in: save data kept across deaths (plain bodies).
-public partial class DeathPersistentSaveData
-{
-    public DeathPersistentSaveData(SlugcatStats.Name slugcat) { }
 }

@@ -29,14 +29,12 @@ public partial class PlayerGraphics : GraphicsModule
     public override void ApplyPalette(RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, RoomPalette palette)
     {
     }
-// Part of the game stand-in: the player's graphics module (plain bodies).
-public partial class PlayerGraphics
-{
-    public PlayerGraphics(PhysicalObject ow) { }
-    public void AddToContainer(RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, FContainer newContatiner) { }
-    public void ApplyPalette(RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, RoomPalette palette) { }
-    public void DrawSprites(RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, float timeStacker, UnityEngine.Vector2 camPos) { }
-    public void InitiateSprites(RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam) { }
-    public void MSCUpdate() { }
-    public void Update() { }
+
+    public void MSCUpdate()
+    {
+    }
+
+    public void Update()
+    {
+    }
 }

@@ -16,8 +16,4 @@ public partial class RainCycle
         this.world = world;
         cycleLength = (int)(minutes * 40f * 60f);
     }
-// Part of the game stand-in: the cycle's rain timer (plain bodies).
-public partial class RainCycle
-{
-    public RainCycle(World world, float minutes) { }
 }

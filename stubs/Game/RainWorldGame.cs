@@ -42,12 +42,10 @@ public partial class RainWorldGame : MainLoopProcess
     public static void ForceSaveNewDenLocation(RainWorldGame game, string roomName, bool saveWorldStates)
     {
     }
-// Part of the game stand-in: the running game process (plain bodies).
-public partial class RainWorldGame
-{
-    public RainWorldGame(ProcessManager manager) { }
+
     public bool IsMoonActive() => false;
+
     public bool IsMoonHeartActive() => false;
+
     public bool MoonHasRobe() => false;
-    public void Update() { }
 }

@@ -6,8 +6,8 @@ public partial class SeedCob : PlayerCarryableItem, IPlayerEdible
     }
 
     public bool Edible => true;
-// Part of the game stand-in: the seed cob plant (plain bodies).
-public partial class SeedCob
-{
-    public void HitByWeapon(Weapon weapon) { }
+
+    public override void HitByWeapon(Weapon weapon)
+    {
+    }
 }

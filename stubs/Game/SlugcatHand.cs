@@ -8,8 +8,4 @@ public partial class SlugcatHand : Limb
     public override void Update()
     {
     }
-// Part of the game stand-in: a player's hand (plain bodies).
-public partial class SlugcatHand
-{
-    public void Update() { }
 }

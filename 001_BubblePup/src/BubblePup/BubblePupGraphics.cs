@@ -24,7 +24,7 @@ namespace BubblePup
       ILCursor c = new ILCursor(il);
       // Finds the isPup branch in MovementUpdate and the constant it pushes; the delegate below
       // replaces that constant.
-      c.GotoNext(MoveType.AfterLabel,
+      c.GotoNext(MoveType.After,
        i => i.MatchCallOrCallvirt<Player>("get_playerState"),
        i => i.MatchLdfld<PlayerState>("isPup"),
        i => i.MatchBrtrue(out _),
@@ -305,6 +305,18 @@ namespace BubblePup
         // Called again now that GraphicsInit is true, so the new sprites get placed in containers.
         self.AddToContainer(sLeaser, rCam, null);
       }
+    }
+
+    static bool isCastaway(Player player) => player.isCastaway();
+
+    static bool TryGetCastaway(PlayerGraphics player, out BubblePupData castaway) => player.TryGetCastaway(out castaway);
+
+    static void SlugcatHand_Update(On.SlugcatHand.orig_Update orig, SlugcatHand self)
+    {
+      orig(self);
+      // Once idle play has begun, the first hand keeps reaching for the newest play spot.
+      if (self.owner is PlayerGraphics pg && TryGetCastaway(pg, out var data) && self.limbNumber == 0 && data.idleCounter > 80 && self.mode == Limb.Mode.HuntRelativePosition)
+        self.relativeHuntPos = data.playPos;
     }
   }
 }

@@ -522,4 +522,55 @@ public static partial class BubblePupHooks
             self.setPupStatus(true);
         }
     }
+
+    private static bool TryGetCastaway(Player player, out BubblePupData castaway) => player.TryGetCastaway(out castaway);
+
+    private static void Player_GrabUpdate(On.Player.orig_GrabUpdate orig, Player self, bool eu)
+    {
+        orig.Invoke(self, eu);
+        if (!TryGetCastaway(self, out BubblePupData cast)) return;
+
+        // DOWN + JUMP + GRAB pressed together with some food in the stomach raises the shield for
+        // one food pip.
+        if (!cast.BubbleShieldActive && self.input[0].y < 0 && self.input[0].jmp && self.input[0].pckp && !self.input[1].pckp && self.FoodInStomach > 0)
+        {
+            self.SubtractFood(1);
+            cast.SetBubbleProgress(0f);
+            cast.BubbleShieldActive = true;
+            cast.plop = 0.1f;
+            return;
+        }
+        // No bubbles are blown while shielded; pressing GRAB destroys the shield.
+        if (cast.BubbleShieldActive)
+        {
+            if (self.input[0].pckp && !self.input[1].pckp) cast.BurstShield();
+            return;
+        }
+        if (!self.input[0].pckp)
+        {
+            cast.SetBubbleProgress(0f);
+            return;
+        }
+        if (cast.bubbleBlowCooldown > 0f || !self.Consious) return;
+
+        // Holding GRAB refills shrivelled bubble weed with air.
+        if (self.grasps[0]?.grabbed is BubbleGrass grass)
+        {
+            grass.AbstrBubbleGrass.oxygenLeft = Mathf.Min(1f, grass.AbstrBubbleGrass.oxygenLeft + 0.025f);
+            return;
+        }
+        if (self.grasps[0] != null) return;
+
+        // Holding GRAB with a free hand blows a bubble over 40 ticks; the finished bubble is put
+        // in the hand.
+        cast.SetBubbleProgress(cast.bubbleProg + 0.025f);
+        if (cast.bubbleProg >= 1f)
+        {
+            Bubbles.BubbleAbstract bubble = new Bubbles.BubbleAbstract(self.room.world, self.room.GetWorldCoordinate(self.mainBodyChunk.pos), self.room.game.GetNewID());
+            self.room.abstractRoom.AddEntity(bubble);
+            bubble.RealizeInRoom();
+            self.SlugcatGrab(bubble.realizedObject, 0);
+            cast.SetBubbleProgress(0f);
+        }
+    }
 }

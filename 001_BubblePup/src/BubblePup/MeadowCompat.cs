@@ -85,7 +85,7 @@ namespace BubblePup
     [RPCMethod]
     public static void BubblePopSound(OnlinePhysicalObject opo, Vector2 pos)
     {
-      if (opo.apo.realizedObject is Bubble bubble)
+      if (opo.apo.realizedObject is Bubbles.Bubble bubble)
       {
         bubble.firstChunk.pos = pos;
         bubble.ExplodeCosmetics();

@@ -129,7 +129,7 @@ namespace BubblePup
                     BubbleAbstract bubble = new BubbleAbstract(self.room.world, self.room.GetWorldCoordinate(self.bodyChunks[0].pos), self.room.game.GetNewID());
                     self.room.abstractRoom.AddEntity(bubble);
                     bubble.RealizeInRoom();
-                    (bubble.realizedObject as Bubble).Explode();
+                    (bubble.realizedObject as Bubbles.Bubble).Explode();
                 }
                 BubbleShieldActive = false;
             }

@@ -22,11 +22,5 @@ namespace Menu
             {
             }
         }
-// Part of the game stand-in: a menu scene (plain bodies).
-namespace Menu
-{
-    public partial class MenuScene
-    {
-        public void BuildScene() { }
     }
 }

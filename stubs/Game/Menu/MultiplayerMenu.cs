@@ -11,11 +11,5 @@ namespace Menu
 
         /// <summary>The colour of a challenge's text; the plain menu shows every challenge in white.</summary>
         public Color ChallengeTextColor(int challengeNumber) => Color.white;
-// Part of the game stand-in: the arena menu (plain bodies).
-namespace Menu
-{
-    public partial class MultiplayerMenu
-    {
-        public UnityEngine.Color ChallengeTextColor(int challengeNumber) => default;
     }
 }

@@ -1,7 +1,6 @@
 // Part of the game stand-in: the ghosts of past players in the void sea (plain bodies).
 using System.Collections.Generic;
 
-// Part of the game stand-in: the void sea's player ghosts (plain bodies).
 namespace VoidSea
 {
     public partial class PlayerGhosts
@@ -15,6 +14,5 @@ namespace VoidSea
         }
 
         public void AddGhost() => ghostsAdded++;
-        public void AddGhost() { }
     }
 }
