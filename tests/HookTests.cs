@@ -9,7 +9,13 @@ namespace Tests
     [Collection("Plugins")]
     public class HookTests
     {
-        static Player NewPlayer() => new Player(new AbstractCreature(), null);
+        static Player NewPlayer()
+        {
+            var game = new RainWorldGame(new ProcessManager(new RainWorld()));
+            var world = new World(game);
+            new Room(game, world, new AbstractRoom("A", 0, world));
+            return new Player(new AbstractCreature(world, new WorldCoordinate(0, 0, 0, -1), null), world);
+        }
 
         [Fact]
         public void OnEventWrapsTheMethodAndReplacesItsResult()

@@ -4,6 +4,7 @@ public partial class DeathPersistentSaveData
     public int karma;
     public int karmaCap = 4;
     public bool reinforcedKarma;
+    public bool ascended;
 
     public DeathPersistentSaveData(SlugcatStats.Name slugcat)
     {

@@ -93,7 +93,8 @@ public partial class Player : Creature
 
     public bool CanIPickThisUp(PhysicalObject obj) => FreeHand() != -1;
 
-    public bool HeavyCarry(PhysicalObject obj) => false;
+    /// <summary>An object is heavy to carry when it weighs more than half the player.</summary>
+    public bool HeavyCarry(PhysicalObject obj) => System.Linq.Enumerable.Sum(obj.bodyChunks, c => c.mass) > System.Linq.Enumerable.Sum(bodyChunks, c => c.mass) / 2f;
 
     public bool SpearStick(Weapon source, float dmg, BodyChunk chunk, PhysicalObject.Appendage.Pos appPos, UnityEngine.Vector2 direction) => true;
 

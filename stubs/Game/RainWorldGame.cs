@@ -14,11 +14,19 @@ public partial class RainWorldGame : MainLoopProcess
     public bool exitedToVoidSeaSlideShow;
     int nextID;
 
-    /// <summary>Starts the story session of the manager's menu setup, when it names a character.</summary>
+    /// <summary>Starts the story session of the manager's menu setup, when it names a character: its
+    /// world, the save's den room (realized) and player 1 in it.</summary>
     public RainWorldGame(ProcessManager manager) : base(manager)
     {
         rainWorld = manager.rainWorld;
-        if (manager.menuSetup.storyCharacter != null) session = new StoryGameSession(manager.menuSetup.storyCharacter, this);
+        if (manager.menuSetup.storyCharacter == null) return;
+        session = new StoryGameSession(manager.menuSetup.storyCharacter, this);
+        world = new World(this);
+        AbstractRoom den = new AbstractRoom(GetStorySession.saveState.denPosition, 0, world);
+        new Room(this, world, den);
+        AbstractCreature player = new AbstractCreature(world, new WorldCoordinate(den.index, 0, 0, -1), GetNewID());
+        player.state = new PlayerState(player, 0, GetStorySession.saveStateNumber, false);
+        Players.Add(player);
     }
 
     public void Update()

@@ -4,6 +4,7 @@ public partial class SaveState
     public SlugcatStats.Name saveStateNumber;
     public PlayerProgression progression;
     public int cycleNumber;
+    public string denPosition = "SU_S01";
     public DeathPersistentSaveData deathPersistentSaveData;
     public MiscWorldSaveData miscWorldSaveData = new MiscWorldSaveData();
 

@@ -16,6 +16,8 @@ namespace Menu
         public SlugcatSelectMenu(ProcessManager manager) : base(manager)
         {
             startButton = new HoldButton(this, null, "START");
+            SaveState save = manager.rainWorld.progression?.currentSaveState;
+            if (save != null) saveGameData[save.saveStateNumber] = new SaveGameData { ascended = save.deathPersistentSaveData.ascended };
         }
 
         public int indexFromColor(SlugcatStats.Name color) => slugcatPages.FindIndex(p => p.slugcatNumber == color);
