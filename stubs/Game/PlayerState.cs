@@ -10,4 +10,8 @@ public partial class PlayerState : CreatureState
         this.playerNumber = playerNumber;
         this.slugcatCharacter = slugcatCharacter;
     }
+
+    public PlayerState() : base(null)
+    {
+    }
 }

@@ -8,5 +8,6 @@ public partial class Snail : Creature
     public Snail(AbstractCreature abstractCreature, World world) : base(abstractCreature, world)
     {
         grasps = new Grasp[0];
+        bodyChunks = new[] { new BodyChunk(this, 0, default, 5f, 0.1f), new BodyChunk(this, 1, default, 4f, 0.1f) };
     }
 }
