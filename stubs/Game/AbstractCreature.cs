@@ -9,6 +9,18 @@ public partial class AbstractCreature : AbstractPhysicalObject
 
     public AbstractCreature() : this(null, default, null)
     {
+    public CreatureTemplate creatureTemplate;
+    public AbstractCreatureAI abstractAI;
+    public CreatureState state;
+
+    public AbstractCreature()
+    {
+    }
+
+    public AbstractCreature(World world, CreatureTemplate creatureTemplate, Creature realizedCreature, WorldCoordinate pos, EntityID ID)
+        : base(world, AbstractObjectType.Creature, realizedCreature, pos, ID)
+    {
+        this.creatureTemplate = creatureTemplate;
     }
 
     public Creature realizedCreature => realizedObject as Creature;

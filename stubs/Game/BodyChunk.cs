@@ -1,4 +1,5 @@
 // Part of the game stand-in: one round part of an object's body (plain: no physics).
+// Part of the game stand-in: BodyChunk, one round part of an object's body (plain bodies).
 using UnityEngine;
 
 public partial class BodyChunk
@@ -23,10 +24,15 @@ public partial class BodyChunk
         this.rad = rad;
         this.mass = mass;
     }
+    public Vector2 pos;
+    public Vector2 vel;
+    public float submersion;
+    public float mass = 1f;
 
     public void HardSetPosition(Vector2 newPos)
     {
         pos = newPos;
         lastPos = newPos;
+        vel = Vector2.zero;
     }
 }

@@ -1,4 +1,5 @@
 // Part of the game stand-in: a drawn part of a body that follows its owner (plain).
+// Part of the game stand-in: BodyPart, a drawn part that follows its owner (plain bodies).
 using UnityEngine;
 
 public partial class BodyPart
@@ -15,4 +16,5 @@ public partial class BodyPart
     public virtual void Update()
     {
     }
+    public Vector2 vel;
 }

@@ -1,4 +1,5 @@
 // Part of the game stand-in: a creature's state kept on its abstract side (plain).
+// Part of the game stand-in: CreatureState, the saved state of a creature (plain bodies).
 public partial class CreatureState
 {
     public AbstractCreature creature;

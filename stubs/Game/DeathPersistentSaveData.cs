@@ -9,4 +9,7 @@ public partial class DeathPersistentSaveData
     public DeathPersistentSaveData(SlugcatStats.Name slugcat)
     {
     }
+    public DeathPersistentSaveData(SlugcatStats.Name slugcat) { }
+
+    public int karmaCap;
 }

@@ -1,4 +1,5 @@
 // Part of the game stand-in: a limb that reaches for a place (plain).
+// Part of the game stand-in: Limb, a drawn part that reaches for a position (plain bodies).
 using UnityEngine;
 
 public partial class Limb : BodyPart
@@ -23,4 +24,5 @@ public partial class Limb : BodyPart
         {
         }
     }
+    public Vector2 absoluteHuntPos;
 }

@@ -68,5 +68,16 @@ public partial class PhysicalObject : UpdatableAndDeletable
         public partial class Pos
         {
         }
+    public BodyChunk[] bodyChunks = { new BodyChunk() };
+    public GraphicsModule graphicsModule;
+
+    public BodyChunk firstChunk => bodyChunks[0];
+    public BodyChunk mainBodyChunk => bodyChunks[0];
+    public float Submersion => firstChunk.submersion;
+
+    public void RemoveFromRoom()
+    {
+        room?.updateList.Remove(this);
+        room = null;
     }
 }

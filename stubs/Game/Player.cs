@@ -8,6 +8,8 @@ public partial class Player : Creature
         room = abstractCreature.Room?.realizedRoom;
         SlugCatClass = playerState?.slugcatCharacter;
         bodyChunks = new[] { new BodyChunk(this, 0, default, 9f, 0.35f), new BodyChunk(this, 1, default, 8f, 0.35f) };
+        bodyChunks = new[] { new BodyChunk(), new BodyChunk() };
+        SlugCatClass = playerState?.slugcatCharacter ?? SlugcatStats.Name.White;
     }
 
 
@@ -108,6 +110,47 @@ public partial class Player : Creature
     {
         public bool gamePad;
         public Options.ControlSetup.Preset controllerType;
+
+    public SlugcatStats.Name SlugCatClass;
+    public InputPackage[] input = new InputPackage[10];
+    public bool craftingObject;
+    public int swallowAndRegurgitateCounter;
+    public int eatMeat;
+    public int flipDirection = 1;
+    public bool standing;
+    public float Hypothermia;
+    public int FoodInStomach;
+    public Tongue tongue;
+
+    public PlayerState playerState => abstractCreature?.state as PlayerState;
+
+    public void AerobicIncrease(float f) => aerobicLevel += f;
+    public float aerobicLevel;
+
+    public void SubtractFood(int sub) => FoodInStomach = System.Math.Max(0, FoodInStomach - sub);
+
+    public void SlugcatGrab(PhysicalObject obj, int graspUsed)
+    {
+        grasps[graspUsed] = new Grasp(this, obj, graspUsed);
+    }
+
+    public void ThrowObject(int grasp, bool eu)
+    {
+        ReleaseGrasp(grasp);
+    }
+
+    public bool SaintTongueCheck() => false;
+    public void ClassMechanicsSaint() { }
+    public void UpdateMSC() { }
+    public bool SlugSlamConditions(PhysicalObject otherObject) => false;
+    public bool GraspsCanBeCrafted() => false;
+    public float DeathByBiteMultiplier() => 1f;
+    public bool CanBeSwallowed(PhysicalObject testObj) => true;
+    public UnityEngine.Color? StomachGlowLightColor() => null;
+    public void ThrownSpear(Spear spear) { }
+
+    public partial struct InputPackage
+    {
         public int x;
         public int y;
         public bool jmp;
@@ -186,5 +229,27 @@ public partial class Player : Creature
         }
 
         public void SlugToBack(Player playerToBack) => slugcat = playerToBack;
+    }
+
+    public partial class Tongue
+    {
+        public Player player;
+        public int tongueNum;
+        public float requestedRopeLength;
+
+        public Tongue(Player player, int tongueNum)
+        {
+            this.player = player;
+            this.tongueNum = tongueNum;
+        }
+
+        public void decreaseRopeLength(float amount) => requestedRopeLength = UnityEngine.Mathf.Max(0f, requestedRopeLength - amount);
+    }
+
+    public int movementDistance;
+
+    public void MovementUpdate(bool eu)
+    {
+        movementDistance = playerState.isPup ? 5 : 17;
     }
 }

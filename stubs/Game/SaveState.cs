@@ -21,4 +21,9 @@ public partial class SaveState
 
     /// <summary>Reads an object saved as a string; the plain game knows no saved kinds of its own.</summary>
     public static AbstractPhysicalObject AbstractPhysicalObjectFromString(World world, string objString) => null;
+// Part of the game stand-in: SaveState, a character's save (plain bodies).
+public partial class SaveState
+{
+    public MiscWorldSaveData miscWorldSaveData = new MiscWorldSaveData();
+    public DeathPersistentSaveData deathPersistentSaveData;
 }

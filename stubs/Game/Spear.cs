@@ -1,7 +1,10 @@
 // Part of the game stand-in: a spear (plain bodies).
+// Part of the game stand-in: Spear (plain bodies).
 public partial class Spear : Weapon
 {
     public Spear(AbstractPhysicalObject abstractPhysicalObject, World world) : base(abstractPhysicalObject, world)
     {
     }
+
+    public AbstractSpear abstractSpear => abstractPhysicalObject as AbstractSpear;
 }

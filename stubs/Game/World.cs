@@ -13,4 +13,8 @@ public partial class World
     }
 
     public AbstractRoom GetAbstractRoom(WorldCoordinate pos) => abstractRooms.Find(r => r.index == pos.room);
+// Part of the game stand-in: World, the loaded region (plain bodies).
+public partial class World
+{
+    public RainWorldGame game;
 }

@@ -1,4 +1,5 @@
 // Stand-in for UnityEngine's Color: an RGBA value type with real arithmetic.
+// Stand-in for UnityEngine's Color: an RGBA value type.
 namespace UnityEngine
 {
     public partial struct Color
@@ -9,6 +10,7 @@ namespace UnityEngine
         public float a;
 
         public Color(float r, float g, float b, float a)
+        public Color(float r, float g, float b, float a = 1f)
         {
             this.r = r;
             this.g = g;
