@@ -24,9 +24,9 @@ namespace Tests
         {
             var abstractPlayer = new AbstractCreature(room.world, null, null, default, room.game.GetNewID());
             abstractPlayer.state = new PlayerState(abstractPlayer, 0, new SlugcatStats.Name(character), false);
+            room.abstractRoom.AddEntity(abstractPlayer);
             var player = new Player(abstractPlayer, room.world);
             abstractPlayer.realizedObject = player;
-            room.abstractRoom.AddEntity(abstractPlayer);
             room.AddObject(player);
             room.game.Players.Add(abstractPlayer);
             // Upright: head chunk above body chunk.

@@ -10,7 +10,13 @@ namespace Tests
     [Collection("Plugins")]
     public class ILHookTests
     {
-        static Player NewPlayer(bool isPup) => new Player(new AbstractCreature { state = new PlayerState { isPup = isPup } }, null);
+        static Player NewPlayer(bool isPup)
+        {
+            var game = new RainWorldGame(new ProcessManager(new RainWorld()));
+            var world = new World(game);
+            new Room(game, world, new AbstractRoom("A", 0, world));
+            return new Player(new AbstractCreature(world, new WorldCoordinate(0, 0, 0, -1), null) { state = new PlayerState { isPup = isPup } }, world);
+        }
 
         // As the parts' MovementUpdate hooks do: after the constant that follows the pup check, the delegate replaces it.
         static void ReplaceDistance(ILContext il)

@@ -1,19 +1,15 @@
 // Part of the game stand-in: the abstract side of a creature (plain bodies).
 public partial class AbstractCreature : AbstractPhysicalObject
 {
-    public CreatureState state;
-
-    public AbstractCreature(World world, WorldCoordinate pos, EntityID ID) : base(world, null, null, pos, ID)
-    {
-    }
-
-    public AbstractCreature() : this(null, default, null)
-    {
     public CreatureTemplate creatureTemplate;
     public AbstractCreatureAI abstractAI;
     public CreatureState state;
 
     public AbstractCreature()
+    {
+    }
+
+    public AbstractCreature(World world, WorldCoordinate pos, EntityID ID) : base(world, AbstractObjectType.Creature, null, pos, ID)
     {
     }
 

@@ -9,6 +9,10 @@ public partial class AbstractRoom
     public Room realizedRoom;
     public List<AbstractWorldEntity> entities = new List<AbstractWorldEntity>();
 
+    public AbstractRoom()
+    {
+    }
+
     public AbstractRoom(string name, int index, World world)
     {
         this.name = name;
@@ -16,14 +20,6 @@ public partial class AbstractRoom
         this.world = world;
         world?.abstractRooms.Add(this);
     }
-
-    public void AddEntity(AbstractWorldEntity ent) => entities.Add(ent);
-// Part of the game stand-in: AbstractRoom, a room's list of entities, realized or not (plain bodies).
-public partial class AbstractRoom
-{
-    public int index;
-    public Room realizedRoom;
-    public System.Collections.Generic.List<AbstractWorldEntity> entities = new System.Collections.Generic.List<AbstractWorldEntity>();
 
     public void AddEntity(AbstractWorldEntity ent)
     {

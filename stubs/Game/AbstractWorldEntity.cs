@@ -4,8 +4,14 @@ public partial class AbstractWorldEntity
     public World world;
     public WorldCoordinate pos;
     public EntityID ID;
-    /// <summary>The abstract room the entity was last added to (AbstractRoom.AddEntity).</summary>
-    public AbstractRoom Room;
+    AbstractRoom room;
+
+    /// <summary>The abstract room the entity was last added to (AbstractRoom.AddEntity), else the world's room at its position.</summary>
+    public AbstractRoom Room
+    {
+        get => room ?? world?.GetAbstractRoom(pos);
+        set => room = value;
+    }
 
     public AbstractWorldEntity()
     {

@@ -1,5 +1,4 @@
 // Part of the game stand-in: one round part of an object's body (plain: no physics).
-// Part of the game stand-in: BodyChunk, one round part of an object's body (plain bodies).
 using UnityEngine;
 
 public partial class BodyChunk
@@ -15,6 +14,11 @@ public partial class BodyChunk
     public float submersion;
     public int onSlope;
 
+    public BodyChunk()
+    {
+        mass = 1f;
+    }
+
     public BodyChunk(PhysicalObject owner, int index, Vector2 pos, float rad, float mass)
     {
         this.owner = owner;
@@ -24,10 +28,6 @@ public partial class BodyChunk
         this.rad = rad;
         this.mass = mass;
     }
-    public Vector2 pos;
-    public Vector2 vel;
-    public float submersion;
-    public float mass = 1f;
 
     public void HardSetPosition(Vector2 newPos)
     {

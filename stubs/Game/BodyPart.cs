@@ -1,5 +1,4 @@
 // Part of the game stand-in: a drawn part of a body that follows its owner (plain).
-// Part of the game stand-in: BodyPart, a drawn part that follows its owner (plain bodies).
 using UnityEngine;
 
 public partial class BodyPart
@@ -7,6 +6,11 @@ public partial class BodyPart
     public GraphicsModule owner;
     public Vector2 pos;
     public Vector2 lastPos;
+    public Vector2 vel;
+
+    public BodyPart()
+    {
+    }
 
     public BodyPart(GraphicsModule owner)
     {
@@ -16,5 +20,4 @@ public partial class BodyPart
     public virtual void Update()
     {
     }
-    public Vector2 vel;
 }

@@ -7,14 +7,6 @@ public partial class BubbleGrass : PlayerCarryableItem
 
     public AbstractBubbleGrass AbstrBubbleGrass => abstractPhysicalObject as AbstractBubbleGrass;
 
-    public partial class AbstractBubbleGrass : AbstractPhysicalObject
-    {
-        public float oxygenLeft;
-
-        public AbstractBubbleGrass(World world, PhysicalObject realizedObject, WorldCoordinate pos, EntityID ID, float oxygenLeft) : base(world, AbstractObjectType.BubbleGrass, realizedObject, pos, ID)
-// Part of the game stand-in: BubbleGrass and its saved side (plain bodies).
-public partial class BubbleGrass
-{
     public partial class AbstractBubbleGrass : AbstractConsumable
     {
         public float oxygenLeft;

@@ -42,8 +42,6 @@ public partial class Creature : PhysicalObject
 
     public bool Consious => !dead && stun < 1;
 
-    public BodyChunk mainBodyChunk => bodyChunks[0];
-
     public virtual void Stun(int st) => stun = System.Math.Max(stun, st);
 
     public void SetKillTag(AbstractCreature killer) => killTag = killer;
@@ -93,25 +91,6 @@ public partial class Creature : PhysicalObject
 
         public DamageType(string value, bool register = false) : base(value, register)
         {
-        }
-    }
-
-    public int stun;
-
-    public virtual void Stun(int st) => stun = System.Math.Max(stun, st);
-
-    public void ReleaseGrasp(int grasp) => grasps[grasp] = null;
-
-    public partial class Grasp
-    {
-        public Creature grabber;
-        public int graspUsed;
-
-        public Grasp(Creature grabber, PhysicalObject grabbed, int graspUsed)
-        {
-            this.grabber = grabber;
-            this.grabbed = grabbed;
-            this.graspUsed = graspUsed;
         }
     }
 }

@@ -9,7 +9,4 @@ public partial class DeathPersistentSaveData
     public DeathPersistentSaveData(SlugcatStats.Name slugcat)
     {
     }
-    public DeathPersistentSaveData(SlugcatStats.Name slugcat) { }
-
-    public int karmaCap;
 }

@@ -1,5 +1,4 @@
 // Part of the game stand-in: an entity's id, "ID.spawner.number" (plain).
-// Part of the game stand-in: EntityID, the id of an entity in the world (plain bodies).
 public partial class EntityID
 {
     public int spawner;
@@ -18,6 +17,7 @@ public partial class EntityID
         string[] parts = s.Split('.');
         return new EntityID(int.Parse(parts[1]), int.Parse(parts[2]));
     }
+
     public override bool Equals(object obj) => obj is EntityID other && other.spawner == spawner && other.number == number;
 
     public override int GetHashCode() => spawner * 31 + number;

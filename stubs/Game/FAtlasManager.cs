@@ -3,11 +3,11 @@ using System.Collections.Generic;
 
 public partial class FAtlasManager
 {
-    public List<string> loadedAtlases = new List<string>();
-    public List<string> loadedImages = new List<string>();
+    public readonly List<string> atlasNames = new List<string>();
+    public readonly List<string> loadedImages = new List<string>();
     readonly Dictionary<string, FAtlasElement> elements = new Dictionary<string, FAtlasElement>();
 
-    public void LoadAtlas(string atlasPath) => loadedAtlases.Add(atlasPath);
+    public void LoadAtlas(string atlasPath) => atlasNames.Add(atlasPath);
 
     public void LoadImage(string imagePath) => loadedImages.Add(imagePath);
 
@@ -16,13 +16,5 @@ public partial class FAtlasManager
     {
         if (!elements.TryGetValue(elementName, out FAtlasElement element)) elements[elementName] = element = new FAtlasElement { name = elementName };
         return element;
-// Part of the game stand-in: FAtlasManager, Futile's atlases kept by name; no image file is read (plain bodies).
-public partial class FAtlasManager
-{
-    public readonly System.Collections.Generic.List<string> atlasNames = new System.Collections.Generic.List<string>();
-
-    public void LoadAtlas(string atlasPath)
-    {
-        atlasNames.Add(atlasPath);
     }
 }

@@ -15,15 +15,6 @@ public partial class FSprite : FNode
     }
 
     public void SetElementByName(string elementName) => element = Futile.atlasManager.GetElementWithName(elementName);
-// Part of the game stand-in: FSprite, a Futile sprite that keeps its element name and position (plain bodies).
-public partial class FSprite
-{
-    public string elementName;
-    public float x;
-    public float y;
 
-    public FSprite(string elementName)
-    {
-        this.elementName = elementName;
-    }
+    public string elementName => element.name;
 }

@@ -3,12 +3,12 @@ public partial class GameSession
 {
     public RainWorldGame game;
 
+    public GameSession()
+    {
+    }
+
     public GameSession(RainWorldGame game)
     {
         this.game = game;
     }
-// Part of the game stand-in: GameSession, what kind of game is played (plain bodies).
-public partial class GameSession
-{
-    public RainWorldGame game;
 }

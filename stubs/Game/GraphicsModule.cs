@@ -1,5 +1,4 @@
 // Part of the game stand-in: the drawing side of an object (plain bodies).
-// Part of the game stand-in: GraphicsModule, the drawing side of an object (plain bodies).
 public partial class GraphicsModule
 {
     public PhysicalObject owner;

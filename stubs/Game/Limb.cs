@@ -1,5 +1,4 @@
 // Part of the game stand-in: a limb that reaches for a place (plain).
-// Part of the game stand-in: Limb, a drawn part that reaches for a position (plain bodies).
 using UnityEngine;
 
 public partial class Limb : BodyPart
@@ -7,6 +6,7 @@ public partial class Limb : BodyPart
     public int limbNumber;
     public Mode mode = Mode.Retracted;
     public Vector2 relativeHuntPos;
+    public Vector2 absoluteHuntPos;
 
     public Limb(GraphicsModule owner, int num) : base(owner)
     {
@@ -24,5 +24,4 @@ public partial class Limb : BodyPart
         {
         }
     }
-    public Vector2 absoluteHuntPos;
 }

@@ -2,8 +2,5 @@
 public partial class MiscWorldSaveData
 {
     public int SSaiConversationsHad;
-// Part of the game stand-in: MiscWorldSaveData, world state kept in a save (plain bodies).
-public partial class MiscWorldSaveData
-{
     public SLOrcacleState SLOracleState;
 }

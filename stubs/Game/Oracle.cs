@@ -1,6 +1,3 @@
-// Part of the game stand-in: an oracle in its room (plain bodies).
-public partial class Oracle : PhysicalObject
-{
 // Part of the game stand-in: Oracle, an oracle in a room (plain bodies).
 public partial class Oracle : PhysicalObject
 {

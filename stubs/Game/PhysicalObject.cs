@@ -12,7 +12,7 @@ public partial class PhysicalObject : UpdatableAndDeletable
         this.abstractPhysicalObject = abstractPhysicalObject;
     }
 
-    public BodyChunk[] bodyChunks = new BodyChunk[0];
+    public BodyChunk[] bodyChunks = { new BodyChunk() };
     public BodyChunkConnection[] bodyChunkConnections = new BodyChunkConnection[0];
     public List<Creature.Grasp> grabbedBy = new List<Creature.Grasp>();
     public GraphicsModule graphicsModule;
@@ -24,12 +24,16 @@ public partial class PhysicalObject : UpdatableAndDeletable
     public float waterFriction;
     public float buoyancy;
     public bool CollideWithTerrain = true;
-    /// <summary>How deep the object is under water, 0 to 1.</summary>
-    public float submersion;
-
     public BodyChunk firstChunk => bodyChunks[0];
+    public BodyChunk mainBodyChunk => bodyChunks[0];
+    /// <summary>How deep the object is under water, 0 to 1.</summary>
+    public float Submersion => firstChunk.submersion;
 
-    public float Submersion => submersion;
+    public void RemoveFromRoom()
+    {
+        room?.updateList.Remove(this);
+        room = null;
+    }
 
     public virtual void HitByWeapon(Weapon weapon)
     {
@@ -68,16 +72,5 @@ public partial class PhysicalObject : UpdatableAndDeletable
         public partial class Pos
         {
         }
-    public BodyChunk[] bodyChunks = { new BodyChunk() };
-    public GraphicsModule graphicsModule;
-
-    public BodyChunk firstChunk => bodyChunks[0];
-    public BodyChunk mainBodyChunk => bodyChunks[0];
-    public float Submersion => firstChunk.submersion;
-
-    public void RemoveFromRoom()
-    {
-        room?.updateList.Remove(this);
-        room = null;
     }
 }

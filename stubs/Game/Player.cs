@@ -6,10 +6,8 @@ public partial class Player : Creature
         grasps = new Grasp[2];
         abstractCreature.realizedObject = this;
         room = abstractCreature.Room?.realizedRoom;
-        SlugCatClass = playerState?.slugcatCharacter;
-        bodyChunks = new[] { new BodyChunk(this, 0, default, 9f, 0.35f), new BodyChunk(this, 1, default, 8f, 0.35f) };
-        bodyChunks = new[] { new BodyChunk(), new BodyChunk() };
         SlugCatClass = playerState?.slugcatCharacter ?? SlugcatStats.Name.White;
+        bodyChunks = new[] { new BodyChunk(this, 0, default, 9f, 0.35f), new BodyChunk(this, 1, default, 8f, 0.35f) };
     }
 
 
@@ -40,13 +38,11 @@ public partial class Player : Creature
     public float dissolved;
     public bool Malnourished;
     public int blink;
-    public int foodInStomach;
+    public int FoodInStomach;
     public SpearOnBack spearOnBack;
     public SlugOnBack slugOnBack;
 
-    public int FoodInStomach => foodInStomach;
-
-    public void SubtractFood(int sub) => foodInStomach = System.Math.Max(0, foodInStomach - sub);
+    public void SubtractFood(int sub) => FoodInStomach = System.Math.Max(0, FoodInStomach - sub);
 
     public void Blink(int blink) => this.blink = System.Math.Max(this.blink, blink);
 
@@ -60,10 +56,6 @@ public partial class Player : Creature
     public void InitiateDissolve() => dissolved = 0.01f;
 
     public override void Update(bool eu)
-    {
-    }
-
-    public void MovementUpdate(bool eu)
     {
     }
 
@@ -110,47 +102,6 @@ public partial class Player : Creature
     {
         public bool gamePad;
         public Options.ControlSetup.Preset controllerType;
-
-    public SlugcatStats.Name SlugCatClass;
-    public InputPackage[] input = new InputPackage[10];
-    public bool craftingObject;
-    public int swallowAndRegurgitateCounter;
-    public int eatMeat;
-    public int flipDirection = 1;
-    public bool standing;
-    public float Hypothermia;
-    public int FoodInStomach;
-    public Tongue tongue;
-
-    public PlayerState playerState => abstractCreature?.state as PlayerState;
-
-    public void AerobicIncrease(float f) => aerobicLevel += f;
-    public float aerobicLevel;
-
-    public void SubtractFood(int sub) => FoodInStomach = System.Math.Max(0, FoodInStomach - sub);
-
-    public void SlugcatGrab(PhysicalObject obj, int graspUsed)
-    {
-        grasps[graspUsed] = new Grasp(this, obj, graspUsed);
-    }
-
-    public void ThrowObject(int grasp, bool eu)
-    {
-        ReleaseGrasp(grasp);
-    }
-
-    public bool SaintTongueCheck() => false;
-    public void ClassMechanicsSaint() { }
-    public void UpdateMSC() { }
-    public bool SlugSlamConditions(PhysicalObject otherObject) => false;
-    public bool GraspsCanBeCrafted() => false;
-    public float DeathByBiteMultiplier() => 1f;
-    public bool CanBeSwallowed(PhysicalObject testObj) => true;
-    public UnityEngine.Color? StomachGlowLightColor() => null;
-    public void ThrownSpear(Spear spear) { }
-
-    public partial struct InputPackage
-    {
         public int x;
         public int y;
         public bool jmp;
@@ -230,6 +181,30 @@ public partial class Player : Creature
 
         public void SlugToBack(Player playerToBack) => slugcat = playerToBack;
     }
+
+    public bool craftingObject;
+    public int swallowAndRegurgitateCounter;
+    public int eatMeat;
+    public int flipDirection = 1;
+    public float Hypothermia;
+    public Tongue tongue;
+    public float aerobicLevel;
+
+    public void AerobicIncrease(float f) => aerobicLevel += f;
+
+    public void ThrowObject(int grasp, bool eu)
+    {
+        ReleaseGrasp(grasp);
+    }
+
+    public bool SaintTongueCheck() => false;
+    public void ClassMechanicsSaint() { }
+    public void UpdateMSC() { }
+    public bool SlugSlamConditions(PhysicalObject otherObject) => false;
+    public bool GraspsCanBeCrafted() => false;
+    public bool CanBeSwallowed(PhysicalObject testObj) => true;
+    public UnityEngine.Color? StomachGlowLightColor() => null;
+    public void ThrownSpear(Spear spear) { }
 
     public partial class Tongue
     {

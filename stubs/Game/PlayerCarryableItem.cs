@@ -11,10 +11,4 @@ public partial class PlayerCarryableItem : PhysicalObject
     public virtual void PickedUp(Creature upPicker)
     {
     }
-// Part of the game stand-in: PlayerCarryableItem, an object a player can carry (plain bodies).
-public partial class PlayerCarryableItem : PhysicalObject
-{
-    public PlayerCarryableItem(AbstractPhysicalObject abstractPhysicalObject) : base(abstractPhysicalObject)
-    {
-    }
 }

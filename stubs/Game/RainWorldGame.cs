@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 public partial class RainWorldGame : MainLoopProcess
 {
-    public static float DefaultHeatSourceWarmth => 0.003f;
+    public const float DefaultHeatSourceWarmth = 0.0015f;
 
     public RainWorld rainWorld;
     public GameSession session;
@@ -18,8 +18,8 @@ public partial class RainWorldGame : MainLoopProcess
     /// world, the save's den room (realized) and player 1 in it.</summary>
     public RainWorldGame(ProcessManager manager) : base(manager)
     {
-        rainWorld = manager.rainWorld;
-        if (manager.menuSetup.storyCharacter == null) return;
+        rainWorld = manager?.rainWorld;
+        if (manager?.menuSetup.storyCharacter == null) return;
         session = new StoryGameSession(manager.menuSetup.storyCharacter, this);
         world = new World(this);
         AbstractRoom den = new AbstractRoom(GetStorySession.saveState.denPosition, 0, world);
@@ -37,17 +37,6 @@ public partial class RainWorldGame : MainLoopProcess
 
     public StoryGameSession GetStorySession => session as StoryGameSession;
 
-// Part of the game stand-in: RainWorldGame, the running game process and its session (plain bodies).
-public partial class RainWorldGame
-{
-    public const float DefaultHeatSourceWarmth = 0.0015f;
-
-    public GameSession session;
-    public System.Collections.Generic.List<AbstractCreature> Players = new System.Collections.Generic.List<AbstractCreature>();
-    private int nextID;
-
-    public bool IsStorySession => session is StoryGameSession;
-    public StoryGameSession GetStorySession => session as StoryGameSession;
     public SlugcatStats.Name StoryCharacter => GetStorySession?.saveStateNumber;
 
     public EntityID GetNewID() => new EntityID(-1, ++nextID);
@@ -62,7 +51,6 @@ public partial class RainWorldGame
     {
     }
 
-    public RainWorldGame(ProcessManager manager) { }
     public bool IsMoonActive() => false;
 
     public bool IsMoonHeartActive() => false;

@@ -1,8 +1,6 @@
 // Part of the game stand-in: a realized room, its objects and sounds (plain bodies, no physics).
 using System.Collections.Generic;
 using RWCustom;
-// Part of the game stand-in: Room, a realized room and the objects updated in it (plain bodies).
-using System.Collections.Generic;
 using UnityEngine;
 
 public partial class Room
@@ -19,6 +17,10 @@ public partial class Room
     public SocialEventRecognizer socialEventRecognizer = new SocialEventRecognizer();
     /// <summary>The sounds played, by name, in order.</summary>
     public List<SoundID> soundsPlayed = new List<SoundID>();
+
+    public Room()
+    {
+    }
 
     public Room(RainWorldGame game, World world, AbstractRoom abstractRoom)
     {
@@ -54,6 +56,8 @@ public partial class Room
     {
     }
 
+    public void PlaySound(SoundID soundId, Vector2 pos) => soundsPlayed.Add(soundId);
+
     public void PlaySound(SoundID soundId, BodyChunk chunk) => soundsPlayed.Add(soundId);
 
     public void PlaySound(SoundID soundId, BodyChunk chunk, bool loop, float vol, float pitch) => soundsPlayed.Add(soundId);
@@ -61,25 +65,4 @@ public partial class Room
     public void PlaySound(SoundID soundId, Vector2 pos, float vol, float pitch) => soundsPlayed.Add(soundId);
 
     public void PlaySound(SoundID soundId, float pan, float vol, float pitch) => soundsPlayed.Add(soundId);
-    public List<PhysicalObject>[] physicalObjects;
-    public World world;
-    public AbstractRoom abstractRoom;
-    public System.Collections.Generic.List<UpdatableAndDeletable> updateList = new System.Collections.Generic.List<UpdatableAndDeletable>();
-    /// <summary>Each sound played, in order.</summary>
-    public System.Collections.Generic.List<SoundID> soundsPlayed = new System.Collections.Generic.List<SoundID>();
-
-    public void AddObject(UpdatableAndDeletable obj)
-    {
-        updateList.Add(obj);
-        obj.room = this;
-    }
-
-    public void PlaySound(SoundID soundId, Vector2 pos) => soundsPlayed.Add(soundId);
-
-    public void PlaySound(SoundID soundId, Vector2 pos, float vol, float pitch) => soundsPlayed.Add(soundId);
-
-    public void PlaySound(SoundID soundId, BodyChunk chunk) => soundsPlayed.Add(soundId);
-
-    /// <summary>Tiles are 20 units square.</summary>
-    public WorldCoordinate GetWorldCoordinate(Vector2 pos) => new WorldCoordinate(abstractRoom.index, (int)(pos.x / 20f), (int)(pos.y / 20f), -1);
 }

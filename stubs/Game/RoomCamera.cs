@@ -32,11 +32,5 @@ public partial class RoomCamera
             deleteMeNextFrame = true;
             foreach (FSprite sprite in sprites) sprite.RemoveFromContainer();
         }
-// Part of the game stand-in: RoomCamera and its SpriteLeaser, the sprites drawn for one object (plain bodies).
-public partial class RoomCamera
-{
-    public partial class SpriteLeaser
-    {
-        public FSprite[] sprites;
     }
 }

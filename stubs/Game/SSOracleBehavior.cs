@@ -1,9 +1,8 @@
 // Part of the game stand-in: the behaviour of the oracle in SS: actions, sub-behaviours, conversations (plain bodies).
 using System.Collections.Generic;
 
-public partial class SSOracleBehavior
+public partial class SSOracleBehavior : OracleBehavior
 {
-    public Oracle oracle;
     public Action action;
     public int inActionCounter;
     public SubBehavior currSubBehavior;
@@ -14,11 +13,15 @@ public partial class SSOracleBehavior
     public bool shortcutsUnlocked;
     public int enterRoomReactions;
 
-    public SSOracleBehavior(Oracle oracle)
+    public SSOracleBehavior(Oracle oracle) : base(oracle)
     {
-        this.oracle = oracle;
         currSubBehavior = new NoSubBehavior(this);
         allSubBehaviors.Add(currSubBehavior);
+    }
+
+    public void Update(bool eu)
+    {
+        (oracle.room.game.session as StoryGameSession).saveState.deathPersistentSaveData.karmaCap = 9;
     }
 
     public void SeePlayer()
@@ -140,15 +143,5 @@ public partial class SSOracleBehavior
                 this.pauseFrames = pauseFrames;
             }
         }
-// Part of the game stand-in: the behaviour of the oracle that raises the karma cap (plain bodies).
-public partial class SSOracleBehavior : OracleBehavior
-{
-    public SSOracleBehavior(Oracle oracle) : base(oracle)
-    {
-    }
-
-    public void Update(bool eu)
-    {
-        (oracle.room.game.session as StoryGameSession).saveState.deathPersistentSaveData.karmaCap = 9;
     }
 }

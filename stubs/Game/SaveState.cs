@@ -8,6 +8,10 @@ public partial class SaveState
     public DeathPersistentSaveData deathPersistentSaveData;
     public MiscWorldSaveData miscWorldSaveData = new MiscWorldSaveData();
 
+    public SaveState()
+    {
+    }
+
     public SaveState(SlugcatStats.Name saveStateNumber, PlayerProgression progression)
     {
         this.saveStateNumber = saveStateNumber;
@@ -21,9 +25,4 @@ public partial class SaveState
 
     /// <summary>Reads an object saved as a string; the plain game knows no saved kinds of its own.</summary>
     public static AbstractPhysicalObject AbstractPhysicalObjectFromString(World world, string objString) => null;
-// Part of the game stand-in: SaveState, a character's save (plain bodies).
-public partial class SaveState
-{
-    public MiscWorldSaveData miscWorldSaveData = new MiscWorldSaveData();
-    public DeathPersistentSaveData deathPersistentSaveData;
 }

@@ -1,6 +1,8 @@
 // Part of the game stand-in: one of a slugcat's hands (plain bodies).
 public partial class SlugcatHand : Limb
 {
+    public bool reachingForObject;
+
     public SlugcatHand(GraphicsModule owner, int num) : base(owner, num)
     {
     }
@@ -8,16 +10,4 @@ public partial class SlugcatHand : Limb
     public override void Update()
     {
     }
-// Part of the game stand-in: SlugcatHand, one drawn hand of a player (plain bodies).
-public partial class SlugcatHand : Limb
-{
-    public bool reachingForObject;
-
-    public SlugcatHand(GraphicsModule owner, int limbNumber)
-    {
-        this.owner = owner;
-        this.limbNumber = limbNumber;
-    }
-
-    public void Update() { }
 }

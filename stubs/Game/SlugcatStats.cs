@@ -20,9 +20,6 @@ public partial class SlugcatStats
     /// <summary>Max food and food to hibernate of a character.</summary>
     public static IntVector2 SlugcatFoodMeter(Name slugcat) => new IntVector2(7, 4);
 
-// Part of the game stand-in: SlugcatStats and its character names (plain bodies).
-public partial class SlugcatStats
-{
     public partial class Name : ExtEnum<Name>
     {
         public Name(string value, bool register = false) : base(value, register)

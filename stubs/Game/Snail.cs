@@ -9,11 +9,6 @@ public partial class Snail : Creature
     {
         grasps = new Grasp[0];
         bodyChunks = new[] { new BodyChunk(this, 0, default, 5f, 0.1f), new BodyChunk(this, 1, default, 4f, 0.1f) };
-// Part of the game stand-in: the snail, whose click stuns itself and the other creatures in its room (plain bodies).
-public partial class Snail : Creature
-{
-    public Snail(AbstractCreature abstractCreature, World world) : base(abstractCreature, world)
-    {
     }
 
     public void Click()

@@ -1,5 +1,4 @@
 // Part of the game stand-in: a spear (plain bodies).
-// Part of the game stand-in: Spear (plain bodies).
 public partial class Spear : Weapon
 {
     public Spear(AbstractPhysicalObject abstractPhysicalObject, World world) : base(abstractPhysicalObject, world)

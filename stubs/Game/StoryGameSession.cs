@@ -4,14 +4,13 @@ public partial class StoryGameSession : GameSession
     public SaveState saveState;
     public SlugcatStats.Name saveStateNumber;
 
+    public StoryGameSession()
+    {
+    }
+
     public StoryGameSession(SlugcatStats.Name saveStateNumber, RainWorldGame game) : base(game)
     {
         this.saveStateNumber = saveStateNumber;
         saveState = game.rainWorld.progression.GetOrInitiateSaveState(saveStateNumber, game, game.manager.menuSetup, false);
     }
-// Part of the game stand-in: StoryGameSession, a story game of one character and its save (plain bodies).
-public partial class StoryGameSession : GameSession
-{
-    public SlugcatStats.Name saveStateNumber;
-    public SaveState saveState;
 }

@@ -7,14 +7,14 @@ public partial class World
     public RainCycle rainCycle;
     public List<AbstractRoom> abstractRooms = new List<AbstractRoom>();
 
+    public World()
+    {
+    }
+
     public World(RainWorldGame game)
     {
         this.game = game;
     }
 
     public AbstractRoom GetAbstractRoom(WorldCoordinate pos) => abstractRooms.Find(r => r.index == pos.room);
-// Part of the game stand-in: World, the loaded region (plain bodies).
-public partial class World
-{
-    public RainWorldGame game;
 }

@@ -1,7 +1,6 @@
 // Part of the game stand-in: a place in the world, "room.x.y.abstractNode" (plain).
 using RWCustom;
 
-// Part of the game stand-in: WorldCoordinate, a room and a tile in it (plain bodies).
 public partial struct WorldCoordinate
 {
     public int room;

@@ -1,5 +1,4 @@
 // Stand-in for UnityEngine's Color: an RGBA value type with real arithmetic.
-// Stand-in for UnityEngine's Color: an RGBA value type.
 namespace UnityEngine
 {
     public partial struct Color
@@ -9,7 +8,6 @@ namespace UnityEngine
         public float b;
         public float a;
 
-        public Color(float r, float g, float b, float a)
         public Color(float r, float g, float b, float a = 1f)
         {
             this.r = r;

@@ -1,5 +1,4 @@
 // Stand-in for UnityEngine's Random: pseudo-random numbers from one shared generator.
-// Stand-in for UnityEngine's Random: uniform numbers from one shared generator.
 namespace UnityEngine
 {
     public partial class Random
@@ -13,8 +12,5 @@ namespace UnityEngine
 
         /// <summary>An integer from min included to max excluded.</summary>
         public static int Range(int min, int max) => max > min ? generator.Next(min, max) : min;
-        private static readonly System.Random generator = new System.Random();
-
-        public static float value => (float)generator.NextDouble();
     }
 }

@@ -1,5 +1,4 @@
 // Part of the game stand-in: HUD.HUD, the heads-up display and its parts (plain).
-// Part of the game stand-in: HUD.HUD, the heads-up display of one owner, such as a player (plain bodies).
 namespace HUD
 {
     public partial class HUD
@@ -7,6 +6,10 @@ namespace HUD
         public KarmaMeter karmaMeter = new KarmaMeter();
         public TextPrompt textPrompt = new TextPrompt();
         public object owner;
+
+        public HUD()
+        {
+        }
 
         public HUD(object owner)
         {

@@ -1,5 +1,4 @@
 // Part of the game stand-in: the values the MoreSlugcats DLC adds to the game's extensible enums (plain).
-// Part of the game stand-in: MoreSlugcatsEnums, the names the expansion adds to the game's enums (plain bodies).
 namespace MoreSlugcats
 {
     public static partial class MoreSlugcatsEnums
@@ -7,17 +6,6 @@ namespace MoreSlugcats
         public static partial class AbstractObjectType
         {
             public static readonly global::AbstractPhysicalObject.AbstractObjectType Seed = new global::AbstractPhysicalObject.AbstractObjectType("Seed", true);
-        }
-
-        public static partial class GhostID
-        {
-            public static readonly GhostWorldPresence.GhostID LC = new GhostWorldPresence.GhostID("LC", true);
-            public static readonly GhostWorldPresence.GhostID MS = new GhostWorldPresence.GhostID("MS", true);
-        }
-
-        public static partial class SlugcatStatsName
-        {
-            public static readonly SlugcatStats.Name Gourmand = new SlugcatStats.Name("Gourmand", true);
             public static readonly global::AbstractPhysicalObject.AbstractObjectType EnergyCell = new global::AbstractPhysicalObject.AbstractObjectType("EnergyCell", true);
         }
 
@@ -30,6 +18,17 @@ namespace MoreSlugcats
         {
             public static readonly global::DataPearl.AbstractDataPearl.DataPearlType Rivulet_stomach = new global::DataPearl.AbstractDataPearl.DataPearlType("Rivulet_stomach", true);
             public static readonly global::DataPearl.AbstractDataPearl.DataPearlType Spearmasterpearl = new global::DataPearl.AbstractDataPearl.DataPearlType("Spearmasterpearl", true);
+        }
+
+        public static partial class GhostID
+        {
+            public static readonly GhostWorldPresence.GhostID LC = new GhostWorldPresence.GhostID("LC", true);
+            public static readonly GhostWorldPresence.GhostID MS = new GhostWorldPresence.GhostID("MS", true);
+        }
+
+        public static partial class SlugcatStatsName
+        {
+            public static readonly SlugcatStats.Name Gourmand = new SlugcatStats.Name("Gourmand", true);
         }
     }
 }

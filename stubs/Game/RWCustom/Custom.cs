@@ -1,7 +1,6 @@
 // Part of the game stand-in: RWCustom.Custom, the game's maths and colour helpers (computed for real).
 using System;
 using System.Globalization;
-// Part of the game stand-in: RWCustom.Custom, the game's vector helpers, computed for real.
 using UnityEngine;
 
 namespace RWCustom
@@ -25,6 +24,8 @@ namespace RWCustom
         /// <summary>The angle in degrees from one point to another, as DegToVec counts it.</summary>
         public static float AimFromOneVectorToAnother(Vector2 a, Vector2 b) => Mathf.Atan2(b.x - a.x, b.y - a.y) * 180f / Mathf.PI;
 
+        public static Vector2 DirVec(Vector2 a, Vector2 b) => (b - a).normalized;
+
         /// <summary>A random unit vector.</summary>
         public static Vector2 RNV() => DegToVec(UnityEngine.Random.value * 360f);
 
@@ -46,13 +47,5 @@ namespace RWCustom
             int.Parse(hex.Substring(0, 2), NumberStyles.HexNumber) / 255f,
             int.Parse(hex.Substring(2, 2), NumberStyles.HexNumber) / 255f,
             int.Parse(hex.Substring(4, 2), NumberStyles.HexNumber) / 255f);
-        public static Vector2 DirVec(Vector2 a, Vector2 b) => (b - a).normalized;
-
-        /// <summary>A random unit vector.</summary>
-        public static Vector2 RNV()
-        {
-            float angle = Random.value * Mathf.PI * 2f;
-            return new Vector2(Mathf.Cos(angle), Mathf.Sin(angle));
-        }
     }
 }
