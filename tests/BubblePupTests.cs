@@ -153,6 +153,12 @@ namespace Tests
             }
             Assert.Equal("Bubble", scene.Player.grasps[0].grabbed.abstractPhysicalObject.type.value);
             Assert.Equal(0f, scene.Data.bubbleProg);
+
+            var weed = new BubbleGrass(new BubbleGrass.AbstractBubbleGrass(scene.Game.world, null, default, scene.Game.GetNewID(), 0f, -1, -1, null));
+            scene.Player.LoseAllGrasps();
+            scene.Player.SlugcatGrab(weed, 0);
+            scene.Player.GrabUpdate(false);
+            Assert.Equal(0.025f, weed.AbstrBubbleGrass.oxygenLeft);
         }
 
         [Fact]
@@ -334,6 +340,16 @@ namespace Tests
             tutorial.Update(false);
             Assert.True(Savedata.GetTutorial2);
             Assert.True(tutorial.slatedForDeletetion);
+
+            Savedata.SetTutorial4(false);
+            var room4 = new Room(scene.Game, scene.Game.world, new AbstractRoom("SL_BUBBLEPUP4", 2, scene.Game.world));
+            var weed = new BubbleGrass(new BubbleGrass.AbstractBubbleGrass(scene.Game.world, null, default, scene.Game.GetNewID(), 1f, -1, -1, null));
+            room4.AddObject(weed);
+            scene.Player.NewRoom(room4);
+            var shrivel = Assert.Single(room4.updateList.OfType<RoomScripts.SL_BUBBLEPUP4_SCRIPT>());
+            for (int i = 0; i < 43; i++) shrivel.Update(false);
+            Assert.Equal(0f, weed.AbstrBubbleGrass.oxygenLeft);
+            Assert.True(Savedata.GetTutorial4);
         }
 
         [Fact]

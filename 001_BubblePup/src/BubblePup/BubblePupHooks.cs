@@ -561,8 +561,8 @@ public static partial class BubblePupHooks
         }
         if (self.grasps[0] != null) return;
 
-        // Holding GRAB with a free hand blows a bubble over 40 ticks; the finished bubble is put
-        // in the hand.
+        // Holding GRAB with a free hand blows a bubble over about 40 ticks; the finished bubble is
+        // put in the hand.
         cast.SetBubbleProgress(cast.bubbleProg + 0.025f);
         if (cast.bubbleProg >= 1f)
         {
