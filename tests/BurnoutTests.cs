@@ -16,11 +16,12 @@ namespace Tests
         /// <summary>A room of a story game of that character, with a camera (its HUD comes with the first player).</summary>
         static Room NewRoom(SlugcatStats.Name story, string name = "SU_A01")
         {
-            var rainWorld = new RainWorld { processManager = new ProcessManager() };
+            var rainWorld = new RainWorld { progression = new PlayerProgression() };
             Custom.rainWorld = rainWorld;
-            var game = new RainWorldGame(null) { rainWorld = rainWorld };
+            var game = new RainWorldGame(new ProcessManager(rainWorld));
             game.session = new StoryGameSession(story, game);
             game.world = new World(game);
+            game.world.rainCycle = new RainCycle(game.world, 10f);
             game.cameras = new[] { new RoomCamera(game) };
             return new Room(game, game.world, new AbstractRoom(name, game.world.abstractRooms.Count, game.world));
         }
@@ -57,6 +58,14 @@ namespace Tests
             scav.bodyChunks = new[] { new BodyChunk(scav, 0, pos, 10f, 1f) };
             return scav;
         }
+
+        /// <summary>A player's twelve sprites: body, hips, the tail mesh (2), head, ..., face (9).</summary>
+        static RoomCamera.SpriteLeaser NewSpriteLeaser() => new RoomCamera.SpriteLeaser
+        {
+            sprites = Enumerable.Range(0, 12).Select(i => i == 2
+                ? new TriangleMesh("Futile_White", Enumerable.Range(0, 13).Select(t => new TriangleMesh.Triangle(t, t + 1, t + 2)).ToArray(), false)
+                : new FSprite(i == 9 ? "FaceA0" : "Futile_White")).ToArray(),
+        };
 
         static Player.InputPackage Input(int x = 0, int y = 0, bool jmp = false, bool thrw = false, bool pckp = false) =>
             new Player.InputPackage(false, Options.ControlSetup.Preset.None, x, y, jmp, thrw, pckp, false, false);
@@ -179,15 +188,18 @@ namespace Tests
         {
             Room room = NewRoom(Estranged);
             Player player = NewPlayer(room, Estranged);
+            player.mainBodyChunk.vel = new Vector2(0f, 6f);
             player.Jump();
             Assert.Equal(3f, player.mainBodyChunk.vel.y);
             player.superLaunchJump = 20;
             player.input[0] = Input(y: -1);
             player.UpdateAnimation();
+            player.mainBodyChunk.vel = new Vector2(0f, 6f);
             player.Jump();
             Assert.Equal((6f * 4.75f, 3.33f, Player.AnimationIndex.RocketJump), (player.firstChunk.vel.y, player.firstChunk.vel.x, player.animation));
             player.GetCyanData().Charged = true;
             player.superLaunchJump = 20;
+            player.mainBodyChunk.vel = new Vector2(0f, 6f);
             player.Jump();
             Assert.Equal(12f, player.mainBodyChunk.vel.y);
         }
@@ -218,7 +230,9 @@ namespace Tests
             Room room = NewRoom(Estranged);
             Player player = NewPlayer(room, Estranged);
             player.Violence(null, null, player.mainBodyChunk, null, Creature.DamageType.Explosion, 2f, 50f);
-            Assert.Equal(0, player.stun);
+            Assert.Null(player.lastDamageType);
+            player.Violence(null, null, player.mainBodyChunk, null, Creature.DamageType.Blunt, 2f, 50f);
+            Assert.Equal(Creature.DamageType.Blunt, player.lastDamageType);
             player.ObjectEaten(new SlimeMold(new AbstractPhysicalObject()));
             Assert.Equal(80, player.GetCyanData().HappyJumpCounter);
             player.ObjectEaten(new MoreSlugcats.FireEgg(new AbstractPhysicalObject()));
@@ -272,14 +286,14 @@ namespace Tests
             Room final = new Room(room.game, room.world, new AbstractRoom("LC_FINAL", 1, room.world));
             player.SpitOutOfShortCut(new IntVector2(3, 3), final, true);
             var ending = Assert.Single(final.updateList.OfType<EstrangedFinal_LC>());
-            Assert.Contains(final.updateList, o => o is FadeOut);
+            Assert.Contains(final.updateList, o => o is MoreSlugcats.FadeOut);
             ending.Update(false);
             player.checkInput();
             Assert.Equal(1, player.input[0].x);
             EstrangedFinal_LC.RoboTimer = 2000;
             player.checkInput();
             var save = room.game.GetStorySession.saveState;
-            Assert.Equal((ProcessManager.ProcessID.Credits, "LC_S03", true), (Custom.rainWorld.processManager.requestedProcess, save.denPosition, save.beaten));
+            Assert.Equal((ProcessManager.ProcessID.Credits, "LC_S03", true), (Custom.rainWorld.processManager.upcomingProcess, save.denPosition, save.beaten));
         }
 
         // Job 3: entering SI_A07 with the pearl swallowed coughs it up and starts the other ending.
@@ -362,7 +376,7 @@ namespace Tests
             Assert.Equal(new[] { 9f, 7f, 4f, 1f }, pg.tail.Select(t => t.rad));
             Assert.Equal(pg.tail, pg.bodyParts.OfType<TailSegment>());
             var cam = room.game.cameras[0];
-            var sl = new RoomCamera.SpriteLeaser();
+            var sl = NewSpriteLeaser();
             pg.InitiateSprites(sl, cam);
             Assert.Equal(28, sl.sprites.Length);
             pg.ApplyPalette(sl, cam, new RoomPalette());
@@ -375,7 +389,7 @@ namespace Tests
             Assert.Equal(order.IndexOf(sl.sprites[9]) - 1, order.IndexOf(sl.sprites[27]));
 
             var cpg = new PlayerGraphics(cyan);
-            var csl = new RoomCamera.SpriteLeaser();
+            var csl = NewSpriteLeaser();
             cpg.InitiateSprites(csl, cam);
             cpg.DrawSprites(csl, cam, 1f, Vector2.zero);
             Assert.Equal((13, "EstrangedFaceA0"), (csl.sprites.Length, csl.sprites[12].element.name));

@@ -8,6 +8,10 @@ public partial class AbstractCreature : AbstractPhysicalObject
     {
     }
 
+    public AbstractCreature(World world, WorldCoordinate pos, EntityID ID) : base(world, AbstractObjectType.Creature, null, pos, ID)
+    {
+    }
+
     public AbstractCreature(World world, CreatureTemplate creatureTemplate, Creature realizedCreature, WorldCoordinate pos, EntityID ID)
         : base(world, AbstractObjectType.Creature, realizedCreature, pos, ID)
     {

@@ -15,17 +15,20 @@ public partial class AbstractPhysicalObject : AbstractWorldEntity
         this.realizedObject = realizedObject;
     }
 
-    /// <summary>Creates the realized object; each item's own class makes it.</summary>
     public virtual void Realize()
     {
     }
 
-    /// <summary>Gives the object a body (its own class's, else a plain PhysicalObject unless it has one) in its room.</summary>
+    /// <summary>Realizes the object (a plain PhysicalObject unless it gives itself a body) into its room's
+    /// realized room, in the middle of its tile; a realized object is kept, so the same one comes back.</summary>
     public virtual void RealizeInRoom()
     {
         Realize();
         realizedObject ??= new PhysicalObject(this);
-        Room?.realizedRoom?.AddObject(realizedObject);
+        Room realizedRoom = Room?.realizedRoom;
+        if (realizedRoom == null) return;
+        realizedRoom.AddObject(realizedObject);
+        foreach (BodyChunk chunk in realizedObject.bodyChunks) chunk.HardSetPosition(realizedRoom.MiddleOfTile(pos.Tile));
     }
 
     /// <summary>The realized object is kept, so RealizeInRoom brings back the same one.</summary>
@@ -41,6 +44,13 @@ public partial class AbstractPhysicalObject : AbstractWorldEntity
 
     public override string ToString() => $"{ID}<oA>{type}<oA>{pos.SaveToString()}";
 
+    public partial class AbstractObjectStick
+    {
+        public void Deactivate()
+        {
+        }
+    }
+
     public partial class AbstractObjectType : ExtEnum<AbstractObjectType>
     {
         public AbstractObjectType(string value, bool register = false) : base(value, register)
@@ -49,21 +59,14 @@ public partial class AbstractPhysicalObject : AbstractWorldEntity
 
         public static readonly AbstractObjectType Spear = new AbstractObjectType("Spear", true);
         public static readonly AbstractObjectType Lantern = new AbstractObjectType("Lantern", true);
-        public static readonly AbstractObjectType DataPearl = new AbstractObjectType("DataPearl", true);
         public static readonly AbstractObjectType FirecrackerPlant = new AbstractObjectType("FirecrackerPlant", true);
         public static readonly AbstractObjectType FlareBomb = new AbstractObjectType("FlareBomb", true);
         public static readonly AbstractObjectType ScavengerBomb = new AbstractObjectType("ScavengerBomb", true);
         public static readonly AbstractObjectType WaterNut = new AbstractObjectType("WaterNut", true);
         public static readonly AbstractObjectType PuffBall = new AbstractObjectType("PuffBall", true);
+        public static readonly AbstractObjectType DataPearl = new AbstractObjectType("DataPearl", true);
         public static readonly AbstractObjectType BubbleGrass = new AbstractObjectType("BubbleGrass", true);
         public static readonly AbstractObjectType SporePlant = new AbstractObjectType("SporePlant", true);
         public static readonly AbstractObjectType Creature = new AbstractObjectType("Creature", true);
-    }
-
-    public partial class AbstractObjectStick
-    {
-        public void Deactivate()
-        {
-        }
     }
 }

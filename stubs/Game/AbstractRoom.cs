@@ -1,4 +1,4 @@
-// Part of the game stand-in: AbstractRoom, a room as the world keeps it (plain bodies).
+// Part of the game stand-in: the abstract side of a room, its entities (plain bodies).
 using System.Collections.Generic;
 
 public partial class AbstractRoom
@@ -12,6 +12,10 @@ public partial class AbstractRoom
     public string subregionName;
     public List<AbstractWorldEntity> entities = new List<AbstractWorldEntity>();
 
+    public AbstractRoom()
+    {
+    }
+
     public AbstractRoom(string name, int index, World world)
     {
         this.name = name;
@@ -20,23 +24,19 @@ public partial class AbstractRoom
         world?.abstractRooms.Add(this);
     }
 
-    public AbstractRoom()
-    {
-    }
-
     public void AddEntity(AbstractWorldEntity ent)
     {
         entities.Add(ent);
         ent.Room = this;
     }
 
-    public void RemoveEntity(EntityID ID)
-    {
-        entities.RemoveAll(ent => Equals(ent.ID, ID));
-    }
-
     public void RemoveEntity(AbstractWorldEntity ent)
     {
         entities.Remove(ent);
+    }
+
+    public void RemoveEntity(EntityID ID)
+    {
+        entities.RemoveAll(ent => Equals(ent.ID, ID));
     }
 }

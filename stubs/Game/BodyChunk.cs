@@ -1,4 +1,4 @@
-// Part of the game stand-in: BodyChunk, one round part of an object's body (plain).
+// Part of the game stand-in: one round part of an object's body (plain: no physics).
 using UnityEngine;
 
 public partial class BodyChunk
@@ -12,6 +12,7 @@ public partial class BodyChunk
     public float mass;
     public float loudness;
     public float submersion;
+    public int onSlope;
     public RWCustom.IntVector2 contactPoint;
 
     public BodyChunk()

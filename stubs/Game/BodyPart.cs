@@ -1,4 +1,4 @@
-// Part of the game stand-in: BodyPart, a drawn part that follows its owner (plain).
+// Part of the game stand-in: a drawn part of a body that follows its owner (plain).
 using UnityEngine;
 
 public partial class BodyPart
@@ -9,8 +9,16 @@ public partial class BodyPart
     public Vector2 vel;
     public float rad;
 
+    public BodyPart()
+    {
+    }
+
     public BodyPart(GraphicsModule owner)
     {
         this.owner = owner;
+    }
+
+    public virtual void Update()
+    {
     }
 }

@@ -1,6 +1,12 @@
-// Part of the game stand-in: BubbleGrass and its saved side (plain bodies).
-public partial class BubbleGrass
+// Part of the game stand-in: bubble weed, which holds air (plain bodies).
+public partial class BubbleGrass : PlayerCarryableItem
 {
+    public BubbleGrass(AbstractPhysicalObject abstractPhysicalObject) : base(abstractPhysicalObject)
+    {
+    }
+
+    public AbstractBubbleGrass AbstrBubbleGrass => abstractPhysicalObject as AbstractBubbleGrass;
+
     public partial class AbstractBubbleGrass : AbstractConsumable
     {
         public float oxygenLeft;

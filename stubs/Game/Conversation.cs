@@ -1,4 +1,4 @@
-// Part of the game stand-in: Conversation, the lines an oracle says, as events (plain).
+// Part of the game stand-in: a conversation, the list of its events (plain bodies).
 using System.Collections.Generic;
 
 public partial class Conversation

@@ -1,15 +1,15 @@
-// Part of the game stand-in: CreatureState, the saved state of a creature: whether it is alive (plain).
+// Part of the game stand-in: a creature's state kept on its abstract side (plain).
 public partial class CreatureState
 {
-    public bool alive = true;
     public AbstractCreature creature;
+    public bool alive = true;
+
+    public CreatureState()
+    {
+    }
 
     public CreatureState(AbstractCreature creature)
     {
         this.creature = creature;
-    }
-
-    public CreatureState()
-    {
     }
 }

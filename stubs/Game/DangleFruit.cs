@@ -1,5 +1,5 @@
-// Part of the game stand-in: DangleFruit, an edible fruit (plain).
-public partial class DangleFruit : PhysicalObject, IPlayerEdible
+// Part of the game stand-in: a hanging fruit, edible (plain bodies).
+public partial class DangleFruit : PlayerCarryableItem, IPlayerEdible
 {
     public DangleFruit(AbstractPhysicalObject abstractPhysicalObject) : base(abstractPhysicalObject)
     {

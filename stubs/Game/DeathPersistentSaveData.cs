@@ -1,9 +1,13 @@
-// Part of the game stand-in: DeathPersistentSaveData, save data kept through deaths (plain).
+// Part of the game stand-in: the save data kept across deaths (plain bodies).
 public partial class DeathPersistentSaveData
 {
+    public int karma;
+    public int karmaCap = 4;
+    public bool reinforcedKarma;
+    public bool ascended;
     public bool theMark;
 
-    public DeathPersistentSaveData(SlugcatStats.Name slugcat) { }
-
-    public int karmaCap;
+    public DeathPersistentSaveData(SlugcatStats.Name slugcat)
+    {
+    }
 }

@@ -1,4 +1,4 @@
-// Part of the game stand-in: FAtlasElement, one named image of an atlas (plain: name and UV corners).
+// Part of the game stand-in: Futile's FAtlasElement, a named image of an atlas (plain).
 using UnityEngine;
 
 public partial class FAtlasElement

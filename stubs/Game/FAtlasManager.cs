@@ -1,26 +1,20 @@
-// Part of the game stand-in: FAtlasManager, the loaded atlases and their elements by name (no image files read).
+// Part of the game stand-in: Futile's FAtlasManager: the names of the atlases and images loaded (plain: no files are read).
 using System.Collections.Generic;
 
 public partial class FAtlasManager
 {
-    /// <summary>The atlases loaded, by the path they were loaded from.</summary>
     public readonly List<string> atlasNames = new List<string>();
+    public readonly List<string> loadedImages = new List<string>();
     readonly Dictionary<string, FAtlasElement> elements = new Dictionary<string, FAtlasElement>();
 
-    /// <summary>Keeps the atlas's name; its elements are made on first use.</summary>
-    public FAtlas LoadAtlas(string atlasPath)
-    {
-        atlasNames.Add(atlasPath);
-        return new FAtlas();
-    }
+    public void LoadAtlas(string atlasPath) => atlasNames.Add(atlasPath);
 
-    /// <summary>The element with this name (plain: every name has one).</summary>
+    public void LoadImage(string imagePath) => loadedImages.Add(imagePath);
+
+    /// <summary>The element of that name; every name has one.</summary>
     public FAtlasElement GetElementWithName(string elementName)
     {
-        if (!elements.TryGetValue(elementName, out FAtlasElement element))
-        {
-            elements[elementName] = element = new FAtlasElement { name = elementName };
-        }
+        if (!elements.TryGetValue(elementName, out FAtlasElement element)) elements[elementName] = element = new FAtlasElement { name = elementName };
         return element;
     }
 }

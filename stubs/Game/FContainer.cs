@@ -1,4 +1,4 @@
-// Part of the game stand-in: FContainer, a renderer node holding others back to front (plain).
+// Part of the game stand-in: Futile's FContainer, a node holding others in drawing order (plain).
 using System.Collections.Generic;
 
 public partial class FContainer : FNode
@@ -8,18 +8,12 @@ public partial class FContainer : FNode
     public void AddChild(FNode node)
     {
         node.RemoveFromContainer();
-        InsertChild(node, children.Count);
-    }
-
-    public void InsertChild(FNode node, int index)
-    {
         node.container = this;
-        children.Insert(index, node);
+        children.Add(node);
     }
 
     public void RemoveChild(FNode node)
     {
-        children.Remove(node);
-        node.container = null;
+        if (children.Remove(node)) node.container = null;
     }
 }

@@ -1,4 +1,4 @@
-// Part of the game stand-in: FNode, the base of the renderer's nodes: place, look and container (plain).
+// Part of the game stand-in: Futile's FNode, a drawn node with a place in a container (plain).
 using UnityEngine;
 
 public partial class FNode
@@ -8,8 +8,8 @@ public partial class FNode
     public float rotation;
     public float scaleX = 1f;
     public float scaleY = 1f;
-    public float alpha = 1f;
     public bool isVisible = true;
+    public float alpha = 1f;
     public FContainer container;
 
     public float scale
@@ -30,26 +30,23 @@ public partial class FNode
 
     public Vector2 GetPosition() => new Vector2(x, y);
 
-    public void RemoveFromContainer()
+    public void RemoveFromContainer() => container?.RemoveChild(this);
+
+    public void MoveToFront()
     {
-        container?.RemoveChild(this);
+        if (container == null) return;
+        container.children.Remove(this);
+        container.children.Add(this);
     }
 
-    /// <summary>Puts this node just behind another in that node's container.</summary>
-    public void MoveBehindOtherNode(FNode otherNode)
-    {
-        FContainer target = otherNode.container;
-        if (target == null || otherNode == this) return;
-        RemoveFromContainer();
-        target.InsertChild(this, target.children.IndexOf(otherNode));
-    }
+    public void MoveBehindOtherNode(FNode other) => MoveNextTo(other, 0);
 
-    /// <summary>Puts this node just in front of another in that node's container.</summary>
-    public void MoveInFrontOfOtherNode(FNode otherNode)
+    public void MoveInFrontOfOtherNode(FNode other) => MoveNextTo(other, 1);
+
+    void MoveNextTo(FNode other, int offset)
     {
-        FContainer target = otherNode.container;
-        if (target == null || otherNode == this) return;
-        RemoveFromContainer();
-        target.InsertChild(this, target.children.IndexOf(otherNode) + 1);
+        if (container == null || other.container != container) return;
+        container.children.Remove(this);
+        container.children.Insert(container.children.IndexOf(other) + offset, this);
     }
 }

@@ -1,8 +1,12 @@
-// Part of the game stand-in: GameSession, the kind of game being played (plain).
+// Part of the game stand-in: a game session (plain bodies).
 public partial class GameSession
 {
     public RainWorldGame game;
     public SlugcatStats characterStats;
+
+    public GameSession()
+    {
+    }
 
     public GameSession(RainWorldGame game)
     {

@@ -1,4 +1,4 @@
-// Part of the game stand-in: Limb, a drawn limb that hunts a position (plain).
+// Part of the game stand-in: a limb that reaches for a place (plain).
 using UnityEngine;
 
 public partial class Limb : BodyPart
@@ -7,7 +7,6 @@ public partial class Limb : BodyPart
     public Mode mode = Mode.Retracted;
     public Vector2 relativeHuntPos;
     public Vector2 absoluteHuntPos;
-    public bool reachingForObject;
 
     public Limb(GraphicsModule owner, int num) : base(owner)
     {
@@ -16,12 +15,13 @@ public partial class Limb : BodyPart
 
     public partial class Mode : ExtEnum<Mode>
     {
+        public static readonly Mode HuntRelativePosition = new Mode("HuntRelativePosition", true);
+        public static readonly Mode HuntAbsolutePosition = new Mode("HuntAbsolutePosition", true);
+        public static readonly Mode Retracted = new Mode("Retracted", true);
+        public static readonly Mode Dangle = new Mode("Dangle", true);
+
         public Mode(string value, bool register = false) : base(value, register)
         {
         }
-
-        public static readonly Mode Retracted = new Mode("Retracted", true);
-        public static readonly Mode HuntRelativePosition = new Mode("HuntRelativePosition", true);
-        public static readonly Mode HuntAbsolutePosition = new Mode("HuntAbsolutePosition", true);
     }
 }

@@ -1,4 +1,4 @@
-// Part of the game stand-in: MiscWorldSaveData, world save data such as oracle conversations had (plain).
+// Part of the game stand-in: world save data (plain).
 public partial class MiscWorldSaveData
 {
     public int SSaiConversationsHad;

@@ -1,4 +1,4 @@
-// Part of the game stand-in: Options, the game's settings (plain).
+// Part of the game stand-in: the game's options, its control setups (plain).
 public partial class Options
 {
     public bool friendlyFire;
@@ -7,11 +7,11 @@ public partial class Options
     {
         public partial class Preset : ExtEnum<Preset>
         {
+            public static readonly Preset None = new Preset("None", true);
+
             public Preset(string value, bool register = false) : base(value, register)
             {
             }
-
-            public static readonly Preset None = new Preset("None", true);
         }
     }
 }

@@ -4,6 +4,7 @@ public partial class Player : Creature, HUD.IOwnAHUD
     public Player(AbstractCreature abstractCreature, World world) : base(abstractCreature, world)
     {
         grasps = new Grasp[2];
+        if (abstractCreature != null) abstractCreature.realizedObject = this;
         bodyChunks = new BodyChunk[] { new BodyChunk(this, 0, UnityEngine.Vector2.zero, 9f, 0.35f), new BodyChunk(this, 1, UnityEngine.Vector2.zero, 8f, 0.35f) };
         room = abstractCreature?.Room?.realizedRoom;
         SlugCatClass = playerState?.slugcatCharacter ?? SlugcatStats.Name.White;
@@ -63,7 +64,28 @@ public partial class Player : Creature, HUD.IOwnAHUD
 
     public PlayerState playerState => abstractCreature?.state as PlayerState;
     public bool submerged => mainBodyChunk.submersion > 0.9f;
-    public bool Malnourished => slugcatStats.malnourished;
+    public bool Malnourished
+    {
+        get => slugcatStats.malnourished;
+        set => slugcatStats.malnourished = value;
+    }
+    public bool inVoidSea;
+    public bool exhausted;
+    public float dissolved;
+
+    public void SetMalnourished(bool m) => Malnourished = m;
+
+    public void InitiateDissolve() => dissolved = 0.01f;
+
+    public void WallJump(int direction)
+    {
+    }
+
+    public void NewRoom(Room newRoom)
+    {
+    }
+
+    public bool SpearStick(Weapon source, float dmg, BodyChunk chunk, PhysicalObject.Appendage.Pos appPos, UnityEngine.Vector2 direction) => true;
     public int FoodInStomach
     {
         get => playerState.foodInStomach;
@@ -123,13 +145,11 @@ public partial class Player : Creature, HUD.IOwnAHUD
         playerState.foodInStomach = System.Math.Max(0, playerState.foodInStomach - sub);
     }
 
-    /// <summary>Plain: a jump sends the body up and spends any charged launch.</summary>
+    /// <summary>Plain: a jump spends any charged launch.</summary>
     public void Jump()
     {
         canJump = 0;
         superLaunchJump = 0;
-        bodyChunks[0].vel.y = 6f;
-        bodyChunks[1].vel.y = 5f;
     }
 
     public void UpdateAnimation()
@@ -148,7 +168,7 @@ public partial class Player : Creature, HUD.IOwnAHUD
     {
     }
 
-    public void TerrainImpact(int chunk, RWCustom.IntVector2 direction, float speed, bool firstContact)
+    public override void TerrainImpact(int chunk, RWCustom.IntVector2 direction, float speed, bool firstContact)
     {
     }
 
@@ -181,27 +201,18 @@ public partial class Player : Creature, HUD.IOwnAHUD
         }
     }
 
-    /// <summary>Plain: anything not held by someone else can be picked up.</summary>
-    public bool CanIPickThisUp(PhysicalObject obj) => obj.grabbedBy.Count == 0;
+    /// <summary>Plain: anything can be picked up with a free hand.</summary>
+    public bool CanIPickThisUp(PhysicalObject obj) => FreeHand() != -1;
 
-    /// <summary>Plain: everything is held in one hand (item libraries change it).</summary>
-    public ObjectGrabability Grabability(PhysicalObject obj) => ObjectGrabability.OneHand;
+    /// <summary>Plain: a weapon is held in one hand; other things can't be grabbed unless item libraries say so.</summary>
+    public ObjectGrabability Grabability(PhysicalObject obj) => obj is Weapon ? ObjectGrabability.OneHand : ObjectGrabability.CantGrab;
 
-    public bool IsObjectThrowable(PhysicalObject obj) => obj is Weapon;
+    public bool IsObjectThrowable(PhysicalObject obj) => false;
 
-    /// <summary>Plain: an object is heavy to carry when it weighs more than the player.</summary>
-    public bool HeavyCarry(PhysicalObject obj)
-    {
-        float mass = 0f, own = 0f;
-        foreach (BodyChunk chunk in obj.bodyChunks) mass += chunk.mass;
-        foreach (BodyChunk chunk in bodyChunks) own += chunk.mass;
-        return mass > own;
-    }
+    /// <summary>An object is heavy to carry when it weighs more than half the player.</summary>
+    public bool HeavyCarry(PhysicalObject obj) => System.Linq.Enumerable.Sum(obj.bodyChunks, c => c.mass) > System.Linq.Enumerable.Sum(bodyChunks, c => c.mass) / 2f;
 
-    public void SlugcatGrab(PhysicalObject obj, int graspUsed)
-    {
-        grasps[graspUsed] = new Grasp(this, obj, graspUsed);
-    }
+    public void SlugcatGrab(PhysicalObject obj, int graspUsed) => Grab(obj, graspUsed);
 
     /// <summary>The swallowed object comes back up into the room and into a free hand.</summary>
     public void Regurgitate()
@@ -249,14 +260,46 @@ public partial class Player : Creature, HUD.IOwnAHUD
         public virtual InputPackage GetInput() => default;
     }
 
+    public partial class NullController : PlayerController
+    {
+    }
+
     public partial class SpearOnBack
     {
+        public Player owner;
+        public int counter;
+        public Spear spear;
         public bool increment;
+
+        public SpearOnBack(Player owner)
+        {
+            this.owner = owner;
+        }
+
+        public void Update(bool eu)
+        {
+        }
+
+        public void SpearToBack(Spear spr) => spear = spr;
     }
 
     public partial class SlugOnBack
     {
+        public Player owner;
+        public int counter;
+        public Player slugcat;
         public bool increment;
+
+        public SlugOnBack(Player owner)
+        {
+            this.owner = owner;
+        }
+
+        public void Update(bool eu)
+        {
+        }
+
+        public void SlugToBack(Player playerToBack) => slugcat = playerToBack;
     }
 
     public partial class AnimationIndex : ExtEnum<AnimationIndex>
@@ -288,18 +331,6 @@ public partial class Player : Creature, HUD.IOwnAHUD
         public static readonly BodyModeIndex WallClimb = new BodyModeIndex("WallClimb", true);
     }
 
-    public partial class ObjectGrabability : ExtEnum<ObjectGrabability>
-    {
-        public ObjectGrabability(string value, bool register = false) : base(value, register)
-        {
-        }
-
-        public static readonly ObjectGrabability CantGrab = new ObjectGrabability("CantGrab", true);
-        public static readonly ObjectGrabability OneHand = new ObjectGrabability("OneHand", true);
-        public static readonly ObjectGrabability BigOneHand = new ObjectGrabability("BigOneHand", true);
-        public static readonly ObjectGrabability TwoHands = new ObjectGrabability("TwoHands", true);
-        public static readonly ObjectGrabability Drag = new ObjectGrabability("Drag", true);
-    }
 
     public int movementDistance;
 

@@ -1,18 +1,18 @@
-// Part of the game stand-in: SSOracleBehavior, what the oracle does: actions, sub-behaviours, conversations (plain bodies, no game rules).
+// Part of the game stand-in: the behaviour of the oracle in SS: actions, sub-behaviours, conversations (plain bodies).
 using System.Collections.Generic;
 
 public partial class SSOracleBehavior : OracleBehavior
 {
     public Player player;
     public Action action;
-    public Action afterGiveMarkAction;
     public int inActionCounter;
-    public int timeSinceSeenPlayer = -1;
     public SubBehavior currSubBehavior;
     public List<SubBehavior> allSubBehaviors = new List<SubBehavior>();
+    public int timeSinceSeenPlayer = -1;
+    public Action afterGiveMarkAction;
     public PebblesConversation conversation;
-    public bool shortcutsLocked = true;
-    public bool enterRoomReaction;
+    public bool shortcutsUnlocked;
+    public int enterRoomReactions;
 
     public SSOracleBehavior(Oracle oracle) : base(oracle)
     {
@@ -20,48 +20,44 @@ public partial class SSOracleBehavior : OracleBehavior
         allSubBehaviors.Add(currSubBehavior);
     }
 
+    public void Update(bool eu)
+    {
+        (oracle.room.game.session as StoryGameSession).saveState.deathPersistentSaveData.karmaCap = 9;
+    }
+
+    public void SeePlayer()
+    {
+    }
+
+    /// <summary>Takes up the next action; the plain oracle keeps its sub-behaviour.</summary>
     public void NewAction(Action nextAction)
     {
         inActionCounter = 0;
         action = nextAction;
     }
 
-    public void SeePlayer()
-    {
-        timeSinceSeenPlayer = 0;
-    }
+    public void SlugcatEnterRoomReaction() => enterRoomReactions++;
 
-    public void SlugcatEnterRoomReaction()
-    {
-        enterRoomReaction = true;
-    }
+    public void UnlockShortcuts() => shortcutsUnlocked = true;
 
-    public void UnlockShortcuts()
-    {
-        shortcutsLocked = false;
-    }
-
-    public void InitateConversation(Conversation.ID convoId, ConversationBehavior convBehav)
-    {
-        conversation = new PebblesConversation(this, convBehav, convoId);
-    }
+    public void InitateConversation(Conversation.ID convoId, ConversationBehavior convBehav) => conversation = new PebblesConversation(this, convBehav, convoId);
 
     public partial class Action : ExtEnum<Action>
     {
-        public Action(string value, bool register = false) : base(value, register)
-        {
-        }
-
         public static readonly Action General_Idle = new Action("General_Idle", true);
         public static readonly Action General_GiveMark = new Action("General_GiveMark", true);
         public static readonly Action ThrowOut_ThrowOut = new Action("ThrowOut_ThrowOut", true);
+
+        public Action(string value, bool register = false) : base(value, register)
+        {
+        }
     }
 
     public partial class SubBehavior
     {
         public SSOracleBehavior owner;
         public SubBehavID ID;
-        public bool active;
+        public bool activated;
 
         public SubBehavior(SSOracleBehavior owner, SubBehavID ID)
         {
@@ -81,22 +77,19 @@ public partial class SSOracleBehavior : OracleBehavior
 
         public virtual void Activate(Action oldAction, Action newAction)
         {
-            active = true;
+            activated = true;
             NewAction(oldAction, newAction);
         }
 
-        public virtual void Deactivate()
-        {
-            active = false;
-        }
+        public virtual void Deactivate() => activated = false;
 
         public partial class SubBehavID : ExtEnum<SubBehavID>
         {
+            public static readonly SubBehavID General = new SubBehavID("General", true);
+
             public SubBehavID(string value, bool register = false) : base(value, register)
             {
             }
-
-            public static readonly SubBehavID General = new SubBehavID("General", true);
         }
     }
 
@@ -145,16 +138,11 @@ public partial class SSOracleBehavior : OracleBehavior
             public ConversationBehavior convBehav;
             public int pauseFrames;
 
-            public PauseAndWaitForStillEvent(Conversation owner, ConversationBehavior converseBehavior, int pauseFrames) : base(owner, 0)
+            public PauseAndWaitForStillEvent(Conversation owner, ConversationBehavior convBehav, int pauseFrames) : base(owner, 0)
             {
-                convBehav = converseBehavior;
+                this.convBehav = convBehav;
                 this.pauseFrames = pauseFrames;
             }
         }
-    }
-
-    public void Update(bool eu)
-    {
-        (oracle.room.game.session as StoryGameSession).saveState.deathPersistentSaveData.karmaCap = 9;
     }
 }

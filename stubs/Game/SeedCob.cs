@@ -1,9 +1,13 @@
-// Part of the game stand-in: SeedCob, a plant whose seeds a player can eat (plain bodies).
-public partial class SeedCob : PhysicalObject
+// Part of the game stand-in: a seed cob, edible (plain bodies).
+public partial class SeedCob : PlayerCarryableItem, IPlayerEdible
 {
     public SeedCob(AbstractPhysicalObject abstractPhysicalObject) : base(abstractPhysicalObject)
     {
     }
 
-    public void HitByWeapon(Weapon weapon) { }
+    public bool Edible => true;
+
+    public override void HitByWeapon(Weapon weapon)
+    {
+    }
 }

@@ -1,4 +1,4 @@
-// Part of the game stand-in: ShockWave, a ring effect (plain: keeps its place and size).
+// Part of the game stand-in: a shock wave effect (plain).
 using UnityEngine;
 
 public partial class ShockWave : UpdatableAndDeletable

@@ -1,5 +1,5 @@
-// Part of the game stand-in: SlimeMold, an edible mold (plain).
-public partial class SlimeMold : PhysicalObject, IPlayerEdible
+// Part of the game stand-in: a slime mold, edible (plain bodies).
+public partial class SlimeMold : PlayerCarryableItem, IPlayerEdible
 {
     public SlimeMold(AbstractPhysicalObject abstractPhysicalObject) : base(abstractPhysicalObject)
     {

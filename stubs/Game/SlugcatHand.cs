@@ -1,12 +1,13 @@
-// Part of the game stand-in: SlugcatHand, a player's drawn hand (plain bodies).
+// Part of the game stand-in: one of a slugcat's hands (plain bodies).
 public partial class SlugcatHand : Limb
 {
+    public bool reachingForObject;
+
     public SlugcatHand(GraphicsModule owner, int num) : base(owner, num)
     {
     }
 
-    /// <summary>Plain: the hand keeps the position it was sent to hunt.</summary>
-    public void Update()
+    public override void Update()
     {
     }
 }

@@ -1,13 +1,19 @@
-// Part of the game stand-in: SlugcatStats, a character's name and movement stats (plain).
+// Part of the game stand-in: a character's stats (plain bodies: no per-character values).
+using RWCustom;
+
 public partial class SlugcatStats
 {
     public Name name;
+    public bool malnourished;
+    public float generalVisibilityBonus;
+    public float visualStealthInSneakMode = 0.5f;
+    public float loudnessFac = 1f;
+    public int maxFood = 7;
+    public int foodToHibernate = 4;
     public int throwingSkill = 1;
     public float runspeedFac = 1f;
     public float poleClimbSpeedFac = 1f;
     public float corridorClimbSpeedFac = 1f;
-    public int maxFood = 7;
-    public bool malnourished;
 
     public SlugcatStats(Name slugcat, bool malnourished)
     {
@@ -16,6 +22,9 @@ public partial class SlugcatStats
     }
 
     public static bool HiddenOrUnplayableSlugcat(Name i) => false;
+
+    /// <summary>Max food and food to hibernate of a character.</summary>
+    public static IntVector2 SlugcatFoodMeter(Name slugcat) => new IntVector2(7, 4);
 
     public partial class Name : ExtEnum<Name>
     {

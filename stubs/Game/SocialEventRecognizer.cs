@@ -1,4 +1,4 @@
-// Part of the game stand-in: SocialEventRecognizer, which notes who attacked whom (plain).
+// Part of the game stand-in: what creatures see others do (plain).
 public partial class SocialEventRecognizer
 {
     public void WeaponAttack(PhysicalObject weapon, Creature thrower, Creature victim, bool hit)

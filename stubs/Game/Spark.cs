@@ -1,7 +1,7 @@
-// Part of the game stand-in: Spark, a spark effect (plain: keeps where it flies).
+// Part of the game stand-in: a spark (plain).
 using UnityEngine;
 
-public partial class Spark : CosmeticSprite
+public partial class Spark : UpdatableAndDeletable
 {
     public Vector2 pos;
     public Vector2 vel;

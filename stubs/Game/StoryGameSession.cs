@@ -1,17 +1,17 @@
-// Part of the game stand-in: StoryGameSession, a story run with its save state (plain).
+// Part of the game stand-in: a story session and its save state (plain bodies).
 public partial class StoryGameSession : GameSession
 {
-    public SlugcatStats.Name saveStateNumber;
     public SaveState saveState;
+    public SlugcatStats.Name saveStateNumber;
 
-    public StoryGameSession() : base(null)
+    public StoryGameSession()
     {
     }
 
     public StoryGameSession(SlugcatStats.Name saveStateNumber, RainWorldGame game) : base(game)
     {
         this.saveStateNumber = saveStateNumber;
-        saveState = new SaveState(saveStateNumber);
         characterStats = new SlugcatStats(saveStateNumber, false);
+        saveState = game.rainWorld.progression.GetOrInitiateSaveState(saveStateNumber, game, game.manager.menuSetup, false);
     }
 }

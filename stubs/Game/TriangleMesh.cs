@@ -1,20 +1,24 @@
-// Part of the game stand-in: TriangleMesh, a sprite made of triangles with per-vertex UVs and colours (plain).
+// Part of the game stand-in: a sprite drawn as a mesh of triangles (plain).
 using UnityEngine;
 
 public partial class TriangleMesh : FSprite
 {
+    public Triangle[] triangles;
     public Vector2[] vertices;
     public Vector2[] UVvertices;
     public Color[] verticeColors;
     public bool customColor;
 
-    public TriangleMesh(string elementName, Triangle[] tris, bool customColor) : base(elementName)
+    public TriangleMesh(string elementName, Triangle[] tris, bool customColor, bool atlasedImage = false) : base(elementName, true)
     {
-        vertices = new Vector2[tris.Length + 2];
-        UVvertices = new Vector2[tris.Length + 2];
-        this.customColor = customColor;
-        if (customColor) verticeColors = new Color[vertices.Length];
+        triangles = tris;
+        int count = 0;
+        foreach (Triangle t in tris) count = Mathf.RoundToInt(Mathf.Max(count, Mathf.Max(t.a, Mathf.Max(t.b, t.c)) + 1));
+        vertices = new Vector2[count];
+        UVvertices = new Vector2[count];
     }
+
+    public void MoveVertice(int ind, Vector2 pos) => vertices[ind] = pos;
 
     public void Refresh()
     {

@@ -1,21 +1,20 @@
-// Part of the game stand-in: World, the rooms of one region (plain bodies).
+// Part of the game stand-in: a region's world, its rooms and rain cycle (plain bodies).
 using System.Collections.Generic;
 
 public partial class World
 {
     public RainWorldGame game;
-    public List<AbstractRoom> abstractRooms = new List<AbstractRoom>();
     public RainCycle rainCycle;
+    public List<AbstractRoom> abstractRooms = new List<AbstractRoom>();
 
-    public World() : this(null)
+    public World()
     {
     }
 
     public World(RainWorldGame game)
     {
         this.game = game;
-        rainCycle = new RainCycle(this, 10f);
     }
 
-    public AbstractRoom GetAbstractRoom(WorldCoordinate coord) => abstractRooms.Find(r => r.index == coord.room);
+    public AbstractRoom GetAbstractRoom(WorldCoordinate pos) => abstractRooms.Find(r => r.index == pos.room);
 }

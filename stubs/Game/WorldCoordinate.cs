@@ -1,4 +1,6 @@
-// Part of the game stand-in: WorldCoordinate, a room and tile position in the world (plain).
+// Part of the game stand-in: a place in the world, "room.x.y.abstractNode" (plain).
+using RWCustom;
+
 public partial struct WorldCoordinate
 {
     public int room;
@@ -14,9 +16,19 @@ public partial struct WorldCoordinate
         this.abstractNode = abstractNode;
     }
 
-    public RWCustom.IntVector2 Tile => new RWCustom.IntVector2(x, y);
+    public IntVector2 Tile
+    {
+        get => new IntVector2(x, y);
+        set
+        {
+            x = value.x;
+            y = value.y;
+        }
+    }
 
-    public string SaveToString() => $"{room}.{x}.{y}.{abstractNode}";
+    public string SaveToString() => ToString();
+
+    public override string ToString() => room + "." + x + "." + y + "." + abstractNode;
 
     public static WorldCoordinate FromString(string s)
     {

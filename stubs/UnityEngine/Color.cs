@@ -16,9 +16,13 @@ namespace UnityEngine
             this.a = a;
         }
 
-        public static Color red => new Color(1f, 0f, 0f);
-        public static Color white => new Color(1f, 1f, 1f);
-        public static Color black => new Color(0f, 0f, 0f);
+        public Color(float r, float g, float b) : this(r, g, b, 1f)
+        {
+        }
+
+        public static Color red => new Color(1f, 0f, 0f, 1f);
+        public static Color black => new Color(0f, 0f, 0f, 1f);
+        public static Color white => new Color(1f, 1f, 1f, 1f);
 
         public static Color Lerp(Color a, Color b, float t)
         {

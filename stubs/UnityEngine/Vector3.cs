@@ -1,4 +1,6 @@
 // Stand-in for UnityEngine's Vector3: a value type with real arithmetic.
+using System;
+
 namespace UnityEngine
 {
     public partial struct Vector3
@@ -14,34 +16,27 @@ namespace UnityEngine
             this.z = z;
         }
 
-        public float magnitude => Mathf.Sqrt(x * x + y * y + z * z);
+        public float magnitude => (float)Math.Sqrt(x * x + y * y + z * z);
 
+        public static implicit operator Vector3(Vector2 v) => new Vector3(v.x, v.y, 0f);
+        public static implicit operator Vector2(Vector3 v) => new Vector2(v.x, v.y);
         public static Vector3 operator *(Vector3 a, float d) => new Vector3(a.x * d, a.y * d, a.z * d);
         public static Vector3 operator +(Vector3 a, Vector3 b) => new Vector3(a.x + b.x, a.y + b.y, a.z + b.z);
 
-        /// <summary>Spherical interpolation: the direction turns by angle, the length is lerped.</summary>
+        /// <summary>Turns from a towards b by the angle between them times t; the length goes from a's to b's.</summary>
         public static Vector3 Slerp(Vector3 a, Vector3 b, float t)
         {
             t = Mathf.Clamp01(t);
             float la = a.magnitude, lb = b.magnitude;
-            if (la < 1E-05f || lb < 1E-05f)
-            {
-                return new Vector3(a.x + (b.x - a.x) * t, a.y + (b.y - a.y) * t, a.z + (b.z - a.z) * t);
-            }
+            if (la == 0f || lb == 0f) return a + (b + a * -1f) * t;
             Vector3 na = a * (1f / la), nb = b * (1f / lb);
             float dot = Mathf.Clamp(na.x * nb.x + na.y * nb.y + na.z * nb.z, -1f, 1f);
-            float omega = (float)System.Math.Acos(dot);
-            Vector3 dir;
-            if (omega < 1E-05f)
-            {
-                dir = na;
-            }
-            else
-            {
-                float s = (float)System.Math.Sin(omega);
-                dir = na * ((float)System.Math.Sin((1f - t) * omega) / s) + nb * ((float)System.Math.Sin(t * omega) / s);
-            }
-            return dir * (la + (lb - la) * t);
+            float omega = (float)Math.Acos(dot);
+            float length = la + (lb - la) * t;
+            if (omega < 1e-5f) return (na + (nb + na * -1f) * t) * length;
+            float s = (float)Math.Sin(omega);
+            Vector3 dir = na * ((float)Math.Sin((1f - t) * omega) / s) + nb * ((float)Math.Sin(t * omega) / s);
+            return dir * length;
         }
     }
 }

@@ -1,15 +1,19 @@
-// Part of the game stand-in: HUD.HUD, the heads-up display of one owner (plain).
+// Part of the game stand-in: HUD.HUD, the heads-up display of one owner, and its parts (plain).
 namespace HUD
 {
     public partial class HUD
     {
+        public KarmaMeter karmaMeter = new KarmaMeter();
+        public TextPrompt textPrompt = new TextPrompt();
         public IOwnAHUD owner;
-        public TextPrompt textPrompt;
+
+        public HUD()
+        {
+        }
 
         public HUD(IOwnAHUD owner)
         {
             this.owner = owner;
-            textPrompt = new TextPrompt(this);
         }
 
         public partial class OwnerType : ExtEnum<OwnerType>

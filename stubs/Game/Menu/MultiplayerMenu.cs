@@ -1,8 +1,15 @@
-// Part of the game stand-in: the arena menu (plain bodies).
+// Part of the game stand-in: Menu.MultiplayerMenu, the arena menu (plain bodies).
+using UnityEngine;
+
 namespace Menu
 {
-    public partial class MultiplayerMenu
+    public partial class MultiplayerMenu : Menu
     {
-        public UnityEngine.Color ChallengeTextColor(int challengeNumber) => default;
+        public MultiplayerMenu(ProcessManager manager) : base(manager)
+        {
+        }
+
+        /// <summary>The colour of a challenge's text; the plain menu shows every challenge in white.</summary>
+        public Color ChallengeTextColor(int challengeNumber) => Color.white;
     }
 }

@@ -1,8 +1,14 @@
-// Part of the game stand-in: the story statistics screen (plain bodies).
+// Part of the game stand-in: Menu.StoryGameStatisticsScreen, the statistics after a story game (plain bodies).
 namespace Menu
 {
-    public partial class StoryGameStatisticsScreen
+    public partial class StoryGameStatisticsScreen : Menu
     {
-        public void CommunicateWithUpcomingProcess(global::MainLoopProcess nextProcess) { }
+        public StoryGameStatisticsScreen(ProcessManager manager) : base(manager)
+        {
+        }
+
+        public void CommunicateWithUpcomingProcess(MainLoopProcess nextProcess)
+        {
+        }
     }
 }

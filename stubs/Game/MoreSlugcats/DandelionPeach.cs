@@ -1,10 +1,12 @@
-// Part of the game stand-in: DandelionPeach, a fruit a player can eat (plain bodies).
+// Part of the game stand-in: a dandelion peach, edible (plain bodies).
 namespace MoreSlugcats
 {
-    public partial class DandelionPeach : PhysicalObject
+    public partial class DandelionPeach : PlayerCarryableItem, IPlayerEdible
     {
         public DandelionPeach(AbstractPhysicalObject abstractPhysicalObject) : base(abstractPhysicalObject)
         {
         }
+
+        public bool Edible => true;
     }
 }

@@ -1,7 +1,7 @@
-// Part of the game stand-in: FireEgg, an egg a player can eat (plain bodies).
+// Part of the game stand-in: a fire egg, edible (plain bodies).
 namespace MoreSlugcats
 {
-    public partial class FireEgg : PhysicalObject, IPlayerEdible
+    public partial class FireEgg : PlayerCarryableItem, IPlayerEdible
     {
         public FireEgg(AbstractPhysicalObject abstractPhysicalObject) : base(abstractPhysicalObject)
         {

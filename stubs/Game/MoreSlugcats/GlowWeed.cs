@@ -1,10 +1,12 @@
-// Part of the game stand-in: GlowWeed, a plant a player can eat (plain bodies).
+// Part of the game stand-in: a glow weed, edible (plain bodies).
 namespace MoreSlugcats
 {
-    public partial class GlowWeed : PhysicalObject
+    public partial class GlowWeed : PlayerCarryableItem, IPlayerEdible
     {
         public GlowWeed(AbstractPhysicalObject abstractPhysicalObject) : base(abstractPhysicalObject)
         {
         }
+
+        public bool Edible => true;
     }
 }

@@ -1,4 +1,4 @@
-// Part of the game stand-in: MoreSlugcatsEnums, the names the expansion adds to the game's enums (plain bodies).
+// Part of the game stand-in: the values the MoreSlugcats DLC adds to the game's extensible enums (plain).
 namespace MoreSlugcats
 {
     public static partial class MoreSlugcatsEnums
@@ -23,6 +23,17 @@ namespace MoreSlugcats
         {
             public static readonly global::DataPearl.AbstractDataPearl.DataPearlType Rivulet_stomach = new global::DataPearl.AbstractDataPearl.DataPearlType("Rivulet_stomach", true);
             public static readonly global::DataPearl.AbstractDataPearl.DataPearlType Spearmasterpearl = new global::DataPearl.AbstractDataPearl.DataPearlType("Spearmasterpearl", true);
+        }
+
+        public static partial class GhostID
+        {
+            public static readonly GhostWorldPresence.GhostID LC = new GhostWorldPresence.GhostID("LC", true);
+            public static readonly GhostWorldPresence.GhostID MS = new GhostWorldPresence.GhostID("MS", true);
+        }
+
+        public static partial class SlugcatStatsName
+        {
+            public static readonly SlugcatStats.Name Gourmand = new SlugcatStats.Name("Gourmand", true);
         }
     }
 }

@@ -1,4 +1,6 @@
-// Part of the game stand-in: RWCustom.IntVector2, a tile position (plain).
+// Part of the game stand-in: RWCustom.IntVector2, a pair of tile coordinates (plain).
+using UnityEngine;
+
 namespace RWCustom
 {
     public partial struct IntVector2
@@ -11,5 +13,7 @@ namespace RWCustom
             this.x = x;
             this.y = y;
         }
+
+        public Vector2 ToVector2() => new Vector2(x, y);
     }
 }
