@@ -296,12 +296,13 @@ namespace Tests
             Assert.Equal((ProcessManager.ProcessID.Credits, "LC_S03", true), (Custom.rainWorld.processManager.upcomingProcess, save.denPosition, save.beaten));
         }
 
-        // Job 3: entering SI_A07 with the pearl swallowed coughs it up and starts the other ending.
+        // Job 3: the Estranged starts its story with the tagged pearl swallowed; entering SI_A07 with the pearl swallowed coughs it up and starts the other ending.
         [Fact]
         public void SkyIslandsEndingNeedsThePearl()
         {
             Room room = NewRoom(Estranged);
             Player player = NewPlayer(room, Estranged);
+            Assert.True(Assert.IsType<MoreSlugcats.SpearMasterPearl.AbstractSpearMasterPearl>(player.objectInStomach).broadcastTagged);
             Room final = new Room(room.game, room.world, new AbstractRoom("SI_A07", 1, room.world));
             player.objectInStomach = null;
             player.SpitOutOfShortCut(new IntVector2(3, 3), final, true);
