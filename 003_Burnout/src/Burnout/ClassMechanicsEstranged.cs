@@ -377,9 +377,9 @@ namespace Burnout
 
             }
             // On cycle 0 of a normal story run, outside Expedition, the character starts with a
-            // tagged pearl in its stomach. This check runs for every player class, and only once
-            // the player has a room.
-            if (self.room != null && self.room.game.IsStorySession && self.room.game.GetStorySession.saveState.cycleNumber == 0 && self.room.game.StoryCharacter == BurnoutEnums.SlugCatClass.Estranged && (!ModManager.Expedition || (ModManager.Expedition && !self.room.game.rainWorld.ExpeditionMode)))
+            // tagged pearl in its stomach. This check runs for every player class, and it assumes
+            // self.room is already set when the constructor finishes.
+            if (self.room.game.IsStorySession && self.room.game.GetStorySession.saveState.cycleNumber == 0 && self.room.game.StoryCharacter == BurnoutEnums.SlugCatClass.Estranged && (!ModManager.Expedition || (ModManager.Expedition && !self.room.game.rainWorld.ExpeditionMode)))
             {
                 self.objectInStomach = new MoreSlugcats.SpearMasterPearl.AbstractSpearMasterPearl(self.room.world, null, self.room.GetWorldCoordinate(self.mainBodyChunk.pos), self.room.game.GetNewID(), -1, -1, null);
                 (self.objectInStomach as MoreSlugcats.SpearMasterPearl.AbstractSpearMasterPearl).broadcastTagged = true;
