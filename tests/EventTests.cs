@@ -1,44 +1,24 @@
-using System;
 using System.Linq;
-using System.Linq.Expressions;
+using BepInEx;
 using Xunit;
 
 namespace Tests
 {
-    /// <summary>The On events that the plug-ins subscribe (issue 4) find the game method they wrap.</summary>
+    /// <summary>The On events that the plug-ins subscribe find the game methods they wrap (issue 4).</summary>
     [Collection("Plugins")]
     public class EventTests
     {
-        static readonly string[] Events =
-        {
-            "DeathPersistentSaveData.ctor", "HUD.FoodMeter+MeterCircle.Update", "HUD.Map.Draw", "HUD.Map.Update",
-            "HUD.RainMeter.ctor", "HUD.RainMeter.Draw", "HUD.RainMeter.Update", "Menu.CharacterSelectPage.UpdateSelectedSlugcat",
-            "Menu.ControlMap.ctor", "Menu.MenuScene.BuildScene", "Menu.MultiplayerMenu.ChallengeTextColor",
-            "Menu.SleepAndDeathScreen.AddPassageButton", "Menu.SlugcatSelectMenu.ctor", "Menu.SlugcatSelectMenu.ContinueStartedGame",
-            "Menu.SlugcatSelectMenu.UpdateStartButtonText", "Menu.StoryGameStatisticsScreen.CommunicateWithUpcomingProcess",
-            "MoreSlugcats.CLOracleBehavior.InitateConversation", "PlayerGraphics.ctor", "PlayerGraphics.AddToContainer",
-            "PlayerGraphics.ApplyPalette", "PlayerGraphics.DrawSprites", "PlayerGraphics.InitiateSprites", "PlayerGraphics.MSCUpdate",
-            "PlayerGraphics.Update", "RainCycle.ctor", "RainWorldGame.ctor", "RainWorldGame.IsMoonActive", "RainWorldGame.IsMoonHeartActive",
-            "RainWorldGame.MoonHasRobe", "RainWorldGame.Update", "RegionGate.customKarmaGateRequirements", "SLOrcacleState.ctor",
-            "SLOrcacleState.ForceResetState", "SeedCob.HitByWeapon", "SlugcatHand.Update", "VoidSea.PlayerGhosts.AddGhost",
-            "VoidSea.VoidSeaScene.ArtificerEndUpdate", "VoidSea.VoidWorm+MainWormBehavior.Update",
-        };
+        readonly PluginsFixture plugins;
 
+        public EventTests(PluginsFixture plugins) => this.plugins = plugins;
+
+        // OnEnable subscribes every hook of its plug-in: a hook whose game method is not found throws there,
+        // and the loader leaves that plug-in out.
         [Fact]
-        public void EachEventAttachesAndDetaches()
+        public void TheThreePlugInsStartWithEveryHookAttached()
         {
-            foreach (var name in Events)
-            {
-                int dot = name.LastIndexOf('.');
-                var type = typeof(On.RainWorldGame).Assembly.GetType("On." + name.Substring(0, dot), true);
-                var ev = type.GetEvent(name.Substring(dot + 1));
-                Assert.True(ev != null, name);
-                var invoke = ev.EventHandlerType.GetMethod("Invoke");
-                var args = invoke.GetParameters().Select(p => Expression.Parameter(p.ParameterType)).ToArray();
-                var handler = Expression.Lambda(ev.EventHandlerType, Expression.Default(invoke.ReturnType), args).Compile();
-                var error = Record.Exception(() => { ev.AddEventHandler(null, handler); ev.RemoveEventHandler(null, handler); });
-                Assert.True(error == null, name + ": " + (error?.InnerException ?? error)?.Message);
-            }
+            var started = plugins.Started.Select(p => ((BepInPlugin)System.Attribute.GetCustomAttribute(p.GetType(), typeof(BepInPlugin))).GUID);
+            Assert.Equal(new[] { "cloudtailmod", "evdara.bubblepup", "evdara.theestranged" }, started.OrderBy(g => g));
         }
     }
 }
