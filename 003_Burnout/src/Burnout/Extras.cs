@@ -11,6 +11,7 @@ using UnityEngine;
 using RWCustom;
 using MoreSlugcats;
 using static MoreSlugcats.MoreSlugcatsEnums;
+using On.MoreSlugcats;
 using On;
 using ObjType = AbstractPhysicalObject.AbstractObjectType;
 
