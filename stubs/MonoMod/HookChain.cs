@@ -2,6 +2,7 @@
 // runs the handlers, the last added outermost; each handler's orig calls the next one in, and the
 // innermost orig runs the original body (the prefix lets one call through).
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
@@ -123,17 +124,24 @@ namespace MonoMod.RuntimeDetour
             }
         }
 
-        /// <summary>A delegate of the given type whose arguments (ref ones written back) go through call.</summary>
-        internal static Delegate MakeDelegate(Type delegateType, Func<object[], object> call)
+        static readonly ConcurrentDictionary<Type, Func<Func<object[], object>, Delegate>> factories = new ConcurrentDictionary<Type, Func<Func<object[], object>, Delegate>>();
+
+        /// <summary>A delegate of the given type whose arguments (ref ones written back) go through call;
+        /// the expression is compiled once per delegate type, not on every hooked call.</summary>
+        internal static Delegate MakeDelegate(Type delegateType, Func<object[], object> call) =>
+            factories.GetOrAdd(delegateType, Factory)(call);
+
+        static Func<Func<object[], object>, Delegate> Factory(Type delegateType)
         {
             MethodInfo invoke = delegateType.GetMethod("Invoke");
+            ParameterExpression call = Expression.Parameter(typeof(Func<object[], object>), "call");
             ParameterExpression[] parameters = invoke.GetParameters().Select(p => Expression.Parameter(p.ParameterType, p.Name)).ToArray();
             ParameterExpression array = Expression.Variable(typeof(object[]), "args");
             ParameterExpression result = Expression.Variable(typeof(object), "result");
             var body = new List<Expression>
             {
                 Expression.Assign(array, Expression.NewArrayInit(typeof(object), parameters.Select(p => Expression.Convert(p, typeof(object))))),
-                Expression.Assign(result, Expression.Invoke(Expression.Constant(call), array)),
+                Expression.Assign(result, Expression.Invoke(call, array)),
             };
             for (int i = 0; i < parameters.Length; i++)
             {
@@ -142,7 +150,8 @@ namespace MonoMod.RuntimeDetour
             }
             if (invoke.ReturnType != typeof(void))
                 body.Add(Expression.Convert(result, invoke.ReturnType));
-            return Expression.Lambda(delegateType, Expression.Block(invoke.ReturnType, new[] { array, result }, body), parameters).Compile();
+            LambdaExpression inner = Expression.Lambda(delegateType, Expression.Block(invoke.ReturnType, new[] { array, result }, body), parameters);
+            return Expression.Lambda<Func<Func<object[], object>, Delegate>>(inner, call).Compile();
         }
     }
 }
