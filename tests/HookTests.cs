@@ -9,13 +9,7 @@ namespace Tests
     [Collection("Plugins")]
     public class HookTests
     {
-        static Player NewPlayer()
-        {
-            var game = new RainWorldGame(new ProcessManager(new RainWorld()));
-            var world = new World(game);
-            new Room(game, world, new AbstractRoom("A", 0, world));
-            return new Player(new AbstractCreature(world, new WorldCoordinate(0, 0, 0, -1), null), world);
-        }
+        static Player NewPlayer() => Scene.PlayerInRoom();
 
         [Fact]
         public void OnEventWrapsTheMethodAndReplacesItsResult()

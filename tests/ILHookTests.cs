@@ -10,13 +10,7 @@ namespace Tests
     [Collection("Plugins")]
     public class ILHookTests
     {
-        static Player NewPlayer(bool isPup)
-        {
-            var game = new RainWorldGame(new ProcessManager(new RainWorld()));
-            var world = new World(game);
-            new Room(game, world, new AbstractRoom("A", 0, world));
-            return new Player(new AbstractCreature(world, new WorldCoordinate(0, 0, 0, -1), null) { state = new PlayerState { isPup = isPup } }, world);
-        }
+        static Player NewPlayer(bool isPup) => Scene.PlayerInRoom(new PlayerState { isPup = isPup });
 
         // As the parts' MovementUpdate hooks do: after the constant that follows the pup check, the delegate replaces it.
         static void ReplaceDistance(ILContext il)

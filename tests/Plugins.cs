@@ -14,6 +14,18 @@ namespace Tests
         public List<BaseUnityPlugin> Started { get; } = Chainloader.Start(Chainloader.PluginAssemblies(AppContext.BaseDirectory));
     }
 
+    /// <summary>A player in a room of a plain game: the parts' Player.ctor hooks read the player's room.</summary>
+    static class Scene
+    {
+        public static Player PlayerInRoom(CreatureState state = null)
+        {
+            var game = new RainWorldGame(new ProcessManager(new RainWorld()));
+            var world = new World(game);
+            new Room(game, world, new AbstractRoom("A", 0, world));
+            return new Player(new AbstractCreature(world, new WorldCoordinate(0, 0, 0, -1), null) { state = state }, world);
+        }
+    }
+
     [CollectionDefinition("Plugins")]
     public class PluginsCollection : ICollectionFixture<PluginsFixture>
     {
