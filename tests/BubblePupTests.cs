@@ -213,7 +213,7 @@ namespace Tests
             var scene = new BubblePupScene();
             var graphics = new PlayerGraphics(scene.Player);
             var camera = scene.Game.cameras[0];
-            var leaser = new RoomCamera.SpriteLeaser { sprites = Enumerable.Range(0, 12).Select(i => i == 2 ? new TriangleMesh("Futile_White", new[] { new TriangleMesh.Triangle(0, 1, 2) }, false) : new FSprite(i == 3 ? "HeadC0" : "Futile_White")).ToArray() };
+            var leaser = new RoomCamera.SpriteLeaser();
             graphics.InitiateSprites(leaser, camera);
             BubblePupData data = scene.Data;
             Assert.Equal(18, leaser.sprites.Length);
@@ -311,8 +311,10 @@ namespace Tests
             worm.Update();
             Assert.Equal(VoidSea.VoidWorm.MainWormBehavior.Phase.SwimDown, worm.phase);
 
-            var leaser = new RoomCamera.SpriteLeaser { sprites = Enumerable.Range(0, 12).Select(_ => new FSprite("Futile_White")).ToArray() };
-            new PlayerGraphics(scene.Player).DrawSprites(leaser, scene.Game.cameras[0], 1f, Vector2.zero);
+            var graphics = new PlayerGraphics(scene.Player);
+            var leaser = new RoomCamera.SpriteLeaser();
+            graphics.InitiateSprites(leaser, scene.Game.cameras[0]);
+            graphics.DrawSprites(leaser, scene.Game.cameras[0], 1f, Vector2.zero);
             Assert.Equal("Hologram", leaser.sprites[0].shader.name);
             Assert.False(leaser.sprites[10].isVisible);
         }

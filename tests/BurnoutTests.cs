@@ -59,14 +59,6 @@ namespace Tests
             return scav;
         }
 
-        /// <summary>A player's twelve sprites: body, hips, the tail mesh (2), head, ..., face (9).</summary>
-        static RoomCamera.SpriteLeaser NewSpriteLeaser() => new RoomCamera.SpriteLeaser
-        {
-            sprites = Enumerable.Range(0, 12).Select(i => i == 2
-                ? new TriangleMesh("Futile_White", Enumerable.Range(0, 13).Select(t => new TriangleMesh.Triangle(t, t + 1, t + 2)).ToArray(), false)
-                : new FSprite(i == 9 ? "FaceA0" : "Futile_White")).ToArray(),
-        };
-
         static Player.InputPackage Input(int x = 0, int y = 0, bool jmp = false, bool thrw = false, bool pckp = false) =>
             new Player.InputPackage(false, Options.ControlSetup.Preset.None, x, y, jmp, thrw, pckp, false, false);
 
@@ -377,7 +369,7 @@ namespace Tests
             Assert.Equal(new[] { 9f, 7f, 4f, 1f }, pg.tail.Select(t => t.rad));
             Assert.Equal(pg.tail, pg.bodyParts.OfType<TailSegment>());
             var cam = room.game.cameras[0];
-            var sl = NewSpriteLeaser();
+            var sl = new RoomCamera.SpriteLeaser();
             pg.InitiateSprites(sl, cam);
             Assert.Equal(28, sl.sprites.Length);
             pg.ApplyPalette(sl, cam, new RoomPalette());
@@ -390,7 +382,7 @@ namespace Tests
             Assert.Equal(order.IndexOf(sl.sprites[9]) - 1, order.IndexOf(sl.sprites[27]));
 
             var cpg = new PlayerGraphics(cyan);
-            var csl = NewSpriteLeaser();
+            var csl = new RoomCamera.SpriteLeaser();
             cpg.InitiateSprites(csl, cam);
             cpg.DrawSprites(csl, cam, 1f, Vector2.zero);
             Assert.Equal((13, "EstrangedFaceA0"), (csl.sprites.Length, csl.sprites[12].element.name));

@@ -197,7 +197,8 @@ namespace Tests
             Player player = NewPlayer(room);
             player.standing = true;
             var graphics = new PlayerGraphics(player);
-            var sLeaser = new RoomCamera.SpriteLeaser { sprites = Enumerable.Range(0, 12).Select(_ => new FSprite("pixel")).ToArray() };
+            var sLeaser = new RoomCamera.SpriteLeaser();
+            graphics.InitiateSprites(sLeaser, new RoomCamera(room.game, room));
             player.GetCloudData().SwallowOrRegurgitateCoutner = 55;
 
             graphics.DrawSprites(sLeaser, null, 1f, Vector2.zero);

@@ -33,8 +33,18 @@ public partial class PlayerGraphics : GraphicsModule
 
     public bool RenderAsPup => player.playerState != null && player.playerState.isPup;
 
+    /// <summary>The player's twelve base sprites: body, hips, the tail mesh (2), head (3), ..., face (9); plain elements.</summary>
     public override void InitiateSprites(RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam)
     {
+        sLeaser.sprites = new FSprite[12];
+        for (int i = 0; i < sLeaser.sprites.Length; i++)
+        {
+            sLeaser.sprites[i] = new FSprite(i == 3 ? (RenderAsPup ? "HeadC0" : "HeadA0") : i == 9 ? "FaceA0" : "Futile_White");
+        }
+        var tris = new TriangleMesh.Triangle[13];
+        for (int t = 0; t < tris.Length; t++) tris[t] = new TriangleMesh.Triangle(t, t + 1, t + 2);
+        sLeaser.sprites[2] = new TriangleMesh("Futile_White", tris, false);
+        AddToContainer(sLeaser, rCam, null);
     }
 
     /// <summary>The player's own twelve sprites go into the container (Midground unless given).</summary>
