@@ -162,16 +162,25 @@ namespace Tests
         }
 
         [Fact]
-        public void StoredLanternsWarmThePlayer()
+        public void StoredLanternsWarmThePlayerAndAStoredEnergyCellHalvesTheFall()
         {
             Room room = NewRoom();
             Player player = NewPlayer(room);
             player.GetCloudData().Storage[0] = Item(room, AbstractPhysicalObject.AbstractObjectType.Lantern).abstractPhysicalObject;
             player.Hypothermia = 0.5f;
+            player.bodyChunks[0].vel.y = -5f;
 
             player.UpdateMSC();
 
             Assert.Equal(0.5f - 2 * RainWorldGame.DefaultHeatSourceWarmth, player.Hypothermia, 5);
+            Assert.Equal(-5f, player.bodyChunks[0].vel.y);
+
+            Hold(player, Item(room, MoreSlugcatsEnums.AbstractObjectType.EnergyCell));
+            HoldStorageKey(player, HoldFrames);
+            player.bodyChunks[0].vel.y = -5f;
+            player.UpdateMSC();
+
+            Assert.Equal(-5f + player.gravity * 0.5f, player.bodyChunks[0].vel.y, 5);
         }
 
         [Fact]
@@ -207,6 +216,16 @@ namespace Tests
             Assert.NotEqual(0f, sLeaser.sprites[0].y);
             Assert.NotEqual(0f, sLeaser.sprites[1].y);
             Assert.Equal(0f, sLeaser.sprites[2].y);
+            graphics.DrawSprites(sLeaser, null, 1f, Vector2.zero);
+            Assert.Equal("CloudtailHeadA0", sLeaser.sprites[3].element.name);
+
+            Player other = NewPlayer(room, "White");
+            var otherGraphics = new PlayerGraphics(other);
+            var otherLeaser = new RoomCamera.SpriteLeaser();
+            otherGraphics.InitiateSprites(otherLeaser, new RoomCamera(room.game, room));
+            otherGraphics.DrawSprites(otherLeaser, null, 1f, Vector2.zero);
+
+            Assert.Equal("HeadA0", otherLeaser.sprites[3].element.name);
         }
 
         [Fact]

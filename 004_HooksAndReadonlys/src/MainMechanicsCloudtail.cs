@@ -1,4 +1,3 @@
-using RWCustom;
 using System;
 using UnityEngine;
 
@@ -49,8 +48,9 @@ public static class MainMechanicsCloudtail
     }
 
     /// <summary>
-    /// The pouch is updated every frame after the game's own update; the player's own warmth and
-    /// each stored lantern keep the cold off.
+    /// The pouch is updated every frame after the game's own update; while a stored energy cell
+    /// makes the player floaty, each body chunk gets half the gravity back; the player's own warmth
+    /// and each stored lantern keep the cold off.
     /// </summary>
     public static void MSCUpdate(On.Player.orig_UpdateMSC orig, Player self)
     {
@@ -58,6 +58,8 @@ public static class MainMechanicsCloudtail
         if (self.TryGetCloud(out var cloud))
         {
             cloud.Update();
+            if (cloud.Floaty)
+                foreach (var c in self.bodyChunks) c.vel.y += self.gravity * 0.5f;
             self.Hypothermia = Mathf.Max(0f, self.Hypothermia - cloud.HeatSources());
         }
     }
@@ -122,13 +124,18 @@ public static class MainMechanicsCloudtail
     }
 
     /// <summary>
-    /// The body wobbles while the pouch is being filled or emptied.
+    /// Cloudtail's head is drawn from the CloudtailHead atlas ("Cloudtail" + the game's element
+    /// name, prefixed once); the body wobbles while the pouch is being filled or emptied.
     /// </summary>
     public static void DrawSprites(On.PlayerGraphics.orig_DrawSprites orig, PlayerGraphics self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, float timeStacker, Vector2 camPos)
     {
         orig(self, sLeaser, rCam, timeStacker, camPos);
         if (self.player.TryGetCloud(out var cloud))
+        {
+            if (!sLeaser.sprites[3].element.name.Contains("Cloudtail"))
+                sLeaser.sprites[3].SetElementByName("Cloudtail" + sLeaser.sprites[3].element.name);
             cloud.UpdateRegurgitationGraphics(self, sLeaser);
+        }
     }
 
     public static void InitiateSprites(On.PlayerGraphics.orig_InitiateSprites orig, PlayerGraphics self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam)

@@ -9,6 +9,7 @@ public partial class Player : Creature, HUD.IOwnAHUD
         room = abstractCreature?.Room?.realizedRoom;
         SlugCatClass = playerState?.slugcatCharacter ?? SlugcatStats.Name.White;
         slugcatStats = new SlugcatStats(SlugCatClass, false);
+        gravity = 0.9f;
     }
 
     public bool isGourmand => false;
