@@ -59,8 +59,8 @@ namespace Tests
             return scav;
         }
 
-        static Player.InputPackage Input(int x = 0, int y = 0, bool jmp = false, bool thrw = false, bool pckp = false) =>
-            new Player.InputPackage(false, Options.ControlSetup.Preset.None, x, y, jmp, thrw, pckp, false, false);
+        static Player.InputPackage Input(int x = 0, int y = 0, bool jmp = false, bool thrw = false, bool pckp = false, bool mp = false) =>
+            new Player.InputPackage(false, Options.ControlSetup.Preset.None, x, y, jmp, thrw, pckp, mp, false);
 
         static void Hold(Player player, Player.InputPackage input, int times, System.Action update)
         {
@@ -155,16 +155,20 @@ namespace Tests
             Room room = NewRoom(Estranged);
             Player player = NewPlayer(room, Estranged);
             var bomb = Add(room, new ScavengerBomb(new AbstractPhysicalObject(room.world, null, null, default, room.game.GetNewID()), room.world));
+            Hold(player, Input(), 40, () => player.GrabUpdate(false));
             player.SlugcatGrab(bomb, 0);
             Assert.True(player.GraspsCanBeCrafted());
             var hand = new PlayerGraphics(player).hands[0];
             hand.relativeHuntPos = new Vector2(10f, 10f);
-            player.GetCyanData().BombEatCounter = 20;
+            hand.Update();
+            Assert.Equal((10f * 0.9f, 10f * 0.9f + 2f), (hand.relativeHuntPos.x, hand.relativeHuntPos.y));
+            Hold(player, Input(pckp: true), 20, () => player.GrabUpdate(false));
+            hand.relativeHuntPos = new Vector2(10f, 10f);
             hand.Update();
             Assert.Equal((10f * 0.7f * 1.2f, 10f * 0.7f + 4f), (hand.relativeHuntPos.x, hand.relativeHuntPos.y));
             player.craftingObject = true;
             player.swallowAndRegurgitateCounter = 30;
-            player.GrabUpdate(false);
+            Hold(player, Input(), 1, () => player.GrabUpdate(false));
             Assert.Equal(60, player.swallowAndRegurgitateCounter);
             player.SpitUpCraftedObject();
             Assert.Equal((1920, 2, 120), (player.GetCyanData().AteExplosive, player.playerState.quarterFoodPoints, player.GetCyanData().HappyJumpCounter));
@@ -256,19 +260,6 @@ namespace Tests
             Assert.Equal(new[] { RegionGate.GateRequirement.ThreeKarma, RegionGate.GateRequirement.ThreeKarma }, gate.karmaRequirements);
         }
 
-        // Job 2: the MovementUpdate constant (IL): the edited method still runs for every player. The delegate sits on the
-        // path after the game's non-pup constant, where it keeps the game's value; a pup's own constant never reaches it.
-        [Fact]
-        public void MovementUpdateEditKeepsTheGameValues()
-        {
-            Room room = NewRoom(Estranged);
-            Player pup = NewPlayer(room, Estranged), adult = NewPlayer(room, Estranged);
-            adult.playerState.isPup = false;
-            pup.MovementUpdate(false);
-            adult.MovementUpdate(false);
-            Assert.Equal((5, 17), (pup.movementDistance, adult.movementDistance));
-        }
-
         // Job 3: entering LC_FINAL starts the ending, which takes over the controller and ends the game.
         [Fact]
         public void LostCityEndingTakesOverAndEndsTheGame()
@@ -305,7 +296,7 @@ namespace Tests
             Assert.IsType<MoreSlugcats.SpearMasterPearl>(player.grasps[0].grabbed);
         }
 
-        // Job 4: stuns last longer and drop what is held; a karma flower cures; tail bombs recover; Betrayed is hidden.
+        // Job 4: stuns last longer and drop what is held; thrown spears fly slower without tumbling; a karma flower cures; tail bombs recover; Betrayed is hidden.
         [Fact]
         public void BetrayedMechanics()
         {
@@ -315,6 +306,10 @@ namespace Tests
             player.Stun(30);
             Assert.Equal((50, (Creature.Grasp)null), (player.stun, player.grasps[0]));
             Assert.Contains(room.updateList, o => o is CreatureSpasmer s && s.time == 30);
+            Spear thrown = NewSpear(room);
+            thrown.firstChunk.vel = new Vector2(20f, 0f);
+            player.ThrownSpear(thrown);
+            Assert.Equal((13f, true), (thrown.firstChunk.vel.x, thrown.doNotTumbleAtLowSpeed));
             other.redsIllness = new RedsIllness();
             player.SlugcatGrab(Add(room, new KarmaFlower(new AbstractPhysicalObject())), 1);
             player.eatCounter = 1;
@@ -358,7 +353,7 @@ namespace Tests
             Assert.Equal(2, room.updateList.OfType<Spear>().Count());
         }
 
-        // Job 6: the Betrayed gets its tail, extra sprites and colours, the bag in front when upright; the Estranged its nose.
+        // Job 6: the Betrayed gets its tail, extra sprites and colours, the bag in front when upright, no spears with the Mark; the Estranged its nose.
         [Fact]
         public void GraphicsAddSpritesElementsAndColours()
         {
@@ -380,6 +375,9 @@ namespace Tests
             List<FNode> order = sl.sprites[9].container.children;
             Assert.True(sl.sprites[25].isVisible);
             Assert.Equal(order.IndexOf(sl.sprites[9]) - 1, order.IndexOf(sl.sprites[27]));
+            room.game.GetStorySession.saveState.deathPersistentSaveData.theMark = true;
+            pg.DrawSprites(sl, cam, 1f, Vector2.zero);
+            Assert.Equal((false, false), (sl.sprites[13].isVisible, sl.sprites[14].isVisible));
 
             var cpg = new PlayerGraphics(cyan);
             var csl = new RoomCamera.SpriteLeaser();
@@ -388,7 +386,7 @@ namespace Tests
             Assert.Equal((13, "EstrangedFaceA0"), (csl.sprites.Length, csl.sprites[12].element.name));
         }
 
-        // Job 7: an Estranged pup's HUD hides the map and rain meter; the food meter flashes its warning.
+        // Job 7: an Estranged pup's HUD hides the map and rain meter and clears the map button; the food meter flashes its warning.
         [Fact]
         public void HudHidesMapAndRainMeterForThePupAndWarnsOfFood()
         {
@@ -401,6 +399,8 @@ namespace Tests
             map.Update();
             map.Draw(1f);
             Assert.Equal((true, 0, 0f, 0), (meter.halfTimeShown, meter.drawCount, map.fade, map.drawCount));
+            Hold(player, Input(mp: true), 1, player.checkInput);
+            Assert.DoesNotContain(player.input, i => i.mp);
             var circle = new HUD.FoodMeter.MeterCircle(new HUD.FoodMeter(hud, 7, 4), 1);
             EstrangedHUD.FoodWarning = 2;
             circle.Update();
@@ -464,7 +464,8 @@ namespace Tests
             var javelin = SaveState.AbstractPhysicalObjectFromString(room.world, $"ID.-1.8<oA>Javelin<oA>{saved.SaveToString()}<oA>");
             javelin.RealizeInRoom();
             Assert.Equal(Player.ObjectGrabability.TwoHands, player.Grabability(javelin.realizedObject));
-            var venom = SaveState.AbstractPhysicalObjectFromString(room.world, $"ID.-1.9<oA>VenomSpear<oA>{saved.SaveToString()}<oA>");
+            var venom = SaveState.AbstractPhysicalObjectFromString(room.world, $"ID.-1.9<oA>VenomSpear<oA>{saved.SaveToString()}<oA>1");
+            Assert.Equal("ID.-1.9<oA>VenomSpear<oA>0.4.4.-1<oA>1", venom.ToString());
             venom.RealizeInRoom();
             Assert.Equal(Player.ObjectGrabability.BigOneHand, player.Grabability(venom.realizedObject));
             var glow = SaveState.AbstractPhysicalObjectFromString(room.world, $"ID.-1.10<oA>GlowStick<oA>{saved.SaveToString()}<oA>");

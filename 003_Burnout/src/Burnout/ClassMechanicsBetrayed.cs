@@ -15,6 +15,7 @@ namespace Burnout
         {
             On.Player.Stun += Stun;
             On.Player.GrabUpdate += GrabUpdate;
+            On.Player.ThrownSpear += ThrownSpear;
             On.Player.UpdateMSC += MSCUpdate;
             On.Player.ctor += Player_ctor;
             On.Player.TerrainImpact += Player_TerrainImpact;

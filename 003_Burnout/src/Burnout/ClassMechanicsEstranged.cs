@@ -33,6 +33,7 @@ namespace Burnout
             On.Player.ObjectEaten += ObjectEaten;
             On.Player.UpdateAnimation += UpdateAnimation;
             On.Player.SlugcatGrab += SlugcatGrab;
+            On.Player.GrabUpdate += GrabUpdate;
             On.Player.GrabUpdate += Player_GrabUpdate;
             On.Player.HeavyCarry += Player_HeavyCarry;
             On.Player.GraspsCanBeCrafted += Player_GraspsCanBeCrafted;

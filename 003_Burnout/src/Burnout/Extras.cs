@@ -510,6 +510,7 @@ namespace Burnout
             On.HUD.RainMeter.Draw += EstrangedHUD.RainMeterDraw;
             On.HUD.Map.Update += EstrangedHUD.MapUpdate;
             On.HUD.Map.Draw += EstrangedHUD.MapDraw;
+            On.Player.checkInput += EstrangedHUD.Player_CheckInput;
             On.Player.SpitOutOfShortCut += TutorialText.Txt;
             On.HUD.FoodMeter.MeterCircle.Update += EstrangedHUD.FoodMeterCircleUpdate;
             On.HUD.RainMeter.Update += EstrangedHUD.RainMeter_Update;

@@ -199,6 +199,9 @@ public static class PGhooks
 
             bdata.bodycol = sLeaser.sprites[0].color;
             var data = bdata;
+            // The spears follow the head before the Mark block below, which may hide them.
+            sLeaser.sprites[data.FrontSpearIndex].Follow(sLeaser.sprites[9]);
+            sLeaser.sprites[data.BehindSpearIndex].Follow(sLeaser.sprites[9]);
             // The scar turns dark red and both spear sprites are hidden only in a Betrayed story
             // game with the Mark, and never in Expedition mode.
             if (self.player.room.game.IsStorySession && self.player.room.game.GetStorySession.saveState.deathPersistentSaveData.theMark && self.player.room.game.StoryCharacter == BurnoutEnums.SlugCatClass.Betrayed && (!ModManager.Expedition || (ModManager.Expedition && !self.player.room.game.rainWorld.ExpeditionMode)))
@@ -242,9 +245,6 @@ public static class PGhooks
                 sLeaser.sprites[data.taildark[j]].SetPosition(sLeaser.sprites[data.tailbombs[j]].GetPosition());
                 sLeaser.sprites[data.taildark[j]].rotation = sLeaser.sprites[data.tailbombs[j]].rotation;
             }
-
-            sLeaser.sprites[data.FrontSpearIndex].Follow(sLeaser.sprites[9]);
-            sLeaser.sprites[data.BehindSpearIndex].Follow(sLeaser.sprites[9]);
 
             if (sLeaser.sprites[9].isVisible
                 && sLeaser.sprites[data.FrontSpearIndex].isVisible

@@ -596,7 +596,8 @@ sealed class VenomSpearFisob : Fisob
     //Parse string into abstract object
     public override AbstractPhysicalObject Parse(World world, EntitySaveData entitySaveData, SandboxUnlock unlock)
     {
-        VenomSpearAbstract p = new(world, entitySaveData.Pos, entitySaveData.ID);
+        // Empty or non-numeric data gives the default 4 uses.
+        VenomSpearAbstract p = new(world, entitySaveData.Pos, entitySaveData.ID, int.TryParse(entitySaveData.CustomData.Split(';')[0], out var c) ? c : 4);
         return p;
     }
 }
