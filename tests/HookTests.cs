@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using Xunit;
 
@@ -73,6 +74,21 @@ namespace Tests
             {
                 On.Player.PyroDeathThreshold -= handler;
             }
+        }
+
+        // A lookup's typeof names the game type; inside namespace On or IL a bare name can resolve to the
+        // hook class of the same name, and then the event can never attach.
+        [Fact]
+        public void EventLookupsNameNoTypeOfTheHookAssembly()
+        {
+            using var module = Mono.Cecil.ModuleDefinition.ReadModule(typeof(On.Player).Assembly.Location);
+            var wrong = from type in module.GetTypes()
+                        from ev in type.Events
+                        from accessor in new[] { ev.AddMethod, ev.RemoveMethod }
+                        from instruction in accessor.Body.Instructions
+                        where instruction.Operand is Mono.Cecil.TypeReference token && token.GetElementType().Scope == module
+                        select $"{type.FullName}.{ev.Name}: {instruction.Operand}";
+            Assert.Empty(wrong);
         }
 
         static bool overrideGetter;

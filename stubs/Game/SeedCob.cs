@@ -6,8 +6,4 @@ public partial class SeedCob : PlayerCarryableItem, IPlayerEdible
     }
 
     public bool Edible => true;
-
-    public override void HitByWeapon(Weapon weapon)
-    {
-    }
 }

@@ -28,7 +28,7 @@ namespace IL
 		/// <summary>
 		/// Each target is found by its name and its exact parameter list. global:: is needed
 		/// because, inside namespace IL, the bare name ShelterDoor means this static class. Without
-		/// it, typeof(global::ShelterDoor) would reflect over the hook class instead of the game type, and
+		/// it, typeof(ShelterDoor) would reflect over the hook class instead of the game type, and
 		/// no matching method would be found.
 		/// </summary>
 		public static event ILContext.Manipulator CogSprite

@@ -12,7 +12,7 @@ namespace IL
     /// never stored or invoked by this class. Adding a handler passes it to
     /// HookEndpointManager.Modify for the matching game routine, and removing it passes the same
     /// value to Unmodify. "global::Spear" is needed because this class is also named Spear inside
-    /// namespace IL. Without the prefix, typeof(global::Spear) would resolve to this static class and not
+    /// namespace IL. Without the prefix, typeof(Spear) would resolve to this static class and not
     /// to the game's weapon.
     /// </summary>
     public static class Spear

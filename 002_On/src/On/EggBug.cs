@@ -193,14 +193,14 @@ namespace On
         // Run takes the MovementConnection the bug is following. The lookup needs that exact type.
         HookEndpointManager.Add<EggBug.hook_Run>((System.Reflection.MethodBase) typeof (global::EggBug).GetMethod(nameof (Run), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[1]
         {
-          typeof (MovementConnection)
+          typeof (global::MovementConnection)
         }, null), (Delegate) value);
       }
       remove
       {
         HookEndpointManager.Remove<EggBug.hook_Run>((System.Reflection.MethodBase) typeof (global::EggBug).GetMethod(nameof (Run), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[1]
         {
-          typeof (MovementConnection)
+          typeof (global::MovementConnection)
         }, null), (Delegate) value);
       }
     }
@@ -232,7 +232,7 @@ namespace On
         // int.
         HookEndpointManager.Add<EggBug.hook_Collide>((System.Reflection.MethodBase) typeof (global::EggBug).GetMethod(nameof (Collide), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[3]
         {
-          typeof (PhysicalObject),
+          typeof (global::PhysicalObject),
           typeof (int),
           typeof (int)
         }, null), (Delegate) value);
@@ -241,7 +241,7 @@ namespace On
       {
         HookEndpointManager.Remove<EggBug.hook_Collide>((System.Reflection.MethodBase) typeof (global::EggBug).GetMethod(nameof (Collide), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[3]
         {
-          typeof (PhysicalObject),
+          typeof (global::PhysicalObject),
           typeof (int),
           typeof (int)
         }, null), (Delegate) value);
@@ -274,11 +274,11 @@ namespace On
         // are nested types and need their full nesting to resolve.
         HookEndpointManager.Add<EggBug.hook_Violence>((System.Reflection.MethodBase) typeof (global::EggBug).GetMethod(nameof (Violence), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[7]
         {
-          typeof (BodyChunk),
+          typeof (global::BodyChunk),
           typeof (Vector2?),
-          typeof (BodyChunk),
-          typeof (PhysicalObject.Appendage.Pos),
-          typeof (Creature.DamageType),
+          typeof (global::BodyChunk),
+          typeof (global::PhysicalObject.Appendage.Pos),
+          typeof (global::Creature.DamageType),
           typeof (float),
           typeof (float)
         }, null), (Delegate) value);
@@ -290,11 +290,11 @@ namespace On
         // than the one hooked.
         HookEndpointManager.Remove<EggBug.hook_Violence>((System.Reflection.MethodBase) typeof (global::EggBug).GetMethod(nameof (Violence), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[7]
         {
-          typeof (BodyChunk),
+          typeof (global::BodyChunk),
           typeof (Vector2?),
-          typeof (BodyChunk),
-          typeof (PhysicalObject.Appendage.Pos),
-          typeof (Creature.DamageType),
+          typeof (global::BodyChunk),
+          typeof (global::PhysicalObject.Appendage.Pos),
+          typeof (global::Creature.DamageType),
           typeof (float),
           typeof (float)
         }, null), (Delegate) value);
@@ -341,7 +341,7 @@ namespace On
         HookEndpointManager.Add<EggBug.hook_SpitOutOfShortCut>((System.Reflection.MethodBase) typeof (global::EggBug).GetMethod(nameof (SpitOutOfShortCut), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[3]
         {
           typeof (RWCustom.IntVector2),
-          typeof (Room),
+          typeof (global::Room),
           typeof (bool)
         }, null), (Delegate) value);
       }
@@ -350,7 +350,7 @@ namespace On
         HookEndpointManager.Remove<EggBug.hook_SpitOutOfShortCut>((System.Reflection.MethodBase) typeof (global::EggBug).GetMethod(nameof (SpitOutOfShortCut), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[3]
         {
           typeof (RWCustom.IntVector2),
-          typeof (Room),
+          typeof (global::Room),
           typeof (bool)
         }, null), (Delegate) value);
       }
@@ -388,14 +388,14 @@ namespace On
       {
         HookEndpointManager.Add<EggBug.hook_FlyingWeapon>((System.Reflection.MethodBase) typeof (global::EggBug).GetMethod(nameof (FlyingWeapon), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[1]
         {
-          typeof (Weapon)
+          typeof (global::Weapon)
         }, null), (Delegate) value);
       }
       remove
       {
         HookEndpointManager.Remove<EggBug.hook_FlyingWeapon>((System.Reflection.MethodBase) typeof (global::EggBug).GetMethod(nameof (FlyingWeapon), BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new System.Type[1]
         {
-          typeof (Weapon)
+          typeof (global::Weapon)
         }, null), (Delegate) value);
       }
     }
