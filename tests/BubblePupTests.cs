@@ -140,6 +140,24 @@ namespace Tests
             Assert.Equal(0f, p.lastDamage);
             Assert.False(scene.Data.BubbleShieldActive);
             Assert.Equal(90, lizard.stun);
+
+            scene.Press(-1, true, true);
+            p.GrabUpdate(false);
+            for (int i = 0; i < 30; i++)
+            {
+                scene.Press(0, false, true, held: true);
+                p.GrabUpdate(false);
+            }
+            scene.Press(0, false, false);
+            p.GrabUpdate(false);
+            Assert.True(scene.Data.BubbleShieldActive);
+            int held = 0;
+            for (; scene.Data.BubbleShieldActive && held < 60; held++)
+            {
+                scene.Press(0, false, true, held: held > 0);
+                p.GrabUpdate(false);
+            }
+            Assert.Equal(41, held); // as long as a bubble takes: 0.025 a tick, from the press
         }
 
         [Fact]
@@ -454,14 +472,22 @@ namespace Tests
         }
 
         [Fact]
-        public void OfflineEveryObjectIsLocalAndNothingIsSent()
+        public void WithMeadowInstalledButOfflineABubblePopIsHandledHere()
         {
             var scene = new BubblePupScene();
-            Assert.False(MeadowCompat.MeadowEnabled);
-            Assert.False(MeadowCompat.IsOnline);
-            Assert.True(scene.Player.IsSinglePlayerOrLocal());
-            Assert.True(MeadowCompat.IsMeadowLocal(scene.Player.abstractPhysicalObject));
-            SafeMeadowCompat.SignalBubblePop(scene.Player);
+            var meadow = new ModManager.Mod { id = "henpemaz_rainmeadow" };
+            ModManager.ActiveMods.Add(meadow);
+            try
+            {
+                Lizard near = scene.LizardAt(scene.Player.firstChunk.pos + new Vector2(30f, 0f));
+                scene.Data.BubbleShieldActive = true;
+                scene.Player.Violence(near.firstChunk, null, scene.Player.firstChunk, null, Creature.DamageType.Bite, 1f, 0f);
+                Assert.Equal(90, near.stun);
+            }
+            finally
+            {
+                ModManager.ActiveMods.Remove(meadow);
+            }
         }
 
         sealed class FloatPairComparer : System.Collections.Generic.IEqualityComparer<(float, float)>

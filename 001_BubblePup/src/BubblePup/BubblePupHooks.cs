@@ -540,15 +540,21 @@ public static partial class BubblePupHooks
             cast.plop = 0.1f;
             return;
         }
-        // No bubbles are blown while shielded; pressing GRAB destroys the shield.
-        if (cast.BubbleShieldActive)
-        {
-            if (self.input[0].pckp && !self.input[1].pckp) cast.BurstShield();
-            return;
-        }
         if (!self.input[0].pckp)
         {
             cast.SetBubbleProgress(0f);
+            return;
+        }
+        // No bubbles are blown while shielded; holding GRAB as long as blowing one takes destroys
+        // the shield instead.
+        if (cast.BubbleShieldActive)
+        {
+            cast.SetBubbleProgress(cast.bubbleProg + 0.025f);
+            if (cast.bubbleProg >= 1f)
+            {
+                cast.BurstShield();
+                cast.SetBubbleProgress(0f);
+            }
             return;
         }
         if (cast.bubbleBlowCooldown > 0f || !self.Consious) return;
