@@ -6,12 +6,12 @@ public partial class DataPearl : PhysicalObject
         bodyChunks = new BodyChunk[] { new BodyChunk(this, 0, UnityEngine.Vector2.zero, 4f, 0.05f) };
     }
 
-    public partial class AbstractDataPearl : AbstractPhysicalObject
+    public partial class AbstractDataPearl : AbstractConsumable
     {
         public DataPearlType dataPearlType;
 
         public AbstractDataPearl(World world, AbstractObjectType objType, PhysicalObject realizedObject, WorldCoordinate pos, EntityID ID, int originRoom, int placedObjectIndex, PlacedObject.ConsumableObjectData consumableData, DataPearlType dataPearlType)
-            : base(world, objType, realizedObject, pos, ID)
+            : base(world, objType, realizedObject, pos, ID, originRoom, placedObjectIndex, consumableData)
         {
             this.dataPearlType = dataPearlType;
         }
