@@ -17,8 +17,8 @@ namespace BubblePup.WorldThings
     public static class Savedata
     {
         /// <summary>
-        /// Created once in the static initializer from a separate DeathPersistentSaveData, not from
-        /// the instance the game is building; every getter and setter uses this object.
+        /// Starts out on a separate DeathPersistentSaveData and is then pointed at the instance the
+        /// game builds for this slugcat; every getter and setter uses this object.
         /// </summary>
         public static SlugBaseSaveData sData = new DeathPersistentSaveData(BubblePupModule.BubbleName).GetSlugBaseData();
 
@@ -29,12 +29,14 @@ namespace BubblePup.WorldThings
 
         private static void DeathPersistentSaveData_ctor(On.DeathPersistentSaveData.orig_ctor orig, DeathPersistentSaveData self, SlugcatStats.Name slugcat)
         {
-            // Runs before orig so the defaults are in place first; an exception is only logged, so
-            // a failed setup never stops the save from loading.
+            // Runs after orig so the save data object is fully built first; an exception is only
+            // logged, so a failed setup never stops the save from loading.
+            orig.Invoke(self, slugcat);
             if (slugcat == BubblePupModule.BubbleName)
             {
                 try
                 {
+                    sData = self.GetSlugBaseData();
                     InitialSaveSetup();
                 }
                 catch (Exception e)
@@ -42,7 +44,6 @@ namespace BubblePup.WorldThings
                     Debug.LogException(e);
                 }
             }
-            orig.Invoke(self, slugcat);
 
         }
 
