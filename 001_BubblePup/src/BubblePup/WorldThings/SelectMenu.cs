@@ -53,8 +53,8 @@ namespace BubblePup.WorldThings
         {
             orig.Invoke(self, manager);
 
-            // Marks the Castaway as dead when the save is ascended. This only ever sets the flag
-            // to true and never clears it.
+            // Marks the Castaway as dead when the save is ascended, and clears the flag when it
+            // is not.
             if (self.saveGameData.ContainsKey(BubblePupModule.BubbleName))
             {
                 SaveGameData saveGameData = self.saveGameData[BubblePupModule.BubbleName];
@@ -62,6 +62,10 @@ namespace BubblePup.WorldThings
                 {
                     // If ascended, is dead
                     Savedata.SetCastawayIsDead(true);
+                }
+                else
+                {
+                    Savedata.SetCastawayIsDead(false);
                 }
             }
         }
