@@ -237,9 +237,9 @@ namespace On
 		}
 
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate UnityEngine.AudioClip orig_GetAudioClip(global::SoundLoader self, int i, [global::System.Runtime.InteropServices.Out] object loadOp, out string name);
+		public delegate UnityEngine.AudioClip orig_GetAudioClip(global::SoundLoader self, int i, out AssetBundles.AssetBundleLoadAssetOperation loadOp, out string name);
 		[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate UnityEngine.AudioClip hook_GetAudioClip(SoundLoader.orig_GetAudioClip orig, global::SoundLoader self, int i, [global::System.Runtime.InteropServices.Out] object loadOp, out string name);
+		public delegate UnityEngine.AudioClip hook_GetAudioClip(SoundLoader.orig_GetAudioClip orig, global::SoundLoader self, int i, out AssetBundles.AssetBundleLoadAssetOperation loadOp, out string name);
 		public static event hook_GetAudioClip GetAudioClip
 		{
 			// The last two parameters of the target are matched as by-ref types through
