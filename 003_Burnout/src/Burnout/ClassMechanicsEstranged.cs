@@ -378,11 +378,11 @@ namespace Burnout
 
             }
             // On cycle 0 of a normal story run, outside Expedition, the character starts with a
-            // tagged pearl in its stomach. This check runs for every player class, and it assumes
-            // self.room is already set when the constructor finishes.
-            if (self.room.game.IsStorySession && self.room.game.GetStorySession.saveState.cycleNumber == 0 && self.room.game.StoryCharacter == BurnoutEnums.SlugCatClass.Estranged && (!ModManager.Expedition || (ModManager.Expedition && !self.room.game.rainWorld.ExpeditionMode)))
+            // tagged pearl in its stomach. This check runs for every player class, and it reads
+            // the game from the world, since self.room is not yet set in the constructor.
+            if (w.game.IsStorySession && w.game.GetStorySession.saveState.cycleNumber == 0 && w.game.StoryCharacter == BurnoutEnums.SlugCatClass.Estranged && (!ModManager.Expedition || (ModManager.Expedition && !w.game.rainWorld.ExpeditionMode)))
             {
-                self.objectInStomach = new MoreSlugcats.SpearMasterPearl.AbstractSpearMasterPearl(self.room.world, null, self.room.GetWorldCoordinate(self.mainBodyChunk.pos), self.room.game.GetNewID(), -1, -1, null);
+                self.objectInStomach = new MoreSlugcats.SpearMasterPearl.AbstractSpearMasterPearl(w, null, creat.pos, w.game.GetNewID(), -1, -1, null);
                 (self.objectInStomach as MoreSlugcats.SpearMasterPearl.AbstractSpearMasterPearl).broadcastTagged = true;
             }
         }
