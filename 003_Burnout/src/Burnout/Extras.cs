@@ -320,7 +320,7 @@ namespace Burnout
         public override void Update(bool eu)
         {
             base.Update(eu);
-            if (this.player.controller == null)
+            if (this.player != null && this.player.controller == null)
             {
                 this.player.controller = new ControllerOverride(this);
             }
@@ -392,6 +392,7 @@ namespace Burnout
                 if (RWCustom.Custom.rainWorld.processManager != null)
                 {
                     RWCustom.Custom.rainWorld.processManager.statsAfterCredits = true; 
+                    RWCustom.Custom.rainWorld.processManager.RequestMainProcessSwitch(ProcessManager.ProcessID.Credits);
                     RWCustom.Custom.rainWorld.processManager.desiredCreditsSong = "RW_72 - Satellite";
                 }
                 RainWorldGame.BeatGameMode(this.player.room.game, false);
@@ -404,7 +405,7 @@ namespace Burnout
         public override void Update(bool eu)
         {
             base.Update(eu);
-            if (this.player.controller == null)
+            if (this.player != null && this.player.controller == null)
             {
                 this.player.controller = new ControllerOverride(this);
             }
