@@ -262,6 +262,7 @@ sealed class GlowStick : Spear, MoreSlugcats.IProvideWarmth
 
         sLeaser.sprites[3] = new FSprite("Futile_White", true);
         sLeaser.sprites[3].shader = rCam.game.rainWorld.Shaders["LightSource"];
+        AddToContainer(sLeaser, rCam, null);
     }
 
     //Put the sprites into their containers, the light sprites into the shader containers
