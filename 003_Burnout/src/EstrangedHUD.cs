@@ -32,16 +32,16 @@ public static class EstrangedHUD
         try
         {
             var cursor = new ILCursor(il);
-            cursor.Emit(OpCodes.Ldarg_0);
-            cursor.Emit(OpCodes.Ldc_R4);
 
             cursor.GotoNext(MoveType.After, x => x.MatchCall<Player>(nameof(Player.PyroDeathThreshold)));
-            cursor.EmitDelegate(delegate (BreathMeter self, ref float breathcap)
+            cursor.Emit(OpCodes.Ldarg_0);
+            cursor.EmitDelegate<Func<float, BreathMeter, float>>(delegate (float breathcap, BreathMeter self)
             {
                 if (self.hudPlayer != null && ClassMechanicsEstranged.isEstranged(self.hudPlayer))
                 {
                     breathcap = 0.65f;
                 }
+                return breathcap;
             });
         }
         catch (Exception e)
