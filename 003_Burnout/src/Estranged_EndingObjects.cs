@@ -172,11 +172,12 @@ public class EstrangedFinal_SI : UpdatableAndDeletable
         if (RoboTimer >= EndTime && !GameEnded)
         {
             GameEnded = true;
-            // No main process switch is requested in this branch.
+            // A main process switch to the credits is requested in this branch.
             if (RWCustom.Custom.rainWorld.processManager != null)
             {
                 // show the karmic cycle finale song and stats menu
                 RWCustom.Custom.rainWorld.processManager.statsAfterCredits = true;
+                RWCustom.Custom.rainWorld.processManager.RequestMainProcessSwitch(ProcessManager.ProcessID.Credits);
                 RWCustom.Custom.rainWorld.processManager.desiredCreditsSong = "RW_72 - Satellite";
             }
             RainWorldGame.BeatGameMode(player.room.game, false);
