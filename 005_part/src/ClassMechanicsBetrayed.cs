@@ -287,6 +287,7 @@ public static class ClassMechanicsBetrayed
         if (self.player.SlugCatClass.value == "Betrayed") 
         {
             int index = BurnoutSlugCatCWT.YourSlugcatClass.GetCat(self.player).FaceScarIndex;
+            if (index >= sLeaser.sprites.Length) return;
             if (newContainer == null) newContainer = rCam.ReturnFContainer("Midground");
             newContainer.AddChild(sLeaser.sprites[index]);
             // Puts the face sprite between head sprites 8 and 9 in draw order.
@@ -339,13 +340,13 @@ public static class ClassMechanicsBetrayed
                     // The last character of the head element name is read as a digit from 0 to 8.
                     // For example, 4 with a mirrored head gives scaleX 0.5 and an x offset of 3 +
                     // 2 = 5.
-                    faceRange = int.Parse(headName[headName.Length - 1].ToString(), NumberStyles.Any, CultureInfo.InvariantCulture);
+                    int.TryParse(headName[headName.Length - 1].ToString(), NumberStyles.Any, CultureInfo.InvariantCulture, out faceRange);
                     sLeaser.sprites[index].scaleX = 1f - faceRange / 8f;
                     sLeaser.sprites[index].x = sLeaser.sprites[9].x + 3f + 4f * (faceRange / 8f);
                 }
                 else if (headScale == 1f)
                 {
-                    faceRange = int.Parse(headName[headName.Length - 1].ToString(), NumberStyles.Any, CultureInfo.InvariantCulture);
+                    int.TryParse(headName[headName.Length - 1].ToString(), NumberStyles.Any, CultureInfo.InvariantCulture, out faceRange);
                     sLeaser.sprites[index].x = sLeaser.sprites[9].x + 3f * (1f - faceRange / 8f);
                 }
                 else
