@@ -14,7 +14,7 @@ namespace Tests
         public List<BaseUnityPlugin> Started { get; } = Chainloader.Start(Chainloader.PluginAssemblies(AppContext.BaseDirectory));
     }
 
-    /// <summary>A player in a room of a plain game: the parts' Player.ctor hooks read the player's room.</summary>
+    /// <summary>A player in a room of a plain game: the parts' Player.ctor hooks read the world's game.</summary>
     static class Scene
     {
         public static Player PlayerInRoom(CreatureState state = null)

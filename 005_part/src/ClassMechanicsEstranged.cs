@@ -54,10 +54,10 @@ public static class ClassMechanicsEstranged
 
         // The lantern is only given on cycle 0 of a story session. It is placed in grasp 0 only if
         // that hand is free after orig.
-        if (self.SlugCatClass.value == "Estranged" && self.room.game.IsStorySession && self.room.game.GetStorySession.saveState.cycleNumber == 0)
+        if (self.SlugCatClass.value == "Estranged" && w.game.IsStorySession && w.game.GetStorySession.saveState.cycleNumber == 0)
         {
-            AbstractPhysicalObject lantern = new AbstractConsumable(self.room.world, AbstractPhysicalObject.AbstractObjectType.Lantern, null, self.room.GetWorldCoordinate(self.firstChunk.pos), self.room.game.GetNewID(), -1, -1, null);
-            self.room.abstractRoom.AddEntity(lantern);
+            AbstractPhysicalObject lantern = new AbstractConsumable(w, AbstractPhysicalObject.AbstractObjectType.Lantern, null, creat.pos, w.game.GetNewID(), -1, -1, null);
+            creat.Room.AddEntity(lantern);
             lantern.RealizeInRoom();
 
             if (!(self.FreeHand() == -1))

@@ -6,7 +6,6 @@ public partial class Player : Creature, HUD.IOwnAHUD
         grasps = new Grasp[2];
         if (abstractCreature != null) abstractCreature.realizedObject = this;
         bodyChunks = new BodyChunk[] { new BodyChunk(this, 0, UnityEngine.Vector2.zero, 9f, 0.35f), new BodyChunk(this, 1, UnityEngine.Vector2.zero, 8f, 0.35f) };
-        room = abstractCreature?.Room?.realizedRoom;
         SlugCatClass = playerState?.slugcatCharacter ?? SlugcatStats.Name.White;
         slugcatStats = new SlugcatStats(SlugCatClass, false);
         gravity = 0.9f;

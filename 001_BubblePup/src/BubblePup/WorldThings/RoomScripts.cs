@@ -89,11 +89,10 @@ namespace BubblePup.WorldThings
         private static void Player_ctor(On.Player.orig_ctor orig, Player self, AbstractCreature abstractCreature, World world)
         {
             orig.Invoke(self, abstractCreature, world);
-            // Reads self.room right after construction, so this relies on the room being set by
-            // orig.
-            if (BubblePupModule.CastawayStory(self.room.game) &&
-                self.room.game.GetStorySession.saveState.cycleNumber == 0 &&
-                (!ModManager.Expedition || !self.room.game.rainWorld.ExpeditionMode))
+            // Reads the game from the world, since self.room is not yet set in the constructor.
+            if (BubblePupModule.CastawayStory(world.game) &&
+                world.game.GetStorySession.saveState.cycleNumber == 0 &&
+                (!ModManager.Expedition || !world.game.rainWorld.ExpeditionMode))
             {
                 self.SetMalnourished(true);
             }
