@@ -3,6 +3,7 @@ using BubblePup;
 using BubblePup.WorldThings;
 using Menu;
 using RWCustom;
+using SlugBase.SaveData;
 using UnityEngine;
 using Xunit;
 using static BubblePup.BubblePupModule;
@@ -416,10 +417,10 @@ namespace Tests
         [Fact]
         public void SaveFlagsAreKeptInSlugBaseData()
         {
-            new DeathPersistentSaveData(BubbleName);
+            var saved = new DeathPersistentSaveData(BubbleName);
             Assert.True(Savedata.sData.TryGet("DidSaveSetup", out bool setUp) && setUp);
             Savedata.SetCastawayIsDead(true);
-            Assert.True(Savedata.GetCastawayIsDead);
+            Assert.True(saved.GetSlugBaseData().TryGet("CastawayIsDead", out bool dead) && dead);
             Savedata.SetCastawayIsDead(false);
             Assert.False(Savedata.GetCastawayIsDead);
         }
@@ -447,7 +448,9 @@ namespace Tests
             RainWorld.lastActiveSaveSlot = BubbleName;
             new StoryGameStatisticsScreen(scene.Game.manager).CommunicateWithUpcomingProcess(menu);
             Assert.Equal((1, true), (menu.slugcatPageIndex, menu.artificerIsDead));
-            Savedata.SetCastawayIsDead(false);
+            scene.Saved.ascended = false;
+            new SlugcatSelectMenu(scene.Game.manager);
+            Assert.False(Savedata.GetCastawayIsDead);
 
             ModManager.Expedition = true;
             Expedition.ExpeditionGame.playableCharacters = new System.Collections.Generic.List<SlugcatStats.Name> { BubbleName };

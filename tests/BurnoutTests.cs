@@ -292,8 +292,12 @@ namespace Tests
             Assert.Empty(final.updateList.OfType<EstrangedFinal_SI>());
             player.objectInStomach = new MoreSlugcats.SpearMasterPearl.AbstractSpearMasterPearl(room.world, null, default, room.game.GetNewID(), -1, -1, null);
             player.SpitOutOfShortCut(new IntVector2(3, 3), final, true);
-            Assert.Single(final.updateList.OfType<EstrangedFinal_SI>());
+            var ending = Assert.Single(final.updateList.OfType<EstrangedFinal_SI>());
             Assert.IsType<MoreSlugcats.SpearMasterPearl>(player.grasps[0].grabbed);
+            ending.Update(false);
+            EstrangedFinal_SI.RoboTimer = EstrangedFinal_SI.EndTime;
+            player.checkInput();
+            Assert.Equal(ProcessManager.ProcessID.Credits, Custom.rainWorld.processManager.upcomingProcess);
         }
 
         // Job 4: stuns last longer and drop what is held; thrown spears fly slower without tumbling; a karma flower cures; tail bombs recover; Betrayed is hidden.
@@ -472,6 +476,10 @@ namespace Tests
             glow.RealizeInRoom();
             var warmth = Assert.IsAssignableFrom<MoreSlugcats.IProvideWarmth>(glow.realizedObject);
             Assert.Equal((RainWorldGame.DefaultHeatSourceWarmth * 0.66f, 166f, room), (warmth.warmth, warmth.range, warmth.loadedRoom));
+            foreach (string shader in new[] { "FlatLightBehindTerrain", "LightSource" }) room.game.rainWorld.Shaders[shader] = new FShader(shader);
+            var glowSprites = new RoomCamera.SpriteLeaser();
+            ((Spear)glow.realizedObject).InitiateSprites(glowSprites, room.game.cameras[0]);
+            Assert.All(glowSprites.sprites, sprite => Assert.NotNull(sprite.container));
             Assert.Null(SaveState.AbstractPhysicalObjectFromString(room.world, $"ID.-1.11<oA>Rock<oA>{saved.SaveToString()}<oA>"));
         }
     }
