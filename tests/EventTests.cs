@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The On events that the plug-ins subscribe find the game methods they wrap (issue 4).</summary>
+    /// <summary>The On events that the plug-ins subscribe find the game methods they wrap.</summary>
     [Collection("Plugins")]
     public class EventTests
     {
