@@ -270,8 +270,8 @@ public static class CloudtailModule
         public void Swallow(int grasp)
         {
             var physicalObject = self.grasps[grasp].grabbed;
-            int num = FreeSlot();
-            if (num == -1)
+            int slot = FreeSlot();
+            if (slot == -1)
                 return;
 
             if (physicalObject is Spear)
@@ -301,7 +301,7 @@ public static class CloudtailModule
                 // The abstract object is kept in the slot and removed from the room, so it leaves
                 // the world until regurgitated or Save runs.
                 var abstractPhysicalObject = physicalObject.abstractPhysicalObject;
-                Storage[num] = abstractPhysicalObject;
+                Storage[slot] = abstractPhysicalObject;
                 self.ReleaseGrasp(grasp);
                 physicalObject.abstractPhysicalObject.realizedObject.RemoveFromRoom();
                 physicalObject.abstractPhysicalObject.Abstractize(self.abstractCreature.pos);
@@ -320,15 +320,15 @@ public static class CloudtailModule
         /// </summary>
         public void Regurgitate()
         {
-            int num = ItemInQueue();
+            int slot = ItemInQueue();
             AbstractPhysicalObject abstractPhysicalObject;
-            bool flag = false;
-            if (num == -1)
+            bool randomItem = false;
+            if (slot == -1)
             {
                 if (self.FoodInStomach >= 1)
                 {
                     abstractPhysicalObject = RandItem(self);
-                    flag = true;
+                    randomItem = true;
                 }
                 else
                 {
@@ -339,7 +339,7 @@ public static class CloudtailModule
             }
             else
             {
-                abstractPhysicalObject = Storage[num];
+                abstractPhysicalObject = Storage[slot];
             }
             abstractPhysicalObject.world = self.abstractCreature.world;
             if (abstractPhysicalObject is AbstractCreature abstractCreature)
@@ -351,46 +351,46 @@ public static class CloudtailModule
             // direction below.
             abstractPhysicalObject.pos = self.abstractCreature.pos;
             abstractPhysicalObject.RealizeInRoom();
-            if (flag)
+            if (randomItem)
             {
                 self.SubtractFood(1);
             }
-            Vector2 vector = self.bodyChunks[0].pos;
-            Vector2 vector2 = Custom.DirVec(self.bodyChunks[1].pos, self.bodyChunks[0].pos);
-            bool flag2 = false;
+            Vector2 spitPos = self.bodyChunks[0].pos;
+            Vector2 spitDir = Custom.DirVec(self.bodyChunks[1].pos, self.bodyChunks[0].pos);
+            bool upright = false;
             // When upright, head above body, the object pops out at the mouth, is aimed downward
             // toward the facing side and can go straight into a free hand.
             if (Mathf.Abs(self.bodyChunks[0].pos.y - self.bodyChunks[1].pos.y) > Mathf.Abs(self.bodyChunks[0].pos.x - self.bodyChunks[1].pos.x) && self.bodyChunks[0].pos.y > self.bodyChunks[1].pos.y)
             {
-                vector += Custom.DirVec(self.bodyChunks[1].pos, self.bodyChunks[0].pos) * 5f;
-                vector2 *= -1f;
-                vector2.x += 0.4f * (float)self.flipDirection;
-                vector2.Normalize();
-                flag2 = true;
+                spitPos += Custom.DirVec(self.bodyChunks[1].pos, self.bodyChunks[0].pos) * 5f;
+                spitDir *= -1f;
+                spitDir.x += 0.4f * (float)self.flipDirection;
+                spitDir.Normalize();
+                upright = true;
             }
-            abstractPhysicalObject.realizedObject.firstChunk.HardSetPosition(vector);
+            abstractPhysicalObject.realizedObject.firstChunk.HardSetPosition(spitPos);
             // Launch speed is divided by the object's mass and capped at 6, so heavy objects
             // barely move.
-            abstractPhysicalObject.realizedObject.firstChunk.vel = Vector2.ClampMagnitude((vector2 * 2f + Custom.RNV() * UnityEngine.Random.value) / abstractPhysicalObject.realizedObject.firstChunk.mass, 6f);
-            self.bodyChunks[0].pos -= vector2 * 2f;
-            self.bodyChunks[0].vel -= vector2 * 2f;
+            abstractPhysicalObject.realizedObject.firstChunk.vel = Vector2.ClampMagnitude((spitDir * 2f + Custom.RNV() * UnityEngine.Random.value) / abstractPhysicalObject.realizedObject.firstChunk.mass, 6f);
+            self.bodyChunks[0].pos -= spitDir * 2f;
+            self.bodyChunks[0].vel -= spitDir * 2f;
             if (self.graphicsModule != null)
             {
                 (self.graphicsModule as PlayerGraphics).head.vel += Custom.RNV() * UnityEngine.Random.value * 3f;
             }
             for (int i = 0; i < 3; i++)
             {
-                self.room.AddObject(new WaterDrip(vector + Custom.RNV() * UnityEngine.Random.value * 1.5f, Custom.RNV() * 3f * UnityEngine.Random.value + vector2 * Mathf.Lerp(2f, 6f, UnityEngine.Random.value), false));
+                self.room.AddObject(new WaterDrip(spitPos + Custom.RNV() * UnityEngine.Random.value * 1.5f, Custom.RNV() * 3f * UnityEngine.Random.value + spitDir * Mathf.Lerp(2f, 6f, UnityEngine.Random.value), false));
             }
             self.room.PlaySound(SoundID.Slugcat_Regurgitate_Item, self.mainBodyChunk);
-            if (flag2 && self.FreeHand() > -1)
+            if (upright && self.FreeHand() > -1)
             {
                 self.SlugcatGrab(abstractPhysicalObject.realizedObject, self.FreeHand());
             }
             // Random items never came from a slot, so only a real slot is cleared.
-            if (!flag)
+            if (!randomItem)
             {
-                Storage[num] = null;
+                Storage[slot] = null;
             }
         }
 
@@ -400,9 +400,9 @@ public static class CloudtailModule
         /// </summary>
         public float HeatSources()
         {
-            float num = RainWorldGame.DefaultHeatSourceWarmth;
+            float warmth = RainWorldGame.DefaultHeatSourceWarmth;
             float multiplier = 1;
-            if (Storage == null) return num;
+            if (Storage == null) return warmth;
             for (int i = 0; i < Storage.Length; i++)
             {
                 if (Storage[i] != null)
@@ -410,8 +410,8 @@ public static class CloudtailModule
                     if (Storage[i].type == AbstractPhysicalObject.AbstractObjectType.Lantern) multiplier++;
                 }
             }
-            num *= multiplier;
-            return num;
+            warmth *= multiplier;
+            return warmth;
         }
 
         public int FreeSlot()
@@ -542,9 +542,9 @@ public static class CloudtailModule
             }
             else if (rand <= 0.93421054f)
             {
-                bool flag = false;
-                bool flag2 = UnityEngine.Random.value < 0.5;
-                result = new SporePlant.AbstractSporePlant(caller.room.world, null, caller.room.GetWorldCoordinate(caller.firstChunk.pos), caller.room.game.GetNewID(), -1, -1, null, flag, flag2);
+                bool used = false;
+                bool pacified = UnityEngine.Random.value < 0.5;
+                result = new SporePlant.AbstractSporePlant(caller.room.world, null, caller.room.GetWorldCoordinate(caller.firstChunk.pos), caller.room.game.GetNewID(), -1, -1, null, used, pacified);
             }
             else if (rand <= 0.9934211f)
             {
