@@ -40,14 +40,14 @@ public static class CloudtailModule
     /// Returns false with null for any other character, so callers never get pouch data for
     /// non-Cloudtail players.
     /// </summary>
-    public static bool TryGetCloud(this Player player, out CloudData sailor)
+    public static bool TryGetCloud(this Player player, out CloudData cloud)
     {
         if (player.IsCloud())
         {
-            sailor = player.GetCloudData();
+            cloud = player.GetCloudData();
             return true;
         }
-        sailor = null;
+        cloud = null;
         return false;
     }
     public class CloudData

@@ -57,10 +57,10 @@ internal class Plugin : BaseUnityPlugin {
         // isGourmand is a property, not a method, so On.Player has no event for it; its getter is
         // fetched by reflection and detoured directly. Both binding flags are set so the lookup
         // also finds a non-public getter.
-        var isgourmand = typeof(Player).GetProperty("isGourmand", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetGetMethod();
+        var isGourmandGetter = typeof(Player).GetProperty("isGourmand", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetGetMethod();
         // The hook receives the original getter as its first argument, so it can fall back to the
         // game's own result.
-        new MonoMod.RuntimeDetour.Hook(isgourmand, (Func<Func<Player, bool>, Player, bool>)MainMechanicsCloudtail.IsGourmandHook);
+        new MonoMod.RuntimeDetour.Hook(isGourmandGetter, (Func<Func<Player, bool>, Player, bool>)MainMechanicsCloudtail.IsGourmandHook);
     }
 
 
