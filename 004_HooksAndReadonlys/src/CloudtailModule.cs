@@ -300,15 +300,13 @@ public static class CloudtailModule
             {
                 // The abstract object is kept in the slot and removed from the room, so it leaves
                 // the world until regurgitated or Save runs.
-                var abstractPhysicalObject = physicalObject.abstractPhysicalObject;
-                Storage[slot] = abstractPhysicalObject;
+                Storage[slot] = physicalObject.abstractPhysicalObject;
                 self.ReleaseGrasp(grasp);
                 physicalObject.abstractPhysicalObject.realizedObject.RemoveFromRoom();
                 physicalObject.abstractPhysicalObject.Abstractize(self.abstractCreature.pos);
                 physicalObject.abstractPhysicalObject.Room.RemoveEntity(physicalObject.abstractPhysicalObject.ID);
 
-                BodyChunk mainBodyChunk = self.mainBodyChunk;
-                mainBodyChunk.vel.y = mainBodyChunk.vel.y + 2f;
+                self.mainBodyChunk.vel.y += 2f;
                 self.room.PlaySound(SoundID.Slugcat_Swallow_Item, self.mainBodyChunk);
 
             }
@@ -418,17 +416,14 @@ public static class CloudtailModule
         {
             if (Storage == null)
                 return -1;
-            int result;
             for (int i = 0; i < CloudtailModule.capacity; i++)
             {
                 if (Storage[i] == null)
                 {
-                    result = i;
-                    return result;
+                    return i;
                 }
             }
-            result = -1;
-            return result;
+            return -1;
         }
 
         /// <summary>
@@ -438,17 +433,14 @@ public static class CloudtailModule
         {
             if (Storage == null)
                 return -1;
-            int result;
             for (int i = CloudtailModule.capacity - 1; i >= 0; i--)
             {
                 if (Storage[i] != null)
                 {
-                    result = i;
-                    return result;
+                    return i;
                 }
             }
-            result = -1;
-            return result;
+            return -1;
         }
 
         /// <summary>
@@ -457,18 +449,15 @@ public static class CloudtailModule
         /// </summary>
         public bool StorageContains(AbstractPhysicalObject.AbstractObjectType objType, bool CheckForCreatures, CreatureTemplate.Type creatType)
         {
-            bool result;
             if (!CheckForCreatures)
             {
                 for (int i = 0; i < Storage.Length; i++)
                 {
                     if (Storage[i]?.type == objType)
                     {
-                        result = true;
-                        return result;
+                        return true;
                     }
                 }
-                result = false;
             }
             else
             {
@@ -479,9 +468,8 @@ public static class CloudtailModule
                         return true;
                     }
                 }
-                result = false;
             }
-            return result;
+            return false;
         }
 
         /// <summary>
