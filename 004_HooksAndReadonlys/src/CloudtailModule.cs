@@ -362,7 +362,7 @@ public static class CloudtailModule
             {
                 spitPos += Custom.DirVec(self.bodyChunks[1].pos, self.bodyChunks[0].pos) * 5f;
                 spitDir *= -1f;
-                spitDir.x += 0.4f * (float)self.flipDirection;
+                spitDir.x += 0.4f * self.flipDirection;
                 spitDir.Normalize();
                 upright = true;
             }
