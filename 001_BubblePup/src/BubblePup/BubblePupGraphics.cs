@@ -113,16 +113,16 @@ namespace BubblePup
         {
           sLeaser.sprites[data.bubbleShield].isVisible = true;
           sLeaser.sprites[data.bubbleShield].SetPosition(sLeaser.sprites[1].GetPosition());
-          float num = Mathf.Lerp(data.lastPlop, data.plop, timeStacker);
+          float plopScale = Mathf.Lerp(data.lastPlop, data.plop, timeStacker);
 
-          float num2 = 3.25f;
+          float baseSize = 3.25f;
           sLeaser.sprites[data.bubbleShield].alpha = 1f;
           // This overwrites the plop value read just above, so the shield scale ignores plop.
-          num = 0.8f;
+          plopScale = 0.8f;
           // LerpMap here is a constant, so the size varies only with prop: about 4.68 × 0.8, plus
           // or minus prop/10 × 0.8, in opposite directions on X and Y.
-          sLeaser.sprites[data.bubbleShield].scaleX = (1.2f * Custom.LerpMap(3f, 3f, 1f, 1f, 0.2f) * num2 + Mathf.Lerp(data.lastProp, data.prop, timeStacker) * 2f / 20f) * num;
-          sLeaser.sprites[data.bubbleShield].scaleY = (1.2f * Custom.LerpMap(3f, 3f, 1f, 1f, 0.2f) * num2 - Mathf.Lerp(data.lastProp, data.prop, timeStacker) * 2f / 20f) * num;
+          sLeaser.sprites[data.bubbleShield].scaleX = (1.2f * Custom.LerpMap(3f, 3f, 1f, 1f, 0.2f) * baseSize + Mathf.Lerp(data.lastProp, data.prop, timeStacker) * 2f / 20f) * plopScale;
+          sLeaser.sprites[data.bubbleShield].scaleY = (1.2f * Custom.LerpMap(3f, 3f, 1f, 1f, 0.2f) * baseSize - Mathf.Lerp(data.lastProp, data.prop, timeStacker) * 2f / 20f) * plopScale;
         }
         else
           sLeaser.sprites[data.bubbleShield].isVisible = false;
@@ -139,10 +139,10 @@ namespace BubblePup
 
       }
 
-      void FirstSetHeadElement(int num, string tofind)
+      void FirstSetHeadElement(int index, string tofind)
       {
-        if (!sLeaser.sprites[num].element.name.Contains("BubblePup") && sLeaser.sprites[num].element.name.StartsWith(tofind))
-          sLeaser.sprites[num].SetElementByName("BubblePup" + sLeaser.sprites[num].element.name);
+        if (!sLeaser.sprites[index].element.name.Contains("BubblePup") && sLeaser.sprites[index].element.name.StartsWith(tofind))
+          sLeaser.sprites[index].SetElementByName("BubblePup" + sLeaser.sprites[index].element.name);
       }
 
       void SetInd(int findindex, string find, string replace, int customindex)

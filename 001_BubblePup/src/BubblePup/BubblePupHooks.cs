@@ -58,7 +58,7 @@ public static partial class BubblePupHooks
                     c.Emit(OpCodes.Ldarg_0);
                     c.EmitDelegate(delegate (Snail self)
                     {
-                        float num = 60f * self.size;
+                        float baseRadius = 60f * self.size;
                         for (int j = 0; j < self.room.physicalObjects.Length; j++)
                         {
                             foreach (PhysicalObject physicalObject in self.room.physicalObjects[j])
@@ -70,11 +70,11 @@ public static partial class BubblePupHooks
                                         // Range grows when both the chunk and the snail are
                                         // submerged: fully underwater on both gives 1 + 4.5 = 5.5
                                         // times the base radius of 60 × size.
-                                        float num2 = 1f + bodyChunk.submersion * self.bodyChunks[1].submersion * 4.5f;
+                                        float submersionFactor = 1f + bodyChunk.submersion * self.bodyChunks[1].submersion * 4.5f;
                                         // Uses the same reach and line-of-sight test as the stun
                                         // pass, so only a castaway who was just stunned by this
                                         // click has the stun cleared.
-                                        if (Custom.DistLess(bodyChunk.pos, self.bodyChunks[1].pos, num * num2 + bodyChunk.rad + self.bodyChunks[1].rad) && self.room.VisualContact(bodyChunk.pos, self.bodyChunks[1].pos) && physicalObject is Player player && player.isCastaway())
+                                        if (Custom.DistLess(bodyChunk.pos, self.bodyChunks[1].pos, baseRadius * submersionFactor + bodyChunk.rad + self.bodyChunks[1].rad) && self.room.VisualContact(bodyChunk.pos, self.bodyChunks[1].pos) && physicalObject is Player player && player.isCastaway())
                                         {
                                             player.stun = 0;
                                         }

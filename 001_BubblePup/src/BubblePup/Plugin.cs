@@ -487,12 +487,12 @@ namespace BubblePup.WorldThings
                 {
                     player.InitiateDissolve();
                 }
-                int num = 960;
-                int num2 = 1400;
+                int soundStart = 960;
+                int soundLength = 1400;
                 // Between 960 and 2360 the sound rises to 0.9 volume and the player dissolves up
                 // to 0.4. For example, at tick 1660 the volume is 0.45 and dissolve is 0.2.
                 // Dissolve never goes below 0.01.
-                if (timer > num && timer < num + num2)
+                if (timer > soundStart && timer < soundStart + soundLength)
                 {
                     if (self.eggLoop == null)
                     {
@@ -503,11 +503,11 @@ namespace BubblePup.WorldThings
                         // this path.
                         self.theEgg = null;
                     }
-                    self.eggLoop.Volume = Mathf.Max(0f, (float)(timer - num) / (float)num2 * 0.9f);
+                    self.eggLoop.Volume = Mathf.Max(0f, (float)(timer - soundStart) / (float)soundLength * 0.9f);
                     self.eggLoop.Update();
-                    player.dissolved = Mathf.Max(0.01f, (float)(timer - num) / (float)num2 * 0.4f);
+                    player.dissolved = Mathf.Max(0.01f, (float)(timer - soundStart) / (float)soundLength * 0.4f);
                 }
-                else if (timer >= num + num2)
+                else if (timer >= soundStart + soundLength)
                 {
                     // The fade object is created once; from 2360 on the volume drops from 0.9 to 0
                     // over 200 ticks, matching the 200-tick fade.
@@ -516,7 +516,7 @@ namespace BubblePup.WorldThings
                         self.blackFade = new MoreSlugcats.FadeOut(self.room, Color.black, 200f, false);
                         self.room.AddObject(self.blackFade);
                     }
-                    self.eggLoop.Volume = 0.9f - Mathf.Max(0f, ((float)timer - (num + num2)) / 200f * 0.9f);
+                    self.eggLoop.Volume = 0.9f - Mathf.Max(0f, ((float)timer - (soundStart + soundLength)) / 200f * 0.9f);
                     self.eggLoop.Update();
                 }
                 if (self.blackFade != null && self.blackFade.IsDoneFading())

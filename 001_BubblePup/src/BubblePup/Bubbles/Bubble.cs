@@ -173,8 +173,8 @@ sealed class Bubble : Weapon
             {
                 // Submersion 0 gives a water disturbance of radius 72 and strength 3; full
                 // submersion gives 180 and 7.5.
-                float num = 1f + this.firstChunk.submersion * 1.5f;
-                this.room.waterObject.Explosion(this.firstChunk.pos, 60f * num * 1.2f, num * 3f);
+                float submersionFactor = 1f + this.firstChunk.submersion * 1.5f;
+                this.room.waterObject.Explosion(this.firstChunk.pos, 60f * submersionFactor * 1.2f, submersionFactor * 3f);
             }
         }
     }
@@ -223,11 +223,11 @@ sealed class Bubble : Weapon
                         {
                             creature.Stun(90);
                         }
-                        float num = 30f;
-                        creature.Violence(this.firstChunk, new Vector2?(Custom.DegToVec(Custom.AimFromOneVectorToAnother(vector, creature.firstChunk.pos)) * num), creature.firstChunk, null, Creature.DamageType.Blunt, 0.2f, 0f);
+                        float knockbackSpeed = 30f;
+                        creature.Violence(this.firstChunk, new Vector2?(Custom.DegToVec(Custom.AimFromOneVectorToAnother(vector, creature.firstChunk.pos)) * knockbackSpeed), creature.firstChunk, null, Creature.DamageType.Blunt, 0.2f, 0f);
                         // Velocity is set directly after Violence so the knockback is exactly 30
                         // away from the pop, whatever Violence applied.
-                        creature.firstChunk.vel = Custom.DegToVec(Custom.AimFromOneVectorToAnother(vector, creature.firstChunk.pos)) * num;
+                        creature.firstChunk.vel = Custom.DegToVec(Custom.AimFromOneVectorToAnother(vector, creature.firstChunk.pos)) * knockbackSpeed;
                         // Tentacle plants drop everything they hold, freeing grabbed creatures.
                         if (creature is TentaclePlant)
                         {

@@ -25,14 +25,14 @@ namespace BubblePup.WorldThings
             On.Menu.CharacterSelectPage.UpdateSelectedSlugcat += CharacterSelectPage_UpdateSelectedSlugcat;
         }
 
-        private static void CharacterSelectPage_UpdateSelectedSlugcat(On.Menu.CharacterSelectPage.orig_UpdateSelectedSlugcat orig, Menu.CharacterSelectPage self, int num)
+        private static void CharacterSelectPage_UpdateSelectedSlugcat(On.Menu.CharacterSelectPage.orig_UpdateSelectedSlugcat orig, Menu.CharacterSelectPage self, int slugcatIndex)
         {
             // In Expedition, the Castaway's select page shows the SL landscape scene instead.
-            if (ModManager.Expedition && Expedition.ExpeditionGame.playableCharacters != null && Expedition.ExpeditionGame.playableCharacters[num] == BubblePupModule.BubbleName)
+            if (ModManager.Expedition && Expedition.ExpeditionGame.playableCharacters != null && Expedition.ExpeditionGame.playableCharacters[slugcatIndex] == BubblePupModule.BubbleName)
             {
                 self.slugcatScene = MenuScene.SceneID.Landscape_SL;
             }
-            orig.Invoke(self, num);
+            orig.Invoke(self, slugcatIndex);
         }
 
         private static void MenuScene_BuildScene(On.Menu.MenuScene.orig_BuildScene orig, MenuScene self)
