@@ -65,20 +65,20 @@ namespace BubblePup
         // with it each frame.
         if (sLeaser.sprites[2] is TriangleMesh tail)
         {
-          if (sLeaser.sprites[data.tailTexture[0]] is TriangleMesh triangleMesh)
+          if (sLeaser.sprites[data.tailTexture[0]] is TriangleMesh redMarking)
           {
 
             for (int j = 0; j < tail.vertices.Length; j++)
             {
-              triangleMesh.MoveVertice(j, new Vector2(tail.vertices[j].x, tail.vertices[j].y));
+              redMarking.MoveVertice(j, new Vector2(tail.vertices[j].x, tail.vertices[j].y));
             }
           }
-          if (sLeaser.sprites[data.tailTexture[1]] is TriangleMesh triangleMesh2)
+          if (sLeaser.sprites[data.tailTexture[1]] is TriangleMesh blueMarking)
           {
 
             for (int i = 0; i < tail.vertices.Length; i++)
             {
-              triangleMesh2.MoveVertice(i, new Vector2(tail.vertices[i].x, tail.vertices[i].y));
+              blueMarking.MoveVertice(i, new Vector2(tail.vertices[i].x, tail.vertices[i].y));
             }
           }
         }
@@ -220,39 +220,39 @@ namespace BubblePup
 
 
       orig(self, sLeaser, rCam);
-      if (TryGetCastaway(self, out var data2))
+      if (TryGetCastaway(self, out var castaway))
       {
-        data2.InitColours(self);
-        data2.GraphicsInit = true;
+        castaway.InitColours(self);
+        castaway.GraphicsInit = true;
         // The extras go after the vanilla sprites, so their indices depend on how many sprites
         // orig created.
-        data2.startindex = sLeaser.sprites.Length;
+        castaway.startindex = sLeaser.sprites.Length;
 
-        data2.tailTexture[0] = data2.startindex + 0;
-        data2.tailTexture[1] = data2.startindex + 1;
-        data2.rhinophores = data2.startindex + 2;
-        data2.blownBubble = data2.startindex + 3;
-        data2.headBubble = data2.startindex + 4;
-        data2.bubbleShield = data2.startindex + 5;
+        castaway.tailTexture[0] = castaway.startindex + 0;
+        castaway.tailTexture[1] = castaway.startindex + 1;
+        castaway.rhinophores = castaway.startindex + 2;
+        castaway.blownBubble = castaway.startindex + 3;
+        castaway.headBubble = castaway.startindex + 4;
+        castaway.bubbleShield = castaway.startindex + 5;
         
         // Six slots, one for each index assigned above; change both if a sprite is added.
         Array.Resize(ref sLeaser.sprites, sLeaser.sprites.Length + 6);
-        data2.endindex = sLeaser.sprites.Length;
+        castaway.endindex = sLeaser.sprites.Length;
 
 
-        for (int i = data2.startindex; i < data2.endindex; i++)
+        for (int i = castaway.startindex; i < castaway.endindex; i++)
         {
           // Fills every new slot first; the bubble and tail slots are replaced below.
           sLeaser.sprites[i] = new FSprite("Circle20", true);
         }
 
 
-        sLeaser.sprites[data2.blownBubble] = new FSprite("Futile_White", true);
-        sLeaser.sprites[data2.blownBubble].shader = rCam.game.rainWorld.Shaders["WaterNut"];
-        sLeaser.sprites[data2.headBubble] = new FSprite("Futile_White", true);
-        sLeaser.sprites[data2.headBubble].shader = rCam.game.rainWorld.Shaders["WaterNut"];
-        sLeaser.sprites[data2.bubbleShield] = new FSprite("Futile_White", true);
-        sLeaser.sprites[data2.bubbleShield].shader = rCam.game.rainWorld.Shaders["WaterNut"];
+        sLeaser.sprites[castaway.blownBubble] = new FSprite("Futile_White", true);
+        sLeaser.sprites[castaway.blownBubble].shader = rCam.game.rainWorld.Shaders["WaterNut"];
+        sLeaser.sprites[castaway.headBubble] = new FSprite("Futile_White", true);
+        sLeaser.sprites[castaway.headBubble].shader = rCam.game.rainWorld.Shaders["WaterNut"];
+        sLeaser.sprites[castaway.bubbleShield] = new FSprite("Futile_White", true);
+        sLeaser.sprites[castaway.bubbleShield].shader = rCam.game.rainWorld.Shaders["WaterNut"];
 
         for (int i = 0; i < 2; i++)
         {
@@ -280,26 +280,26 @@ namespace BubblePup
           {
             // Each even/odd vertex pair shares one u value; with 15 vertices, j=14 gives t=7/7.
             float t = (float)(j / 2) / (float)(triangleMesh.vertices.Length / 2);
-            Vector2 vector;
+            Vector2 uv;
             if (j % 2 == 0)
             {
-              vector = new Vector2(t, 0f);
+              uv = new Vector2(t, 0f);
             }
             else if (j < triangleMesh.vertices.Length - 1)
             {
-              vector = new Vector2(t, 1f);
+              uv = new Vector2(t, 1f);
             }
             else
             {
               // The last, odd-count vertex is the tip, at u=1, v=0.
-              vector = new Vector2(1f, 0f);
+              uv = new Vector2(1f, 0f);
             }
 
-            vector.x = Mathf.Lerp(triangleMesh.element.uvBottomLeft.x, triangleMesh.element.uvTopRight.x, vector.x);
-            vector.y = Mathf.Lerp(triangleMesh.element.uvBottomLeft.y, triangleMesh.element.uvTopRight.y, vector.y);
-            triangleMesh.UVvertices[j] = vector;
+            uv.x = Mathf.Lerp(triangleMesh.element.uvBottomLeft.x, triangleMesh.element.uvTopRight.x, uv.x);
+            uv.y = Mathf.Lerp(triangleMesh.element.uvBottomLeft.y, triangleMesh.element.uvTopRight.y, uv.y);
+            triangleMesh.UVvertices[j] = uv;
           }
-          sLeaser.sprites[data2.tailTexture[i]] = triangleMesh;
+          sLeaser.sprites[castaway.tailTexture[i]] = triangleMesh;
         }
 
         // Called again now that GraphicsInit is true, so the new sprites get placed in containers.

@@ -381,7 +381,7 @@ namespace BubblePup.WorldThings
 
         private static bool GhostWorldPresence_SpawnGhost(On.GhostWorldPresence.orig_SpawnGhost orig, GhostWorldPresence.GhostID ghostID, int karma, int karmaCap, int ghostPreviouslyEncountered, bool playingAsRed)
         {
-            bool orig1 = orig(ghostID, karma, karmaCap, ghostPreviouslyEncountered, playingAsRed);
+            bool origResult = orig(ghostID, karma, karmaCap, ghostPreviouslyEncountered, playingAsRed);
 
             // Reads the global progression save state, not the game instance, since this static
             // hook is given no game.
@@ -420,7 +420,7 @@ namespace BubblePup.WorldThings
                 }
                 return karma >= 4;
             }
-            return orig1;
+            return origResult;
         }
 
         private static void SB_A14KarmaIncrease_Update(On.RoomSpecificScript.SB_A14KarmaIncrease.orig_Update orig, RoomSpecificScript.SB_A14KarmaIncrease self, bool eu)

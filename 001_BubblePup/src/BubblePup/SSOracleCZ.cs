@@ -94,16 +94,16 @@ namespace BubblePup
     static void SSOracleBehavior_SeePlayer(On.SSOracleBehavior.orig_SeePlayer orig, SSOracleBehavior self)
     {
       // True if any player in the game is realized.
-      bool isP = false;
+      bool anyPlayerRealized = false;
       foreach (var PlayerRef in self.oracle.room.game.Players)
       {
         var player = PlayerRef.realizedCreature as Player;
         if (player != null)
         {
-          isP = true;
+          anyPlayerRealized = true;
         }
       }
-      if (isP && BubblePupModule.CastawayStory(self.oracle.room.game))
+      if (anyPlayerRealized && BubblePupModule.CastawayStory(self.oracle.room.game))
       {
         // The conversation counter decides the flow: below 1, the mark is given and the talk
         // queued; otherwise the player is thrown out.

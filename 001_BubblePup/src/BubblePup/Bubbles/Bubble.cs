@@ -112,12 +112,12 @@ sealed class Bubble : Weapon
         // gives 5.
         if (speed > 1.2f & firstContact)
         {
-            Vector2 vector = this.firstChunk.pos + direction.ToVector2() * this.firstChunk.rad;
+            Vector2 effectPos = this.firstChunk.pos + direction.ToVector2() * this.firstChunk.rad;
             for (int i = 0; i < Mathf.RoundToInt(Custom.LerpMap(speed, 1.2f, 6f, 2f, 5f, 1.2f)); i++)
             {
-                this.room.AddObject(new WaterDrip(vector, Custom.RNV() * (2f + speed) * UnityEngine.Random.value * 0.5f + -direction.ToVector2() * (3f + speed) * 0.35f, true));
+                this.room.AddObject(new WaterDrip(effectPos, Custom.RNV() * (2f + speed) * UnityEngine.Random.value * 0.5f + -direction.ToVector2() * (3f + speed) * 0.35f, true));
             }
-            this.room.PlaySound(SoundID.Swollen_Water_Nut_Terrain_Impact, vector, Custom.LerpMap(speed, 1.2f, 6f, 0.2f, 1f), 1f);
+            this.room.PlaySound(SoundID.Swollen_Water_Nut_Terrain_Impact, effectPos, Custom.LerpMap(speed, 1.2f, 6f, 0.2f, 1f), 1f);
         }
         if (this.mode == Weapon.Mode.Thrown)
         {
@@ -185,7 +185,7 @@ sealed class Bubble : Weapon
         // second time.
         if (!SafeMeadowCompat.IsSinglePlayerOrLocal(this)) return;
         Vector2 normalized = Custom.RNV();
-        Vector2 vector = this.firstChunk.pos;
+        Vector2 popPos = this.firstChunk.pos;
         this.ExplodeCosmetics();
         // Signalled after the local effects so other clients can replay them.
         SafeMeadowCompat.SignalBubblePop(this);
@@ -193,21 +193,21 @@ sealed class Bubble : Weapon
         {
             for (int i = 0; i < this.room.physicalObjects[k].Count; i++)
             {
-                bool dosomething;
+                bool affected;
                 // The castaway player is never stunned or pushed by its own bubbles.
                 if (this.room.physicalObjects[k][i] is Player pl && BubblePupModule.isCastaway(pl))
                 {
-                    dosomething = false;
+                    affected = false;
                 }
                 else
                 {
-                    dosomething = true;
+                    affected = true;
                 }
-                if (this.room.physicalObjects[k][i] is Creature && dosomething)
+                if (this.room.physicalObjects[k][i] is Creature && affected)
                 {
                     Creature creature = (this.room.physicalObjects[k][i] as Creature);
                     // Reaches creatures within 60 always, and within 180 only with line of sight.
-                    if (Custom.Dist(vector, creature.firstChunk.pos) < 180f && (Custom.Dist(vector, creature.firstChunk.pos) < 60f || this.room.VisualContact(this.abstr.pos, creature.abstractCreature.pos)))
+                    if (Custom.Dist(popPos, creature.firstChunk.pos) < 180f && (Custom.Dist(popPos, creature.firstChunk.pos) < 60f || this.room.VisualContact(this.abstr.pos, creature.abstractCreature.pos)))
                     {
                         if (this.thrownBy != null)
                         {
@@ -224,10 +224,10 @@ sealed class Bubble : Weapon
                             creature.Stun(90);
                         }
                         float knockbackSpeed = 30f;
-                        creature.Violence(this.firstChunk, new Vector2?(Custom.DegToVec(Custom.AimFromOneVectorToAnother(vector, creature.firstChunk.pos)) * knockbackSpeed), creature.firstChunk, null, Creature.DamageType.Blunt, 0.2f, 0f);
+                        creature.Violence(this.firstChunk, new Vector2?(Custom.DegToVec(Custom.AimFromOneVectorToAnother(popPos, creature.firstChunk.pos)) * knockbackSpeed), creature.firstChunk, null, Creature.DamageType.Blunt, 0.2f, 0f);
                         // Velocity is set directly after Violence so the knockback is exactly 30
                         // away from the pop, whatever Violence applied.
-                        creature.firstChunk.vel = Custom.DegToVec(Custom.AimFromOneVectorToAnother(vector, creature.firstChunk.pos)) * knockbackSpeed;
+                        creature.firstChunk.vel = Custom.DegToVec(Custom.AimFromOneVectorToAnother(popPos, creature.firstChunk.pos)) * knockbackSpeed;
                         // Tentacle plants drop everything they hold, freeing grabbed creatures.
                         if (creature is TentaclePlant)
                         {
@@ -313,25 +313,25 @@ sealed class Bubble : Weapon
     public override void DrawSprites(RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, float timeStacker, Vector2 camPos)
     {
         FSprite fsprite = sLeaser.sprites[0];
-        Vector2 v = Vector2.Lerp(this.firstChunk.lastPos, this.firstChunk.pos, timeStacker);
+        Vector2 drawPos = Vector2.Lerp(this.firstChunk.lastPos, this.firstChunk.pos, timeStacker);
         Vector2 rotationLerp = Vector3.Slerp(this.lastRotation, this.rotation, timeStacker);
         this.lastDarkness = this.darkness;
-        this.darkness = rCam.room.Darkness(v) * (1f - rCam.room.LightSourceExposure(v));
+        this.darkness = rCam.room.Darkness(drawPos) * (1f - rCam.room.LightSourceExposure(drawPos));
         if (this.darkness != this.lastDarkness)
         {
             // Palette is reapplied only when lighting changes, to avoid per-frame work.
             this.ApplyPalette(sLeaser, rCam, rCam.currentPalette);
         }
-        fsprite.SetPosition(v - camPos);
+        fsprite.SetPosition(drawPos - camPos);
         fsprite.alpha = (1f - this.darkness) * (1f - this.firstChunk.submersion);
-        float p = Mathf.Lerp(this.lastPlop, this.plop, timeStacker);
-        float b = 1.3f;
-        // Scale overshoots to about 2 mid-animation before settling at 1 when p reaches 1.
-        p = Mathf.Lerp(0f, 1f + Mathf.Sin(p * 3.1415927f), p);
+        float plopScale = Mathf.Lerp(this.lastPlop, this.plop, timeStacker);
+        float baseSize = 1.3f;
+        // Scale overshoots to about 2 mid-animation before settling at 1 when plopScale reaches 1.
+        plopScale = Mathf.Lerp(0f, 1f + Mathf.Sin(plopScale * 3.1415927f), plopScale);
         // prop stretches one axis and squashes the other; at prop 15 the difference is 1.5 each
         // way.
-        fsprite.scaleX = ((1.2f * Custom.LerpMap(3f, 3f, 1f, 1f, 0.2f) * b + Mathf.Lerp(this.lastProp, this.prop, timeStacker) * 2f / 20f) * p);
-        fsprite.scaleY = ((1.2f * Custom.LerpMap(3f, 3f, 1f, 1f, 0.2f) * b - Mathf.Lerp(this.lastProp, this.prop, timeStacker) * 2f / 20f) * p);
+        fsprite.scaleX = ((1.2f * Custom.LerpMap(3f, 3f, 1f, 1f, 0.2f) * baseSize + Mathf.Lerp(this.lastProp, this.prop, timeStacker) * 2f / 20f) * plopScale);
+        fsprite.scaleY = ((1.2f * Custom.LerpMap(3f, 3f, 1f, 1f, 0.2f) * baseSize - Mathf.Lerp(this.lastProp, this.prop, timeStacker) * 2f / 20f) * plopScale);
         if (this.blink > 0 && UnityEngine.Random.value < 0.5f)
         {
             fsprite.color = Color.white;
