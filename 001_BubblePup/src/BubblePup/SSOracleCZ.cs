@@ -56,12 +56,12 @@ namespace BubblePup
       // chosen for it.
       if (nextAction == Action.SS_BubblePup)
       {
-        var bubble = SubbBehaveID.SSbubblepup;
+        var subBehaviorID = SubbBehaveID.SSbubblepup;
         self.inActionCounter = 0;
         self.action = nextAction;
         // The sub-behavior is reused if current or already in the list, so at most one instance is
         // ever added to allSubBehaviors.
-        if (self.currSubBehavior.ID == bubble)
+        if (self.currSubBehavior.ID == subBehaviorID)
         {
           self.currSubBehavior.Activate(self.action, nextAction);
         }
@@ -70,7 +70,7 @@ namespace BubblePup
           SSOracleBehavior.SubBehavior subBehavior = null;
           for (int i = 0; i < self.allSubBehaviors.Count; i++)
           {
-            if (self.allSubBehaviors[i].ID == bubble)
+            if (self.allSubBehaviors[i].ID == subBehaviorID)
             {
               subBehavior = self.allSubBehaviors[i];
               break;

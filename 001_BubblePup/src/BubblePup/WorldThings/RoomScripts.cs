@@ -61,7 +61,7 @@ namespace BubblePup.WorldThings
             // Start
             if (GetStorySession.saveState.cycleNumber == 0)
             {
-                Room lastRoom = null;
+                Room firstRealizedRoom = null;
                 foreach (AbstractCreature abstractPlayer in self.Players)
                 {
                     // If any player starts outside SL_BUBBLEPUP1, the whole method returns: no
@@ -75,11 +75,11 @@ namespace BubblePup.WorldThings
 
                     // Only one script is added, to the first realized room found; it may be null
                     // if the room is not realized yet, and then nothing is added.
-                    if (lastRoom == null) lastRoom = abstractPlayer.Room.realizedRoom;
+                    if (firstRealizedRoom == null) firstRealizedRoom = abstractPlayer.Room.realizedRoom;
                 }
-                if (lastRoom != null)
+                if (firstRealizedRoom != null)
                 {
-                    lastRoom.AddObject(new SL_BUBBLEPUP1_SCRIPT());
+                    firstRealizedRoom.AddObject(new SL_BUBBLEPUP1_SCRIPT());
                 }
             }
         }

@@ -56,8 +56,8 @@ namespace BubblePup.WorldThings
         {
             // The out value is used as the flag: it is false both when the key is missing and when
             // it is stored as false.
-            var success = sData.TryGet<bool>("DidSaveSetup", out bool exists);
-            if (!exists)
+            var success = sData.TryGet<bool>("DidSaveSetup", out bool didSaveSetup);
+            if (!didSaveSetup)
             {
                 sData.Set<bool>("BeatCastaway", false);
                 sData.Set<bool>("CastawayIsDead", false);
