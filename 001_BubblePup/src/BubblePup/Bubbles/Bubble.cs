@@ -314,7 +314,6 @@ sealed class Bubble : Weapon
     {
         FSprite fsprite = sLeaser.sprites[0];
         Vector2 drawPos = Vector2.Lerp(this.firstChunk.lastPos, this.firstChunk.pos, timeStacker);
-        Vector2 rotationLerp = Vector3.Slerp(this.lastRotation, this.rotation, timeStacker);
         this.lastDarkness = this.darkness;
         this.darkness = rCam.room.Darkness(drawPos) * (1f - rCam.room.LightSourceExposure(drawPos));
         if (this.darkness != this.lastDarkness)

@@ -14,8 +14,7 @@ sealed class BubbleIcon : Icon
     /// </summary>
     public override int Data(AbstractPhysicalObject apo)
     {
-        int unused = 0;
-        return unused;
+        return 0;
     }
 
     public override string SpriteName(int data) => "atlases/icon_bubble";

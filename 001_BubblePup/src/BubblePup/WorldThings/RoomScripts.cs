@@ -56,10 +56,8 @@ namespace BubblePup.WorldThings
 
             if (!BubblePupModule.CastawayStory(self)) return;
 
-            var GetStorySession = self.GetStorySession;
-
             // Start
-            if (GetStorySession.saveState.cycleNumber == 0)
+            if (self.GetStorySession.saveState.cycleNumber == 0)
             {
                 Room firstRealizedRoom = null;
                 foreach (AbstractCreature abstractPlayer in self.Players)

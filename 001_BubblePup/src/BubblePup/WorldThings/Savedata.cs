@@ -56,7 +56,7 @@ namespace BubblePup.WorldThings
         {
             // The out value is used as the flag: it is false both when the key is missing and when
             // it is stored as false.
-            var success = sData.TryGet<bool>("DidSaveSetup", out bool didSaveSetup);
+            sData.TryGet<bool>("DidSaveSetup", out bool didSaveSetup);
             if (!didSaveSetup)
             {
                 sData.Set<bool>("BeatCastaway", false);
