@@ -279,7 +279,7 @@ namespace BubblePup
           for (int j = triangleMesh.vertices.Length - 1; j >= 0; j--)
           {
             // Each even/odd vertex pair shares one u value; with 15 vertices, j=14 gives t=7/7.
-            float t = (float)(j / 2) / (float)(triangleMesh.vertices.Length / 2);
+            float t = (float)(j / 2) / (triangleMesh.vertices.Length / 2);
             Vector2 uv;
             if (j % 2 == 0)
             {

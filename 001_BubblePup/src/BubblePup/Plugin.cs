@@ -503,9 +503,9 @@ namespace BubblePup.WorldThings
                         // this path.
                         self.theEgg = null;
                     }
-                    self.eggLoop.Volume = Mathf.Max(0f, (float)(timer - soundStart) / (float)soundLength * 0.9f);
+                    self.eggLoop.Volume = Mathf.Max(0f, (float)(timer - soundStart) / soundLength * 0.9f);
                     self.eggLoop.Update();
-                    player.dissolved = Mathf.Max(0.01f, (float)(timer - soundStart) / (float)soundLength * 0.4f);
+                    player.dissolved = Mathf.Max(0.01f, (float)(timer - soundStart) / soundLength * 0.4f);
                 }
                 else if (timer >= soundStart + soundLength)
                 {

@@ -224,7 +224,7 @@ sealed class Bubble : Weapon
                             creature.Stun(90);
                         }
                         float knockbackSpeed = 30f;
-                        creature.Violence(this.firstChunk, new Vector2?(Custom.DegToVec(Custom.AimFromOneVectorToAnother(popPos, creature.firstChunk.pos)) * knockbackSpeed), creature.firstChunk, null, Creature.DamageType.Blunt, 0.2f, 0f);
+                        creature.Violence(this.firstChunk, Custom.DegToVec(Custom.AimFromOneVectorToAnother(popPos, creature.firstChunk.pos)) * knockbackSpeed, creature.firstChunk, null, Creature.DamageType.Blunt, 0.2f, 0f);
                         // Velocity is set directly after Violence so the knockback is exactly 30
                         // away from the pop, whatever Violence applied.
                         creature.firstChunk.vel = Custom.DegToVec(Custom.AimFromOneVectorToAnother(popPos, creature.firstChunk.pos)) * knockbackSpeed;
