@@ -56,12 +56,12 @@ namespace BubblePup
       // chosen for it.
       if (nextAction == Action.SS_BubblePup)
       {
-        var bubble = SubbBehaveID.SSbubblepup;
+        var subBehaviorID = SubbBehaveID.SSbubblepup;
         self.inActionCounter = 0;
         self.action = nextAction;
         // The sub-behavior is reused if current or already in the list, so at most one instance is
         // ever added to allSubBehaviors.
-        if (self.currSubBehavior.ID == bubble)
+        if (self.currSubBehavior.ID == subBehaviorID)
         {
           self.currSubBehavior.Activate(self.action, nextAction);
         }
@@ -70,7 +70,7 @@ namespace BubblePup
           SSOracleBehavior.SubBehavior subBehavior = null;
           for (int i = 0; i < self.allSubBehaviors.Count; i++)
           {
-            if (self.allSubBehaviors[i].ID == bubble)
+            if (self.allSubBehaviors[i].ID == subBehaviorID)
             {
               subBehavior = self.allSubBehaviors[i];
               break;
@@ -94,16 +94,16 @@ namespace BubblePup
     static void SSOracleBehavior_SeePlayer(On.SSOracleBehavior.orig_SeePlayer orig, SSOracleBehavior self)
     {
       // True if any player in the game is realized.
-      bool isP = false;
+      bool anyPlayerRealized = false;
       foreach (var PlayerRef in self.oracle.room.game.Players)
       {
         var player = PlayerRef.realizedCreature as Player;
         if (player != null)
         {
-          isP = true;
+          anyPlayerRealized = true;
         }
       }
-      if (isP && BubblePupModule.CastawayStory(self.oracle.room.game))
+      if (anyPlayerRealized && BubblePupModule.CastawayStory(self.oracle.room.game))
       {
         // The conversation counter decides the flow: below 1, the mark is given and the talk
         // queued; otherwise the player is thrown out.
