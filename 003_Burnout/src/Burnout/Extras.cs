@@ -71,7 +71,7 @@ namespace Burnout
 
         public static void PebblesConversation_AddEvents_Estranged(On.SSOracleBehavior.PebblesConversation.orig_AddEvents orig, SSOracleBehavior.PebblesConversation self)
         {
-            c d;
+            ConversationRef d;
             d.self = self;
             orig(d.self);
             if (d.self.id == BurnoutEnums.OracleData.EstrangedConversation)
@@ -79,29 +79,29 @@ namespace Burnout
                 bool HasPearl = TryGetPearl(d.self.owner.player);
                 if (HasPearl)
                 {
-                    u("Suns? Why have you returned? I am sure I have made it quite clear that I will no longer tolerate your presence.", ref d);
-                    u("My overseers have already alerted me to the fate of your previous messenger.<LINE>However, it appears that you have entrusted the delivery of the data pearl to this one.", ref d);
-                    u("I presume this message is not for me, though. It seems to me that you are heading to the nearest communications array.", ref d);
-                    u(".  .  .", ref d);
-                    v(4, ref d);
-                    u("You are far too young to be alone, and I highly doubt that you are capable of making the journey expected of you.", ref d);
-                    u("West of my access shaft is an entrance to the city atop my structure. Another one of your kind resides there.", ref d);
-                    u("I would advise you to abandon your quest and transfer possession of the pearl to my citizen.", ref d);
+                    AddText("Suns? Why have you returned? I am sure I have made it quite clear that I will no longer tolerate your presence.", ref d);
+                    AddText("My overseers have already alerted me to the fate of your previous messenger.<LINE>However, it appears that you have entrusted the delivery of the data pearl to this one.", ref d);
+                    AddText("I presume this message is not for me, though. It seems to me that you are heading to the nearest communications array.", ref d);
+                    AddText(".  .  .", ref d);
+                    AddPause(4, ref d);
+                    AddText("You are far too young to be alone, and I highly doubt that you are capable of making the journey expected of you.", ref d);
+                    AddText("West of my access shaft is an entrance to the city atop my structure. Another one of your kind resides there.", ref d);
+                    AddText("I would advise you to abandon your quest and transfer possession of the pearl to my citizen.", ref d);
                 }
                 else
                 {
-                    u(".  .  .", ref d);
-                    u("...Is this reaching you?", ref d);
-                    v(4, ref d);
-                    u("My overseers alerted me to the data pearl you were previously carrying. You are no longer.", ref d);
-                    u("It is unsurprising that you have misplaced it, I did not expect you to have the competence required to deliver it.", ref d);
-                    u("While you may be too young to brave the old path, I can offer a different solution to your problems.", ref d);
-                    u("West of my access shaft is an entrance to the city atop my structure. Another one of your kind resides there.", ref d);
-                    u("You have my permission to live there, until you reach the age that you can feasibly survive unassisted.", ref d);
+                    AddText(".  .  .", ref d);
+                    AddText("...Is this reaching you?", ref d);
+                    AddPause(4, ref d);
+                    AddText("My overseers alerted me to the data pearl you were previously carrying. You are no longer.", ref d);
+                    AddText("It is unsurprising that you have misplaced it, I did not expect you to have the competence required to deliver it.", ref d);
+                    AddText("While you may be too young to brave the old path, I can offer a different solution to your problems.", ref d);
+                    AddText("West of my access shaft is an entrance to the city atop my structure. Another one of your kind resides there.", ref d);
+                    AddText("You have my permission to live there, until you reach the age that you can feasibly survive unassisted.", ref d);
                 }
-                u("Excluding my recommendation, there is nothing else I can do for you.", ref d);
-                u("Farewell, little creature, and please do not return.", ref d);
-                u(".  .  .", ref d);
+                AddText("Excluding my recommendation, there is nothing else I can do for you.", ref d);
+                AddText("Farewell, little creature, and please do not return.", ref d);
+                AddText(".  .  .", ref d);
             }
         }
 
@@ -209,17 +209,17 @@ namespace Burnout
             }
         }
 
-        private static void u(string words, ref c d)
+        private static void AddText(string words, ref ConversationRef d)
         {
             d.self.events.Add(new Conversation.TextEvent(d.self, 0, words, 0));
         }
 
-        private static void v(int t, ref c d)
+        private static void AddPause(int t, ref ConversationRef d)
         {
             d.self.events.Add(new SSOracleBehavior.PebblesConversation.PauseAndWaitForStillEvent(d.self, d.self.convBehav, t));
         }
 
-        private struct c
+        private struct ConversationRef
         {
             public SSOracleBehavior.PebblesConversation self;
         }
