@@ -162,18 +162,17 @@ namespace Burnout
 
         private static void SSOracleBehavior_SeePlayer(On.SSOracleBehavior.orig_SeePlayer orig, SSOracleBehavior self)
         {
-            bool flag = false;
+            bool playerRealized = false;
             foreach (AbstractCreature abstractCreature in self.oracle.room.game.Players)
             {
                 Player player = abstractCreature.realizedCreature as Player;
-                bool flag2 = player != null;
-                if (flag2)
+                if (player != null)
                 {
-                    flag = true;
+                    playerRealized = true;
                 }
             }
 
-            if (flag && self.oracle.room.game.session.characterStats.name == BurnoutEnums.SlugCatClass.Estranged)
+            if (playerRealized && self.oracle.room.game.session.characterStats.name == BurnoutEnums.SlugCatClass.Estranged)
             {
 
                 if (self.oracle.room.game.GetStorySession.saveState.miscWorldSaveData.SSaiConversationsHad >= 1)
@@ -183,16 +182,13 @@ namespace Burnout
                 }
                 else
                 {
-                    bool flag3 = self.action != BurnoutEnums.OracleData.EstrangedAction;
-                    if (flag3)
+                    if (self.action != BurnoutEnums.OracleData.EstrangedAction)
                     {
-                        bool flag4 = self.timeSinceSeenPlayer < 0;
-                        if (flag4)
+                        if (self.timeSinceSeenPlayer < 0)
                         {
                             self.timeSinceSeenPlayer = 0;
                         }
-                        bool flag5 = self.oracle.room.game.GetStorySession.saveState.miscWorldSaveData.SSaiConversationsHad == 0 && self.currSubBehavior.ID != BurnoutEnums.OracleData.EstrangedBehaviour;
-                        if (flag5)
+                        if (self.oracle.room.game.GetStorySession.saveState.miscWorldSaveData.SSaiConversationsHad == 0 && self.currSubBehavior.ID != BurnoutEnums.OracleData.EstrangedBehaviour)
                         {
                             self.NewAction(SSOracleBehavior.Action.General_GiveMark);
                             self.afterGiveMarkAction = BurnoutEnums.OracleData.EstrangedAction;
