@@ -282,15 +282,15 @@ namespace Burnout
             {
                 return new Player.InputPackage(false, Options.ControlSetup.Preset.None, 0, 0, false, false, false, false, false);
             }
-            int num = 0;
-            int num2 = 0;
+            int x = 0;
+            int y = 0;
             if (RoboTimer < 600 && (RoboTimer < 80 || RoboTimer > 100))
             {
-                num = 1;
+                x = 1;
             }
             if (RoboTimer >= 80 && RoboTimer <= 100)
             {
-                num2 = 1;
+                y = 1;
             }
             if (UnityEngine.Random.value < 0.004f) { this.room.PlaySound(SoundID.Fire_Spear_Explode, this.player.firstChunk.pos, 0.3f + UnityEngine.Random.value * 0.3f, 0.5f + UnityEngine.Random.value * 2f); }
             if (UnityEngine.Random.value < 0.003f) { this.room.PlaySound(SoundID.Slugcat_Throw_Spear, this.player.firstChunk.pos); }
@@ -310,7 +310,7 @@ namespace Burnout
                 RainWorldGame.ForceSaveNewDenLocation(this.player.room.game, "LC_S03", true);
             }
 
-            return new Player.InputPackage(false, Options.ControlSetup.Preset.None, num, num2, false, false, false, false, false);
+            return new Player.InputPackage(false, Options.ControlSetup.Preset.None, x, y, false, false, false, false, false);
         }
 
         public override void Update(bool eu)
@@ -369,18 +369,18 @@ namespace Burnout
             {
                 return new Player.InputPackage(false, Options.ControlSetup.Preset.None, 0, 0, false, false, false, false, false);
             }
-            int num = 0;
-            int num2 = 0;
-            bool flag3 = false;
+            int x = 0;
+            int y = 0;
+            bool dive = false;
             if (RoboTimer < 120) 
             {
-                num2 = 1;
+                y = 1;
             }
             else if (RoboTimer < 160)
             {
-                num = -1;
+                x = -1;
             }
-            else { flag3 = true; }
+            else { dive = true; }
 
             if (RoboTimer >= EndTime && !GameEnded)
             {
@@ -395,7 +395,7 @@ namespace Burnout
                 RainWorldGame.ForceSaveNewDenLocation(this.player.room.game, "SI_S05", true);
             }
 
-            return new Player.InputPackage(false, Options.ControlSetup.Preset.None, num, num2, flag3, false, false, false, false);
+            return new Player.InputPackage(false, Options.ControlSetup.Preset.None, x, y, dive, false, false, false, false);
         }
 
         public override void Update(bool eu)
