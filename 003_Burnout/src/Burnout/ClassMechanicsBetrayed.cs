@@ -86,19 +86,19 @@ namespace Burnout
             orig(self, eu);
             // Defaults to the first grasp. The condition below checks again that it really holds a
             // karma flower.
-            int bruh = 0;
+            int flowerGrasp = 0;
             for (int i = 0; i < 2; i++)
             {
                 if (self.grasps[i] != null && self.grasps[i].grabbed is KarmaFlower)
                 {
-                    bruh = i;
+                    flowerGrasp = i;
                     break;
                 }
             }
 
             // Cures only in this character's story campaign, and only while eating the flower's
             // last bite.
-            if (self.room.game.IsStorySession && self.room.game.StoryCharacter == BurnoutEnums.SlugCatClass.Betrayed && self.grasps[bruh] != null && self.grasps[bruh].grabbed is KarmaFlower && (self.grasps[bruh].grabbed as KarmaFlower).BitesLeft <= 1 && self.eatCounter > 0)
+            if (self.room.game.IsStorySession && self.room.game.StoryCharacter == BurnoutEnums.SlugCatClass.Betrayed && self.grasps[flowerGrasp] != null && self.grasps[flowerGrasp].grabbed is KarmaFlower && (self.grasps[flowerGrasp].grabbed as KarmaFlower).BitesLeft <= 1 && self.eatCounter > 0)
             {
                 for (int j = 0; j < self.room.game.Players.Count; j++)
                 {
