@@ -16,14 +16,14 @@ namespace Burnout
 		/// <summary>
 		/// Only succeeds for this class; other players get null and false.
 		/// </summary>
-		public static bool TryGetBlue(this Player player, out BlueData corrosiveData)
+		public static bool TryGetBlue(this Player player, out BlueData blueData)
 		{
 			if (ClassMechanicsBetrayed.isBetrayed(player))
 			{
-				corrosiveData = player.GetBlueData();
+				blueData = player.GetBlueData();
 				return true;
 			}
-			corrosiveData = null;
+			blueData = null;
 			return false;
 		}
 		public class BlueData

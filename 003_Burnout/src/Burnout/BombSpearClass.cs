@@ -12,7 +12,7 @@ namespace Burnout
 		/// Weak table: the state lives as long as the weapon does and is created on first access.
 		/// </summary>
 		private static readonly ConditionalWeakTable<Weapon, YourSlugcat> CWT = new ConditionalWeakTable<Weapon, YourSlugcat>();
-		public static YourSlugcat GetWeapon(this Weapon player) => CWT.GetValue(player, _ => new YourSlugcat());
+		public static YourSlugcat GetWeapon(this Weapon weapon) => CWT.GetValue(weapon, _ => new YourSlugcat());
 
 		public class YourSlugcat
 		{

@@ -18,14 +18,14 @@ namespace Burnout
 		/// Only succeeds for this class; other players get null and false, so no data is created
 		/// for them.
 		/// </summary>
-		public static bool TryGetCyan(this Player player, out CyanData corrosiveData)
+		public static bool TryGetCyan(this Player player, out CyanData cyanData)
 		{
 			if (ClassMechanicsEstranged.isEstranged(player))
 			{
-				corrosiveData = player.GetCyanData();
+				cyanData = player.GetCyanData();
 				return true;
 			}
-			corrosiveData = null;
+			cyanData = null;
 			return false;
 		}
 		public class CyanData
