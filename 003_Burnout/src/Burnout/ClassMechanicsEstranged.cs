@@ -439,11 +439,11 @@ namespace Burnout
                     if (self.room == null) return;
 
                     //Cooldown to parry
-                    int fuckDeath = 10;
+                    int overheatLimit = 10;
                     //jump/parry/self-destruct cooldown 
                     if (!data.Charged && data.AteExplosive > 0)
                     {
-                        fuckDeath = 15;
+                        overheatLimit = 15;
                     }
 
                     if (self.input[0].y > 0)
@@ -453,7 +453,7 @@ namespace Burnout
 
                     // Threshold for the overheat effects and for the faster counter decay: 5 at
                     // the normal limit, 10 at the raised one.
-                    int cum = Mathf.Max(1, fuckDeath - 5);
+                    int warningThreshold = Mathf.Max(1, overheatLimit - 5);
 
                     // Idle play animation happens only when holding something in grasp 0; after 80
                     // idle ticks the hand wanders with a 6.5% chance per tick.
@@ -508,12 +508,12 @@ namespace Burnout
                                 var gfx = self.graphicsModule as PlayerGraphics;
                                 // 30^0.2 is about 1.97, so draw positions shake by up to about 3.9
                                 // px and the head by about 2 px.
-                                float num = Mathf.Pow(30f, 0.2f);
+                                float shake = Mathf.Pow(30f, 0.2f);
                                 if (UnityEngine.Random.value < 0.75)
                                 {
-                                    gfx.drawPositions[0, 0] += RWCustom.Custom.RNV() * UnityEngine.Random.value * num * 2f;
-                                    gfx.drawPositions[0, 1] += RWCustom.Custom.RNV() * UnityEngine.Random.value * num * 2f;
-                                    gfx.head.pos += RWCustom.Custom.RNV() * UnityEngine.Random.value * num * 1f;
+                                    gfx.drawPositions[0, 0] += RWCustom.Custom.RNV() * UnityEngine.Random.value * shake * 2f;
+                                    gfx.drawPositions[0, 1] += RWCustom.Custom.RNV() * UnityEngine.Random.value * shake * 2f;
+                                    gfx.head.pos += RWCustom.Custom.RNV() * UnityEngine.Random.value * shake * 1f;
                                 }
                             }
                         }
@@ -521,7 +521,7 @@ namespace Burnout
                     }
 
                     Color color = data.BlastCol;
-                    Vector2 vector = RWCustom.Custom.RNV();
+                    Vector2 sparkDir = RWCustom.Custom.RNV();
 
                     //Remake of pyro's code of explosives for use instead of his PyroJump mechanics
 
@@ -546,13 +546,13 @@ namespace Burnout
                         }
                         if (!self.dead)
                         {
-                            int diggestCum = 1; //Burn through food in stomach, a lot faster in water.
+                            int digestPerTick = 1; //Burn through food in stomach, a lot faster in water.
                             // Underwater the stomach drains 3 or 4 ticks per frame instead of 1
                             // (Random.Range over ints excludes 5).
-                            if (self.Submersion > 0f) diggestCum = UnityEngine.Random.Range(3, 5);
+                            if (self.Submersion > 0f) digestPerTick = UnityEngine.Random.Range(3, 5);
                             if (data.PyroStomach > 0)
                             {
-                                data.PyroStomach -= diggestCum;
+                                data.PyroStomach -= digestPerTick;
                             }
                             if (data.PyroStomach < 0)
                             {
@@ -579,7 +579,7 @@ namespace Burnout
                         if (!data.SuperPyroInput) { data.SuperPyroWindup = 0; }
                         if (data.SuperPyroWindup > 0)
                         {
-                            self.room.AddObject(new Spark(self.mainBodyChunk.pos + vector * UnityEngine.Random.value * 40f, vector * Mathf.Lerp(4f, 30f, UnityEngine.Random.value), Color.white, null, 4, 18));
+                            self.room.AddObject(new Spark(self.mainBodyChunk.pos + sparkDir * UnityEngine.Random.value * 40f, sparkDir * Mathf.Lerp(4f, 30f, UnityEngine.Random.value), Color.white, null, 4, 18));
                             self.room.AddObject(new Explosion.ExplosionSmoke(self.mainBodyChunk.pos, RWCustom.Custom.RNV() * 2f * UnityEngine.Random.value, 1f));
                             self.Blink(5);
                         }
@@ -609,7 +609,7 @@ namespace Burnout
                             self.pyroJumpCooldown--;
                             if (self.pyroJumpCooldown <= 0f)
                             {
-                                if (self.pyroJumpCounter >= cum)
+                                if (self.pyroJumpCounter >= warningThreshold)
                                 {
                                     self.pyroJumpCooldown = 40f;
                                 }
@@ -622,7 +622,7 @@ namespace Burnout
                         }
                         
                         self.pyroParryCooldown--;
-                        if (self.pyroJumpCounter >= cum)
+                        if (self.pyroJumpCounter >= warningThreshold)
                         {
                             if (UnityEngine.Random.value < 0.25f)
                             {
@@ -646,7 +646,7 @@ namespace Burnout
                                 self.jumpBoost = 5f;
                                 self.forceSleepCounter = 0;
                             }
-                            if (self.pyroJumpCounter <= cum)
+                            if (self.pyroJumpCounter <= warningThreshold)
                             {
                                 self.pyroJumpCounter += 2;
                             }
@@ -664,7 +664,7 @@ namespace Burnout
                             self.room.AddObject(new Explosion.ExplosionLight(explodePos, 160f, 1f, 3, color));
                             for (int j = 0; j < 10; j++)
                             {
-                                self.room.AddObject(new Spark(explodePos + vector * UnityEngine.Random.value * 40f, vector * Mathf.Lerp(4f, 30f, UnityEngine.Random.value), Color.white, null, 4, 18));
+                                self.room.AddObject(new Spark(explodePos + sparkDir * UnityEngine.Random.value * 40f, sparkDir * Mathf.Lerp(4f, 30f, UnityEngine.Random.value), Color.white, null, 4, 18));
                             }
                             self.room.AddObject(new Explosion(self.room, self, self.mainBodyChunk.pos, 7, 200f, 6f, 1.75f, 280f, 0.25f, self, 0.7f, 160f, 1.25f));
                             self.room.AddObject(new Explosion.ExplosionLight(self.mainBodyChunk.pos, 230f, 1f, 7, color));
@@ -674,12 +674,12 @@ namespace Burnout
                             self.room.AddObject(new Explosion.ExplosionSmoke(self.mainBodyChunk.pos, RWCustom.Custom.RNV() * 2f * UnityEngine.Random.value, 1f));
                             self.room.ScreenMovement(self.mainBodyChunk.pos, default, 1f);
                             self.room.PlaySound(SoundID.Bomb_Explode, self.mainBodyChunk.pos, 0.3f + UnityEngine.Random.value * 0.3f, 0.5f + UnityEngine.Random.value * 2f);
-                            int cummier = Mathf.Max(1, fuckDeath - 3);
-                            if (self.pyroJumpCounter >= cummier)
+                            int stunThreshold = Mathf.Max(1, overheatLimit - 3);
+                            if (self.pyroJumpCounter >= stunThreshold)
                             {
-                                self.Stun(60 * (self.pyroJumpCounter - (cummier - 1)));
+                                self.Stun(60 * (self.pyroJumpCounter - (stunThreshold - 1)));
                             }
-                            if (self.pyroJumpCounter >= fuckDeath)
+                            if (self.pyroJumpCounter >= overheatLimit)
                             {
                                 self.PyroDeath();
                             }
@@ -699,7 +699,7 @@ namespace Burnout
                             self.pyroJumpCooldown--;
                             if (self.pyroJumpCooldown <= 0f)
                             {
-                                if (self.pyroJumpCounter >= cum)
+                                if (self.pyroJumpCounter >= warningThreshold)
                                 {
                                     self.pyroJumpCooldown = 40f;
                                 }
@@ -712,7 +712,7 @@ namespace Burnout
                         }
                         
                         self.pyroParryCooldown--;
-                        if (self.pyroJumpCounter >= cum)
+                        if (self.pyroJumpCounter >= warningThreshold)
                         {
                             if (UnityEngine.Random.value < 0.25f)
                             {
@@ -736,7 +736,7 @@ namespace Burnout
                             }
                             // The faster +2 counter growth applies only when burnt out; in the
                             // neutral state each parry adds 1.
-                            if (self.pyroJumpCounter <= cum && data.BurntOut)
+                            if (self.pyroJumpCounter <= warningThreshold && data.BurntOut)
                             {
                                 self.pyroJumpCounter += 2;
                             }
@@ -754,14 +754,14 @@ namespace Burnout
                             self.room.AddObject(new Explosion.ExplosionLight(explodePos, 160f, 1f, 3, color));
                             for (int j = 0; j < 10; j++)
                             {
-                                self.room.AddObject(new Spark(explodePos + vector * UnityEngine.Random.value * 40f, vector * Mathf.Lerp(4f, 30f, UnityEngine.Random.value), Color.white, null, 4, 18));
+                                self.room.AddObject(new Spark(explodePos + sparkDir * UnityEngine.Random.value * 40f, sparkDir * Mathf.Lerp(4f, 30f, UnityEngine.Random.value), Color.white, null, 4, 18));
                             }
                             self.room.AddObject(new ShockWave(explodePos, 200f, 0.2f, 6, false));
                             self.room.PlaySound(SoundID.Fire_Spear_Explode, explodePos, 0.3f + UnityEngine.Random.value * 0.3f, 0.5f + UnityEngine.Random.value * 2f);
                             self.room.InGameNoise(new Noise.InGameNoise(explodePos, 8000f, self, 1f));
                             // Thrown weapons within 300 px are collected here and deflected after
                             // the scan, so changing their mode never disturbs the loop.
-                            List<Weapon> list = new List<Weapon>();
+                            List<Weapon> deflectedWeapons = new List<Weapon>();
                             for (int k = 0; k < self.room.physicalObjects.Length; k++)
                             {
                                 for (int l = 0; l < self.room.physicalObjects[k].Count; l++)
@@ -771,22 +771,22 @@ namespace Burnout
                                         Weapon weapon = self.room.physicalObjects[k][l] as Weapon;
                                         if (weapon.mode == Weapon.Mode.Thrown && Custom.Dist(explodePos, weapon.firstChunk.pos) < 300f)
                                         {
-                                            list.Add(weapon);
+                                            deflectedWeapons.Add(weapon);
                                         }
                                     }
-                                    bool FFcheck1;
+                                    bool friendlyFireAllows;
                                     // With co-op friendly fire off, other non-NPC players are left
                                     // out of the blast.
                                     if (ModManager.CoopAvailable && !RWCustom.Custom.rainWorld.options.friendlyFire)
                                     {
                                         Player player = self.room.physicalObjects[k][l] as Player;
-                                        FFcheck1 = (player == null || player.isNPC);
+                                        friendlyFireAllows = (player == null || player.isNPC);
                                     }
                                     else
                                     {
-                                        FFcheck1 = true;
+                                        friendlyFireAllows = true;
                                     }
-                                    bool flag = self.room.physicalObjects[k][l] is Creature && !(self.room.physicalObjects[k][l] == self) && FFcheck1;
+                                    bool flag = self.room.physicalObjects[k][l] is Creature && !(self.room.physicalObjects[k][l] == self) && friendlyFireAllows;
                                     if (flag)
                                     {
                                         Creature creature = self.room.physicalObjects[k][l] as Creature;
@@ -822,25 +822,25 @@ namespace Burnout
                                     }
                                 }
                             }
-                            if (list.Count > 0 && self.room.game.IsArenaSession)
+                            if (deflectedWeapons.Count > 0 && self.room.game.IsArenaSession)
                             {
                                 // Any deflected weapon in Arena counts one parry, always for
                                 // player slot 0.
                                 self.room.game.GetArenaGameSession.arenaSitting.players[0].parries++;
                             }
-                            for (int m = 0; m < list.Count; m++)
+                            for (int m = 0; m < deflectedWeapons.Count; m++)
                             {
-                                list[m].ChangeMode(Weapon.Mode.Free);
-                                list[m].firstChunk.vel = Custom.DegToVec(Custom.AimFromOneVectorToAnother(explodePos, list[m].firstChunk.pos)) * 20f;
-                                list[m].SetRandomSpin();
+                                deflectedWeapons[m].ChangeMode(Weapon.Mode.Free);
+                                deflectedWeapons[m].firstChunk.vel = Custom.DegToVec(Custom.AimFromOneVectorToAnother(explodePos, deflectedWeapons[m].firstChunk.pos)) * 20f;
+                                deflectedWeapons[m].SetRandomSpin();
                             }
 
-                            int halfcum = Mathf.Max(1, fuckDeath - 3);
-                            if (self.pyroJumpCounter >= halfcum)
+                            int stunThreshold = Mathf.Max(1, overheatLimit - 3);
+                            if (self.pyroJumpCounter >= stunThreshold)
                             {
-                                self.Stun(60 * (self.pyroJumpCounter - (halfcum - 1)));
+                                self.Stun(60 * (self.pyroJumpCounter - (stunThreshold - 1)));
                             }
-                            if (self.pyroJumpCounter >= fuckDeath)
+                            if (self.pyroJumpCounter >= overheatLimit)
                             {
                                 self.PyroDeath();
                             }
@@ -885,7 +885,7 @@ namespace Burnout
                     {
                         if (UnityEngine.Random.value < 0.065)
                         {
-                            self.room.AddObject(new Spark(self.mainBodyChunk.pos + vector * UnityEngine.Random.value * 40f, vector * Mathf.Lerp(4f, 30f, UnityEngine.Random.value), data.BlastCol, null, 4, 18));
+                            self.room.AddObject(new Spark(self.mainBodyChunk.pos + sparkDir * UnityEngine.Random.value * 40f, sparkDir * Mathf.Lerp(4f, 30f, UnityEngine.Random.value), data.BlastCol, null, 4, 18));
                         }
                         if (UnityEngine.Random.value < 0.065)
                         {
@@ -894,7 +894,7 @@ namespace Burnout
                     }
                     if (data.SwitchModeCounter > 15)
                     {
-                        self.room.AddObject(new Spark(self.mainBodyChunk.pos + vector * UnityEngine.Random.value * 40f, vector * Mathf.Lerp(4f, 30f, UnityEngine.Random.value), color, null, 4, 18));
+                        self.room.AddObject(new Spark(self.mainBodyChunk.pos + sparkDir * UnityEngine.Random.value * 40f, sparkDir * Mathf.Lerp(4f, 30f, UnityEngine.Random.value), color, null, 4, 18));
                         self.room.AddObject(new Explosion.ExplosionSmoke(self.mainBodyChunk.pos, RWCustom.Custom.RNV() * 2f * UnityEngine.Random.value, 1f));
                         self.Blink(5);
                     }
