@@ -244,17 +244,17 @@ namespace Burnout
             Player player = self.owner.owner as Player;
             if (EstrangedModule.TryGetCyan(player, out var data))
             {
-                int num1 = -1;
+                int eatingHand = -1;
                 // Stops at the first hand holding an explosive, so only one hand animates even
                 // when both hands hold one.
-                for (int i = 0; num1 < 0 && i < 2; ++i)
+                for (int i = 0; eatingHand < 0 && i < 2; ++i)
                 {
                     if (player.grasps[i] != null && player.grasps[i].ExplosiveHandsCheck())
                     {
-                        num1 = i;
+                        eatingHand = i;
                     }
                 }
-                if (num1 == self.limbNumber)
+                if (eatingHand == self.limbNumber)
                 {
                     self.relativeHuntPos *= Custom.LerpMap(data.BombEatCounter, 40f, 20f, 0.9f, 0.7f);
                     self.relativeHuntPos.y += Custom.LerpMap(data.BombEatCounter, 40f, 20f, 2f, 4f);
@@ -925,10 +925,10 @@ namespace Burnout
         {
             // Eating needs no directional input and no jump or throw (MMF also allows up while not
             // climbing a beam), and the body must be less than half submerged.
-            bool flag16 = (self.input[0].x == 0 && self.input[0].y == 0 && !self.input[0].jmp && !self.input[0].thrw || ModManager.MMF && self.input[0].x == 0 && self.input[0].y == 1 && !self.input[0].jmp && !self.input[0].thrw && (self.bodyMode != Player.BodyModeIndex.ClimbingOnBeam || self.animation == Player.AnimationIndex.BeamTip || self.animation == Player.AnimationIndex.StandOnBeam)) && self.mainBodyChunk.submersion < 0.5f;
+            bool canEat = (self.input[0].x == 0 && self.input[0].y == 0 && !self.input[0].jmp && !self.input[0].thrw || ModManager.MMF && self.input[0].x == 0 && self.input[0].y == 1 && !self.input[0].jmp && !self.input[0].thrw && (self.bodyMode != Player.BodyModeIndex.ClimbingOnBeam || self.animation == Player.AnimationIndex.BeamTip || self.animation == Player.AnimationIndex.StandOnBeam)) && self.mainBodyChunk.submersion < 0.5f;
 
-            bool EnergyPrem = false;
-            if (flag16 && EstrangedModule.TryGetCyan(self, out var dataCEat))
+            bool eating = false;
+            if (canEat && EstrangedModule.TryGetCyan(self, out var dataCEat))
             {
                 // Eating runs while pickup is held, or on its own once the counter is 15 or less,
                 // as long as the body stays nearly still (moved under 3.6 px this tick).
@@ -939,7 +939,7 @@ namespace Burnout
                         (self.graphicsModule as PlayerGraphics).LookAtObject(self.grasps[0].grabbed);
                     }
                     self.swallowAndRegurgitateCounter = 0;
-                    EnergyPrem = true;
+                    eating = true;
                     if (self.grasps[0].ExplosiveHandsCheck())
                     {
                         if (self.spearOnBack != null)
@@ -958,22 +958,22 @@ namespace Burnout
                         }
                     }
                 }
-                int num5 = 0;
+                int eatGrasp = 0;
                 if (!ModManager.MMF || self.input[0].y == 0)
                 {
-                    if (EnergyPrem && dataCEat.BombEatCounter > 0)
+                    if (eating && dataCEat.BombEatCounter > 0)
                     {
                         if (ModManager.MSC)
                         {
                             // A scavenger bomb with bites == 4 eats at half speed (only on even
                             // ticks) and shows the bite-struggle animation.
-                            if ((self.grasps[num5] == null || !(self.grasps[num5].grabbed is ScavengerBomb) || (BombSpearClass.GetWeapon(self.grasps[num5].grabbed as ScavengerBomb).bites != 4)) || self.timeSinceSpawned % 2 == 0)
+                            if ((self.grasps[eatGrasp] == null || !(self.grasps[eatGrasp].grabbed is ScavengerBomb) || (BombSpearClass.GetWeapon(self.grasps[eatGrasp].grabbed as ScavengerBomb).bites != 4)) || self.timeSinceSpawned % 2 == 0)
                             {
                                 dataCEat.BombEatCounter -= 1;
                             }
-                            if (num5 > -1 && self.grasps[num5] != null && self.grasps[num5].grabbed is ScavengerBomb && BombSpearClass.GetWeapon(self.grasps[num5].grabbed as ScavengerBomb).bites == 4)
+                            if (eatGrasp > -1 && self.grasps[eatGrasp] != null && self.grasps[eatGrasp].grabbed is ScavengerBomb && BombSpearClass.GetWeapon(self.grasps[eatGrasp].grabbed as ScavengerBomb).bites == 4)
                             {
-                                (self.graphicsModule as PlayerGraphics).BiteStruggle(num5);
+                                (self.graphicsModule as PlayerGraphics).BiteStruggle(eatGrasp);
                             }
                         }
                         else
@@ -981,7 +981,7 @@ namespace Burnout
                             dataCEat.BombEatCounter -= 1;
                         }
                     }
-                    else if (!EnergyPrem && dataCEat.BombEatCounter < 40)
+                    else if (!eating && dataCEat.BombEatCounter < 40)
                     {
                         dataCEat.BombEatCounter++;
                     }
@@ -990,36 +990,36 @@ namespace Burnout
         }
         public static void EstrangedExplosiveDie(Player self)
         {
-            Vector2 vec = self.firstChunk.pos; // position defined here
-            self.room.AddObject(new Explosion(self.room, self, vec, 5, 110f, 5f, 1.1f, 60f, 0.3f, self, 0.8f, 0f, 1f)); // use of position here
+            Vector2 explodePos = self.firstChunk.pos; // position defined here
+            self.room.AddObject(new Explosion(self.room, self, explodePos, 5, 110f, 5f, 1.1f, 60f, 0.3f, self, 0.8f, 0f, 1f)); // use of position here
             for (int i = 0; i < 14; i++)
             {
-                self.room.AddObject(new Explosion.ExplosionSmoke(vec, RWCustom.Custom.RNV() * 5f * UnityEngine.Random.value, 1f)); // use of position here
+                self.room.AddObject(new Explosion.ExplosionSmoke(explodePos, RWCustom.Custom.RNV() * 5f * UnityEngine.Random.value, 1f)); // use of position here
             }
-            self.room.AddObject(new Explosion.ExplosionLight(vec, 160f, 1f, 3, UnityEngine.Color.white)); // use of position here
-            self.room.AddObject(new ShockWave(vec, 60f, 0.045f, 4, false)); // use of position here
+            self.room.AddObject(new Explosion.ExplosionLight(explodePos, 160f, 1f, 3, UnityEngine.Color.white)); // use of position here
+            self.room.AddObject(new ShockWave(explodePos, 60f, 0.045f, 4, false)); // use of position here
             for (int i = 0; i < 20; i++)
             {
                 Vector2 sparkVec = RWCustom.Custom.RNV();
-                self.room.AddObject(new Spark(vec + sparkVec * UnityEngine.Random.value * 40f, sparkVec * Mathf.Lerp(4f, 30f, UnityEngine.Random.value), UnityEngine.Color.white, null, 4, 18)); // use of position here
+                self.room.AddObject(new Spark(explodePos + sparkVec * UnityEngine.Random.value * 40f, sparkVec * Mathf.Lerp(4f, 30f, UnityEngine.Random.value), UnityEngine.Color.white, null, 4, 18)); // use of position here
             }
-            self.room.ScreenMovement(new Vector2?(vec), default, 0.7f); // use of position here
+            self.room.ScreenMovement(new Vector2?(explodePos), default, 0.7f); // use of position here
             // Attached objects are detached before death so nothing stays stuck to the body.
             for (int i = 0; i < self.abstractPhysicalObject.stuckObjects.Count; i++)
             {
                 self.abstractPhysicalObject.stuckObjects[i].Deactivate();
             }
-            self.room.PlaySound(SoundID.Fire_Spear_Explode, vec); // use of position here
-            self.room.InGameNoise(new Noise.InGameNoise(vec, 8000f, self, 1f)); // use of position here
+            self.room.PlaySound(SoundID.Fire_Spear_Explode, explodePos); // use of position here
+            self.room.InGameNoise(new Noise.InGameNoise(explodePos, 8000f, self, 1f)); // use of position here
             self.Die();
         }
         public static bool PyroInputs(Player self)
         {
             // Parry is blocked while eating meat or mauling.
-            bool flag2 = self.eatMeat >= 20 || (self.maulTimer >= 15);
+            bool eatingOrMauling = self.eatMeat >= 20 || (self.maulTimer >= 15);
             int maxuses = 3;
-            bool flag3 = false;
-            bool flag4 = false;
+            bool pickupPressed = false;
+            bool jumpPressed = false;
             // Pickup and jump held in any of the last three input frames (indices 0 to 2) count
             // together as a parry. A press at index 3 sets the flag to false, and because later
             // indices overwrite earlier ones, an older press there can override a recent one.
@@ -1027,15 +1027,15 @@ namespace Burnout
             {
                 if (self.input[j].pckp)
                 {
-                    flag3 = (j < maxuses);
+                    pickupPressed = (j < maxuses);
                 }
                 if (self.input[j].jmp)
                 {
-                    flag4 = (j < maxuses);
+                    jumpPressed = (j < maxuses);
                 }
             }
-            bool flag5 = flag3 && flag4;
-            if (self.Consious && flag5 && !self.submerged && !flag2 && self.pyroParryCooldown <= 0f)
+            bool flag5 = pickupPressed && jumpPressed;
+            if (self.Consious && flag5 && !self.submerged && !eatingOrMauling && self.pyroParryCooldown <= 0f)
             {
                 return true;
             }
@@ -1043,20 +1043,20 @@ namespace Burnout
         }
         public static void EstrangedFoodReaction(PhysicalObject food, Player self, EstrangedModule.CyanData data)
         {
-            float foodNum = EstrangedFoodPrefs(food);
-            if (foodNum < -0.6f)
+            float preference = EstrangedFoodPrefs(food);
+            if (preference < -0.6f)
             {
                 self.Stun(20);
             }
-            else if (foodNum < 0f)
+            else if (preference < 0f)
             {
                 self.Blink(65);
             }
-            else if (foodNum == 0f)
+            else if (preference == 0f)
             {
                 return;
             }
-            else if (foodNum < 0.75)
+            else if (preference < 0.75)
             {
                 data.HappyJumpCounter = 60;
             }
