@@ -361,9 +361,9 @@ namespace Burnout
                 }
             }
         }
-        public static void Ctor(On.Player.orig_ctor orig, Player self, AbstractCreature creat, World w)//start ability
+        public static void Ctor(On.Player.orig_ctor orig, Player self, AbstractCreature abstractCreature, World world)//start ability
         {
-            orig(self, creat, w);
+            orig(self, abstractCreature, world);
 
             if (EstrangedModule.TryGetCyan(self, out var data))
             {
@@ -380,9 +380,9 @@ namespace Burnout
             // On cycle 0 of a normal story run, outside Expedition, the character starts with a
             // tagged pearl in its stomach. This check runs for every player class, and it reads
             // the game from the world, since self.room is not yet set in the constructor.
-            if (w.game.IsStorySession && w.game.GetStorySession.saveState.cycleNumber == 0 && w.game.StoryCharacter == BurnoutEnums.SlugCatClass.Estranged && (!ModManager.Expedition || (ModManager.Expedition && !w.game.rainWorld.ExpeditionMode)))
+            if (world.game.IsStorySession && world.game.GetStorySession.saveState.cycleNumber == 0 && world.game.StoryCharacter == BurnoutEnums.SlugCatClass.Estranged && (!ModManager.Expedition || (ModManager.Expedition && !world.game.rainWorld.ExpeditionMode)))
             {
-                self.objectInStomach = new MoreSlugcats.SpearMasterPearl.AbstractSpearMasterPearl(w, null, creat.pos, w.game.GetNewID(), -1, -1, null);
+                self.objectInStomach = new MoreSlugcats.SpearMasterPearl.AbstractSpearMasterPearl(world, null, abstractCreature.pos, world.game.GetNewID(), -1, -1, null);
                 (self.objectInStomach as MoreSlugcats.SpearMasterPearl.AbstractSpearMasterPearl).broadcastTagged = true;
             }
         }
@@ -412,14 +412,14 @@ namespace Burnout
             }
             return orig(self, obj);
         }
-        public static void SlugcatGrab(On.Player.orig_SlugcatGrab orig, Player self, PhysicalObject o, int g)
+        public static void SlugcatGrab(On.Player.orig_SlugcatGrab orig, Player self, PhysicalObject obj, int graspUsed)
         {
             // A pup already holding something cannot grab more; skipping orig here blocks every
             // grab into either hand.
             if (self.isEstranged() && self.playerState.isPup && self.grasps[0] != null && (!ModManager.Expedition || !RWCustom.Custom.rainWorld.ExpeditionMode || !activeUnlocks.Contains("unl-crafting")))
             {
             }
-            else orig(self, o, g);
+            else orig(self, obj, graspUsed);
         }
         public static void CreatureViolence(On.Creature.orig_Violence orig, Creature self, BodyChunk source, Vector2? directionAndMomentum, BodyChunk hitChunk, PhysicalObject.Appendage.Pos hitAppendage, Creature.DamageType type, float damage, float stunBonus)//the tag
         {
@@ -904,12 +904,12 @@ namespace Burnout
                 }
             }
         }
-        public static void ObjectEaten(On.Player.orig_ObjectEaten orig, Player self, IPlayerEdible e)
+        public static void ObjectEaten(On.Player.orig_ObjectEaten orig, Player self, IPlayerEdible edible)
         {
-            orig(self, e);
+            orig(self, edible);
             if (EstrangedModule.TryGetCyan(self, out var data) && self.playerState.isPup)
             {
-                EstrangedFoodReaction(e as PhysicalObject, self, data);
+                EstrangedFoodReaction(edible as PhysicalObject, self, data);
             }
         }
         public static void ThrownSpear(On.Player.orig_ThrownSpear orig, Player self, Spear spear)
