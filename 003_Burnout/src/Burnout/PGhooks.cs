@@ -282,34 +282,34 @@ public static class PGhooks
                 sLeaser.sprites[data.FaceScarIndex].scaleX = 1;
                 if (self.player.animation == Player.AnimationIndex.Flip)
                 {
-                    Vector2 vector = Custom.DegToVec(sLeaser.sprites[9].rotation) * 4f;
+                    Vector2 flipOffset = Custom.DegToVec(sLeaser.sprites[9].rotation) * 4f;
                     ///offset
-                    sLeaser.sprites[data.FaceScarIndex].x = sLeaser.sprites[9].x + vector.x;
-                    sLeaser.sprites[data.FaceScarIndex].y = sLeaser.sprites[9].y + vector.y;
+                    sLeaser.sprites[data.FaceScarIndex].x = sLeaser.sprites[9].x + flipOffset.x;
+                    sLeaser.sprites[data.FaceScarIndex].y = sLeaser.sprites[9].y + flipOffset.y;
                 }
                 else
                 {
-                    var i = 0;
+                    var frame = 0;
                     var name = ((FFacetElementNode)sLeaser.sprites[9]).element.name;
-                    var f = sLeaser.sprites[9].scale;
-                    if (f == 1 && !((FFacetElementNode)sLeaser.sprites[9]).element.name.Contains("Stunned") && !((FFacetElementNode)sLeaser.sprites[9]).element.name.Contains("Dead"))
+                    var headScale = sLeaser.sprites[9].scale;
+                    if (headScale == 1 && !((FFacetElementNode)sLeaser.sprites[9]).element.name.Contains("Stunned") && !((FFacetElementNode)sLeaser.sprites[9]).element.name.Contains("Dead"))
                     {
                         // The last character of the head element name is read as a frame digit
                         // 0–8; e.g. frame 4 gives scaleX 0.5 and an x offset of 5.
-                        i = int.Parse(name[name.Length - 1].ToString(), NumberStyles.Any, CultureInfo.InvariantCulture);
-                        sLeaser.sprites[data.FaceScarIndex].scaleX = 1f - (i / 8f);
-                        sLeaser.sprites[data.FaceScarIndex].x = sLeaser.sprites[9].x + 3f + 4f * (i / 8f);
+                        frame = int.Parse(name[name.Length - 1].ToString(), NumberStyles.Any, CultureInfo.InvariantCulture);
+                        sLeaser.sprites[data.FaceScarIndex].scaleX = 1f - (frame / 8f);
+                        sLeaser.sprites[data.FaceScarIndex].x = sLeaser.sprites[9].x + 3f + 4f * (frame / 8f);
                     }
-                    else if (f == -1 && !((FFacetElementNode)sLeaser.sprites[9]).element.name.Contains("Stunned") && !((FFacetElementNode)sLeaser.sprites[9]).element.name.Contains("Dead"))
+                    else if (headScale == -1 && !((FFacetElementNode)sLeaser.sprites[9]).element.name.Contains("Stunned") && !((FFacetElementNode)sLeaser.sprites[9]).element.name.Contains("Dead"))
                     {
-                        i = int.Parse(name[name.Length - 1].ToString(), NumberStyles.Any, CultureInfo.InvariantCulture);
-                        sLeaser.sprites[data.FaceScarIndex].x = sLeaser.sprites[9].x + 3f * (1 - (i / 8f));
+                        frame = int.Parse(name[name.Length - 1].ToString(), NumberStyles.Any, CultureInfo.InvariantCulture);
+                        sLeaser.sprites[data.FaceScarIndex].x = sLeaser.sprites[9].x + 3f * (1 - (frame / 8f));
                     }
                     else
                     {
-                        // Here i is still zero, so stunned, dead or odd-scale heads get a fixed 3
+                        // Here frame is still zero, so stunned, dead or odd-scale heads get a fixed 3
                         // pixel offset.
-                        sLeaser.sprites[data.FaceScarIndex].x = sLeaser.sprites[9].x + 3f * (1 - (i / 8f));
+                        sLeaser.sprites[data.FaceScarIndex].x = sLeaser.sprites[9].x + 3f * (1 - (frame / 8f));
                     }
 
                     sLeaser.sprites[data.FaceScarIndex].y = sLeaser.sprites[9].y + 1.66f;
@@ -319,16 +319,16 @@ public static class PGhooks
             for (int i = 0; i < 3; i++)
             {
                 FSprite bagSprite = sLeaser.sprites[data.bagsprite[i]];
-                string num = "A";
+                string bagPart = "A";
                 if (i == 1)
                 {
-                    num = "B";
+                    bagPart = "B";
                 }
                 else if (i == 2)
                 {
-                    num = "C";
+                    bagPart = "C";
                 }
-                float num2 = sLeaser.sprites[0].rotation;
+                float bodyRotation = sLeaser.sprites[0].rotation;
                 bool INFRONTHOLD = false;
                 bool BEHINDHOLD = false;
                 bagSprite.Follow(sLeaser.sprites[1]);
@@ -337,15 +337,15 @@ public static class PGhooks
                 // Rotation within 20 degrees of upright, or a climbing pose, shows the bag back
                 // and puts it in front; 20 to 130 degrees shows the side view, flipped to the
                 // left; anything further shows the back behind the body.
-                if ((num2 > 0f && num2 < 20f) || (num2 < 0f && num2 > -20f) || self.player.ForceBagUpright())
+                if ((bodyRotation > 0f && bodyRotation < 20f) || (bodyRotation < 0f && bodyRotation > -20f) || self.player.ForceBagUpright())
                 {
                     INFRONTHOLD = true;
-                    element = Futile.atlasManager.GetElementWithName("Bag" + num + "Back");
+                    element = Futile.atlasManager.GetElementWithName("Bag" + bagPart + "Back");
                 }
-                else if ((num2 > 20f && num2 < 130f) || ((num2 < -20f && num2 > -130f)))
+                else if ((bodyRotation > 20f && bodyRotation < 130f) || ((bodyRotation < -20f && bodyRotation > -130f)))
                 {
-                    element = Futile.atlasManager.GetElementWithName("Bag" + num + "Side");
-                    if (num2 < -20f && num2 > -120)
+                    element = Futile.atlasManager.GetElementWithName("Bag" + bagPart + "Side");
+                    if (bodyRotation < -20f && bodyRotation > -120)
                     {
                         bagSprite.scaleX *= -1f;
                     }
@@ -357,7 +357,7 @@ public static class PGhooks
                 else
                 {
                     BEHINDHOLD = true;
-                    element = Futile.atlasManager.GetElementWithName("Bag" + num + "Back");
+                    element = Futile.atlasManager.GetElementWithName("Bag" + bagPart + "Back");
                 }
                 ((FFacetElementNode)bagSprite).element = element;
 
@@ -441,35 +441,35 @@ public static class PGhooks
             {
                 if (bdata.bag.counter > 5)
                 {
-                    int canholdone = -1;
+                    int reachingHand = -1;
                     // Only hand 0 or 1 is chosen: an empty hand when an item is queued to come
                     // out, or a hand holding something storable when a slot is free.
-                    for (int i = 0; i < 2 && canholdone == -1; i++)
+                    for (int i = 0; i < 2 && reachingHand == -1; i++)
                     {
                         if ((bdata.bag.ItemInQueue() != -1 && self.player.grasps[i] == null)
                             ||
                             (bdata.bag.FreeSlot() != -1 && self.player.grasps[i] != null && bdata.bag.CanStoreThis(self.player.grasps[i].grabbed)))
-                            canholdone = i;
+                            reachingHand = i;
                     }
-                    if (canholdone > -1)
+                    if (reachingHand > -1)
                     {
-                        self.hands[canholdone].reachingForObject = true;
-                        self.hands[canholdone].mode = Limb.Mode.HuntRelativePosition;
+                        self.hands[reachingHand].reachingForObject = true;
+                        self.hands[reachingHand].mode = Limb.Mode.HuntRelativePosition;
                         if (bdata.bag.retrieving)
                         {
                             // While retrieving, the hand swings out and down, then up toward the
                             // head as the counter goes from 9 to 20.
-                            self.hands[canholdone].relativeHuntPos = Vector3.Slerp(new Vector2(((canholdone == 0) ? -1f : 1f) * 20f, -30f) * Mathf.Sin(Mathf.InverseLerp(9, 20, bdata.bag.counter) * 3.1415927f), new Vector2(0f, 1f), Mathf.InverseLerp(9, 20, bdata.bag.counter));
+                            self.hands[reachingHand].relativeHuntPos = Vector3.Slerp(new Vector2(((reachingHand == 0) ? -1f : 1f) * 20f, -30f) * Mathf.Sin(Mathf.InverseLerp(9, 20, bdata.bag.counter) * 3.1415927f), new Vector2(0f, 1f), Mathf.InverseLerp(9, 20, bdata.bag.counter));
                         }
                         else
                         {
                             float rel = 0f;
-                            self.hands[canholdone].relativeHuntPos = Vector3.Slerp(new Vector2(((canholdone == 0) ? -1f : 1f) * 30f, -20f) * Mathf.Lerp(1f, 0.2f, Mathf.Abs(rel)), new Vector2(1f, 1f), Mathf.InverseLerp(14, 20, bdata.bag.counter));
+                            self.hands[reachingHand].relativeHuntPos = Vector3.Slerp(new Vector2(((reachingHand == 0) ? -1f : 1f) * 30f, -20f) * Mathf.Lerp(1f, 0.2f, Mathf.Abs(rel)), new Vector2(1f, 1f), Mathf.InverseLerp(14, 20, bdata.bag.counter));
                         }
                         // The body and head are pulled toward the hand's target so the player
                         // leans into the bag.
-                        self.drawPositions[0, 0] += Custom.DirVec(self.hands[canholdone].absoluteHuntPos, self.drawPositions[0, 0]) * 0.7f;
-                        self.head.vel += Custom.DirVec(self.hands[canholdone].absoluteHuntPos, self.head.pos) * 1.5f;
+                        self.drawPositions[0, 0] += Custom.DirVec(self.hands[reachingHand].absoluteHuntPos, self.drawPositions[0, 0]) * 0.7f;
+                        self.head.vel += Custom.DirVec(self.hands[reachingHand].absoluteHuntPos, self.head.pos) * 1.5f;
                     }
                 }
             }
@@ -566,41 +566,41 @@ public static class PGhooks
 
         height = 3f;
 
-        Vector2 vector4 = self.legs.pos;
+        Vector2 legsPos = self.legs.pos;
 
-        Vector2 vector5 = self.tail[0].pos;
+        Vector2 tailBasePos = self.tail[0].pos;
 
-        float amGamING = vector5.x - vector4.x;
+        float tailOffsetX = tailBasePos.x - legsPos.x;
 
         // The tail's horizontal offset from the legs, from -15 to 15, slides the UV band upward,
         // picking a different strip of the tail texture by facing.
-        float num6 = Mathf.InverseLerp(-15f, 15f, amGamING);
-        wiggly = Mathf.Lerp(0f, ((FFacetElementNode)tail).element.uvTopRight.y - ((FFacetElementNode)tail).element.uvTopRight.y / height, num6);
+        float facing = Mathf.InverseLerp(-15f, 15f, tailOffsetX);
+        wiggly = Mathf.Lerp(0f, ((FFacetElementNode)tail).element.uvTopRight.y - ((FFacetElementNode)tail).element.uvTopRight.y / height, facing);
 
         for (var k = ((TriangleMesh)tail).vertices.Length - 1; k >= 0; k--)
         {
             // Even vertices map to the texture's lower edge and odd ones to the upper edge; the
             // last vertex is pinned to the far end.
-            var num = k / 2f / (((TriangleMesh)tail).vertices.Length / 2f);
+            var along = k / 2f / (((TriangleMesh)tail).vertices.Length / 2f);
 
-            Vector2 vector2;
+            Vector2 uvFraction;
 
             if (k % 2 == 0)
             {
-                vector2 = new Vector2(num, 0f);
+                uvFraction = new Vector2(along, 0f);
             }
             else if (k == ((TriangleMesh)tail).vertices.Length - 1)
             {
-                vector2 = new Vector2(1f, 0f);
+                uvFraction = new Vector2(1f, 0f);
             }
             else
             {
-                vector2 = new Vector2(num, 1f);
+                uvFraction = new Vector2(along, 1f);
             }
-            Vector2 vector3;
-            vector3.x = Mathf.Lerp(((FFacetElementNode)tail).element.uvBottomLeft.x, ((FFacetElementNode)tail).element.uvTopRight.x, vector2.x);
-            vector3.y = Mathf.Lerp(((FFacetElementNode)tail).element.uvBottomLeft.y + wiggly, ((FFacetElementNode)tail).element.uvTopRight.y / height + wiggly, vector2.y);
-            ((TriangleMesh)tail).UVvertices[k] = vector3;
+            Vector2 uv;
+            uv.x = Mathf.Lerp(((FFacetElementNode)tail).element.uvBottomLeft.x, ((FFacetElementNode)tail).element.uvTopRight.x, uvFraction.x);
+            uv.y = Mathf.Lerp(((FFacetElementNode)tail).element.uvBottomLeft.y + wiggly, ((FFacetElementNode)tail).element.uvTopRight.y / height + wiggly, uvFraction.y);
+            ((TriangleMesh)tail).UVvertices[k] = uv;
         }
     }
 
