@@ -294,21 +294,21 @@ sealed class GlowStick : Spear, MoreSlugcats.IProvideWarmth
         // position, rotation and visibility.
         for (int i = 1; i < sLeaser.sprites.Length; i++)
         {
-            Vector2 vector = Vector2.Lerp(base.firstChunk.lastPos, base.firstChunk.pos, timeStacker);
+            Vector2 drawPos = Vector2.Lerp(base.firstChunk.lastPos, base.firstChunk.pos, timeStacker);
             if (vibrate > 0)
             {
                 // While vibrating, a random offset of up to 2 units is added in a random
                 // direction.
-                vector += Custom.DegToVec(UnityEngine.Random.value * 360f) * 2f * UnityEngine.Random.value;
+                drawPos += Custom.DegToVec(UnityEngine.Random.value * 360f) * 2f * UnityEngine.Random.value;
             }
-            Vector3 v = Vector3.Slerp(this.lastRotation, this.rotation, timeStacker);
+            Vector3 drawRotation = Vector3.Slerp(this.lastRotation, this.rotation, timeStacker);
             sLeaser.sprites[i].isVisible = sLeaser.sprites[0].isVisible;
-            sLeaser.sprites[i].x = vector.x - camPos.x;
-            sLeaser.sprites[i].y = vector.y - camPos.y;
+            sLeaser.sprites[i].x = drawPos.x - camPos.x;
+            sLeaser.sprites[i].y = drawPos.y - camPos.y;
             // The anchor moves to 0.85 when the spear pivots at its tip, otherwise it stays at the
             // centre (0.5). It is interpolated between frames.
             sLeaser.sprites[i].anchorY = Mathf.Lerp(lastPivotAtTip ? 0.85f : 0.5f, pivotAtTip ? 0.85f : 0.5f, timeStacker);
-            sLeaser.sprites[i].rotation = Custom.AimFromOneVectorToAnother(new Vector2(0f, 0f), v);
+            sLeaser.sprites[i].rotation = Custom.AimFromOneVectorToAnother(new Vector2(0f, 0f), drawRotation);
         }
         for (int i = 2; i < 4; i++)
         {
@@ -499,12 +499,12 @@ sealed class FlimsySpearFisob : Fisob
     //Parse string into abstract object
     public override AbstractPhysicalObject Parse(World world, EntitySaveData entitySaveData, SandboxUnlock unlock)
     {
-        var b = entitySaveData.CustomData.Split(';');
-        if (b.Length < 1)
-            b = new string[1];
+        var fields = entitySaveData.CustomData.Split(';');
+        if (fields.Length < 1)
+            fields = new string[1];
 
         // Empty or non-numeric data gives 0 uses, a fresh spear.
-        FlimsySpearAbstract p = new(world, entitySaveData.Pos, entitySaveData.ID, int.TryParse(b[0], out var c) ? c : 0);
+        FlimsySpearAbstract p = new(world, entitySaveData.Pos, entitySaveData.ID, int.TryParse(fields[0], out var uses) ? uses : 0);
         return p;
     }
 }
@@ -598,7 +598,7 @@ sealed class VenomSpearFisob : Fisob
     public override AbstractPhysicalObject Parse(World world, EntitySaveData entitySaveData, SandboxUnlock unlock)
     {
         // Empty or non-numeric data gives the default 4 uses.
-        VenomSpearAbstract p = new(world, entitySaveData.Pos, entitySaveData.ID, int.TryParse(entitySaveData.CustomData.Split(';')[0], out var c) ? c : 4);
+        VenomSpearAbstract p = new(world, entitySaveData.Pos, entitySaveData.ID, int.TryParse(entitySaveData.CustomData.Split(';')[0], out var uses) ? uses : 4);
         return p;
     }
 }
