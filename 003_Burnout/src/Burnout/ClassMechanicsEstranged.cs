@@ -786,8 +786,7 @@ namespace Burnout
                                     {
                                         friendlyFireAllows = true;
                                     }
-                                    bool flag = self.room.physicalObjects[k][l] is Creature && !(self.room.physicalObjects[k][l] == self) && friendlyFireAllows;
-                                    if (flag)
+                                    if (self.room.physicalObjects[k][l] is Creature && !(self.room.physicalObjects[k][l] == self) && friendlyFireAllows)
                                     {
                                         Creature creature = self.room.physicalObjects[k][l] as Creature;
                                         // Creatures within 200 px are hit if they are within 60 px
@@ -1034,8 +1033,7 @@ namespace Burnout
                     jumpPressed = (j < maxuses);
                 }
             }
-            bool flag5 = pickupPressed && jumpPressed;
-            if (self.Consious && flag5 && !self.submerged && !eatingOrMauling && self.pyroParryCooldown <= 0f)
+            if (self.Consious && pickupPressed && jumpPressed && !self.submerged && !eatingOrMauling && self.pyroParryCooldown <= 0f)
             {
                 return true;
             }

@@ -187,7 +187,7 @@ public static class PGhooks
             }
         }
 
-        if (self.player.TryGetBlue(out var bdata))
+        if (self.player.TryGetBlue(out var data))
         {
             // DrawSprites can run while the player is out of a room; the room's game is read
             // below.
@@ -197,8 +197,7 @@ public static class PGhooks
                 MapTailUV(self, tail);
             }
 
-            bdata.bodycol = sLeaser.sprites[0].color;
-            var data = bdata;
+            data.bodycol = sLeaser.sprites[0].color;
             // The spears follow the head before the Mark block below, which may hide them.
             sLeaser.sprites[data.FrontSpearIndex].Follow(sLeaser.sprites[9]);
             sLeaser.sprites[data.BehindSpearIndex].Follow(sLeaser.sprites[9]);
@@ -206,7 +205,7 @@ public static class PGhooks
             // game with the Mark, and never in Expedition mode.
             if (self.player.room.game.IsStorySession && self.player.room.game.GetStorySession.saveState.deathPersistentSaveData.theMark && self.player.room.game.StoryCharacter == BurnoutEnums.SlugCatClass.Betrayed && (!ModManager.Expedition || (ModManager.Expedition && !self.player.room.game.rainWorld.ExpeditionMode)))
             {
-                sLeaser.sprites[bdata.FaceScarIndex].color = Custom.hexToColor("6A132A");
+                sLeaser.sprites[data.FaceScarIndex].color = Custom.hexToColor("6A132A");
                 sLeaser.sprites[data.FrontSpearIndex].isVisible = false;
                 sLeaser.sprites[data.BehindSpearIndex].isVisible = false;
             }
@@ -236,7 +235,7 @@ public static class PGhooks
             {
                 // Size grows with TailBombRecovery over 0 to 400, e.g. 200 gives 0.175; higher
                 // values are clamped by Lerp at 0.35.
-                sLeaser.sprites[data.tailbombs[j]].scale = Mathf.Lerp(0f, .35f, bdata.TailBombRecovery / 400f);
+                sLeaser.sprites[data.tailbombs[j]].scale = Mathf.Lerp(0f, .35f, data.TailBombRecovery / 400f);
                 sLeaser.sprites[data.tailbombs[j]].rotation -= 35;
                 
                 // Each dark backing copies its bomb and is 0.07 larger, so it shows as an outline
@@ -361,7 +360,7 @@ public static class PGhooks
                 }
                 ((FFacetElementNode)bagSprite).element = element;
 
-                PGhooks.ChangeBagOverlap(sLeaser, bdata, INFRONTHOLD, BEHINDHOLD);
+                PGhooks.ChangeBagOverlap(sLeaser, data, INFRONTHOLD, BEHINDHOLD);
             }
         }
     }

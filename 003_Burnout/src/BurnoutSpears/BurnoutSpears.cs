@@ -504,8 +504,7 @@ sealed class FlimsySpearFisob : Fisob
             fields = new string[1];
 
         // Empty or non-numeric data gives 0 uses, a fresh spear.
-        FlimsySpearAbstract p = new(world, entitySaveData.Pos, entitySaveData.ID, int.TryParse(fields[0], out var uses) ? uses : 0);
-        return p;
+        return new FlimsySpearAbstract(world, entitySaveData.Pos, entitySaveData.ID, int.TryParse(fields[0], out var uses) ? uses : 0);
     }
 }
 sealed class JavelinFisob : Fisob
@@ -535,8 +534,7 @@ sealed class JavelinFisob : Fisob
     //Parse string into abstract object
     public override AbstractPhysicalObject Parse(World world, EntitySaveData entitySaveData, SandboxUnlock unlock)
     {
-        JavelinAbstract p = new(world, entitySaveData.Pos, entitySaveData.ID);
-        return p;
+        return new JavelinAbstract(world, entitySaveData.Pos, entitySaveData.ID);
     }
 }
 sealed class GlowStickFisob : Fisob
@@ -566,8 +564,7 @@ sealed class GlowStickFisob : Fisob
     //Parse string into abstract object
     public override AbstractPhysicalObject Parse(World world, EntitySaveData entitySaveData, SandboxUnlock unlock)
     {
-        GlowStickAbstract p = new(world, entitySaveData.Pos, entitySaveData.ID);
-        return p;
+        return new GlowStickAbstract(world, entitySaveData.Pos, entitySaveData.ID);
     }
 }
 sealed class VenomSpearFisob : Fisob
@@ -598,8 +595,7 @@ sealed class VenomSpearFisob : Fisob
     public override AbstractPhysicalObject Parse(World world, EntitySaveData entitySaveData, SandboxUnlock unlock)
     {
         // Empty or non-numeric data gives the default 4 uses.
-        VenomSpearAbstract p = new(world, entitySaveData.Pos, entitySaveData.ID, int.TryParse(entitySaveData.CustomData.Split(';')[0], out var uses) ? uses : 4);
-        return p;
+        return new VenomSpearAbstract(world, entitySaveData.Pos, entitySaveData.ID, int.TryParse(entitySaveData.CustomData.Split(';')[0], out var uses) ? uses : 4);
     }
 }
 // Flimsy Spear Icon Code
