@@ -594,7 +594,7 @@ namespace Burnout
                                 self.room.AddObject(new ExplosionSpikes(self.room, self.mainBodyChunk.pos, 14, 30f, 9f, 7f, 170f, color));
                                 self.room.AddObject(new ShockWave(self.mainBodyChunk.pos, 600f, 0.09f, 6, false));
                                 self.room.AddObject(new Explosion.ExplosionSmoke(self.mainBodyChunk.pos, RWCustom.Custom.RNV() * 2f * UnityEngine.Random.value, 1f));
-                                self.room.ScreenMovement(new Vector2?(self.mainBodyChunk.pos), default, 2f);
+                                self.room.ScreenMovement(self.mainBodyChunk.pos, default, 2f);
                                 self.room.PlaySound(SoundID.Bomb_Explode, self.mainBodyChunk.pos, 0.3f + UnityEngine.Random.value * 0.3f, 0.5f + UnityEngine.Random.value * 2f);
                                 self.room.InGameNoise(new Noise.InGameNoise(self.mainBodyChunk.pos, 18000f, self, 2f));
                                 data.SuperPyroWindup = 0;
@@ -1002,7 +1002,7 @@ namespace Burnout
                 Vector2 sparkVec = RWCustom.Custom.RNV();
                 self.room.AddObject(new Spark(explodePos + sparkVec * UnityEngine.Random.value * 40f, sparkVec * Mathf.Lerp(4f, 30f, UnityEngine.Random.value), UnityEngine.Color.white, null, 4, 18)); // use of position here
             }
-            self.room.ScreenMovement(new Vector2?(explodePos), default, 0.7f); // use of position here
+            self.room.ScreenMovement(explodePos, default, 0.7f); // use of position here
             // Attached objects are detached before death so nothing stays stuck to the body.
             for (int i = 0; i < self.abstractPhysicalObject.stuckObjects.Count; i++)
             {
@@ -1190,7 +1190,7 @@ namespace Burnout
                 }
                 if (data.EmptyStomachPunish > 1)
                 {
-                    self.room.AddObject(new CreatureSpasmer((Creature)self, false, data.EmptyStomachPunish * 50));
+                    self.room.AddObject(new CreatureSpasmer(self, false, data.EmptyStomachPunish * 50));
                 }
                 self.Stun(data.EmptyStomachPunish * 70);
                 data.PyroStomach = UnityEngine.Random.Range(600, 800);

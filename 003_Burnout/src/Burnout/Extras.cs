@@ -453,7 +453,7 @@ namespace Burnout
                     )
                     {
                         Cyan1 = true;
-                        self.room.game.cameras[0].hud.textPrompt.AddMessage(Convert.ToString(self.room.game.rainWorld.inGameTranslator.Translate("In any state, press the JUMP and GRAB inputs to parry incoming attacks and projectiles.")), 40, 100, true, true);
+                        self.room.game.cameras[0].hud.textPrompt.AddMessage(self.room.game.rainWorld.inGameTranslator.Translate("In any state, press the JUMP and GRAB inputs to parry incoming attacks and projectiles."), 40, 100, true, true);
                     }
                     if (roomName == "GW_POC3"
                         && cycle == 0
@@ -461,7 +461,7 @@ namespace Burnout
                     )
                     {
                         Cyan3 = true;
-                        self.room.game.cameras[0].hud.textPrompt.AddMessage(Convert.ToString(self.room.game.rainWorld.inGameTranslator.Translate("With a full stomach, hold UP and GRAB to enter the charged state.")), 40, 100, true, true);
+                        self.room.game.cameras[0].hud.textPrompt.AddMessage(self.room.game.rainWorld.inGameTranslator.Translate("With a full stomach, hold UP and GRAB to enter the charged state."), 40, 100, true, true);
                     }
                     if (roomName == "GW_POC4"
                         && cycle == 0
@@ -469,7 +469,7 @@ namespace Burnout
                     )
                     {
                         Cyan4 = true;
-                        self.room.game.cameras[0].hud.textPrompt.AddMessage(Convert.ToString(self.room.game.rainWorld.inGameTranslator.Translate("Whilst charged, and with sufficient food, hold DOWN and GRAB to create a large explosion, at the cost of food.")), 40, 100, true, true);
+                        self.room.game.cameras[0].hud.textPrompt.AddMessage(self.room.game.rainWorld.inGameTranslator.Translate("Whilst charged, and with sufficient food, hold DOWN and GRAB to create a large explosion, at the cost of food."), 40, 100, true, true);
                     }
                     if (roomName == "GW_POC6"
                         && cycle == 0
@@ -477,14 +477,14 @@ namespace Burnout
                     )
                     {
                         Cyan5 = true;
-                        self.room.game.cameras[0].hud.textPrompt.AddMessage(Convert.ToString(self.room.game.rainWorld.inGameTranslator.Translate("Once ready to pounce, hold DOWN to leap upwards")), 40, 80, true, true);
+                        self.room.game.cameras[0].hud.textPrompt.AddMessage(self.room.game.rainWorld.inGameTranslator.Translate("Once ready to pounce, hold DOWN to leap upwards"), 40, 80, true, true);
                     }
                     if (cycle == 1
                         && !Cyan6
                     )
                     {
                         Cyan6 = true;
-                        self.room.game.cameras[0].hud.textPrompt.AddMessage(Convert.ToString(self.room.game.rainWorld.inGameTranslator.Translate("In any state, the Estranged is also able to maul stunned creatures")), 80, 120, false, true);
+                        self.room.game.cameras[0].hud.textPrompt.AddMessage(self.room.game.rainWorld.inGameTranslator.Translate("In any state, the Estranged is also able to maul stunned creatures"), 80, 120, false, true);
                     }
                 }
             }

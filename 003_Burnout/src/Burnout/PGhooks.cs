@@ -147,7 +147,7 @@ public static class PGhooks
         if (self.player.TryGetCyan(out var cdata))
         {
             cdata.BlastCol = PlayerColor.GetCustomColor(self, 2);
-            ((FFacetElementNode)sLeaser.sprites[cdata.nose]).SetElementByName("Estranged" + ((FFacetElementNode)sLeaser.sprites[9]).element.name);
+            sLeaser.sprites[cdata.nose].SetElementByName("Estranged" + sLeaser.sprites[9].element.name);
             sLeaser.sprites[cdata.nose].Follow(sLeaser.sprites[9]);
             Color noseCol = sLeaser.sprites[9].color;
             // Half-tinted while AteExplosive is above zero but not yet charged; fully tinted once
@@ -255,24 +255,24 @@ public static class PGhooks
                 if (sLeaser.sprites[9].scale == -1)
                 {
 
-                    ((FFacetElementNode)sLeaser.sprites[data.BehindSpearIndex]).element = Futile.atlasManager.GetElementWithName("B_BL_Spear" + ((FFacetElementNode)sLeaser.sprites[9]).element.name);
-                    ((FFacetElementNode)sLeaser.sprites[data.FrontSpearIndex]).element = Futile.atlasManager.GetElementWithName("B_FL_Spear" + ((FFacetElementNode)sLeaser.sprites[9]).element.name);
+                    sLeaser.sprites[data.BehindSpearIndex].element = Futile.atlasManager.GetElementWithName("B_BL_Spear" + sLeaser.sprites[9].element.name);
+                    sLeaser.sprites[data.FrontSpearIndex].element = Futile.atlasManager.GetElementWithName("B_FL_Spear" + sLeaser.sprites[9].element.name);
                 }
                 else
                 {
-                    ((FFacetElementNode)sLeaser.sprites[data.BehindSpearIndex]).element = Futile.atlasManager.GetElementWithName("B_BR_Spear" + ((FFacetElementNode)sLeaser.sprites[9]).element.name);
-                    ((FFacetElementNode)sLeaser.sprites[data.FrontSpearIndex]).element = Futile.atlasManager.GetElementWithName("B_FR_Spear" + ((FFacetElementNode)sLeaser.sprites[9]).element.name);
+                    sLeaser.sprites[data.BehindSpearIndex].element = Futile.atlasManager.GetElementWithName("B_BR_Spear" + sLeaser.sprites[9].element.name);
+                    sLeaser.sprites[data.FrontSpearIndex].element = Futile.atlasManager.GetElementWithName("B_FR_Spear" + sLeaser.sprites[9].element.name);
                 }
             }
             // This renames the head element itself, so it must come after the spear lookups that
             // read the plain name.
             if (sLeaser.sprites[9].scale == -1)
             {
-                ((FFacetElementNode)sLeaser.sprites[9]).element = Futile.atlasManager.GetElementWithName("Betrayed_L_" + ((FFacetElementNode)sLeaser.sprites[9]).element.name);
+                sLeaser.sprites[9].element = Futile.atlasManager.GetElementWithName("Betrayed_L_" + sLeaser.sprites[9].element.name);
             }
             else
             {
-                ((FFacetElementNode)sLeaser.sprites[9]).element = Futile.atlasManager.GetElementWithName("Betrayed_R_" + ((FFacetElementNode)sLeaser.sprites[9]).element.name);
+                sLeaser.sprites[9].element = Futile.atlasManager.GetElementWithName("Betrayed_R_" + sLeaser.sprites[9].element.name);
             }
             sLeaser.sprites[data.FaceScarIndex].isVisible = sLeaser.sprites[9].isVisible;
             if (sLeaser.sprites[data.FaceScarIndex].isVisible)
@@ -289,9 +289,9 @@ public static class PGhooks
                 else
                 {
                     var frame = 0;
-                    var name = ((FFacetElementNode)sLeaser.sprites[9]).element.name;
+                    var name = sLeaser.sprites[9].element.name;
                     var headScale = sLeaser.sprites[9].scale;
-                    if (headScale == 1 && !((FFacetElementNode)sLeaser.sprites[9]).element.name.Contains("Stunned") && !((FFacetElementNode)sLeaser.sprites[9]).element.name.Contains("Dead"))
+                    if (headScale == 1 && !sLeaser.sprites[9].element.name.Contains("Stunned") && !sLeaser.sprites[9].element.name.Contains("Dead"))
                     {
                         // The last character of the head element name is read as a frame digit
                         // 0–8; e.g. frame 4 gives scaleX 0.5 and an x offset of 5.
@@ -299,7 +299,7 @@ public static class PGhooks
                         sLeaser.sprites[data.FaceScarIndex].scaleX = 1f - (frame / 8f);
                         sLeaser.sprites[data.FaceScarIndex].x = sLeaser.sprites[9].x + 3f + 4f * (frame / 8f);
                     }
-                    else if (headScale == -1 && !((FFacetElementNode)sLeaser.sprites[9]).element.name.Contains("Stunned") && !((FFacetElementNode)sLeaser.sprites[9]).element.name.Contains("Dead"))
+                    else if (headScale == -1 && !sLeaser.sprites[9].element.name.Contains("Stunned") && !sLeaser.sprites[9].element.name.Contains("Dead"))
                     {
                         frame = int.Parse(name[name.Length - 1].ToString(), NumberStyles.Any, CultureInfo.InvariantCulture);
                         sLeaser.sprites[data.FaceScarIndex].x = sLeaser.sprites[9].x + 3f * (1 - (frame / 8f));
@@ -358,7 +358,7 @@ public static class PGhooks
                     BEHINDHOLD = true;
                     element = Futile.atlasManager.GetElementWithName("Bag" + bagPart + "Back");
                 }
-                ((FFacetElementNode)bagSprite).element = element;
+                bagSprite.element = element;
 
                 PGhooks.ChangeBagOverlap(sLeaser, data, INFRONTHOLD, BEHINDHOLD);
             }
@@ -558,7 +558,7 @@ public static class PGhooks
 
     private static void MapTailUV(PlayerGraphics self, TriangleMesh tail)
     {
-        ((FFacetElementNode)tail).element = Futile.atlasManager.GetElementWithName("BetrayedTail");
+        tail.element = Futile.atlasManager.GetElementWithName("BetrayedTail");
 
         float wiggly = 0f;
         float height = 1f;
@@ -574,13 +574,13 @@ public static class PGhooks
         // The tail's horizontal offset from the legs, from -15 to 15, slides the UV band upward,
         // picking a different strip of the tail texture by facing.
         float facing = Mathf.InverseLerp(-15f, 15f, tailOffsetX);
-        wiggly = Mathf.Lerp(0f, ((FFacetElementNode)tail).element.uvTopRight.y - ((FFacetElementNode)tail).element.uvTopRight.y / height, facing);
+        wiggly = Mathf.Lerp(0f, tail.element.uvTopRight.y - tail.element.uvTopRight.y / height, facing);
 
-        for (var k = ((TriangleMesh)tail).vertices.Length - 1; k >= 0; k--)
+        for (var k = tail.vertices.Length - 1; k >= 0; k--)
         {
             // Even vertices map to the texture's lower edge and odd ones to the upper edge; the
             // last vertex is pinned to the far end.
-            var along = k / 2f / (((TriangleMesh)tail).vertices.Length / 2f);
+            var along = k / 2f / (tail.vertices.Length / 2f);
 
             Vector2 uvFraction;
 
@@ -588,7 +588,7 @@ public static class PGhooks
             {
                 uvFraction = new Vector2(along, 0f);
             }
-            else if (k == ((TriangleMesh)tail).vertices.Length - 1)
+            else if (k == tail.vertices.Length - 1)
             {
                 uvFraction = new Vector2(1f, 0f);
             }
@@ -597,9 +597,9 @@ public static class PGhooks
                 uvFraction = new Vector2(along, 1f);
             }
             Vector2 uv;
-            uv.x = Mathf.Lerp(((FFacetElementNode)tail).element.uvBottomLeft.x, ((FFacetElementNode)tail).element.uvTopRight.x, uvFraction.x);
-            uv.y = Mathf.Lerp(((FFacetElementNode)tail).element.uvBottomLeft.y + wiggly, ((FFacetElementNode)tail).element.uvTopRight.y / height + wiggly, uvFraction.y);
-            ((TriangleMesh)tail).UVvertices[k] = uv;
+            uv.x = Mathf.Lerp(tail.element.uvBottomLeft.x, tail.element.uvTopRight.x, uvFraction.x);
+            uv.y = Mathf.Lerp(tail.element.uvBottomLeft.y + wiggly, tail.element.uvTopRight.y / height + wiggly, uvFraction.y);
+            tail.UVvertices[k] = uv;
         }
     }
 
