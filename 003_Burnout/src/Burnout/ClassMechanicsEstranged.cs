@@ -270,10 +270,10 @@ namespace Burnout
             { 
                 // A charged super-launch held with down marks the next jump as an upward leap;
                 // standing up cancels the mark on the following line.
-                if (self.superLaunchJump >= 20 && self.input[0].y < 0) { self.WANTTOSTAND = false; self.standing = false; data.IWantIoLeapUp = true; }
+                if (self.superLaunchJump >= 20 && self.input[0].y < 0) { self.WANTTOSTAND = false; self.standing = false; data.IWantToLeapUp = true; }
                 if (self.standing)
                 {
-                    data.IWantIoLeapUp = false;
+                    data.IWantToLeapUp = false;
                 }
             }
         }
@@ -317,7 +317,7 @@ namespace Burnout
             {
                 // A charged super-launch that is not marked as an upward leap doubles both
                 // velocity components after the base jump.
-                superLaunched = !data.IWantIoLeapUp && self.superLaunchJump >= 20 && data.Charged;
+                superLaunched = !data.IWantToLeapUp && self.superLaunchJump >= 20 && data.Charged;
             }
 
             orig(self);
@@ -330,7 +330,7 @@ namespace Burnout
                     self.mainBodyChunk.vel.x *= 2f;
                     LeapBurst(moduleJump, self);
                 }
-                else if (moduleJump.IWantIoLeapUp)
+                else if (moduleJump.IWantToLeapUp)
                 {
                     // Scales the base jump's vertical velocity: 4.75 in the neutral state, 5.5
                     // when charged, 3.9 when burnt out. The horizontal speed is set to 3.33 in the
@@ -348,7 +348,7 @@ namespace Burnout
                     self.firstChunk.vel.x = self.flipDirection * 3.33f;
                     self.animation = AnimationIndex.RocketJump;
                     self.room.PlaySound(SoundID.Slugcat_Super_Jump, self.firstChunk);
-                    moduleJump.IWantIoLeapUp = false;
+                    moduleJump.IWantToLeapUp = false;
                     self.room.PlaySound(SoundID.Slugcat_Super_Jump, self.mainBodyChunk.pos);
                     LeapBurst(moduleJump, self);
                 }
@@ -448,7 +448,7 @@ namespace Burnout
 
                     if (self.input[0].y > 0)
                     {
-                        data.IWantIoLeapUp = false;
+                        data.IWantToLeapUp = false;
                     }
 
                     // Threshold for the overheat effects and for the faster counter decay: 5 at

@@ -38,7 +38,7 @@ namespace Burnout
 			public Color BlastCol;
 			public int HappyJumpCounter;
 			public int IdleCounter;
-			public bool IWantIoLeapUp;
+			public bool IWantToLeapUp;
 			public Vector2 PlayPos;
 			public int PyroStomach;
 			public int EmptyStomachPunish;

@@ -425,7 +425,7 @@ public static class PGhooks
         orig(self);
 
         if (self.player.TryGetCyan(out var cdata)) {
-            if (cdata.IWantIoLeapUp)
+            if (cdata.IWantToLeapUp)
             {
                 self.head.vel.y += 1;
                 self.tail[self.tail.Length - 1].vel.x += self.player.flipDirection * -0.75f;
