@@ -58,7 +58,7 @@ namespace Burnout
                 if (data.Charged)
                 {
                     float gorgerMult = 1.2f;
-                    // Uses ?. here although line 54 already dereferenced grasps[0] without it, so
+                    // Uses ?. here although wasSpear above already dereferenced grasps[0] without it, so
                     // a null grasp would have thrown earlier.
                     if (self.grasps[0]?.grabbed is ExplosiveSpear)
                     {
