@@ -22,12 +22,7 @@ public static class BurnoutEnums
     public static class SandboxUnlockID
     {
         public static MultiplayerUnlocks.SandboxUnlockID GasBombUnlock = new MultiplayerUnlocks.SandboxUnlockID("GasBombUnlock");
-        /// <summary>
-        /// The field name says PoisonSpear but the registered value is "FlimsySpearUnlock", paired
-        /// with the FlimsySpear type; the string is what gets matched, so renaming the field
-        /// changes nothing stored.
-        /// </summary>
-        public static MultiplayerUnlocks.SandboxUnlockID PoisonSpearUnlock = new MultiplayerUnlocks.SandboxUnlockID("FlimsySpearUnlock");
+        public static MultiplayerUnlocks.SandboxUnlockID FlimsySpearUnlock = new MultiplayerUnlocks.SandboxUnlockID("FlimsySpearUnlock");
     }
 
     //Oracle

@@ -128,34 +128,34 @@ public static class ClassMechanicsBetrayed
     public static void MSCUpdate(On.Player.orig_UpdateMSC orig, Player self)
     {
         orig(self);
-        if (BetrayedModule.TryGetBlue(self, out BetrayedModule.BlueData b))
+        if (BetrayedModule.TryGetBlue(self, out BetrayedModule.BlueData data))
         {
             // While the cooldown is running, recovery is held at 0. Recovery then climbs to 800
             // and the player blinks until it gets there.
-            if (b.TailBombCooldown > 0)
+            if (data.TailBombCooldown > 0)
             {
-                b.TailBombCooldown--;
-                b.TailBombRecovery = 0;
+                data.TailBombCooldown--;
+                data.TailBombRecovery = 0;
             }
-            if (b.TailBombCooldown <= 0 && b.TailBombRecovery < 800)
+            if (data.TailBombCooldown <= 0 && data.TailBombRecovery < 800)
             {
-                b.TailBombRecovery++;
+                data.TailBombRecovery++;
             }
-            if (b.TailBombCooldown > 0 || b.TailBombRecovery < 800)
+            if (data.TailBombCooldown > 0 || data.TailBombRecovery < 800)
             {
                 self.Blink(5);
             }
             // Holding throw keeps the cooldown at 1, so recovery cannot start while the button is
             // held.
             if (self.input[0].thrw)
-                b.TailBombCooldown = 1;
+                data.TailBombCooldown = 1;
             // Hysteresis: exhaustion begins at an aerobicLevel of 0.95 and clears only at 0.45 or
             // below.
             if (self.aerobicLevel >= 0.95f)
-                b.exhaustion = true;
+                data.exhaustion = true;
             else if (self.aerobicLevel <= 0.45f)
-                b.exhaustion = false;
-            if (b.exhaustion)
+                data.exhaustion = false;
+            if (data.exhaustion)
                 self.Blink(5);
         }
     }

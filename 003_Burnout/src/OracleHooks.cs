@@ -58,8 +58,8 @@ public static class OracleHooks
 		{
 			// TryGetPearl can make the player regurgitate the pearl, so asking the question also
 			// changes the game state.
-			bool haspebbles = TryGetPearl(d.self.owner.player);
-			if (haspebbles)
+			bool hasPearl = TryGetPearl(d.self.owner.player);
+			if (hasPearl)
 			{
 				AddText("Suns? Why have you returned? I am sure I have made it quite clear that I will no longer tolerate your presence.", ref d);
 				AddText("My overseers have already alerted me to the fate of your previous messenger.<LINE>However, it appears that you have entrusted the delivery of the data pearl to this one.", ref d);
@@ -170,10 +170,10 @@ public static class OracleHooks
 	{
         // Becomes true if at least one player is realized, whichever one it is.
         bool sees = false;
-        foreach (AbstractCreature player in self.oracle.room.game.Players)
+        foreach (AbstractCreature abstractPlayer in self.oracle.room.game.Players)
         {
-            Player player2 = player.realizedCreature as Player;
-            if (player2 != null)
+            Player player = abstractPlayer.realizedCreature as Player;
+            if (player != null)
             {
                 sees = true;
             }
@@ -186,8 +186,7 @@ public static class OracleHooks
 			if (self.oracle.room.game.GetStorySession.saveState.miscWorldSaveData.SSaiConversationsHad >= 1)
 				self.NewAction(Action.ThrowOut_ThrowOut);
 			else {
-				bool inAction = (self.action != BurnoutEnums.OracleData.EstrangedAction);
-				if (inAction) {
+				if (self.action != BurnoutEnums.OracleData.EstrangedAction) {
 					if (self.timeSinceSeenPlayer < 0)
 					{
 						self.timeSinceSeenPlayer = 0;

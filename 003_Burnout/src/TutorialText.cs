@@ -17,39 +17,39 @@ public static class TutorialText
         // Returns early outside story mode because the code below reads GetStorySession.
         if (!self.room.game.IsStorySession)
             return;
-        string arena1 = newRoom.abstractRoom.name;
+        string roomName = newRoom.abstractRoom.name;
         // Treated as the cycle number: the room hints appear only on cycle 0, and the maul hint
         // only on cycle 1.
-        int ascension = self.room.game.GetStorySession.saveState.cycleNumber;
-        if (self.room != null && arena1 != null && self.room.game != null && self.room.game.cameras[0] != null && self.room.game.cameras[0].hud != null)
+        int cycle = self.room.game.GetStorySession.saveState.cycleNumber;
+        if (self.room != null && roomName != null && self.room.game != null && self.room.game.cameras[0] != null && self.room.game.cameras[0].hud != null)
         {
             if ((self.room.game.IsStorySession && (!ModManager.Expedition || (ModManager.Expedition && !self.room.game.rainWorld.ExpeditionMode))))
             {
                 if (self.room.game.StoryCharacter == BurnoutEnums.SlugCatClass.Estranged)
                 {
-                    if (arena1 == "GW_POC1" && ascension == 0 && !Cyan1)
+                    if (roomName == "GW_POC1" && cycle == 0 && !Cyan1)
                     {
                         Cyan1 = true;
                         self.room.game.cameras[0].hud.textPrompt.AddMessage(self.room.game.rainWorld.inGameTranslator.Translate("In any state, press the JUMP and GRAB inputs to parry incoming attacks and projectiles."), 40, 100, true, true);
                     }
-                    if (arena1 == "GW_POC3" && ascension == 0 && !Cyan3)
+                    if (roomName == "GW_POC3" && cycle == 0 && !Cyan3)
                     {
                         Cyan3 = true;
                         self.room.game.cameras[0].hud.textPrompt.AddMessage(self.room.game.rainWorld.inGameTranslator.Translate("With a full stomach, hold UP and GRAB to enter the charged state."), 40, 100, true, true);
                     }
-                    if (arena1 == "GW_POC4" && ascension == 0 && !Cyan4)
+                    if (roomName == "GW_POC4" && cycle == 0 && !Cyan4)
                     {
                         Cyan4 = true;
                         self.room.game.cameras[0].hud.textPrompt.AddMessage(self.room.game.rainWorld.inGameTranslator.Translate("Whilst charged, and with sufficient food, hold DOWN and GRAB to create a large explosion, at the cost of food."), 40, 100, true, true);
                     }
-                    if (arena1 == "GW_POC6" && ascension == 0 && !Cyan5)
+                    if (roomName == "GW_POC6" && cycle == 0 && !Cyan5)
                     {
                         Cyan5 = true;
                         self.room.game.cameras[0].hud.textPrompt.AddMessage(self.room.game.rainWorld.inGameTranslator.Translate("Once ready to pounce, hold DOWN to leap upwards"), 40, 80, true, true);
                     }
                     // This hint depends only on the cycle, not on the room, so it shows on the
                     // first shortcut exit of cycle 1.
-                    if (ascension == 1 && !Cyan6)
+                    if (cycle == 1 && !Cyan6)
                     {
                         Cyan6 = true;
                         self.room.game.cameras[0].hud.textPrompt.AddMessage(self.room.game.rainWorld.inGameTranslator.Translate("In any state, the Estranged is also able to maul stunned creatures"), 80, 120, false, true);
