@@ -94,12 +94,12 @@ public static class ClassMechanicsBetrayed
     /// Releases the grasp first, then removes the object from both the realized room and the
     /// abstract room.
     /// </summary>
-    public static void RemoveFromHand(Player self, int h)
+    public static void RemoveFromHand(Player self, int grasp)
     {
-        AbstractPhysicalObject formerFood = self.grasps[h].grabbed.abstractPhysicalObject;
-        self.ReleaseGrasp(h);
-        formerFood.realizedObject.RemoveFromRoom();
-        self.room.abstractRoom.RemoveEntity(formerFood);
+        AbstractPhysicalObject heldObject = self.grasps[grasp].grabbed.abstractPhysicalObject;
+        self.ReleaseGrasp(grasp);
+        heldObject.realizedObject.RemoveFromRoom();
+        self.room.abstractRoom.RemoveEntity(heldObject);
     }
     /// <summary>
     /// Objects with nourishment -1 for this class are refused: no eating happens, and the player is
@@ -127,17 +127,14 @@ public static class ClassMechanicsBetrayed
         self.mainBodyChunk.vel.y *= 1.5f;
         }
     }
-    /// <summary>
-    /// hand1 holds grasp 0 and hand0 holds grasp 1; the names are swapped relative to the indices.
-    /// </summary>
     public static void Creature_SwitchGrasps(On.Creature.orig_SwitchGrasps orig, Creature creature, int fGrasp, int tGrasp)
     {
-        PhysicalObject hand1 = null;
-        PhysicalObject hand0 = null;
+        PhysicalObject grasp0Item = null;
+        PhysicalObject grasp1Item = null;
         if (creature is Player)
         {
-            hand1 = ((creature as Player).grasps[0]?.grabbed);
-            hand0 = ((creature as Player).grasps[1]?.grabbed);
+            grasp0Item = ((creature as Player).grasps[0]?.grabbed);
+            grasp1Item = ((creature as Player).grasps[1]?.grabbed);
         }
         if (creature is Player && (creature as Player).SlugCatClass.value == "Betrayed")
         {
@@ -152,23 +149,23 @@ public static class ClassMechanicsBetrayed
             }
             // The bluntness threshold differs by hand: above 6 when the spear is in grasp 0, above
             // 5 when it is in grasp 1.
-            if (((hand1 is Spear && BurnoutSpearCWT.SpearClass.GetSpearValue(hand1 as Spear).NonElemental == true && BurnoutSpearCWT.SpearClass.GetSpearValue(hand1 as Spear).SpearBluntness > 6 && hand0 is Rock))
-            || (hand0 is Spear && BurnoutSpearCWT.SpearClass.GetSpearValue(hand0 as Spear).NonElemental == true && BurnoutSpearCWT.SpearClass.GetSpearValue(hand0 as Spear).SpearBluntness > 5 && hand1 is Rock))
+            if (((grasp0Item is Spear && BurnoutSpearCWT.SpearClass.GetSpearValue(grasp0Item as Spear).NonElemental == true && BurnoutSpearCWT.SpearClass.GetSpearValue(grasp0Item as Spear).SpearBluntness > 6 && grasp1Item is Rock))
+            || (grasp1Item is Spear && BurnoutSpearCWT.SpearClass.GetSpearValue(grasp1Item as Spear).NonElemental == true && BurnoutSpearCWT.SpearClass.GetSpearValue(grasp1Item as Spear).SpearBluntness > 5 && grasp0Item is Rock))
             {
-                if (hand1 is Spear) {
-                    BurnoutSpearCWT.SpearClass.GetSpearValue(hand1 as Spear).SpearBluntness++;
+                if (grasp0Item is Spear) {
+                    BurnoutSpearCWT.SpearClass.GetSpearValue(grasp0Item as Spear).SpearBluntness++;
                 }
-                if (hand0 is Spear) {
-                    BurnoutSpearCWT.SpearClass.GetSpearValue(hand0 as Spear).SpearBluntness++;
+                if (grasp1Item is Spear) {
+                    BurnoutSpearCWT.SpearClass.GetSpearValue(grasp1Item as Spear).SpearBluntness++;
                 }
             }
             // Two rocks: the grasp-1 rock is consumed and the other rock's counter drops by one.
             // While it stays above 1, a blunt spear (bluntness 0) goes into grasp 0.
-            if (hand1 is Rock && hand0 is Rock)
+            if (grasp0Item is Rock && grasp1Item is Rock)
             {
                 RemoveFromHand(creature as Player, 1);
-                BurnoutRockCWT.RockClass.GetRockValue(hand1 as Rock).HowLongUntilSpear--;
-                if (BurnoutRockCWT.RockClass.GetRockValue(hand1 as Rock).HowLongUntilSpear > 1)
+                BurnoutRockCWT.RockClass.GetRockValue(grasp0Item as Rock).HowLongUntilSpear--;
+                if (BurnoutRockCWT.RockClass.GetRockValue(grasp0Item as Rock).HowLongUntilSpear > 1)
                 {
                     AbstractPhysicalObject newItem = new AbstractSpear(creature.room.world, null, creature.room.GetWorldCoordinate(creature.firstChunk.pos), creature.room.game.GetNewID(), false, false);
                     creature.room.abstractRoom.AddEntity(newItem);
@@ -226,21 +223,21 @@ public static class ClassMechanicsBetrayed
             spear.spearDamageBonus *= 0.75f;
         }
     }
-    public static void Ctor(On.Player.orig_ctor orig, Player self, AbstractCreature c, World w)
+    public static void Ctor(On.Player.orig_ctor orig, Player self, AbstractCreature abstractCreature, World world)
     {
-        orig(self, c, w);
+        orig(self, abstractCreature, world);
         if (self.SlugCatClass.value == "Betrayed") 
         {
         // Red's - A lemon before the feast.
         int cyclesUntilChokingHazard = 999;
         // Only a fresh cycle-0 story start with an empty stomach gets the lantern.
-        if (w.game.IsStorySession && w.game.GetStorySession.saveState.cycleNumber == 0 && self.objectInStomach == null)
+        if (world.game.IsStorySession && world.game.GetStorySession.saveState.cycleNumber == 0 && self.objectInStomach == null)
         {
-            self.objectInStomach = new AbstractConsumable(w, AbstractPhysicalObject.AbstractObjectType.Lantern, null, c.pos, w.game.GetNewID(), -1, -1, null);
+            self.objectInStomach = new AbstractConsumable(world, AbstractPhysicalObject.AbstractObjectType.Lantern, null, abstractCreature.pos, world.game.GetNewID(), -1, -1, null);
         }
-        if (c.world.game.IsStorySession && c.world.game.GetStorySession.saveState.cycleNumber >= cyclesUntilChokingHazard)
+        if (abstractCreature.world.game.IsStorySession && abstractCreature.world.game.GetStorySession.saveState.cycleNumber >= cyclesUntilChokingHazard)
         {
-            self.redsIllness = new RedsIllness(self, Math.Abs(cyclesUntilChokingHazard - c.world.game.GetStorySession.saveState.cycleNumber));
+            self.redsIllness = new RedsIllness(self, Math.Abs(cyclesUntilChokingHazard - abstractCreature.world.game.GetStorySession.saveState.cycleNumber));
         }
         // Expedition runs never carry the illness.
         if (ModManager.Expedition && RWCustom.Custom.rainWorld.ExpeditionMode)
@@ -300,11 +297,11 @@ public static class ClassMechanicsBetrayed
         orig(self, sLeaser, rCam, tStacker, camPos);
         if (self.player.SlugCatClass.value == "Betrayed") 
         {
-            // num4 is a breathing wave from 0 to 1. Body width = 0.76 + curl*0.2 + 0.05*wave -
+            // breathWave is a breathing wave from 0 to 1. Body width = 0.76 + curl*0.2 + 0.05*wave -
             // 0.05*malnourishment, for example 0.81 at full breath.
-            float num4 = 0.5f + 0.5f * Mathf.Sin(Mathf.Lerp(self.lastBreath, self.breath, tStacker) * 3.1415927f * 2f);
-            sLeaser.sprites[0].scaleX = (0.76f + self.player.sleepCurlUp * 0.2f) + 0.05f * num4 - 0.05f * self.malnourished;
-            sLeaser.sprites[1].scaleX = (0.76f + self.player.sleepCurlUp * 0.2f) + 0.05f * num4 - 0.05f * self.malnourished;
+            float breathWave = 0.5f + 0.5f * Mathf.Sin(Mathf.Lerp(self.lastBreath, self.breath, tStacker) * 3.1415927f * 2f);
+            sLeaser.sprites[0].scaleX = (0.76f + self.player.sleepCurlUp * 0.2f) + 0.05f * breathWave - 0.05f * self.malnourished;
+            sLeaser.sprites[1].scaleX = (0.76f + self.player.sleepCurlUp * 0.2f) + 0.05f * breathWave - 0.05f * self.malnourished;
             FSprite fsprite = sLeaser.sprites[3];
             fsprite.scaleX *= 0.85f;
 
@@ -359,9 +356,9 @@ public static class ClassMechanicsBetrayed
             }          
         }
     }
-    public static void ApplyPalette(On.PlayerGraphics.orig_ApplyPalette orig, PlayerGraphics self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, RoomPalette p)
+    public static void ApplyPalette(On.PlayerGraphics.orig_ApplyPalette orig, PlayerGraphics self, RoomCamera.SpriteLeaser sLeaser, RoomCamera rCam, RoomPalette palette)
     {
-        orig(self, sLeaser, rCam, p);
+        orig(self, sLeaser, rCam, palette);
         if (self.player.SlugCatClass.value == "Betrayed") 
         {
             // The face sprite uses custom colour slot 2.
