@@ -47,17 +47,17 @@ public static class ClassMechanicsEstranged
         { self.mainBodyChunk.vel.y /= 2; }
     }
 
-    public static void Ctor(On.Player.orig_ctor orig, Player self, AbstractCreature creat, World w)
+    public static void Ctor(On.Player.orig_ctor orig, Player self, AbstractCreature abstractCreature, World world)
     {
         //first cycle starts with a lantern, Estranged is always a pup
-        orig(self, creat, w);
+        orig(self, abstractCreature, world);
 
         // The lantern is only given on cycle 0 of a story session. It is placed in grasp 0 only if
         // that hand is free after orig.
-        if (self.SlugCatClass.value == "Estranged" && w.game.IsStorySession && w.game.GetStorySession.saveState.cycleNumber == 0)
+        if (self.SlugCatClass.value == "Estranged" && world.game.IsStorySession && world.game.GetStorySession.saveState.cycleNumber == 0)
         {
-            AbstractPhysicalObject lantern = new AbstractConsumable(w, AbstractPhysicalObject.AbstractObjectType.Lantern, null, creat.pos, w.game.GetNewID(), -1, -1, null);
-            creat.Room.AddEntity(lantern);
+            AbstractPhysicalObject lantern = new AbstractConsumable(world, AbstractPhysicalObject.AbstractObjectType.Lantern, null, abstractCreature.pos, world.game.GetNewID(), -1, -1, null);
+            abstractCreature.Room.AddEntity(lantern);
             lantern.RealizeInRoom();
 
             if (!(self.FreeHand() == -1))
@@ -141,31 +141,31 @@ public static class ClassMechanicsEstranged
     {
         // Capture the held object before orig runs, because orig moves it out of the grasp and
         // into the stomach.
-        PhysicalObject shnup = self.grasps[grasp].grabbed;
+        PhysicalObject swallowed = self.grasps[grasp].grabbed;
         orig(self, grasp);
         if (self.SlugCatClass.value == "Estranged")
         { 
             //bomb creation from rocks
-            if (shnup is Rock && BurnoutSlugCatCWT.YourSlugcatClass.GetCat(self).ChargeAmount > 0 && self.FoodInStomach >= 2)
+            if (swallowed is Rock && BurnoutSlugCatCWT.YourSlugcatClass.GetCat(self).ChargeAmount > 0 && self.FoodInStomach >= 2)
             {
                 // A rock becomes a scavenger bomb in the stomach, but only while charged and with
                 // 2 food to pay for it.
                 self.objectInStomach = new AbstractPhysicalObject(self.room.world, AbstractPhysicalObject.AbstractObjectType.ScavengerBomb, null, self.room.GetWorldCoordinate(self.mainBodyChunk.pos), self.room.game.GetNewID());
                 self.SubtractFood(2);
             }
-            else if (shnup is ScavengerBomb && !BurnoutSpearCWT.ScavengerBombClass.GetBombValue(shnup as ScavengerBomb).EstrangedBomb)
+            else if (swallowed is ScavengerBomb && !BurnoutSpearCWT.ScavengerBombClass.GetBombValue(swallowed as ScavengerBomb).EstrangedBomb)
             { 
                 // Clearing the stomach makes the bomb count as used up, so it only feeds
                 // ChargeAmount. ChargeAmount drops by 1 per Update tick, so 4800 lasts 4800 ticks.
                 self.objectInStomach = null;
                 BurnoutSlugCatCWT.YourSlugcatClass.GetCat(self).ChargeAmount += 4800;
             }
-            else if (shnup is Spear)
+            else if (swallowed is Spear)
             {
                 // A charged electric spear stuns the cat instead of being stored. It gives back an
                 // uncharged electric spear, then returns early so the later spear branches never
                 // run.
-                if ((shnup as Spear).abstractSpear.electric && (shnup as Spear).abstractSpear.electricCharge > 0)
+                if ((swallowed as Spear).abstractSpear.electric && (swallowed as Spear).abstractSpear.electricCharge > 0)
                 {
                     self.objectInStomach = null;
                     self.room.AddObject(new ZapCoil.ZapFlash(self.firstChunk.pos, 10f));
@@ -176,10 +176,10 @@ public static class ClassMechanicsEstranged
                     }
 
                     //spear
-                    AbstractPhysicalObject spirit2 = new AbstractSpear(self.room.world, null, self.room.GetWorldCoordinate(self.mainBodyChunk.pos), self.room.game.GetNewID(), false, true);
-                    self.room.abstractRoom.AddEntity(spirit2);
-                    spirit2.RealizeInRoom();
-                    (spirit2.realizedObject as Spear).abstractSpear.electricCharge = 0;
+                    AbstractPhysicalObject spentElectricSpear = new AbstractSpear(self.room.world, null, self.room.GetWorldCoordinate(self.mainBodyChunk.pos), self.room.game.GetNewID(), false, true);
+                    self.room.abstractRoom.AddEntity(spentElectricSpear);
+                    spentElectricSpear.RealizeInRoom();
+                    (spentElectricSpear.realizedObject as Spear).abstractSpear.electricCharge = 0;
 
                     // The 200-tick stun matches the 200-tick spasm that follows.
                     self.Stun(200);
@@ -189,16 +189,16 @@ public static class ClassMechanicsEstranged
 
                 // Explosive spears not made by the cat give the most charge, 7200 ticks, and are
                 // given back as plain spears.
-                if (shnup is ExplosiveSpear && !BurnoutSpearCWT.ExplosiveSpearClass.GetESpearValue(shnup as ExplosiveSpear).EstrangedSpear)
+                if (swallowed is ExplosiveSpear && !BurnoutSpearCWT.ExplosiveSpearClass.GetESpearValue(swallowed as ExplosiveSpear).EstrangedSpear)
                 {
                     self.objectInStomach = null;
                     BurnoutSlugCatCWT.YourSlugcatClass.GetCat(self).ChargeAmount += 7200;
 
-                    AbstractPhysicalObject spirit = new AbstractSpear(self.room.world, null, self.room.GetWorldCoordinate(self.mainBodyChunk.pos), self.room.game.GetNewID(), false, false);
-                    self.room.abstractRoom.AddEntity(spirit);
-                    spirit.RealizeInRoom();
+                    AbstractPhysicalObject plainSpear = new AbstractSpear(self.room.world, null, self.room.GetWorldCoordinate(self.mainBodyChunk.pos), self.room.game.GetNewID(), false, false);
+                    self.room.abstractRoom.AddEntity(plainSpear);
+                    plainSpear.RealizeInRoom();
                     if (!(self.FreeHand() == -1))
-                    {self.SlugcatGrab(spirit.realizedObject, self.FreeHand());}
+                    {self.SlugcatGrab(plainSpear.realizedObject, self.FreeHand());}
                     return;
                 }
 
@@ -218,13 +218,13 @@ public static class ClassMechanicsEstranged
                 self.SubtractFood(2);
                 self.objectInStomach = null;
             }
-            else if (shnup is FirecrackerPlant)
+            else if (swallowed is FirecrackerPlant)
             {
                 // Firecracker plants give 3600 ticks of charge, half of an explosive spear.
                 BurnoutSlugCatCWT.YourSlugcatClass.GetCat(self).ChargeAmount += 3600;
                 self.objectInStomach = null;
             }
-            else if ((shnup is PuffBall || shnup is SporePlant || shnup is FlareBomb) && BurnoutSlugCatCWT.YourSlugcatClass.GetCat(self).ChargeAmount > 0)
+            else if ((swallowed is PuffBall || swallowed is SporePlant || swallowed is FlareBomb) && BurnoutSlugCatCWT.YourSlugcatClass.GetCat(self).ChargeAmount > 0)
             {
                 // Spore and flash items set off the cat, but only while it holds charge.
                 EstrangedExplosiveDie(self);   
@@ -270,10 +270,10 @@ public static class ClassMechanicsEstranged
     #region PLAYER UPDATE FUNCTION
     public static void Update(On.Player.orig_Update orig, Player self, bool eu)
     {
-        // With sfc = 10, kuuq is 5 and num5 is 7. PyroDeath comes at a counter of 10, and stuns
+        // With overheatLimit = 10, warningThreshold is 5 and stunThreshold is 7. PyroDeath comes at a counter of 10, and stuns
         // start at 7.
-        int sfc = 10; //death value
-        int kuuq = Mathf.Max(1, sfc - 5); //energy loss value
+        int overheatLimit = 10; //death value
+        int warningThreshold = Mathf.Max(1, overheatLimit - 5); //energy loss value
 
         //background mechanics
         if (!self.input[0].AnyInput && self.room != null && self.grasps[0] != null)
@@ -305,7 +305,7 @@ public static class ClassMechanicsEstranged
         //charge mechanics
         {
             Color color = BurnoutSlugCatCWT.YourSlugcatClass.GetCat(self).BlastCol;
-            Vector2 val = RWCustom.Custom.RNV();
+            Vector2 sparkDir = RWCustom.Custom.RNV();
 
             // Anything that ends up in grasp 1 is moved to grasp 0, so the cat holds at most one
             // item, in grasp 0.
@@ -352,7 +352,7 @@ public static class ClassMechanicsEstranged
 
                 if (BurnoutSlugCatCWT.YourSlugcatClass.GetCat(self).SuperPyroWindup > 0)
                 {
-                    self.room.AddObject(new Spark(self.mainBodyChunk.pos + val * UnityEngine.Random.value * 40f, val * Mathf.Lerp(4f, 30f, UnityEngine.Random.value), Color.white, null, 4, 18));
+                    self.room.AddObject(new Spark(self.mainBodyChunk.pos + sparkDir * UnityEngine.Random.value * 40f, sparkDir * Mathf.Lerp(4f, 30f, UnityEngine.Random.value), Color.white, null, 4, 18));
                     self.room.AddObject(new Explosion.ExplosionSmoke(self.mainBodyChunk.pos, Custom.RNV() * 2f * UnityEngine.Random.value, 1f));
                     self.Blink(5);
                 }
@@ -385,7 +385,7 @@ public static class ClassMechanicsEstranged
 
                     if (self.pyroJumpCooldown <= 0f)
                     {
-                        if (self.pyroJumpCounter >= kuuq)
+                        if (self.pyroJumpCounter >= warningThreshold)
                         {self.pyroJumpCooldown = 40f;}
                         else
                         {self.pyroJumpCooldown = 60f;}
@@ -394,7 +394,7 @@ public static class ClassMechanicsEstranged
                 }
                 self.pyroParryCooldown--;
 
-                if (self.pyroJumpCounter >= kuuq)
+                if (self.pyroJumpCounter >= warningThreshold)
                 {
                     if (UnityEngine.Random.value < 0.25f)
                     {self.room.AddObject(new Explosion.ExplosionSmoke(self.mainBodyChunk.pos, Custom.RNV() * 2f * UnityEngine.Random.value, 1f));}
@@ -413,9 +413,9 @@ public static class ClassMechanicsEstranged
                         self.forceSleepCounter = 0;
                     }
 
-                    // While charged, each jump adds 2 until the counter passes kuuq, so the cat
+                    // While charged, each jump adds 2 until the counter passes warningThreshold, so the cat
                     // overheats faster. For example, 0→2→4→6, then +1 each jump.
-                    if (self.pyroJumpCounter <= kuuq)
+                    if (self.pyroJumpCounter <= warningThreshold)
                     {self.pyroJumpCounter += 2;}
                     else
                     {self.pyroJumpCounter++;}
@@ -425,12 +425,12 @@ public static class ClassMechanicsEstranged
 
                     Vector2 pos = self.firstChunk.pos;
 
-                    for (int o = 0; o < 8; o++)
+                    for (int i = 0; i < 8; i++)
                     {self.room.AddObject(new Explosion.ExplosionSmoke(pos, Custom.RNV() * 5f * UnityEngine.Random.value, 1f));}
 
                     self.room.AddObject(new Explosion.ExplosionLight(pos, 160f, 1f, 3, color));
-                    for (int num4 = 0; num4 < 10; num4++)
-                    {self.room.AddObject(new Spark(pos + val * UnityEngine.Random.value * 40f, val * Mathf.Lerp(4f, 30f, UnityEngine.Random.value), Color.white, null, 4, 18));}
+                    for (int j = 0; j < 10; j++)
+                    {self.room.AddObject(new Spark(pos + sparkDir * UnityEngine.Random.value * 40f, sparkDir * Mathf.Lerp(4f, 30f, UnityEngine.Random.value), Color.white, null, 4, 18));}
                     
                     self.room.AddObject(new Explosion(self.room, self, self.mainBodyChunk.pos, 7, 250f, 6.2f, 2f, 280f, 0.25f, self, 0.7f, 160f, 1f));
                     self.room.AddObject(new Explosion.ExplosionLight(self.mainBodyChunk.pos, 280f, 1f, 7, color));
@@ -441,13 +441,13 @@ public static class ClassMechanicsEstranged
                     self.room.ScreenMovement(self.mainBodyChunk.pos, default(Vector2), 1f);
                     self.room.PlaySound(SoundID.Fire_Spear_Explode, self.mainBodyChunk.pos, 0.3f + UnityEngine.Random.value * 0.3f, 0.5f + UnityEngine.Random.value * 2f);
 
-                    // The stun grows by 60 ticks per step at or above num5. A counter of 8 gives
+                    // The stun grows by 60 ticks per step at or above stunThreshold. A counter of 8 gives
                     // 60 × (8 − 6) = 120 ticks.
-                    int num5 = Mathf.Max(1, sfc - 3);
-                    if (self.pyroJumpCounter >= num5)
-                    {self.Stun(60 * (self.pyroJumpCounter - (num5 - 1)));}
+                    int stunThreshold = Mathf.Max(1, overheatLimit - 3);
+                    if (self.pyroJumpCounter >= stunThreshold)
+                    {self.Stun(60 * (self.pyroJumpCounter - (stunThreshold - 1)));}
 
-                    if (self.pyroJumpCounter >= sfc)
+                    if (self.pyroJumpCounter >= overheatLimit)
                     {self.PyroDeath();}
                 }
             }
@@ -459,7 +459,7 @@ public static class ClassMechanicsEstranged
 
                         if (self.pyroJumpCooldown <= 0f)
                         {
-                            if (self.pyroJumpCounter >= kuuq)
+                            if (self.pyroJumpCounter >= warningThreshold)
                             {self.pyroJumpCooldown = 40f;}
                             else
                             {self.pyroJumpCooldown = 60f;}
@@ -468,7 +468,7 @@ public static class ClassMechanicsEstranged
                     }
                     self.pyroParryCooldown--;
 
-                    if (self.pyroJumpCounter >= kuuq)
+                    if (self.pyroJumpCounter >= warningThreshold)
                     {
                         if (UnityEngine.Random.value < 0.25f)
                         {self.room.AddObject(new Explosion.ExplosionSmoke(self.mainBodyChunk.pos, Custom.RNV() * 2f * UnityEngine.Random.value, 1f));}
@@ -489,7 +489,7 @@ public static class ClassMechanicsEstranged
 
                         // Both branches add 1, so an uncharged jump always raises the counter by
                         // exactly 1.
-                        if (self.pyroJumpCounter >= kuuq)
+                        if (self.pyroJumpCounter >= warningThreshold)
                         {self.pyroJumpCounter+= 1;}
                         else
                         {self.pyroJumpCounter+=1;}
@@ -499,14 +499,14 @@ public static class ClassMechanicsEstranged
 
                         Vector2 pos = self.firstChunk.pos;
 
-                        for (int o = 0; o < 8; o++)
+                        for (int i = 0; i < 8; i++)
                         {
                             self.room.AddObject(new Explosion.ExplosionSmoke(pos, Custom.RNV() * 5f * UnityEngine.Random.value, 1f));
                         }
                         self.room.AddObject(new Explosion.ExplosionLight(pos, 160f, 1f, 3, color));
-                        for (int num4 = 0; num4 < 10; num4++)
+                        for (int j = 0; j < 10; j++)
                         {
-                        self.room.AddObject(new Spark(pos + val * UnityEngine.Random.value * 40f, val * Mathf.Lerp(4f, 30f, UnityEngine.Random.value), Color.white, null, 4, 18));
+                        self.room.AddObject(new Spark(pos + sparkDir * UnityEngine.Random.value * 40f, sparkDir * Mathf.Lerp(4f, 30f, UnityEngine.Random.value), Color.white, null, 4, 18));
                         }
 
                     self.room.AddObject(new ShockWave(pos, 200f, 0.2f, 6, false));
@@ -514,13 +514,13 @@ public static class ClassMechanicsEstranged
                     self.room.InGameNoise(new Noise.InGameNoise(pos, 8000f, self, 1f));
 
                         List<Weapon> list = new List<Weapon>();
-                        for (int num6 = 0; num6 < self.room.physicalObjects.Length; num6++)
+                        for (int k = 0; k < self.room.physicalObjects.Length; k++)
                         {
-                            for (int num7 = 0; num7 < self.room.physicalObjects[num6].Count; num7++)
+                            for (int l = 0; l < self.room.physicalObjects[k].Count; l++)
                             {
-                                if (self.room.physicalObjects[num6][num7] is Weapon)
+                                if (self.room.physicalObjects[k][l] is Weapon)
                                 {
-                                    Weapon weapon = self.room.physicalObjects[num6][num7] as Weapon;
+                                    Weapon weapon = self.room.physicalObjects[k][l] as Weapon;
                                     // Only weapons in flight within 300 units are deflected.
                                     if (weapon.mode == Weapon.Mode.Thrown && Custom.Dist(pos, weapon.firstChunk.pos) < 300f)
                                     {
@@ -529,30 +529,30 @@ public static class ClassMechanicsEstranged
                                 }
                                 // Other players are hit only if co-op is unavailable, friendly
                                 // fire is on, or they are NPCs.
-                                if (self.room.physicalObjects[num6][num7] is Creature && !(self.room.physicalObjects[num6][num7] == self) && (!ModManager.CoopAvailable || Custom.rainWorld.options.friendlyFire || !(self.room.physicalObjects[num6][num7] is Player) || (self.room.physicalObjects[num6][num7] as Player).isNPC))
+                                if (self.room.physicalObjects[k][l] is Creature && !(self.room.physicalObjects[k][l] == self) && (!ModManager.CoopAvailable || Custom.rainWorld.options.friendlyFire || !(self.room.physicalObjects[k][l] is Player) || (self.room.physicalObjects[k][l] as Player).isNPC))
                                 {
-                                    Creature shoutout = self.room.physicalObjects[num6][num7] as Creature;
+                                    Creature creature = self.room.physicalObjects[k][l] as Creature;
                                     // A creature within 200 units is hit when it is in sight, or
                                     // regardless of sight when closer than 60.
-                                    if (Custom.Dist(pos, shoutout.firstChunk.pos) < 200f && (Custom.Dist(pos, shoutout.firstChunk.pos) < 60f || self.room.VisualContact(self.abstractCreature.pos, shoutout.abstractCreature.pos)))
+                                    if (Custom.Dist(pos, creature.firstChunk.pos) < 200f && (Custom.Dist(pos, creature.firstChunk.pos) < 60f || self.room.VisualContact(self.abstractCreature.pos, creature.abstractCreature.pos)))
                                     {
-                                        self.room.socialEventRecognizer.WeaponAttack(null, self, shoutout, true);
-                                        shoutout.SetKillTag(self.abstractCreature);
-                                        if (shoutout is Scavenger)
+                                        self.room.socialEventRecognizer.WeaponAttack(null, self, creature, true);
+                                        creature.SetKillTag(self.abstractCreature);
+                                        if (creature is Scavenger)
                                         {
-                                            (shoutout as Scavenger).HeavyStun(80);
+                                            (creature as Scavenger).HeavyStun(80);
                                         }
                                         else
                                         {
-                                            shoutout.Stun(80);
+                                            creature.Stun(80);
                                         }
-                                        shoutout.firstChunk.vel = Custom.DegToVec(Custom.AimFromOneVectorToAnother(pos, shoutout.firstChunk.pos)) * 30f;
+                                        creature.firstChunk.vel = Custom.DegToVec(Custom.AimFromOneVectorToAnother(pos, creature.firstChunk.pos)) * 30f;
                                         // Tentacle plants drop whatever they hold, so a caught cat
                                         // is freed.
-                                        if (shoutout is TentaclePlant)
+                                        if (creature is TentaclePlant)
                                         {
-                                        for (int grarg = 0; grarg < shoutout.grasps.Length; grarg++) 
-                                            {shoutout.ReleaseGrasp(grarg);}
+                                        for (int i = 0; i < creature.grasps.Length; i++) 
+                                            {creature.ReleaseGrasp(i);}
                                         }               
                                     }
                                 }
@@ -564,20 +564,20 @@ public static class ClassMechanicsEstranged
                         {
                             self.room.game.GetArenaGameSession.arenaSitting.players[0].parries++;
                         }
-                        for (int num8 = 0; num8 < list.Count; num8++)
+                        for (int m = 0; m < list.Count; m++)
                         {
-                            list[num8].ChangeMode(Weapon.Mode.Free);
-                            list[num8].firstChunk.vel = Custom.DegToVec(Custom.AimFromOneVectorToAnother(pos, list[num8].firstChunk.pos)) * 20f;
-                            list[num8].SetRandomSpin();
+                            list[m].ChangeMode(Weapon.Mode.Free);
+                            list[m].firstChunk.vel = Custom.DegToVec(Custom.AimFromOneVectorToAnother(pos, list[m].firstChunk.pos)) * 20f;
+                            list[m].SetRandomSpin();
                         }
                         
-                        int num5 = Mathf.Max(1, sfc - 3);
-                        if (self.pyroJumpCounter >= num5)
+                        int stunThreshold = Mathf.Max(1, overheatLimit - 3);
+                        if (self.pyroJumpCounter >= stunThreshold)
                         {
-                            self.Stun(60 * (self.pyroJumpCounter - (num5 - 1)));
+                            self.Stun(60 * (self.pyroJumpCounter - (stunThreshold - 1)));
                         }
 
-                        if (self.pyroJumpCounter >= sfc)
+                        if (self.pyroJumpCounter >= overheatLimit)
                         {
                             self.PyroDeath();
                         }
@@ -591,7 +591,7 @@ public static class ClassMechanicsEstranged
                 BurnoutSlugCatCWT.YourSlugcatClass.GetCat(self).ChargeAmount--;
                 if (UnityEngine.Random.value < 0.05)
                 {
-                    self.room.AddObject(new Spark(self.mainBodyChunk.pos + val * UnityEngine.Random.value * 40f, val * Mathf.Lerp(4f, 30f, UnityEngine.Random.value), BurnoutSlugCatCWT.YourSlugcatClass.GetCat(self).BlastCol, null, 4, 18));
+                    self.room.AddObject(new Spark(self.mainBodyChunk.pos + sparkDir * UnityEngine.Random.value * 40f, sparkDir * Mathf.Lerp(4f, 30f, UnityEngine.Random.value), BurnoutSlugCatCWT.YourSlugcatClass.GetCat(self).BlastCol, null, 4, 18));
                 }
                 if (UnityEngine.Random.value < 0.05)
                 {
@@ -603,11 +603,11 @@ public static class ClassMechanicsEstranged
     #endregion
 
     #region FOOD REACTION AND PREFERENCES
-    public static void ObjectEaten(On.Player.orig_ObjectEaten orig, Player self, IPlayerEdible e)
+    public static void ObjectEaten(On.Player.orig_ObjectEaten orig, Player self, IPlayerEdible edible)
     {
-        orig(self, e);
+        orig(self, edible);
         if (self.SlugCatClass.value == "Estranged")
-        {EstrangedFoodReaction(e as PhysicalObject, self);}
+        {EstrangedFoodReaction(edible as PhysicalObject, self);}
     }
 
     public static void EstrangedFoodReaction(PhysicalObject food, Player self)
@@ -703,17 +703,17 @@ public static class ClassMechanicsEstranged
     //estranged tail shape
     {
         orig(self, ow);
-        // The custom tail is only built for a body not drawn as a pup. num scales segment width
-        // and num2 scales segment length. The isPup terms halve the pup values.
+        // The custom tail is only built for a body not drawn as a pup. widthScale scales segment width
+        // and lengthScale scales segment length. The isPup terms halve the pup values.
         if (self.player.SlugCatClass.value == "Estranged" && !self.RenderAsPup)
         {
 
-            float num = 0.85f + 0.3f * Mathf.Lerp(self.player.npcStats.Wideness, 0.5f, (self.player.playerState.isPup) ? 0.5f : 0f);
-            float num2 = (0.75f + 0.5f * self.player.npcStats.Size) * ((self.player.playerState.isPup) ? 0.5f : 1f);
-            self.tail[0] = new TailSegment(self, 6f * num, 4f * num2, null, 0.85f, 1f, 1f, true);
-            self.tail[1] = new TailSegment(self, 4f * num, 7f * num2, self.tail[0], 0.85f, 1f, 0.5f, true);
-            self.tail[2] = new TailSegment(self, 2.5f * num, 7f * num2, self.tail[1], 0.85f, 1f, 0.5f, true);
-            self.tail[3] = new TailSegment(self, 1f * num, 7f * num2, self.tail[2], 0.85f, 1f, 0.5f, true);
+            float widthScale = 0.85f + 0.3f * Mathf.Lerp(self.player.npcStats.Wideness, 0.5f, (self.player.playerState.isPup) ? 0.5f : 0f);
+            float lengthScale = (0.75f + 0.5f * self.player.npcStats.Size) * ((self.player.playerState.isPup) ? 0.5f : 1f);
+            self.tail[0] = new TailSegment(self, 6f * widthScale, 4f * lengthScale, null, 0.85f, 1f, 1f, true);
+            self.tail[1] = new TailSegment(self, 4f * widthScale, 7f * lengthScale, self.tail[0], 0.85f, 1f, 0.5f, true);
+            self.tail[2] = new TailSegment(self, 2.5f * widthScale, 7f * lengthScale, self.tail[1], 0.85f, 1f, 0.5f, true);
+            self.tail[3] = new TailSegment(self, 1f * widthScale, 7f * lengthScale, self.tail[2], 0.85f, 1f, 0.5f, true);
             // Old tail segments are swapped for the new ones in bodyParts, so graphics updates
             // move the new segments.
             List<BodyPart> bodyParts = self.bodyParts.ToList();
@@ -735,23 +735,23 @@ public static class ClassMechanicsEstranged
 
         //BIG ASS EXPLOSION
         self.room.AddObject(new Explosion(self.room, self, pos, 5, 110f, 5f, 1.1f, 60f, 0.3f, self, 0.8f, 0f, 1f));
-        for (int o = 0; o < 14; o++)
+        for (int i = 0; i < 14; i++)
         {self.room.AddObject(new Explosion.ExplosionSmoke(pos, Custom.RNV() * 5f * UnityEngine.Random.value, 1f));}
 
         self.room.AddObject(new Explosion.ExplosionLight(pos, 160f, 1f, 3, Color.white));
         self.room.AddObject(new ShockWave(pos, 60f, 0.045f, 4, false));
 
-        for (int num4 = 0; num4 < 20; num4++)
+        for (int i = 0; i < 20; i++)
         {
-            Vector2 val2 = Custom.RNV();
-            self.room.AddObject(new Spark(pos + val2 * UnityEngine.Random.value * 40f, val2 * Mathf.Lerp(4f, 30f, UnityEngine.Random.value), Color.white, null, 4, 18));
+            Vector2 sparkVec = Custom.RNV();
+            self.room.AddObject(new Spark(pos + sparkVec * UnityEngine.Random.value * 40f, sparkVec * Mathf.Lerp(4f, 30f, UnityEngine.Random.value), Color.white, null, 4, 18));
         }
 
         self.room.ScreenMovement(pos, default(Vector2), 0.7f);
         // Stuck objects are detached before Die, so spears or grabs do not stay attached to the
         // body.
-        for (int num6 = 0; num6 < self.abstractPhysicalObject.stuckObjects.Count; num6++)
-        {self.abstractPhysicalObject.stuckObjects[num6].Deactivate();}
+        for (int i = 0; i < self.abstractPhysicalObject.stuckObjects.Count; i++)
+        {self.abstractPhysicalObject.stuckObjects[i].Deactivate();}
         
         self.room.PlaySound(SoundID.Fire_Spear_Explode, pos);
         self.room.InGameNoise(new Noise.InGameNoise(pos, 8000f, self, 1f));
@@ -761,30 +761,30 @@ public static class ClassMechanicsEstranged
     public static bool PyroInputs(Player self)
     {
         // The jump is blocked while eating meat or mauling.
-        bool flag = self.eatMeat >= 20 || self.maulTimer >= 15;
-        int num = 3;
-        bool flag2 = false;
-        bool flag3 = false;
-        int num2 = 0;
+        bool eatingOrMauling = self.eatMeat >= 20 || self.maulTimer >= 15;
+        int maxuses = 3;
+        bool pickupPressed = false;
+        bool jumpPressed = false;
+        int j = 0;
         // This scans input frames 0 to 3. A press seen in frame 3 sets the flag to false, so a
         // button held for 4 or more frames does not count and a fresh press is needed.
-        while (num2 <= num)
+        while (j <= maxuses)
         {
-            if (self.input[num2].pckp)
+            if (self.input[j].pckp)
             {
-                flag2 = (num2 < num);
+                pickupPressed = (j < maxuses);
             }
-            if (self.input[num2].jmp)
+            if (self.input[j].jmp)
             {
-                flag3 = (num2 < num);
+                jumpPressed = (j < maxuses);
             }
-            num2++;
+            j++;
         }
-        bool flag4 = flag2 && self.wantToJump > 0;
+        bool bufferedJumpParry = pickupPressed && self.wantToJump > 0;
         // The grounded variant needs down plus a fresh jump and pickup. The other variant needs a
         // fresh pickup while a jump is buffered.
-        bool flag6 = self.input[0].y < 0 && self.bodyChunks[1].contactPoint.y < 0 && flag3 && flag2;
-        if (self.Consious && (flag4 || flag6) && !self.submerged && !flag && self.pyroParryCooldown <= 0f)
+        bool groundedParry = self.input[0].y < 0 && self.bodyChunks[1].contactPoint.y < 0 && jumpPressed && pickupPressed;
+        if (self.Consious && (bufferedJumpParry || groundedParry) && !self.submerged && !eatingOrMauling && self.pyroParryCooldown <= 0f)
         {
             return true;
         }
