@@ -302,19 +302,18 @@ public static class ClassMechanicsBetrayed
             float breathWave = 0.5f + 0.5f * Mathf.Sin(Mathf.Lerp(self.lastBreath, self.breath, tStacker) * 3.1415927f * 2f);
             sLeaser.sprites[0].scaleX = (0.76f + self.player.sleepCurlUp * 0.2f) + 0.05f * breathWave - 0.05f * self.malnourished;
             sLeaser.sprites[1].scaleX = (0.76f + self.player.sleepCurlUp * 0.2f) + 0.05f * breathWave - 0.05f * self.malnourished;
-            FSprite fsprite = sLeaser.sprites[3];
-            fsprite.scaleX *= 0.85f;
+            sLeaser.sprites[3].scaleX *= 0.85f;
 
             int index = BurnoutSlugCatCWT.YourSlugcatClass.GetCat(self.player).FaceScarIndex;
             // Head scale -1 means a mirrored head, so the L variant of the element is chosen;
             // otherwise R.
             if (sLeaser.sprites[9].scale == -1)
             {
-                (sLeaser.sprites[9] as FFacetElementNode).element = Futile.atlasManager.GetElementWithName("Betrayed_L_" + (sLeaser.sprites[9] as FFacetElementNode).element.name);
+                sLeaser.sprites[9].element = Futile.atlasManager.GetElementWithName("Betrayed_L_" + sLeaser.sprites[9].element.name);
             }
             else
             {
-                (sLeaser.sprites[9] as FFacetElementNode).element = Futile.atlasManager.GetElementWithName("Betrayed_R_" + (sLeaser.sprites[9] as FFacetElementNode).element.name);
+                sLeaser.sprites[9].element = Futile.atlasManager.GetElementWithName("Betrayed_R_" + sLeaser.sprites[9].element.name);
             }
 
             sLeaser.sprites[index].rotation = sLeaser.sprites[9].rotation;
@@ -329,7 +328,7 @@ public static class ClassMechanicsBetrayed
             else
             {
                 var faceRange = 0;
-                var headName = (sLeaser.sprites[9] as FFacetElementNode).element.name;
+                var headName = sLeaser.sprites[9].element.name;
                 var headScale = sLeaser.sprites[9].scale;
 
                 if (headScale == -1f)
