@@ -299,7 +299,7 @@ public static class ClassMechanicsBetrayed
         {
             // breathWave is a breathing wave from 0 to 1. Body width = 0.76 + curl*0.2 + 0.05*wave -
             // 0.05*malnourishment, for example 0.81 at full breath.
-            float breathWave = 0.5f + 0.5f * Mathf.Sin(Mathf.Lerp(self.lastBreath, self.breath, tStacker) * 3.1415927f * 2f);
+            float breathWave = 0.5f + 0.5f * Mathf.Sin(Mathf.Lerp(self.lastBreath, self.breath, tStacker) * Mathf.PI * 2f);
             sLeaser.sprites[0].scaleX = (0.76f + self.player.sleepCurlUp * 0.2f) + 0.05f * breathWave - 0.05f * self.malnourished;
             sLeaser.sprites[1].scaleX = (0.76f + self.player.sleepCurlUp * 0.2f) + 0.05f * breathWave - 0.05f * self.malnourished;
             sLeaser.sprites[3].scaleX *= 0.85f;

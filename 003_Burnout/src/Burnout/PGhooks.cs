@@ -458,7 +458,7 @@ public static class PGhooks
                         {
                             // While retrieving, the hand swings out and down, then up toward the
                             // head as the counter goes from 9 to 20.
-                            self.hands[reachingHand].relativeHuntPos = Vector3.Slerp(new Vector2(((reachingHand == 0) ? -1f : 1f) * 20f, -30f) * Mathf.Sin(Mathf.InverseLerp(9, 20, bdata.bag.counter) * 3.1415927f), new Vector2(0f, 1f), Mathf.InverseLerp(9, 20, bdata.bag.counter));
+                            self.hands[reachingHand].relativeHuntPos = Vector3.Slerp(new Vector2(((reachingHand == 0) ? -1f : 1f) * 20f, -30f) * Mathf.Sin(Mathf.InverseLerp(9, 20, bdata.bag.counter) * Mathf.PI), new Vector2(0f, 1f), Mathf.InverseLerp(9, 20, bdata.bag.counter));
                         }
                         else
                         {
