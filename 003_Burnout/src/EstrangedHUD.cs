@@ -90,9 +90,9 @@ public static class EstrangedHUD
     public static Player.InputPackage PlayerInput(On.RWInput.orig_PlayerInput orig, int playernumber, RainWorld rainWorld)
 
     {
-        bool flag = false;
+        bool clearMapInput = false;
         Player.InputPackage result = orig(playernumber, rainWorld);
-        if (flag)
+        if (clearMapInput)
         {
             result.mp = false;
         }

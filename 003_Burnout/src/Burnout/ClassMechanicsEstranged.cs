@@ -1210,7 +1210,7 @@ namespace Burnout
         }
         private static void LeapBurst(EstrangedModule.CyanData data, Player self)
         {
-            Vector2 vector = RWCustom.Custom.RNV();
+            Vector2 sparkDir = RWCustom.Custom.RNV();
             Vector2 explodePos = self.firstChunk.pos;
             for (int i = 0; i < 8; i++)
             {
@@ -1219,7 +1219,7 @@ namespace Burnout
             self.room.AddObject(new Explosion.ExplosionLight(explodePos, 160f, 1f, 3, data.BlastCol));
             for (int j = 0; j < 10; j++)
             {
-                self.room.AddObject(new Spark(explodePos + vector * UnityEngine.Random.value * 40f, vector * Mathf.Lerp(4f, 30f, UnityEngine.Random.value), Color.white, null, 4, 18));
+                self.room.AddObject(new Spark(explodePos + sparkDir * UnityEngine.Random.value * 40f, sparkDir * Mathf.Lerp(4f, 30f, UnityEngine.Random.value), Color.white, null, 4, 18));
             }
             // Charged leaps make a larger shockwave and noise that creatures can hear; other leaps
             // make a smaller, quieter burst with no noise.
