@@ -70,13 +70,13 @@ public static class ClassMechanicsBetrayed
         }
     }
 
-    public static void Seedcob_HitByWeapon(On.SeedCob.orig_HitByWeapon orig, SeedCob self, Weapon w)
+    public static void Seedcob_HitByWeapon(On.SeedCob.orig_HitByWeapon orig, SeedCob self, Weapon weapon)
     {
         // A spear thrown by Betrayed never runs the original hit logic. Only a Javelin pops a
         // seed, and any other spear has no effect.
-        if (w is Spear && w.thrownBy is Player && isBetrayed(w.thrownBy as Player))
+        if (weapon is Spear && weapon.thrownBy is Player && isBetrayed(weapon.thrownBy as Player))
         {
-            Spear realspear = w as Spear;
+            Spear realspear = weapon as Spear;
             if (realspear is Javelin)
             {
                 AbstractPhysicalObject abstractPhysicalObject = new AbstractConsumable(self.room.world, MoreSlugcats.MoreSlugcatsEnums.AbstractObjectType.Seed, null, self.room.GetWorldCoordinate(self.firstChunk.pos), self.room.game.GetNewID(), -1, -1, null);
@@ -86,7 +86,7 @@ public static class ClassMechanicsBetrayed
             }
         }
         else
-            orig(self, w);
+            orig(self, weapon);
     }
 
     public static bool isBetrayed(this Player self)

@@ -108,15 +108,15 @@ public static class ClassMechanicsEstranged
 
     #region CAN I AND I SWALLOW THIS
 
-    public static bool CanBeSwallowed(On.Player.orig_CanBeSwallowed orig, Player self, PhysicalObject o)
+    public static bool CanBeSwallowed(On.Player.orig_CanBeSwallowed orig, Player self, PhysicalObject obj)
     {
         // A plain spear only counts as swallowable when the cat is already charged and has at
         // least 2 food, since swallowing it turns it into an explosive spear and costs 2 food.
         // Explosive spears made by the cat itself are excluded so they cannot be eaten back for
         // charge.
-        bool charged = self.SlugCatClass.value == "Estranged" && o is Spear && !(o as Spear).abstractSpear.explosive && BurnoutSlugCatCWT.YourSlugcatClass.GetCat(self).ChargeAmount > 0 && self.FoodInStomach >= 2;
-        bool eswallow = self.SlugCatClass.value == "Estranged" && o is ExplosiveSpear && !BurnoutSpearCWT.ExplosiveSpearClass.GetESpearValue(o as ExplosiveSpear).EstrangedSpear;
-        return orig(self, o) || charged || eswallow;  
+        bool charged = self.SlugCatClass.value == "Estranged" && obj is Spear && !(obj as Spear).abstractSpear.explosive && BurnoutSlugCatCWT.YourSlugcatClass.GetCat(self).ChargeAmount > 0 && self.FoodInStomach >= 2;
+        bool eswallow = self.SlugCatClass.value == "Estranged" && obj is ExplosiveSpear && !BurnoutSpearCWT.ExplosiveSpearClass.GetESpearValue(obj as ExplosiveSpear).EstrangedSpear;
+        return orig(self, obj) || charged || eswallow;  
     }
 
     //Regurg function
