@@ -70,13 +70,13 @@ public static class ClassMechanicsBetrayed
         }
     }
 
-    public static void Seedcob_HitByWeapon(On.SeedCob.orig_HitByWeapon orig, SeedCob self, Weapon w)
+    public static void Seedcob_HitByWeapon(On.SeedCob.orig_HitByWeapon orig, SeedCob self, Weapon weapon)
     {
         // A spear thrown by Betrayed never runs the original hit logic. Only a Javelin pops a
         // seed, and any other spear has no effect.
-        if (w is Spear && w.thrownBy is Player && isBetrayed(w.thrownBy as Player))
+        if (weapon is Spear && weapon.thrownBy is Player && isBetrayed(weapon.thrownBy as Player))
         {
-            Spear realspear = w as Spear;
+            Spear realspear = weapon as Spear;
             if (realspear is Javelin)
             {
                 AbstractPhysicalObject abstractPhysicalObject = new AbstractConsumable(self.room.world, MoreSlugcats.MoreSlugcatsEnums.AbstractObjectType.Seed, null, self.room.GetWorldCoordinate(self.firstChunk.pos), self.room.game.GetNewID(), -1, -1, null);
@@ -86,7 +86,7 @@ public static class ClassMechanicsBetrayed
             }
         }
         else
-            orig(self, w);
+            orig(self, weapon);
     }
 
     public static bool isBetrayed(this Player self)
@@ -128,34 +128,34 @@ public static class ClassMechanicsBetrayed
     public static void MSCUpdate(On.Player.orig_UpdateMSC orig, Player self)
     {
         orig(self);
-        if (BetrayedModule.TryGetBlue(self, out BetrayedModule.BlueData b))
+        if (BetrayedModule.TryGetBlue(self, out BetrayedModule.BlueData data))
         {
             // While the cooldown is running, recovery is held at 0. Recovery then climbs to 800
             // and the player blinks until it gets there.
-            if (b.TailBombCooldown > 0)
+            if (data.TailBombCooldown > 0)
             {
-                b.TailBombCooldown--;
-                b.TailBombRecovery = 0;
+                data.TailBombCooldown--;
+                data.TailBombRecovery = 0;
             }
-            if (b.TailBombCooldown <= 0 && b.TailBombRecovery < 800)
+            if (data.TailBombCooldown <= 0 && data.TailBombRecovery < 800)
             {
-                b.TailBombRecovery++;
+                data.TailBombRecovery++;
             }
-            if (b.TailBombCooldown > 0 || b.TailBombRecovery < 800)
+            if (data.TailBombCooldown > 0 || data.TailBombRecovery < 800)
             {
                 self.Blink(5);
             }
             // Holding throw keeps the cooldown at 1, so recovery cannot start while the button is
             // held.
             if (self.input[0].thrw)
-                b.TailBombCooldown = 1;
+                data.TailBombCooldown = 1;
             // Hysteresis: exhaustion begins at an aerobicLevel of 0.95 and clears only at 0.45 or
             // below.
             if (self.aerobicLevel >= 0.95f)
-                b.exhaustion = true;
+                data.exhaustion = true;
             else if (self.aerobicLevel <= 0.45f)
-                b.exhaustion = false;
-            if (b.exhaustion)
+                data.exhaustion = false;
+            if (data.exhaustion)
                 self.Blink(5);
         }
     }

@@ -58,7 +58,7 @@ namespace Burnout
                 if (data.Charged)
                 {
                     float gorgerMult = 1.2f;
-                    // Uses ?. here although line 54 already dereferenced grasps[0] without it, so
+                    // Uses ?. here although wasSpear above already dereferenced grasps[0] without it, so
                     // a null grasp would have thrown earlier.
                     if (self.grasps[0]?.grabbed is ExplosiveSpear)
                     {
@@ -244,17 +244,17 @@ namespace Burnout
             Player player = self.owner.owner as Player;
             if (EstrangedModule.TryGetCyan(player, out var data))
             {
-                int num1 = -1;
+                int eatingHand = -1;
                 // Stops at the first hand holding an explosive, so only one hand animates even
                 // when both hands hold one.
-                for (int i = 0; num1 < 0 && i < 2; ++i)
+                for (int i = 0; eatingHand < 0 && i < 2; ++i)
                 {
                     if (player.grasps[i] != null && player.grasps[i].ExplosiveHandsCheck())
                     {
-                        num1 = i;
+                        eatingHand = i;
                     }
                 }
-                if (num1 == self.limbNumber)
+                if (eatingHand == self.limbNumber)
                 {
                     self.relativeHuntPos *= Custom.LerpMap(data.BombEatCounter, 40f, 20f, 0.9f, 0.7f);
                     self.relativeHuntPos.y += Custom.LerpMap(data.BombEatCounter, 40f, 20f, 2f, 4f);
@@ -270,10 +270,10 @@ namespace Burnout
             { 
                 // A charged super-launch held with down marks the next jump as an upward leap;
                 // standing up cancels the mark on the following line.
-                if (self.superLaunchJump >= 20 && self.input[0].y < 0) { self.WANTTOSTAND = false; self.standing = false; data.IWantIoLeapUp = true; }
+                if (self.superLaunchJump >= 20 && self.input[0].y < 0) { self.WANTTOSTAND = false; self.standing = false; data.IWantToLeapUp = true; }
                 if (self.standing)
                 {
-                    data.IWantIoLeapUp = false;
+                    data.IWantToLeapUp = false;
                 }
             }
         }
@@ -317,7 +317,7 @@ namespace Burnout
             {
                 // A charged super-launch that is not marked as an upward leap doubles both
                 // velocity components after the base jump.
-                superLaunched = !data.IWantIoLeapUp && self.superLaunchJump >= 20 && data.Charged;
+                superLaunched = !data.IWantToLeapUp && self.superLaunchJump >= 20 && data.Charged;
             }
 
             orig(self);
@@ -330,7 +330,7 @@ namespace Burnout
                     self.mainBodyChunk.vel.x *= 2f;
                     LeapBurst(moduleJump, self);
                 }
-                else if (moduleJump.IWantIoLeapUp)
+                else if (moduleJump.IWantToLeapUp)
                 {
                     // Scales the base jump's vertical velocity: 4.75 in the neutral state, 5.5
                     // when charged, 3.9 when burnt out. The horizontal speed is set to 3.33 in the
@@ -348,7 +348,7 @@ namespace Burnout
                     self.firstChunk.vel.x = self.flipDirection * 3.33f;
                     self.animation = AnimationIndex.RocketJump;
                     self.room.PlaySound(SoundID.Slugcat_Super_Jump, self.firstChunk);
-                    moduleJump.IWantIoLeapUp = false;
+                    moduleJump.IWantToLeapUp = false;
                     self.room.PlaySound(SoundID.Slugcat_Super_Jump, self.mainBodyChunk.pos);
                     LeapBurst(moduleJump, self);
                 }
@@ -361,9 +361,9 @@ namespace Burnout
                 }
             }
         }
-        public static void Ctor(On.Player.orig_ctor orig, Player self, AbstractCreature creat, World w)//start ability
+        public static void Ctor(On.Player.orig_ctor orig, Player self, AbstractCreature abstractCreature, World world)//start ability
         {
-            orig(self, creat, w);
+            orig(self, abstractCreature, world);
 
             if (EstrangedModule.TryGetCyan(self, out var data))
             {
@@ -380,9 +380,9 @@ namespace Burnout
             // On cycle 0 of a normal story run, outside Expedition, the character starts with a
             // tagged pearl in its stomach. This check runs for every player class, and it reads
             // the game from the world, since self.room is not yet set in the constructor.
-            if (w.game.IsStorySession && w.game.GetStorySession.saveState.cycleNumber == 0 && w.game.StoryCharacter == BurnoutEnums.SlugCatClass.Estranged && (!ModManager.Expedition || (ModManager.Expedition && !w.game.rainWorld.ExpeditionMode)))
+            if (world.game.IsStorySession && world.game.GetStorySession.saveState.cycleNumber == 0 && world.game.StoryCharacter == BurnoutEnums.SlugCatClass.Estranged && (!ModManager.Expedition || (ModManager.Expedition && !world.game.rainWorld.ExpeditionMode)))
             {
-                self.objectInStomach = new MoreSlugcats.SpearMasterPearl.AbstractSpearMasterPearl(w, null, creat.pos, w.game.GetNewID(), -1, -1, null);
+                self.objectInStomach = new MoreSlugcats.SpearMasterPearl.AbstractSpearMasterPearl(world, null, abstractCreature.pos, world.game.GetNewID(), -1, -1, null);
                 (self.objectInStomach as MoreSlugcats.SpearMasterPearl.AbstractSpearMasterPearl).broadcastTagged = true;
             }
         }
@@ -412,14 +412,14 @@ namespace Burnout
             }
             return orig(self, obj);
         }
-        public static void SlugcatGrab(On.Player.orig_SlugcatGrab orig, Player self, PhysicalObject o, int g)
+        public static void SlugcatGrab(On.Player.orig_SlugcatGrab orig, Player self, PhysicalObject obj, int graspUsed)
         {
             // A pup already holding something cannot grab more; skipping orig here blocks every
             // grab into either hand.
             if (self.isEstranged() && self.playerState.isPup && self.grasps[0] != null && (!ModManager.Expedition || !RWCustom.Custom.rainWorld.ExpeditionMode || !activeUnlocks.Contains("unl-crafting")))
             {
             }
-            else orig(self, o, g);
+            else orig(self, obj, graspUsed);
         }
         public static void CreatureViolence(On.Creature.orig_Violence orig, Creature self, BodyChunk source, Vector2? directionAndMomentum, BodyChunk hitChunk, PhysicalObject.Appendage.Pos hitAppendage, Creature.DamageType type, float damage, float stunBonus)//the tag
         {
@@ -439,21 +439,21 @@ namespace Burnout
                     if (self.room == null) return;
 
                     //Cooldown to parry
-                    int fuckDeath = 10;
+                    int overheatLimit = 10;
                     //jump/parry/self-destruct cooldown 
                     if (!data.Charged && data.AteExplosive > 0)
                     {
-                        fuckDeath = 15;
+                        overheatLimit = 15;
                     }
 
                     if (self.input[0].y > 0)
                     {
-                        data.IWantIoLeapUp = false;
+                        data.IWantToLeapUp = false;
                     }
 
                     // Threshold for the overheat effects and for the faster counter decay: 5 at
                     // the normal limit, 10 at the raised one.
-                    int cum = Mathf.Max(1, fuckDeath - 5);
+                    int warningThreshold = Mathf.Max(1, overheatLimit - 5);
 
                     // Idle play animation happens only when holding something in grasp 0; after 80
                     // idle ticks the hand wanders with a 6.5% chance per tick.
@@ -508,12 +508,12 @@ namespace Burnout
                                 var gfx = self.graphicsModule as PlayerGraphics;
                                 // 30^0.2 is about 1.97, so draw positions shake by up to about 3.9
                                 // px and the head by about 2 px.
-                                float num = Mathf.Pow(30f, 0.2f);
+                                float shake = Mathf.Pow(30f, 0.2f);
                                 if (UnityEngine.Random.value < 0.75)
                                 {
-                                    gfx.drawPositions[0, 0] += RWCustom.Custom.RNV() * UnityEngine.Random.value * num * 2f;
-                                    gfx.drawPositions[0, 1] += RWCustom.Custom.RNV() * UnityEngine.Random.value * num * 2f;
-                                    gfx.head.pos += RWCustom.Custom.RNV() * UnityEngine.Random.value * num * 1f;
+                                    gfx.drawPositions[0, 0] += RWCustom.Custom.RNV() * UnityEngine.Random.value * shake * 2f;
+                                    gfx.drawPositions[0, 1] += RWCustom.Custom.RNV() * UnityEngine.Random.value * shake * 2f;
+                                    gfx.head.pos += RWCustom.Custom.RNV() * UnityEngine.Random.value * shake * 1f;
                                 }
                             }
                         }
@@ -521,7 +521,7 @@ namespace Burnout
                     }
 
                     Color color = data.BlastCol;
-                    Vector2 vector = RWCustom.Custom.RNV();
+                    Vector2 sparkDir = RWCustom.Custom.RNV();
 
                     //Remake of pyro's code of explosives for use instead of his PyroJump mechanics
 
@@ -546,13 +546,13 @@ namespace Burnout
                         }
                         if (!self.dead)
                         {
-                            int diggestCum = 1; //Burn through food in stomach, a lot faster in water.
+                            int digestPerTick = 1; //Burn through food in stomach, a lot faster in water.
                             // Underwater the stomach drains 3 or 4 ticks per frame instead of 1
                             // (Random.Range over ints excludes 5).
-                            if (self.Submersion > 0f) diggestCum = UnityEngine.Random.Range(3, 5);
+                            if (self.Submersion > 0f) digestPerTick = UnityEngine.Random.Range(3, 5);
                             if (data.PyroStomach > 0)
                             {
-                                data.PyroStomach -= diggestCum;
+                                data.PyroStomach -= digestPerTick;
                             }
                             if (data.PyroStomach < 0)
                             {
@@ -579,7 +579,7 @@ namespace Burnout
                         if (!data.SuperPyroInput) { data.SuperPyroWindup = 0; }
                         if (data.SuperPyroWindup > 0)
                         {
-                            self.room.AddObject(new Spark(self.mainBodyChunk.pos + vector * UnityEngine.Random.value * 40f, vector * Mathf.Lerp(4f, 30f, UnityEngine.Random.value), Color.white, null, 4, 18));
+                            self.room.AddObject(new Spark(self.mainBodyChunk.pos + sparkDir * UnityEngine.Random.value * 40f, sparkDir * Mathf.Lerp(4f, 30f, UnityEngine.Random.value), Color.white, null, 4, 18));
                             self.room.AddObject(new Explosion.ExplosionSmoke(self.mainBodyChunk.pos, RWCustom.Custom.RNV() * 2f * UnityEngine.Random.value, 1f));
                             self.Blink(5);
                         }
@@ -594,7 +594,7 @@ namespace Burnout
                                 self.room.AddObject(new ExplosionSpikes(self.room, self.mainBodyChunk.pos, 14, 30f, 9f, 7f, 170f, color));
                                 self.room.AddObject(new ShockWave(self.mainBodyChunk.pos, 600f, 0.09f, 6, false));
                                 self.room.AddObject(new Explosion.ExplosionSmoke(self.mainBodyChunk.pos, RWCustom.Custom.RNV() * 2f * UnityEngine.Random.value, 1f));
-                                self.room.ScreenMovement(new Vector2?(self.mainBodyChunk.pos), default, 2f);
+                                self.room.ScreenMovement(self.mainBodyChunk.pos, default, 2f);
                                 self.room.PlaySound(SoundID.Bomb_Explode, self.mainBodyChunk.pos, 0.3f + UnityEngine.Random.value * 0.3f, 0.5f + UnityEngine.Random.value * 2f);
                                 self.room.InGameNoise(new Noise.InGameNoise(self.mainBodyChunk.pos, 18000f, self, 2f));
                                 data.SuperPyroWindup = 0;
@@ -609,7 +609,7 @@ namespace Burnout
                             self.pyroJumpCooldown--;
                             if (self.pyroJumpCooldown <= 0f)
                             {
-                                if (self.pyroJumpCounter >= cum)
+                                if (self.pyroJumpCounter >= warningThreshold)
                                 {
                                     self.pyroJumpCooldown = 40f;
                                 }
@@ -622,7 +622,7 @@ namespace Burnout
                         }
                         
                         self.pyroParryCooldown--;
-                        if (self.pyroJumpCounter >= cum)
+                        if (self.pyroJumpCounter >= warningThreshold)
                         {
                             if (UnityEngine.Random.value < 0.25f)
                             {
@@ -646,7 +646,7 @@ namespace Burnout
                                 self.jumpBoost = 5f;
                                 self.forceSleepCounter = 0;
                             }
-                            if (self.pyroJumpCounter <= cum)
+                            if (self.pyroJumpCounter <= warningThreshold)
                             {
                                 self.pyroJumpCounter += 2;
                             }
@@ -664,7 +664,7 @@ namespace Burnout
                             self.room.AddObject(new Explosion.ExplosionLight(explodePos, 160f, 1f, 3, color));
                             for (int j = 0; j < 10; j++)
                             {
-                                self.room.AddObject(new Spark(explodePos + vector * UnityEngine.Random.value * 40f, vector * Mathf.Lerp(4f, 30f, UnityEngine.Random.value), Color.white, null, 4, 18));
+                                self.room.AddObject(new Spark(explodePos + sparkDir * UnityEngine.Random.value * 40f, sparkDir * Mathf.Lerp(4f, 30f, UnityEngine.Random.value), Color.white, null, 4, 18));
                             }
                             self.room.AddObject(new Explosion(self.room, self, self.mainBodyChunk.pos, 7, 200f, 6f, 1.75f, 280f, 0.25f, self, 0.7f, 160f, 1.25f));
                             self.room.AddObject(new Explosion.ExplosionLight(self.mainBodyChunk.pos, 230f, 1f, 7, color));
@@ -674,12 +674,12 @@ namespace Burnout
                             self.room.AddObject(new Explosion.ExplosionSmoke(self.mainBodyChunk.pos, RWCustom.Custom.RNV() * 2f * UnityEngine.Random.value, 1f));
                             self.room.ScreenMovement(self.mainBodyChunk.pos, default, 1f);
                             self.room.PlaySound(SoundID.Bomb_Explode, self.mainBodyChunk.pos, 0.3f + UnityEngine.Random.value * 0.3f, 0.5f + UnityEngine.Random.value * 2f);
-                            int cummier = Mathf.Max(1, fuckDeath - 3);
-                            if (self.pyroJumpCounter >= cummier)
+                            int stunThreshold = Mathf.Max(1, overheatLimit - 3);
+                            if (self.pyroJumpCounter >= stunThreshold)
                             {
-                                self.Stun(60 * (self.pyroJumpCounter - (cummier - 1)));
+                                self.Stun(60 * (self.pyroJumpCounter - (stunThreshold - 1)));
                             }
-                            if (self.pyroJumpCounter >= fuckDeath)
+                            if (self.pyroJumpCounter >= overheatLimit)
                             {
                                 self.PyroDeath();
                             }
@@ -699,7 +699,7 @@ namespace Burnout
                             self.pyroJumpCooldown--;
                             if (self.pyroJumpCooldown <= 0f)
                             {
-                                if (self.pyroJumpCounter >= cum)
+                                if (self.pyroJumpCounter >= warningThreshold)
                                 {
                                     self.pyroJumpCooldown = 40f;
                                 }
@@ -712,7 +712,7 @@ namespace Burnout
                         }
                         
                         self.pyroParryCooldown--;
-                        if (self.pyroJumpCounter >= cum)
+                        if (self.pyroJumpCounter >= warningThreshold)
                         {
                             if (UnityEngine.Random.value < 0.25f)
                             {
@@ -736,7 +736,7 @@ namespace Burnout
                             }
                             // The faster +2 counter growth applies only when burnt out; in the
                             // neutral state each parry adds 1.
-                            if (self.pyroJumpCounter <= cum && data.BurntOut)
+                            if (self.pyroJumpCounter <= warningThreshold && data.BurntOut)
                             {
                                 self.pyroJumpCounter += 2;
                             }
@@ -754,14 +754,14 @@ namespace Burnout
                             self.room.AddObject(new Explosion.ExplosionLight(explodePos, 160f, 1f, 3, color));
                             for (int j = 0; j < 10; j++)
                             {
-                                self.room.AddObject(new Spark(explodePos + vector * UnityEngine.Random.value * 40f, vector * Mathf.Lerp(4f, 30f, UnityEngine.Random.value), Color.white, null, 4, 18));
+                                self.room.AddObject(new Spark(explodePos + sparkDir * UnityEngine.Random.value * 40f, sparkDir * Mathf.Lerp(4f, 30f, UnityEngine.Random.value), Color.white, null, 4, 18));
                             }
                             self.room.AddObject(new ShockWave(explodePos, 200f, 0.2f, 6, false));
                             self.room.PlaySound(SoundID.Fire_Spear_Explode, explodePos, 0.3f + UnityEngine.Random.value * 0.3f, 0.5f + UnityEngine.Random.value * 2f);
                             self.room.InGameNoise(new Noise.InGameNoise(explodePos, 8000f, self, 1f));
                             // Thrown weapons within 300 px are collected here and deflected after
                             // the scan, so changing their mode never disturbs the loop.
-                            List<Weapon> list = new List<Weapon>();
+                            List<Weapon> deflectedWeapons = new List<Weapon>();
                             for (int k = 0; k < self.room.physicalObjects.Length; k++)
                             {
                                 for (int l = 0; l < self.room.physicalObjects[k].Count; l++)
@@ -771,23 +771,22 @@ namespace Burnout
                                         Weapon weapon = self.room.physicalObjects[k][l] as Weapon;
                                         if (weapon.mode == Weapon.Mode.Thrown && Custom.Dist(explodePos, weapon.firstChunk.pos) < 300f)
                                         {
-                                            list.Add(weapon);
+                                            deflectedWeapons.Add(weapon);
                                         }
                                     }
-                                    bool FFcheck1;
+                                    bool friendlyFireAllows;
                                     // With co-op friendly fire off, other non-NPC players are left
                                     // out of the blast.
                                     if (ModManager.CoopAvailable && !RWCustom.Custom.rainWorld.options.friendlyFire)
                                     {
                                         Player player = self.room.physicalObjects[k][l] as Player;
-                                        FFcheck1 = (player == null || player.isNPC);
+                                        friendlyFireAllows = (player == null || player.isNPC);
                                     }
                                     else
                                     {
-                                        FFcheck1 = true;
+                                        friendlyFireAllows = true;
                                     }
-                                    bool flag = self.room.physicalObjects[k][l] is Creature && !(self.room.physicalObjects[k][l] == self) && FFcheck1;
-                                    if (flag)
+                                    if (self.room.physicalObjects[k][l] is Creature && !(self.room.physicalObjects[k][l] == self) && friendlyFireAllows)
                                     {
                                         Creature creature = self.room.physicalObjects[k][l] as Creature;
                                         // Creatures within 200 px are hit if they are within 60 px
@@ -822,25 +821,25 @@ namespace Burnout
                                     }
                                 }
                             }
-                            if (list.Count > 0 && self.room.game.IsArenaSession)
+                            if (deflectedWeapons.Count > 0 && self.room.game.IsArenaSession)
                             {
                                 // Any deflected weapon in Arena counts one parry, always for
                                 // player slot 0.
                                 self.room.game.GetArenaGameSession.arenaSitting.players[0].parries++;
                             }
-                            for (int m = 0; m < list.Count; m++)
+                            for (int m = 0; m < deflectedWeapons.Count; m++)
                             {
-                                list[m].ChangeMode(Weapon.Mode.Free);
-                                list[m].firstChunk.vel = Custom.DegToVec(Custom.AimFromOneVectorToAnother(explodePos, list[m].firstChunk.pos)) * 20f;
-                                list[m].SetRandomSpin();
+                                deflectedWeapons[m].ChangeMode(Weapon.Mode.Free);
+                                deflectedWeapons[m].firstChunk.vel = Custom.DegToVec(Custom.AimFromOneVectorToAnother(explodePos, deflectedWeapons[m].firstChunk.pos)) * 20f;
+                                deflectedWeapons[m].SetRandomSpin();
                             }
 
-                            int halfcum = Mathf.Max(1, fuckDeath - 3);
-                            if (self.pyroJumpCounter >= halfcum)
+                            int stunThreshold = Mathf.Max(1, overheatLimit - 3);
+                            if (self.pyroJumpCounter >= stunThreshold)
                             {
-                                self.Stun(60 * (self.pyroJumpCounter - (halfcum - 1)));
+                                self.Stun(60 * (self.pyroJumpCounter - (stunThreshold - 1)));
                             }
-                            if (self.pyroJumpCounter >= fuckDeath)
+                            if (self.pyroJumpCounter >= overheatLimit)
                             {
                                 self.PyroDeath();
                             }
@@ -885,7 +884,7 @@ namespace Burnout
                     {
                         if (UnityEngine.Random.value < 0.065)
                         {
-                            self.room.AddObject(new Spark(self.mainBodyChunk.pos + vector * UnityEngine.Random.value * 40f, vector * Mathf.Lerp(4f, 30f, UnityEngine.Random.value), data.BlastCol, null, 4, 18));
+                            self.room.AddObject(new Spark(self.mainBodyChunk.pos + sparkDir * UnityEngine.Random.value * 40f, sparkDir * Mathf.Lerp(4f, 30f, UnityEngine.Random.value), data.BlastCol, null, 4, 18));
                         }
                         if (UnityEngine.Random.value < 0.065)
                         {
@@ -894,7 +893,7 @@ namespace Burnout
                     }
                     if (data.SwitchModeCounter > 15)
                     {
-                        self.room.AddObject(new Spark(self.mainBodyChunk.pos + vector * UnityEngine.Random.value * 40f, vector * Mathf.Lerp(4f, 30f, UnityEngine.Random.value), color, null, 4, 18));
+                        self.room.AddObject(new Spark(self.mainBodyChunk.pos + sparkDir * UnityEngine.Random.value * 40f, sparkDir * Mathf.Lerp(4f, 30f, UnityEngine.Random.value), color, null, 4, 18));
                         self.room.AddObject(new Explosion.ExplosionSmoke(self.mainBodyChunk.pos, RWCustom.Custom.RNV() * 2f * UnityEngine.Random.value, 1f));
                         self.Blink(5);
                     }
@@ -904,12 +903,12 @@ namespace Burnout
                 }
             }
         }
-        public static void ObjectEaten(On.Player.orig_ObjectEaten orig, Player self, IPlayerEdible e)
+        public static void ObjectEaten(On.Player.orig_ObjectEaten orig, Player self, IPlayerEdible edible)
         {
-            orig(self, e);
+            orig(self, edible);
             if (EstrangedModule.TryGetCyan(self, out var data) && self.playerState.isPup)
             {
-                EstrangedFoodReaction(e as PhysicalObject, self, data);
+                EstrangedFoodReaction(edible as PhysicalObject, self, data);
             }
         }
         public static void ThrownSpear(On.Player.orig_ThrownSpear orig, Player self, Spear spear)
@@ -925,10 +924,10 @@ namespace Burnout
         {
             // Eating needs no directional input and no jump or throw (MMF also allows up while not
             // climbing a beam), and the body must be less than half submerged.
-            bool flag16 = (self.input[0].x == 0 && self.input[0].y == 0 && !self.input[0].jmp && !self.input[0].thrw || ModManager.MMF && self.input[0].x == 0 && self.input[0].y == 1 && !self.input[0].jmp && !self.input[0].thrw && (self.bodyMode != Player.BodyModeIndex.ClimbingOnBeam || self.animation == Player.AnimationIndex.BeamTip || self.animation == Player.AnimationIndex.StandOnBeam)) && self.mainBodyChunk.submersion < 0.5f;
+            bool canEat = (self.input[0].x == 0 && self.input[0].y == 0 && !self.input[0].jmp && !self.input[0].thrw || ModManager.MMF && self.input[0].x == 0 && self.input[0].y == 1 && !self.input[0].jmp && !self.input[0].thrw && (self.bodyMode != Player.BodyModeIndex.ClimbingOnBeam || self.animation == Player.AnimationIndex.BeamTip || self.animation == Player.AnimationIndex.StandOnBeam)) && self.mainBodyChunk.submersion < 0.5f;
 
-            bool EnergyPrem = false;
-            if (flag16 && EstrangedModule.TryGetCyan(self, out var dataCEat))
+            bool eating = false;
+            if (canEat && EstrangedModule.TryGetCyan(self, out var dataCEat))
             {
                 // Eating runs while pickup is held, or on its own once the counter is 15 or less,
                 // as long as the body stays nearly still (moved under 3.6 px this tick).
@@ -939,7 +938,7 @@ namespace Burnout
                         (self.graphicsModule as PlayerGraphics).LookAtObject(self.grasps[0].grabbed);
                     }
                     self.swallowAndRegurgitateCounter = 0;
-                    EnergyPrem = true;
+                    eating = true;
                     if (self.grasps[0].ExplosiveHandsCheck())
                     {
                         if (self.spearOnBack != null)
@@ -958,22 +957,22 @@ namespace Burnout
                         }
                     }
                 }
-                int num5 = 0;
+                int eatGrasp = 0;
                 if (!ModManager.MMF || self.input[0].y == 0)
                 {
-                    if (EnergyPrem && dataCEat.BombEatCounter > 0)
+                    if (eating && dataCEat.BombEatCounter > 0)
                     {
                         if (ModManager.MSC)
                         {
                             // A scavenger bomb with bites == 4 eats at half speed (only on even
                             // ticks) and shows the bite-struggle animation.
-                            if ((self.grasps[num5] == null || !(self.grasps[num5].grabbed is ScavengerBomb) || (BombSpearClass.GetWeapon(self.grasps[num5].grabbed as ScavengerBomb).bites != 4)) || self.timeSinceSpawned % 2 == 0)
+                            if ((self.grasps[eatGrasp] == null || !(self.grasps[eatGrasp].grabbed is ScavengerBomb) || (BombSpearClass.GetWeapon(self.grasps[eatGrasp].grabbed as ScavengerBomb).bites != 4)) || self.timeSinceSpawned % 2 == 0)
                             {
                                 dataCEat.BombEatCounter -= 1;
                             }
-                            if (num5 > -1 && self.grasps[num5] != null && self.grasps[num5].grabbed is ScavengerBomb && BombSpearClass.GetWeapon(self.grasps[num5].grabbed as ScavengerBomb).bites == 4)
+                            if (eatGrasp > -1 && self.grasps[eatGrasp] != null && self.grasps[eatGrasp].grabbed is ScavengerBomb && BombSpearClass.GetWeapon(self.grasps[eatGrasp].grabbed as ScavengerBomb).bites == 4)
                             {
-                                (self.graphicsModule as PlayerGraphics).BiteStruggle(num5);
+                                (self.graphicsModule as PlayerGraphics).BiteStruggle(eatGrasp);
                             }
                         }
                         else
@@ -981,7 +980,7 @@ namespace Burnout
                             dataCEat.BombEatCounter -= 1;
                         }
                     }
-                    else if (!EnergyPrem && dataCEat.BombEatCounter < 40)
+                    else if (!eating && dataCEat.BombEatCounter < 40)
                     {
                         dataCEat.BombEatCounter++;
                     }
@@ -990,36 +989,36 @@ namespace Burnout
         }
         public static void EstrangedExplosiveDie(Player self)
         {
-            Vector2 vec = self.firstChunk.pos; // position defined here
-            self.room.AddObject(new Explosion(self.room, self, vec, 5, 110f, 5f, 1.1f, 60f, 0.3f, self, 0.8f, 0f, 1f)); // use of position here
+            Vector2 explodePos = self.firstChunk.pos; // position defined here
+            self.room.AddObject(new Explosion(self.room, self, explodePos, 5, 110f, 5f, 1.1f, 60f, 0.3f, self, 0.8f, 0f, 1f)); // use of position here
             for (int i = 0; i < 14; i++)
             {
-                self.room.AddObject(new Explosion.ExplosionSmoke(vec, RWCustom.Custom.RNV() * 5f * UnityEngine.Random.value, 1f)); // use of position here
+                self.room.AddObject(new Explosion.ExplosionSmoke(explodePos, RWCustom.Custom.RNV() * 5f * UnityEngine.Random.value, 1f)); // use of position here
             }
-            self.room.AddObject(new Explosion.ExplosionLight(vec, 160f, 1f, 3, UnityEngine.Color.white)); // use of position here
-            self.room.AddObject(new ShockWave(vec, 60f, 0.045f, 4, false)); // use of position here
+            self.room.AddObject(new Explosion.ExplosionLight(explodePos, 160f, 1f, 3, UnityEngine.Color.white)); // use of position here
+            self.room.AddObject(new ShockWave(explodePos, 60f, 0.045f, 4, false)); // use of position here
             for (int i = 0; i < 20; i++)
             {
                 Vector2 sparkVec = RWCustom.Custom.RNV();
-                self.room.AddObject(new Spark(vec + sparkVec * UnityEngine.Random.value * 40f, sparkVec * Mathf.Lerp(4f, 30f, UnityEngine.Random.value), UnityEngine.Color.white, null, 4, 18)); // use of position here
+                self.room.AddObject(new Spark(explodePos + sparkVec * UnityEngine.Random.value * 40f, sparkVec * Mathf.Lerp(4f, 30f, UnityEngine.Random.value), UnityEngine.Color.white, null, 4, 18)); // use of position here
             }
-            self.room.ScreenMovement(new Vector2?(vec), default, 0.7f); // use of position here
+            self.room.ScreenMovement(explodePos, default, 0.7f); // use of position here
             // Attached objects are detached before death so nothing stays stuck to the body.
             for (int i = 0; i < self.abstractPhysicalObject.stuckObjects.Count; i++)
             {
                 self.abstractPhysicalObject.stuckObjects[i].Deactivate();
             }
-            self.room.PlaySound(SoundID.Fire_Spear_Explode, vec); // use of position here
-            self.room.InGameNoise(new Noise.InGameNoise(vec, 8000f, self, 1f)); // use of position here
+            self.room.PlaySound(SoundID.Fire_Spear_Explode, explodePos); // use of position here
+            self.room.InGameNoise(new Noise.InGameNoise(explodePos, 8000f, self, 1f)); // use of position here
             self.Die();
         }
         public static bool PyroInputs(Player self)
         {
             // Parry is blocked while eating meat or mauling.
-            bool flag2 = self.eatMeat >= 20 || (self.maulTimer >= 15);
+            bool eatingOrMauling = self.eatMeat >= 20 || (self.maulTimer >= 15);
             int maxuses = 3;
-            bool flag3 = false;
-            bool flag4 = false;
+            bool pickupPressed = false;
+            bool jumpPressed = false;
             // Pickup and jump held in any of the last three input frames (indices 0 to 2) count
             // together as a parry. A press at index 3 sets the flag to false, and because later
             // indices overwrite earlier ones, an older press there can override a recent one.
@@ -1027,15 +1026,14 @@ namespace Burnout
             {
                 if (self.input[j].pckp)
                 {
-                    flag3 = (j < maxuses);
+                    pickupPressed = (j < maxuses);
                 }
                 if (self.input[j].jmp)
                 {
-                    flag4 = (j < maxuses);
+                    jumpPressed = (j < maxuses);
                 }
             }
-            bool flag5 = flag3 && flag4;
-            if (self.Consious && flag5 && !self.submerged && !flag2 && self.pyroParryCooldown <= 0f)
+            if (self.Consious && pickupPressed && jumpPressed && !self.submerged && !eatingOrMauling && self.pyroParryCooldown <= 0f)
             {
                 return true;
             }
@@ -1043,20 +1041,20 @@ namespace Burnout
         }
         public static void EstrangedFoodReaction(PhysicalObject food, Player self, EstrangedModule.CyanData data)
         {
-            float foodNum = EstrangedFoodPrefs(food);
-            if (foodNum < -0.6f)
+            float preference = EstrangedFoodPrefs(food);
+            if (preference < -0.6f)
             {
                 self.Stun(20);
             }
-            else if (foodNum < 0f)
+            else if (preference < 0f)
             {
                 self.Blink(65);
             }
-            else if (foodNum == 0f)
+            else if (preference == 0f)
             {
                 return;
             }
-            else if (foodNum < 0.75)
+            else if (preference < 0.75)
             {
                 data.HappyJumpCounter = 60;
             }
@@ -1192,7 +1190,7 @@ namespace Burnout
                 }
                 if (data.EmptyStomachPunish > 1)
                 {
-                    self.room.AddObject(new CreatureSpasmer((Creature)self, false, data.EmptyStomachPunish * 50));
+                    self.room.AddObject(new CreatureSpasmer(self, false, data.EmptyStomachPunish * 50));
                 }
                 self.Stun(data.EmptyStomachPunish * 70);
                 data.PyroStomach = UnityEngine.Random.Range(600, 800);
@@ -1212,7 +1210,7 @@ namespace Burnout
         }
         private static void LeapBurst(EstrangedModule.CyanData data, Player self)
         {
-            Vector2 vector = RWCustom.Custom.RNV();
+            Vector2 sparkDir = RWCustom.Custom.RNV();
             Vector2 explodePos = self.firstChunk.pos;
             for (int i = 0; i < 8; i++)
             {
@@ -1221,7 +1219,7 @@ namespace Burnout
             self.room.AddObject(new Explosion.ExplosionLight(explodePos, 160f, 1f, 3, data.BlastCol));
             for (int j = 0; j < 10; j++)
             {
-                self.room.AddObject(new Spark(explodePos + vector * UnityEngine.Random.value * 40f, vector * Mathf.Lerp(4f, 30f, UnityEngine.Random.value), Color.white, null, 4, 18));
+                self.room.AddObject(new Spark(explodePos + sparkDir * UnityEngine.Random.value * 40f, sparkDir * Mathf.Lerp(4f, 30f, UnityEngine.Random.value), Color.white, null, 4, 18));
             }
             // Charged leaps make a larger shockwave and noise that creatures can hear; other leaps
             // make a smaller, quieter burst with no noise.

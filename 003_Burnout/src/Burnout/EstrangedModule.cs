@@ -18,14 +18,14 @@ namespace Burnout
 		/// Only succeeds for this class; other players get null and false, so no data is created
 		/// for them.
 		/// </summary>
-		public static bool TryGetCyan(this Player player, out CyanData corrosiveData)
+		public static bool TryGetCyan(this Player player, out CyanData cyanData)
 		{
 			if (ClassMechanicsEstranged.isEstranged(player))
 			{
-				corrosiveData = player.GetCyanData();
+				cyanData = player.GetCyanData();
 				return true;
 			}
-			corrosiveData = null;
+			cyanData = null;
 			return false;
 		}
 		public class CyanData
@@ -38,7 +38,7 @@ namespace Burnout
 			public Color BlastCol;
 			public int HappyJumpCounter;
 			public int IdleCounter;
-			public bool IWantIoLeapUp;
+			public bool IWantToLeapUp;
 			public Vector2 PlayPos;
 			public int PyroStomach;
 			public int EmptyStomachPunish;

@@ -71,7 +71,7 @@ namespace Burnout
 
         public static void PebblesConversation_AddEvents_Estranged(On.SSOracleBehavior.PebblesConversation.orig_AddEvents orig, SSOracleBehavior.PebblesConversation self)
         {
-            c d;
+            ConversationRef d;
             d.self = self;
             orig(d.self);
             if (d.self.id == BurnoutEnums.OracleData.EstrangedConversation)
@@ -79,29 +79,29 @@ namespace Burnout
                 bool HasPearl = TryGetPearl(d.self.owner.player);
                 if (HasPearl)
                 {
-                    u("Suns? Why have you returned? I am sure I have made it quite clear that I will no longer tolerate your presence.", ref d);
-                    u("My overseers have already alerted me to the fate of your previous messenger.<LINE>However, it appears that you have entrusted the delivery of the data pearl to this one.", ref d);
-                    u("I presume this message is not for me, though. It seems to me that you are heading to the nearest communications array.", ref d);
-                    u(".  .  .", ref d);
-                    v(4, ref d);
-                    u("You are far too young to be alone, and I highly doubt that you are capable of making the journey expected of you.", ref d);
-                    u("West of my access shaft is an entrance to the city atop my structure. Another one of your kind resides there.", ref d);
-                    u("I would advise you to abandon your quest and transfer possession of the pearl to my citizen.", ref d);
+                    AddText("Suns? Why have you returned? I am sure I have made it quite clear that I will no longer tolerate your presence.", ref d);
+                    AddText("My overseers have already alerted me to the fate of your previous messenger.<LINE>However, it appears that you have entrusted the delivery of the data pearl to this one.", ref d);
+                    AddText("I presume this message is not for me, though. It seems to me that you are heading to the nearest communications array.", ref d);
+                    AddText(".  .  .", ref d);
+                    AddPause(4, ref d);
+                    AddText("You are far too young to be alone, and I highly doubt that you are capable of making the journey expected of you.", ref d);
+                    AddText("West of my access shaft is an entrance to the city atop my structure. Another one of your kind resides there.", ref d);
+                    AddText("I would advise you to abandon your quest and transfer possession of the pearl to my citizen.", ref d);
                 }
                 else
                 {
-                    u(".  .  .", ref d);
-                    u("...Is this reaching you?", ref d);
-                    v(4, ref d);
-                    u("My overseers alerted me to the data pearl you were previously carrying. You are no longer.", ref d);
-                    u("It is unsurprising that you have misplaced it, I did not expect you to have the competence required to deliver it.", ref d);
-                    u("While you may be too young to brave the old path, I can offer a different solution to your problems.", ref d);
-                    u("West of my access shaft is an entrance to the city atop my structure. Another one of your kind resides there.", ref d);
-                    u("You have my permission to live there, until you reach the age that you can feasibly survive unassisted.", ref d);
+                    AddText(".  .  .", ref d);
+                    AddText("...Is this reaching you?", ref d);
+                    AddPause(4, ref d);
+                    AddText("My overseers alerted me to the data pearl you were previously carrying. You are no longer.", ref d);
+                    AddText("It is unsurprising that you have misplaced it, I did not expect you to have the competence required to deliver it.", ref d);
+                    AddText("While you may be too young to brave the old path, I can offer a different solution to your problems.", ref d);
+                    AddText("West of my access shaft is an entrance to the city atop my structure. Another one of your kind resides there.", ref d);
+                    AddText("You have my permission to live there, until you reach the age that you can feasibly survive unassisted.", ref d);
                 }
-                u("Excluding my recommendation, there is nothing else I can do for you.", ref d);
-                u("Farewell, little creature, and please do not return.", ref d);
-                u(".  .  .", ref d);
+                AddText("Excluding my recommendation, there is nothing else I can do for you.", ref d);
+                AddText("Farewell, little creature, and please do not return.", ref d);
+                AddText(".  .  .", ref d);
             }
         }
 
@@ -162,18 +162,17 @@ namespace Burnout
 
         private static void SSOracleBehavior_SeePlayer(On.SSOracleBehavior.orig_SeePlayer orig, SSOracleBehavior self)
         {
-            bool flag = false;
+            bool playerRealized = false;
             foreach (AbstractCreature abstractCreature in self.oracle.room.game.Players)
             {
                 Player player = abstractCreature.realizedCreature as Player;
-                bool flag2 = player != null;
-                if (flag2)
+                if (player != null)
                 {
-                    flag = true;
+                    playerRealized = true;
                 }
             }
 
-            if (flag && self.oracle.room.game.session.characterStats.name == BurnoutEnums.SlugCatClass.Estranged)
+            if (playerRealized && self.oracle.room.game.session.characterStats.name == BurnoutEnums.SlugCatClass.Estranged)
             {
 
                 if (self.oracle.room.game.GetStorySession.saveState.miscWorldSaveData.SSaiConversationsHad >= 1)
@@ -183,16 +182,13 @@ namespace Burnout
                 }
                 else
                 {
-                    bool flag3 = self.action != BurnoutEnums.OracleData.EstrangedAction;
-                    if (flag3)
+                    if (self.action != BurnoutEnums.OracleData.EstrangedAction)
                     {
-                        bool flag4 = self.timeSinceSeenPlayer < 0;
-                        if (flag4)
+                        if (self.timeSinceSeenPlayer < 0)
                         {
                             self.timeSinceSeenPlayer = 0;
                         }
-                        bool flag5 = self.oracle.room.game.GetStorySession.saveState.miscWorldSaveData.SSaiConversationsHad == 0 && self.currSubBehavior.ID != BurnoutEnums.OracleData.EstrangedBehaviour;
-                        if (flag5)
+                        if (self.oracle.room.game.GetStorySession.saveState.miscWorldSaveData.SSaiConversationsHad == 0 && self.currSubBehavior.ID != BurnoutEnums.OracleData.EstrangedBehaviour)
                         {
                             self.NewAction(SSOracleBehavior.Action.General_GiveMark);
                             self.afterGiveMarkAction = BurnoutEnums.OracleData.EstrangedAction;
@@ -209,17 +205,17 @@ namespace Burnout
             }
         }
 
-        private static void u(string words, ref c d)
+        private static void AddText(string words, ref ConversationRef d)
         {
             d.self.events.Add(new Conversation.TextEvent(d.self, 0, words, 0));
         }
 
-        private static void v(int t, ref c d)
+        private static void AddPause(int t, ref ConversationRef d)
         {
             d.self.events.Add(new SSOracleBehavior.PebblesConversation.PauseAndWaitForStillEvent(d.self, d.self.convBehav, t));
         }
 
-        private struct c
+        private struct ConversationRef
         {
             public SSOracleBehavior.PebblesConversation self;
         }
@@ -286,15 +282,15 @@ namespace Burnout
             {
                 return new Player.InputPackage(false, Options.ControlSetup.Preset.None, 0, 0, false, false, false, false, false);
             }
-            int num = 0;
-            int num2 = 0;
+            int x = 0;
+            int y = 0;
             if (RoboTimer < 600 && (RoboTimer < 80 || RoboTimer > 100))
             {
-                num = 1;
+                x = 1;
             }
             if (RoboTimer >= 80 && RoboTimer <= 100)
             {
-                num2 = 1;
+                y = 1;
             }
             if (UnityEngine.Random.value < 0.004f) { this.room.PlaySound(SoundID.Fire_Spear_Explode, this.player.firstChunk.pos, 0.3f + UnityEngine.Random.value * 0.3f, 0.5f + UnityEngine.Random.value * 2f); }
             if (UnityEngine.Random.value < 0.003f) { this.room.PlaySound(SoundID.Slugcat_Throw_Spear, this.player.firstChunk.pos); }
@@ -314,7 +310,7 @@ namespace Burnout
                 RainWorldGame.ForceSaveNewDenLocation(this.player.room.game, "LC_S03", true);
             }
 
-            return new Player.InputPackage(false, Options.ControlSetup.Preset.None, num, num2, false, false, false, false, false);
+            return new Player.InputPackage(false, Options.ControlSetup.Preset.None, x, y, false, false, false, false, false);
         }
 
         public override void Update(bool eu)
@@ -373,18 +369,18 @@ namespace Burnout
             {
                 return new Player.InputPackage(false, Options.ControlSetup.Preset.None, 0, 0, false, false, false, false, false);
             }
-            int num = 0;
-            int num2 = 0;
-            bool flag3 = false;
+            int x = 0;
+            int y = 0;
+            bool dive = false;
             if (RoboTimer < 120) 
             {
-                num2 = 1;
+                y = 1;
             }
             else if (RoboTimer < 160)
             {
-                num = -1;
+                x = -1;
             }
-            else { flag3 = true; }
+            else { dive = true; }
 
             if (RoboTimer >= EndTime && !GameEnded)
             {
@@ -399,7 +395,7 @@ namespace Burnout
                 RainWorldGame.ForceSaveNewDenLocation(this.player.room.game, "SI_S05", true);
             }
 
-            return new Player.InputPackage(false, Options.ControlSetup.Preset.None, num, num2, flag3, false, false, false, false);
+            return new Player.InputPackage(false, Options.ControlSetup.Preset.None, x, y, dive, false, false, false, false);
         }
 
         public override void Update(bool eu)
@@ -457,7 +453,7 @@ namespace Burnout
                     )
                     {
                         Cyan1 = true;
-                        self.room.game.cameras[0].hud.textPrompt.AddMessage(Convert.ToString(self.room.game.rainWorld.inGameTranslator.Translate("In any state, press the JUMP and GRAB inputs to parry incoming attacks and projectiles.")), 40, 100, true, true);
+                        self.room.game.cameras[0].hud.textPrompt.AddMessage(self.room.game.rainWorld.inGameTranslator.Translate("In any state, press the JUMP and GRAB inputs to parry incoming attacks and projectiles."), 40, 100, true, true);
                     }
                     if (roomName == "GW_POC3"
                         && cycle == 0
@@ -465,7 +461,7 @@ namespace Burnout
                     )
                     {
                         Cyan3 = true;
-                        self.room.game.cameras[0].hud.textPrompt.AddMessage(Convert.ToString(self.room.game.rainWorld.inGameTranslator.Translate("With a full stomach, hold UP and GRAB to enter the charged state.")), 40, 100, true, true);
+                        self.room.game.cameras[0].hud.textPrompt.AddMessage(self.room.game.rainWorld.inGameTranslator.Translate("With a full stomach, hold UP and GRAB to enter the charged state."), 40, 100, true, true);
                     }
                     if (roomName == "GW_POC4"
                         && cycle == 0
@@ -473,7 +469,7 @@ namespace Burnout
                     )
                     {
                         Cyan4 = true;
-                        self.room.game.cameras[0].hud.textPrompt.AddMessage(Convert.ToString(self.room.game.rainWorld.inGameTranslator.Translate("Whilst charged, and with sufficient food, hold DOWN and GRAB to create a large explosion, at the cost of food.")), 40, 100, true, true);
+                        self.room.game.cameras[0].hud.textPrompt.AddMessage(self.room.game.rainWorld.inGameTranslator.Translate("Whilst charged, and with sufficient food, hold DOWN and GRAB to create a large explosion, at the cost of food."), 40, 100, true, true);
                     }
                     if (roomName == "GW_POC6"
                         && cycle == 0
@@ -481,14 +477,14 @@ namespace Burnout
                     )
                     {
                         Cyan5 = true;
-                        self.room.game.cameras[0].hud.textPrompt.AddMessage(Convert.ToString(self.room.game.rainWorld.inGameTranslator.Translate("Once ready to pounce, hold DOWN to leap upwards")), 40, 80, true, true);
+                        self.room.game.cameras[0].hud.textPrompt.AddMessage(self.room.game.rainWorld.inGameTranslator.Translate("Once ready to pounce, hold DOWN to leap upwards"), 40, 80, true, true);
                     }
                     if (cycle == 1
                         && !Cyan6
                     )
                     {
                         Cyan6 = true;
-                        self.room.game.cameras[0].hud.textPrompt.AddMessage(Convert.ToString(self.room.game.rainWorld.inGameTranslator.Translate("In any state, the Estranged is also able to maul stunned creatures")), 80, 120, false, true);
+                        self.room.game.cameras[0].hud.textPrompt.AddMessage(self.room.game.rainWorld.inGameTranslator.Translate("In any state, the Estranged is also able to maul stunned creatures"), 80, 120, false, true);
                     }
                 }
             }

@@ -147,7 +147,7 @@ public static class PGhooks
         if (self.player.TryGetCyan(out var cdata))
         {
             cdata.BlastCol = PlayerColor.GetCustomColor(self, 2);
-            ((FFacetElementNode)sLeaser.sprites[cdata.nose]).SetElementByName("Estranged" + ((FFacetElementNode)sLeaser.sprites[9]).element.name);
+            sLeaser.sprites[cdata.nose].SetElementByName("Estranged" + sLeaser.sprites[9].element.name);
             sLeaser.sprites[cdata.nose].Follow(sLeaser.sprites[9]);
             Color noseCol = sLeaser.sprites[9].color;
             // Half-tinted while AteExplosive is above zero but not yet charged; fully tinted once
@@ -187,7 +187,7 @@ public static class PGhooks
             }
         }
 
-        if (self.player.TryGetBlue(out var bdata))
+        if (self.player.TryGetBlue(out var data))
         {
             // DrawSprites can run while the player is out of a room; the room's game is read
             // below.
@@ -197,8 +197,7 @@ public static class PGhooks
                 MapTailUV(self, tail);
             }
 
-            bdata.bodycol = sLeaser.sprites[0].color;
-            var data = bdata;
+            data.bodycol = sLeaser.sprites[0].color;
             // The spears follow the head before the Mark block below, which may hide them.
             sLeaser.sprites[data.FrontSpearIndex].Follow(sLeaser.sprites[9]);
             sLeaser.sprites[data.BehindSpearIndex].Follow(sLeaser.sprites[9]);
@@ -206,7 +205,7 @@ public static class PGhooks
             // game with the Mark, and never in Expedition mode.
             if (self.player.room.game.IsStorySession && self.player.room.game.GetStorySession.saveState.deathPersistentSaveData.theMark && self.player.room.game.StoryCharacter == BurnoutEnums.SlugCatClass.Betrayed && (!ModManager.Expedition || (ModManager.Expedition && !self.player.room.game.rainWorld.ExpeditionMode)))
             {
-                sLeaser.sprites[bdata.FaceScarIndex].color = Custom.hexToColor("6A132A");
+                sLeaser.sprites[data.FaceScarIndex].color = Custom.hexToColor("6A132A");
                 sLeaser.sprites[data.FrontSpearIndex].isVisible = false;
                 sLeaser.sprites[data.BehindSpearIndex].isVisible = false;
             }
@@ -236,7 +235,7 @@ public static class PGhooks
             {
                 // Size grows with TailBombRecovery over 0 to 400, e.g. 200 gives 0.175; higher
                 // values are clamped by Lerp at 0.35.
-                sLeaser.sprites[data.tailbombs[j]].scale = Mathf.Lerp(0f, .35f, bdata.TailBombRecovery / 400f);
+                sLeaser.sprites[data.tailbombs[j]].scale = Mathf.Lerp(0f, .35f, data.TailBombRecovery / 400f);
                 sLeaser.sprites[data.tailbombs[j]].rotation -= 35;
                 
                 // Each dark backing copies its bomb and is 0.07 larger, so it shows as an outline
@@ -256,24 +255,24 @@ public static class PGhooks
                 if (sLeaser.sprites[9].scale == -1)
                 {
 
-                    ((FFacetElementNode)sLeaser.sprites[data.BehindSpearIndex]).element = Futile.atlasManager.GetElementWithName("B_BL_Spear" + ((FFacetElementNode)sLeaser.sprites[9]).element.name);
-                    ((FFacetElementNode)sLeaser.sprites[data.FrontSpearIndex]).element = Futile.atlasManager.GetElementWithName("B_FL_Spear" + ((FFacetElementNode)sLeaser.sprites[9]).element.name);
+                    sLeaser.sprites[data.BehindSpearIndex].element = Futile.atlasManager.GetElementWithName("B_BL_Spear" + sLeaser.sprites[9].element.name);
+                    sLeaser.sprites[data.FrontSpearIndex].element = Futile.atlasManager.GetElementWithName("B_FL_Spear" + sLeaser.sprites[9].element.name);
                 }
                 else
                 {
-                    ((FFacetElementNode)sLeaser.sprites[data.BehindSpearIndex]).element = Futile.atlasManager.GetElementWithName("B_BR_Spear" + ((FFacetElementNode)sLeaser.sprites[9]).element.name);
-                    ((FFacetElementNode)sLeaser.sprites[data.FrontSpearIndex]).element = Futile.atlasManager.GetElementWithName("B_FR_Spear" + ((FFacetElementNode)sLeaser.sprites[9]).element.name);
+                    sLeaser.sprites[data.BehindSpearIndex].element = Futile.atlasManager.GetElementWithName("B_BR_Spear" + sLeaser.sprites[9].element.name);
+                    sLeaser.sprites[data.FrontSpearIndex].element = Futile.atlasManager.GetElementWithName("B_FR_Spear" + sLeaser.sprites[9].element.name);
                 }
             }
             // This renames the head element itself, so it must come after the spear lookups that
             // read the plain name.
             if (sLeaser.sprites[9].scale == -1)
             {
-                ((FFacetElementNode)sLeaser.sprites[9]).element = Futile.atlasManager.GetElementWithName("Betrayed_L_" + ((FFacetElementNode)sLeaser.sprites[9]).element.name);
+                sLeaser.sprites[9].element = Futile.atlasManager.GetElementWithName("Betrayed_L_" + sLeaser.sprites[9].element.name);
             }
             else
             {
-                ((FFacetElementNode)sLeaser.sprites[9]).element = Futile.atlasManager.GetElementWithName("Betrayed_R_" + ((FFacetElementNode)sLeaser.sprites[9]).element.name);
+                sLeaser.sprites[9].element = Futile.atlasManager.GetElementWithName("Betrayed_R_" + sLeaser.sprites[9].element.name);
             }
             sLeaser.sprites[data.FaceScarIndex].isVisible = sLeaser.sprites[9].isVisible;
             if (sLeaser.sprites[data.FaceScarIndex].isVisible)
@@ -282,34 +281,34 @@ public static class PGhooks
                 sLeaser.sprites[data.FaceScarIndex].scaleX = 1;
                 if (self.player.animation == Player.AnimationIndex.Flip)
                 {
-                    Vector2 vector = Custom.DegToVec(sLeaser.sprites[9].rotation) * 4f;
+                    Vector2 flipOffset = Custom.DegToVec(sLeaser.sprites[9].rotation) * 4f;
                     ///offset
-                    sLeaser.sprites[data.FaceScarIndex].x = sLeaser.sprites[9].x + vector.x;
-                    sLeaser.sprites[data.FaceScarIndex].y = sLeaser.sprites[9].y + vector.y;
+                    sLeaser.sprites[data.FaceScarIndex].x = sLeaser.sprites[9].x + flipOffset.x;
+                    sLeaser.sprites[data.FaceScarIndex].y = sLeaser.sprites[9].y + flipOffset.y;
                 }
                 else
                 {
-                    var i = 0;
-                    var name = ((FFacetElementNode)sLeaser.sprites[9]).element.name;
-                    var f = sLeaser.sprites[9].scale;
-                    if (f == 1 && !((FFacetElementNode)sLeaser.sprites[9]).element.name.Contains("Stunned") && !((FFacetElementNode)sLeaser.sprites[9]).element.name.Contains("Dead"))
+                    var frame = 0;
+                    var name = sLeaser.sprites[9].element.name;
+                    var headScale = sLeaser.sprites[9].scale;
+                    if (headScale == 1 && !sLeaser.sprites[9].element.name.Contains("Stunned") && !sLeaser.sprites[9].element.name.Contains("Dead"))
                     {
                         // The last character of the head element name is read as a frame digit
                         // 0–8; e.g. frame 4 gives scaleX 0.5 and an x offset of 5.
-                        i = int.Parse(name[name.Length - 1].ToString(), NumberStyles.Any, CultureInfo.InvariantCulture);
-                        sLeaser.sprites[data.FaceScarIndex].scaleX = 1f - (i / 8f);
-                        sLeaser.sprites[data.FaceScarIndex].x = sLeaser.sprites[9].x + 3f + 4f * (i / 8f);
+                        frame = int.Parse(name[name.Length - 1].ToString(), NumberStyles.Any, CultureInfo.InvariantCulture);
+                        sLeaser.sprites[data.FaceScarIndex].scaleX = 1f - (frame / 8f);
+                        sLeaser.sprites[data.FaceScarIndex].x = sLeaser.sprites[9].x + 3f + 4f * (frame / 8f);
                     }
-                    else if (f == -1 && !((FFacetElementNode)sLeaser.sprites[9]).element.name.Contains("Stunned") && !((FFacetElementNode)sLeaser.sprites[9]).element.name.Contains("Dead"))
+                    else if (headScale == -1 && !sLeaser.sprites[9].element.name.Contains("Stunned") && !sLeaser.sprites[9].element.name.Contains("Dead"))
                     {
-                        i = int.Parse(name[name.Length - 1].ToString(), NumberStyles.Any, CultureInfo.InvariantCulture);
-                        sLeaser.sprites[data.FaceScarIndex].x = sLeaser.sprites[9].x + 3f * (1 - (i / 8f));
+                        frame = int.Parse(name[name.Length - 1].ToString(), NumberStyles.Any, CultureInfo.InvariantCulture);
+                        sLeaser.sprites[data.FaceScarIndex].x = sLeaser.sprites[9].x + 3f * (1 - (frame / 8f));
                     }
                     else
                     {
-                        // Here i is still zero, so stunned, dead or odd-scale heads get a fixed 3
+                        // Here frame is still zero, so stunned, dead or odd-scale heads get a fixed 3
                         // pixel offset.
-                        sLeaser.sprites[data.FaceScarIndex].x = sLeaser.sprites[9].x + 3f * (1 - (i / 8f));
+                        sLeaser.sprites[data.FaceScarIndex].x = sLeaser.sprites[9].x + 3f * (1 - (frame / 8f));
                     }
 
                     sLeaser.sprites[data.FaceScarIndex].y = sLeaser.sprites[9].y + 1.66f;
@@ -319,16 +318,16 @@ public static class PGhooks
             for (int i = 0; i < 3; i++)
             {
                 FSprite bagSprite = sLeaser.sprites[data.bagsprite[i]];
-                string num = "A";
+                string bagPart = "A";
                 if (i == 1)
                 {
-                    num = "B";
+                    bagPart = "B";
                 }
                 else if (i == 2)
                 {
-                    num = "C";
+                    bagPart = "C";
                 }
-                float num2 = sLeaser.sprites[0].rotation;
+                float bodyRotation = sLeaser.sprites[0].rotation;
                 bool INFRONTHOLD = false;
                 bool BEHINDHOLD = false;
                 bagSprite.Follow(sLeaser.sprites[1]);
@@ -337,15 +336,15 @@ public static class PGhooks
                 // Rotation within 20 degrees of upright, or a climbing pose, shows the bag back
                 // and puts it in front; 20 to 130 degrees shows the side view, flipped to the
                 // left; anything further shows the back behind the body.
-                if ((num2 > 0f && num2 < 20f) || (num2 < 0f && num2 > -20f) || self.player.ForceBagUpright())
+                if ((bodyRotation > 0f && bodyRotation < 20f) || (bodyRotation < 0f && bodyRotation > -20f) || self.player.ForceBagUpright())
                 {
                     INFRONTHOLD = true;
-                    element = Futile.atlasManager.GetElementWithName("Bag" + num + "Back");
+                    element = Futile.atlasManager.GetElementWithName("Bag" + bagPart + "Back");
                 }
-                else if ((num2 > 20f && num2 < 130f) || ((num2 < -20f && num2 > -130f)))
+                else if ((bodyRotation > 20f && bodyRotation < 130f) || ((bodyRotation < -20f && bodyRotation > -130f)))
                 {
-                    element = Futile.atlasManager.GetElementWithName("Bag" + num + "Side");
-                    if (num2 < -20f && num2 > -120)
+                    element = Futile.atlasManager.GetElementWithName("Bag" + bagPart + "Side");
+                    if (bodyRotation < -20f && bodyRotation > -120)
                     {
                         bagSprite.scaleX *= -1f;
                     }
@@ -357,11 +356,11 @@ public static class PGhooks
                 else
                 {
                     BEHINDHOLD = true;
-                    element = Futile.atlasManager.GetElementWithName("Bag" + num + "Back");
+                    element = Futile.atlasManager.GetElementWithName("Bag" + bagPart + "Back");
                 }
-                ((FFacetElementNode)bagSprite).element = element;
+                bagSprite.element = element;
 
-                PGhooks.ChangeBagOverlap(sLeaser, bdata, INFRONTHOLD, BEHINDHOLD);
+                PGhooks.ChangeBagOverlap(sLeaser, data, INFRONTHOLD, BEHINDHOLD);
             }
         }
     }
@@ -426,7 +425,7 @@ public static class PGhooks
         orig(self);
 
         if (self.player.TryGetCyan(out var cdata)) {
-            if (cdata.IWantIoLeapUp)
+            if (cdata.IWantToLeapUp)
             {
                 self.head.vel.y += 1;
                 self.tail[self.tail.Length - 1].vel.x += self.player.flipDirection * -0.75f;
@@ -441,35 +440,35 @@ public static class PGhooks
             {
                 if (bdata.bag.counter > 5)
                 {
-                    int canholdone = -1;
+                    int reachingHand = -1;
                     // Only hand 0 or 1 is chosen: an empty hand when an item is queued to come
                     // out, or a hand holding something storable when a slot is free.
-                    for (int i = 0; i < 2 && canholdone == -1; i++)
+                    for (int i = 0; i < 2 && reachingHand == -1; i++)
                     {
                         if ((bdata.bag.ItemInQueue() != -1 && self.player.grasps[i] == null)
                             ||
                             (bdata.bag.FreeSlot() != -1 && self.player.grasps[i] != null && bdata.bag.CanStoreThis(self.player.grasps[i].grabbed)))
-                            canholdone = i;
+                            reachingHand = i;
                     }
-                    if (canholdone > -1)
+                    if (reachingHand > -1)
                     {
-                        self.hands[canholdone].reachingForObject = true;
-                        self.hands[canholdone].mode = Limb.Mode.HuntRelativePosition;
+                        self.hands[reachingHand].reachingForObject = true;
+                        self.hands[reachingHand].mode = Limb.Mode.HuntRelativePosition;
                         if (bdata.bag.retrieving)
                         {
                             // While retrieving, the hand swings out and down, then up toward the
                             // head as the counter goes from 9 to 20.
-                            self.hands[canholdone].relativeHuntPos = Vector3.Slerp(new Vector2(((canholdone == 0) ? -1f : 1f) * 20f, -30f) * Mathf.Sin(Mathf.InverseLerp(9, 20, bdata.bag.counter) * 3.1415927f), new Vector2(0f, 1f), Mathf.InverseLerp(9, 20, bdata.bag.counter));
+                            self.hands[reachingHand].relativeHuntPos = Vector3.Slerp(new Vector2(((reachingHand == 0) ? -1f : 1f) * 20f, -30f) * Mathf.Sin(Mathf.InverseLerp(9, 20, bdata.bag.counter) * Mathf.PI), new Vector2(0f, 1f), Mathf.InverseLerp(9, 20, bdata.bag.counter));
                         }
                         else
                         {
                             float rel = 0f;
-                            self.hands[canholdone].relativeHuntPos = Vector3.Slerp(new Vector2(((canholdone == 0) ? -1f : 1f) * 30f, -20f) * Mathf.Lerp(1f, 0.2f, Mathf.Abs(rel)), new Vector2(1f, 1f), Mathf.InverseLerp(14, 20, bdata.bag.counter));
+                            self.hands[reachingHand].relativeHuntPos = Vector3.Slerp(new Vector2(((reachingHand == 0) ? -1f : 1f) * 30f, -20f) * Mathf.Lerp(1f, 0.2f, Mathf.Abs(rel)), new Vector2(1f, 1f), Mathf.InverseLerp(14, 20, bdata.bag.counter));
                         }
                         // The body and head are pulled toward the hand's target so the player
                         // leans into the bag.
-                        self.drawPositions[0, 0] += Custom.DirVec(self.hands[canholdone].absoluteHuntPos, self.drawPositions[0, 0]) * 0.7f;
-                        self.head.vel += Custom.DirVec(self.hands[canholdone].absoluteHuntPos, self.head.pos) * 1.5f;
+                        self.drawPositions[0, 0] += Custom.DirVec(self.hands[reachingHand].absoluteHuntPos, self.drawPositions[0, 0]) * 0.7f;
+                        self.head.vel += Custom.DirVec(self.hands[reachingHand].absoluteHuntPos, self.head.pos) * 1.5f;
                     }
                 }
             }
@@ -559,48 +558,48 @@ public static class PGhooks
 
     private static void MapTailUV(PlayerGraphics self, TriangleMesh tail)
     {
-        ((FFacetElementNode)tail).element = Futile.atlasManager.GetElementWithName("BetrayedTail");
+        tail.element = Futile.atlasManager.GetElementWithName("BetrayedTail");
 
         float wiggly = 0f;
         float height = 1f;
 
         height = 3f;
 
-        Vector2 vector4 = self.legs.pos;
+        Vector2 legsPos = self.legs.pos;
 
-        Vector2 vector5 = self.tail[0].pos;
+        Vector2 tailBasePos = self.tail[0].pos;
 
-        float amGamING = vector5.x - vector4.x;
+        float tailOffsetX = tailBasePos.x - legsPos.x;
 
         // The tail's horizontal offset from the legs, from -15 to 15, slides the UV band upward,
         // picking a different strip of the tail texture by facing.
-        float num6 = Mathf.InverseLerp(-15f, 15f, amGamING);
-        wiggly = Mathf.Lerp(0f, ((FFacetElementNode)tail).element.uvTopRight.y - ((FFacetElementNode)tail).element.uvTopRight.y / height, num6);
+        float facing = Mathf.InverseLerp(-15f, 15f, tailOffsetX);
+        wiggly = Mathf.Lerp(0f, tail.element.uvTopRight.y - tail.element.uvTopRight.y / height, facing);
 
-        for (var k = ((TriangleMesh)tail).vertices.Length - 1; k >= 0; k--)
+        for (var k = tail.vertices.Length - 1; k >= 0; k--)
         {
             // Even vertices map to the texture's lower edge and odd ones to the upper edge; the
             // last vertex is pinned to the far end.
-            var num = k / 2f / (((TriangleMesh)tail).vertices.Length / 2f);
+            var along = k / 2f / (tail.vertices.Length / 2f);
 
-            Vector2 vector2;
+            Vector2 uvFraction;
 
             if (k % 2 == 0)
             {
-                vector2 = new Vector2(num, 0f);
+                uvFraction = new Vector2(along, 0f);
             }
-            else if (k == ((TriangleMesh)tail).vertices.Length - 1)
+            else if (k == tail.vertices.Length - 1)
             {
-                vector2 = new Vector2(1f, 0f);
+                uvFraction = new Vector2(1f, 0f);
             }
             else
             {
-                vector2 = new Vector2(num, 1f);
+                uvFraction = new Vector2(along, 1f);
             }
-            Vector2 vector3;
-            vector3.x = Mathf.Lerp(((FFacetElementNode)tail).element.uvBottomLeft.x, ((FFacetElementNode)tail).element.uvTopRight.x, vector2.x);
-            vector3.y = Mathf.Lerp(((FFacetElementNode)tail).element.uvBottomLeft.y + wiggly, ((FFacetElementNode)tail).element.uvTopRight.y / height + wiggly, vector2.y);
-            ((TriangleMesh)tail).UVvertices[k] = vector3;
+            Vector2 uv;
+            uv.x = Mathf.Lerp(tail.element.uvBottomLeft.x, tail.element.uvTopRight.x, uvFraction.x);
+            uv.y = Mathf.Lerp(tail.element.uvBottomLeft.y + wiggly, tail.element.uvTopRight.y / height + wiggly, uvFraction.y);
+            tail.UVvertices[k] = uv;
         }
     }
 
